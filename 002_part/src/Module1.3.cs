@@ -1,0 +1,1045 @@
+using System;
+using System.Collections;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using System.Security;
+using CGEO;
+using Dynamic.Tekla.Structures.Geometry3d;
+using Dynamic.Tekla.Structures.Model;
+using NativeLayouts;
+using Std;
+  internal partial class Module1
+  {
+    internal static unsafe EventHandle* SetBoltArrayNative(EventHandle* thisarg, CModelBoltArrayImpl t)
+    {
+      *(long*) thisarg = (long) (IntPtr) GCHandle.Alloc((object) t);
+      return thisarg;
+    }
+
+    internal static unsafe CModelBoltArray* GetBoltArrayPointer(BoltArrayHandle* thisarg)
+    {
+      CModelBoltArray* result = *(CModelBoltArray**) thisarg;
+      return result;
+    }
+
+    internal static unsafe CModelRxClass* GetBoltCircleRxClass()
+    {
+      CModelRxClass* result = BoltCircleRxClass;
+      return result;
+    }
+
+    internal static unsafe CModelRxClass* BoltCircleDescriptor(CModelBoltCircle* thisarg)
+    {
+      CModelRxClass* result = BoltCircleRxClass;
+      return result;
+    }
+
+    internal static unsafe CModelRxObject* BoltCircleQueryX(CModelBoltCircle* thisarg, 
+      CModelRxClass* protocolClass)
+    {
+      CModelRxObject* result = BoltCircleQueryXImpl(thisarg, protocolClass);
+      return result;
+    }
+
+    [SecuritySafeCritical]
+    internal static unsafe CModelBoltCircleImpl GetBoltCircleNative(MutexHandle* thisarg)
+    {
+      CModelBoltCircleImpl result = (CModelBoltCircleImpl) ((GCHandle) new IntPtr(*(long*) thisarg)).Target;
+      return result;
+    }
+
+    internal static unsafe MutexHandle* SetBoltCircleNative(MutexHandle* thisarg, CModelBoltCircleImpl t)
+    {
+      *(long*) thisarg = (long) (IntPtr) GCHandle.Alloc((object) t);
+      return thisarg;
+    }
+
+    internal static unsafe CModelBoltCircle* GetBoltCirclePointer(NativeBlob01* thisarg)
+    {
+      CModelBoltCircle* result = *(CModelBoltCircle**) thisarg;
+      return result;
+    }
+
+    internal static unsafe CModelRxClass* GetBoltGroupRxClass()
+    {
+      CModelRxClass* result = BoltGroupRxClass;
+      return result;
+    }
+
+    internal static unsafe CModelRxClass* BoltGroupDescriptor(CModelBoltGroup* thisarg)
+    {
+      CModelRxClass* result = BoltGroupRxClass;
+      return result;
+    }
+
+    internal static unsafe CModelRxObject* BoltGroupQueryX(CModelBoltGroup* thisarg, 
+      CModelRxClass* protocolClass)
+    {
+      CModelRxObject* result = BoltGroupQueryXImpl(thisarg, protocolClass);
+      return result;
+    }
+
+    internal static unsafe void PartVectorSwap(NativeBlock24K* thisarg, NativeBlob24* _Right)
+    {
+      PartVectorSwapCore(thisarg, _Right);
+    }
+
+    internal static unsafe void OrphanAllPartIterators(NativeBlock24K* thisarg)
+    {
+      OrphanAllPartIteratorsCore(thisarg);
+    }
+
+    [SecuritySafeCritical]
+    internal static unsafe Point GetPointNative(TrackSlot* thisarg)
+    {
+      Point result = (Point) ((GCHandle) new IntPtr(*(long*) thisarg)).Target;
+      return result;
+    }
+
+    internal static unsafe TrackSlot* SetPointNative(TrackSlot* thisarg, Point t)
+    {
+      *(long*) thisarg = (long) (IntPtr) GCHandle.Alloc((object) t);
+      return thisarg;
+    }
+
+    [SecuritySafeCritical]
+    internal static unsafe Position GetPositionNative(CardSlot* thisarg)
+    {
+      Position result = (Position) ((GCHandle) new IntPtr(*(long*) thisarg)).Target;
+      return result;
+    }
+
+    internal static unsafe CardSlot* SetPositionNative(CardSlot* thisarg, Position t)
+    {
+      *(long*) thisarg = (long) (IntPtr) GCHandle.Alloc((object) t);
+      return thisarg;
+    }
+
+    internal static unsafe ToolSlot* SetPartNative(ToolSlot* thisarg, Part t)
+    {
+      *(long*) thisarg = (long) (IntPtr) GCHandle.Alloc((object) t);
+      return thisarg;
+    }
+
+    [SecuritySafeCritical]
+    internal static unsafe CModelBoltGroupImpl GetBoltGroupNative(PipeHandle* thisarg)
+    {
+      CModelBoltGroupImpl result = (CModelBoltGroupImpl) ((GCHandle) new IntPtr(*(long*) thisarg)).Target;
+      return result;
+    }
+
+    internal static unsafe PipeHandle* SetBoltGroupNative(PipeHandle* thisarg, 
+      CModelBoltGroupImpl t)
+    {
+      *(long*) thisarg = (long) (IntPtr) GCHandle.Alloc((object) t);
+      return thisarg;
+    }
+
+    internal static unsafe CModelBoltGroup* GetBoltGroupPointer(NativeBlob02* thisarg)
+    {
+      CModelBoltGroup* result = *(CModelBoltGroup**) thisarg;
+      return result;
+    }
+
+    internal static unsafe void Point3dVectorSwap(NativeBlock24D* thisarg, 
+      CGeoPoint3d* _Right)
+    {
+      Point3dVectorSwapCore(thisarg, _Right);
+    }
+
+    internal static unsafe void OrphanAllPoint3dIterators(NativeBlock24D* thisarg)
+    {
+      OrphanAllPoint3dIteratorsCore(thisarg);
+    }
+
+    internal static unsafe CModelPosition* GetPositionPointer(NativeBlob28* thisarg)
+    {
+      CModelPosition* result = *(CModelPosition**) thisarg;
+      return result;
+    }
+
+    internal static unsafe PartAllocator* GetPartAllocator(NativeBlock24K* thisarg)
+    {
+      return (PartAllocator*) thisarg;
+    }
+
+    internal static unsafe void ReservePartVector(NativeBlock24K* thisarg, NativeBlob24* A_0, NativeBlob24* 
+      A_1)
+    {
+    }
+
+    internal static unsafe CModelPart* GetPartPointer(NativeBlob24* thisarg)
+    {
+      CModelPart* result = *(CModelPart**) thisarg;
+      return result;
+    }
+
+    internal static unsafe Point3dAllocator* GetPoint3dAllocator(NativeBlock24D* 
+      thisarg)
+    {
+      return (Point3dAllocator*) thisarg;
+    }
+
+    internal static unsafe void ReservePoint3dVector(NativeBlock24D* thisarg, CGeoPoint3d* 
+      A_0, CGeoPoint3d* A_1)
+    {
+    }
+
+    internal static unsafe CModelPosition* ReadPositionPointer(NativeBlob28* thisarg)
+    {
+      CModelPosition* result = *(CModelPosition**) thisarg;
+      return result;
+    }
+
+    internal static unsafe PartAllocator* GetPartAllocator(StdBlob25* thisarg)
+    {
+      return (PartAllocator*) thisarg;
+    }
+
+    internal static unsafe Point3dAllocator* GetPoint3dAllocator(StdBlob18* thisarg)
+    {
+      return (Point3dAllocator*) thisarg;
+    }
+
+    internal static unsafe void SwapPoint3dRanges(NativeBlock24D* thisarg, CGeoPoint3d* _First, CGeoPoint3d* _Last)
+    {
+    }
+
+    internal static unsafe NativeBlob24* AddressOfPart(NativeBlob24* _Arg)
+    {
+      NativeBlob24* result = _Arg;
+      return result;
+    }
+
+    internal static unsafe NativeBlob24* UnfancyPart(NativeBlob24* _Ptr)
+    {
+      NativeBlob24* result = _Ptr;
+      return result;
+    }
+
+    internal static unsafe PartAllocator* AddressOfPartAllocator(PartAllocator* _Arg)
+    {
+      PartAllocator* result = _Arg;
+      return result;
+    }
+
+    internal static unsafe NativeBlob24* ExchangePartPointer(NativeBlob24** _Val, void** _New_val)
+    {
+      NativeBlob24* result;
+      NativeBlob24* previous = *_Val;
+      *(long*) _Val = *(long*) _New_val;
+      result = previous;
+      return result;
+    }
+
+    internal static unsafe CGeoPoint3d* AddressOfPoint3d(CGeoPoint3d* _Arg)
+    {
+      CGeoPoint3d* result = _Arg;
+      return result;
+    }
+
+    internal static unsafe CGeoPoint3d* UnfancyPoint3d(CGeoPoint3d* _Ptr)
+    {
+      CGeoPoint3d* result = _Ptr;
+      return result;
+    }
+
+    internal static unsafe Point3dAllocator* AddressOfPoint3dAllocator(Point3dAllocator* _Arg)
+    {
+      Point3dAllocator* result = _Arg;
+      return result;
+    }
+
+    internal static unsafe CGeoPoint3d* ExchangePoint3dPointer(CGeoPoint3d** _Val, void** _New_val)
+    {
+      CGeoPoint3d* result;
+      CGeoPoint3d* previous = *_Val;
+      *(long*) _Val = *(long*) _New_val;
+      result = previous;
+      return result;
+    }
+
+    internal static unsafe void DestroyPoint3dRange(CGeoPoint3d* _First, CGeoPoint3d* _Last, Point3dAllocator* _Al)
+    {
+    }
+
+    internal static unsafe NativeBlob24* MovePartsUninitialized(NativeBlock24K* thisarg, NativeBlob24* _First, NativeBlob24* _Last, NativeBlob24* _Dest)
+    {
+      NativeBlob24* result = UninitializedMoveParts(_First, _Last, _Dest, (PartAllocator*) thisarg);
+      return result;
+    }
+
+    internal static unsafe NativeBlob24* AllocateParts(PartAllocator* 
+      thisarg, ulong _Count)
+    {
+      ulong num;
+      void* ptr;
+      NativeBlob24* result;
+      bool flag2 = _Count > 2305843009213693951UL;
+      if (flag2)
+      {
+        ThrowBadArrayNewLength();
+      }
+      num = _Count * 8UL;
+      bool flag3 = num >= 4096UL;
+      if (flag3)
+      {
+        ptr = AllocateAligned(num);
+      }
+      else
+      {
+        bool flag4 = num != 0UL;
+        if (flag4)
+        {
+          ptr = AllocateMemory(num);
+        }
+        else
+        {
+          ptr = null;
+        }
+      }
+      result = (NativeBlob24*) ptr;
+      return result;
+    }
+
+    internal static unsafe PartAllocator* PartAllocatorSelf(PartAllocator* thisarg)
+    {
+      return thisarg;
+    }
+
+    internal static unsafe CGeoPoint3d* MovePoint3dsUninitialized(NativeBlock24D* thisarg, CGeoPoint3d* _First, CGeoPoint3d* _Last, CGeoPoint3d* _Dest)
+    {
+      CGeoPoint3d* result = UninitializedMovePoint3ds(_First, _Last, _Dest, (Point3dAllocator*) thisarg);
+      return result;
+    }
+
+    internal static unsafe CGeoPoint3d* AllocatePoint3ds(Point3dAllocator* thisarg, ulong _Count)
+    {
+      ulong num;
+      void* ptr;
+      CGeoPoint3d* result;
+      bool flag2 = _Count > 768614336404564650UL;
+      if (flag2)
+      {
+        ThrowBadArrayNewLength();
+      }
+      num = _Count * 24UL;
+      bool flag3 = num >= 4096UL;
+      if (flag3)
+      {
+        ptr = AllocateAligned(num);
+      }
+      else
+      {
+        bool flag4 = num != 0UL;
+        if (flag4)
+        {
+          ptr = AllocateMemory(num);
+        }
+        else
+        {
+          ptr = null;
+        }
+      }
+      result = (CGeoPoint3d*) ptr;
+      return result;
+    }
+
+    internal static unsafe Point3dAllocator* Point3dAllocatorSelf(Point3dAllocator* 
+      thisarg)
+    {
+      return thisarg;
+    }
+
+    internal static unsafe PartAllocator* PartAllocatorOf(NativeBlock24K* thisarg)
+    {
+      return (PartAllocator*) thisarg;
+    }
+
+    internal static unsafe void CopyPartsUninitialized(NativeBlock24K* thisarg, NativeBlob24* _First, NativeBlob24* _Last, NativeBlob24* _Dest, 
+      CopyTag __unnamed003)
+    {
+      UninitializedCopyParts(_First, _Last, _Dest, (PartAllocator*) thisarg);
+    }
+
+    internal static unsafe ulong MaxPartCount(PartAllocator* A_0)
+    {
+      return 2305843009213693951UL;
+    }
+
+    internal static unsafe Point3dAllocator* Point3dAllocatorOf(NativeBlock24D* thisarg)
+    {
+      return (Point3dAllocator*) thisarg;
+    }
+
+    internal static unsafe void MovePoint3dsTagged(NativeBlock24D* thisarg, CGeoPoint3d* _First, CGeoPoint3d* _Last, CGeoPoint3d* _Dest, DeallocTag __unnamed003)
+    {
+      UninitializedMovePoint3ds(_First, _Last, _Dest, (Point3dAllocator*) thisarg);
+    }
+
+    internal static unsafe ulong MaxPoint3dCount(Point3dAllocator* A_0)
+    {
+      return 768614336404564650UL;
+    }
+
+    internal static unsafe PartAllocator* PartAllocatorOf(StdBlob25* thisarg)
+    {
+      return (PartAllocator*) thisarg;
+    }
+
+    internal static unsafe Point3dAllocator* Point3dAllocatorOf(StdBlob18* thisarg)
+    {
+      return (Point3dAllocator*) thisarg;
+    }
+
+    internal static unsafe void* VoidifyPart(NativeBlob24* _It)
+    {
+      void* result = (void*) _It;
+      return result;
+    }
+
+    internal static unsafe PartAllocator* ConstPartAllocator(PartAllocator* thisarg)
+    {
+      return (PartAllocator*) thisarg;
+    }
+
+    internal static unsafe NativeBlob24** AddressOfPartPointer(NativeBlob24** _Arg)
+    {
+      NativeBlob24** result = _Arg;
+      return result;
+    }
+
+    internal static unsafe void* VoidifyPoint3d(CGeoPoint3d* _It)
+    {
+      void* result = (void*) _It;
+      return result;
+    }
+
+    internal static unsafe Point3dAllocator* ConstPoint3dAllocator(Point3dAllocator* 
+      thisarg)
+    {
+      return (Point3dAllocator*) thisarg;
+    }
+
+    internal static unsafe CGeoPoint3d** AddressOfPoint3dPointer(CGeoPoint3d** _Arg)
+    {
+      CGeoPoint3d** result = _Arg;
+      return result;
+    }
+
+    internal static unsafe NativeBlob24* DereferencePartPointer(NativeBlob24** _It)
+    {
+      NativeBlob24* result = *_It;
+      return result;
+    }
+
+    internal static unsafe CGeoPoint3d* DereferencePoint3dPointer(CGeoPoint3d** _It)
+    {
+      CGeoPoint3d* result = *_It;
+      return result;
+    }
+
+    internal static ulong GetPoint3dByteSize(ulong _Count)
+    {
+      ulong result;
+      bool flag2 = _Count > 768614336404564650UL;
+      if (flag2)
+      {
+        ThrowBadArrayNewLength();
+      }
+      result = _Count * 24UL;
+      return result;
+    }
+
+    internal static unsafe void OrphanAllPartIteratorsConst(Native24Block01* thisarg)
+    {
+    }
+
+    internal static unsafe NativeBlob24* AddressOfConstPart(NativeBlob24* _Arg)
+    {
+      NativeBlob24* result = _Arg;
+      return result;
+    }
+
+    internal static unsafe CGeoPoint3d* AddressOfConstPoint3d(CGeoPoint3d* _Arg)
+    {
+      CGeoPoint3d* result = _Arg;
+      return result;
+    }
+
+    internal static unsafe NativeBlob24* AddressOfPartCopy(NativeBlob24* _Arg)
+    {
+      NativeBlob24* result = _Arg;
+      return result;
+    }
+
+    internal static unsafe CGeoPoint3d* AddressOfPoint3dCopy(CGeoPoint3d* _Arg)
+    {
+      CGeoPoint3d* result = _Arg;
+      return result;
+    }
+
+    internal static unsafe NativeBlob24* AddressOfPartAlt(NativeBlob24* _Arg)
+    {
+      NativeBlob24* result = _Arg;
+      return result;
+    }
+
+    internal static unsafe CModelRxClass* GetBoltXYListRxClass()
+    {
+      CModelRxClass* result = BoltXYListRxClass;
+      return result;
+    }
+
+    internal static unsafe CModelRxClass* BoltXYListDescriptor(CModelBoltXYList* thisarg)
+    {
+      CModelRxClass* result = BoltXYListRxClass;
+      return result;
+    }
+
+    internal static unsafe CModelRxObject* BoltXYListQueryX(CModelBoltXYList* thisarg, 
+      CModelRxClass* protocolClass)
+    {
+      CModelRxObject* result = BoltXYListQueryXImpl(thisarg, protocolClass);
+      return result;
+    }
+
+    [SecuritySafeCritical]
+    internal static unsafe CModelBoltXYListImpl GetBoltXYListNative(SocketHandle* thisarg)
+    {
+      CModelBoltXYListImpl result = (CModelBoltXYListImpl) ((GCHandle) new IntPtr(*(long*) thisarg)).Target;
+      return result;
+    }
+
+    internal static unsafe SocketHandle* SetBoltXYListNative(SocketHandle* thisarg, 
+      CModelBoltXYListImpl t)
+    {
+      *(long*) thisarg = (long) (IntPtr) GCHandle.Alloc((object) t);
+      return thisarg;
+    }
+
+    internal static unsafe CModelBoltXYList* GetBoltXYListPointer(NativeBlob03* thisarg)
+    {
+      CModelBoltXYList* result = *(CModelBoltXYList**) thisarg;
+      return result;
+    }
+
+    internal static unsafe CModelRxClass* GetBooleanRxClass()
+    {
+      CModelRxClass* result = BooleanRxClass;
+      return result;
+    }
+
+    internal static unsafe CModelRxClass* BooleanDescriptor(CModelBoolean* thisarg)
+    {
+      CModelRxClass* result = BooleanRxClass;
+      return result;
+    }
+
+    internal static unsafe CModelRxObject* BooleanQueryX(CModelBoolean* thisarg, 
+      CModelRxClass* protocolClass)
+    {
+      CModelRxObject* result = BooleanQueryXImpl(thisarg, protocolClass);
+      return result;
+    }
+
+    [SecuritySafeCritical]
+    internal static unsafe CModelBooleanImpl GetBooleanNative(TokenHandle* thisarg)
+    {
+      CModelBooleanImpl result = (CModelBooleanImpl) ((GCHandle) new IntPtr(*(long*) thisarg)).Target;
+      return result;
+    }
+
+    internal static unsafe TokenHandle* SetBooleanNative(TokenHandle* thisarg, CModelBooleanImpl t)
+    {
+      *(long*) thisarg = (long) (IntPtr) GCHandle.Alloc((object) t);
+      return thisarg;
+    }
+
+    internal static unsafe CModelBoolean* GetBooleanPointer(NativeBlob04* thisarg)
+    {
+      CModelBoolean* result = *(CModelBoolean**) thisarg;
+      return result;
+    }
+
+    internal static unsafe NativeBlob04* InitBoolean(NativeBlob04* thisarg, CModelRxObjectPtr* pObject)
+    {
+      *(long*) thisarg = 0L;
+      CModelRxObject* pObject2 = *(CModelRxObject**) pObject;
+      AttachBoolean(thisarg, pObject2);
+      return thisarg;
+    }
+
+    internal static unsafe CModelRxClass* GetBooleanPartRxClass()
+    {
+      CModelRxClass* result = BooleanPartRxClass;
+      return result;
+    }
+
+    internal static unsafe CModelRxClass* BooleanPartDescriptor(CModelBooleanPart* thisarg)
+    {
+      CModelRxClass* result = BooleanPartRxClass;
+      return result;
+    }
+
+    internal static unsafe CModelRxObject* BooleanPartQueryX(CModelBooleanPart* thisarg, 
+      CModelRxClass* protocolClass)
+    {
+      CModelRxObject* result = BooleanPartQueryXImpl(thisarg, protocolClass);
+      return result;
+    }
+
+    [SecuritySafeCritical]
+    internal static unsafe CModelBooleanPartImpl GetBooleanPartNative(PortHandle* thisarg)
+    {
+      CModelBooleanPartImpl result = (CModelBooleanPartImpl) ((GCHandle) new IntPtr(*(long*) thisarg)).Target;
+      return result;
+    }
+
+    internal static unsafe PortHandle* SetBooleanPartNative(PortHandle* thisarg, 
+      CModelBooleanPartImpl t)
+    {
+      *(long*) thisarg = (long) (IntPtr) GCHandle.Alloc((object) t);
+      return thisarg;
+    }
+
+    internal static unsafe CModelBooleanPart* GetBooleanPartPointer(NativeBlob05* thisarg)
+    {
+      CModelBooleanPart* result = *(CModelBooleanPart**) thisarg;
+      return result;
+    }
+
+    internal static unsafe NativeBlob05* InitBooleanPart(NativeBlob05* thisarg, CModelRxObjectPtr* pObject)
+    {
+      *(long*) thisarg = 0L;
+      CModelRxObject* pObject2 = *(CModelRxObject**) pObject;
+      AttachBooleanPart(thisarg, pObject2);
+      return thisarg;
+    }
+
+    internal static unsafe NativeBlob24* SetPartObject(NativeBlob24* thisarg, CModelBaseObjectPtr* pObject)
+    {
+      *(long*) thisarg = 0L;
+      CModelRxObject* pObject2 = *(CModelRxObject**) pObject;
+      AttachPart(thisarg, pObject2);
+      return thisarg;
+    }
+
+    internal static unsafe CModelRxClass* GetChamferRxClass()
+    {
+      CModelRxClass* result = ChamferRxClass;
+      return result;
+    }
+
+    internal static unsafe CModelRxClass* ChamferDescriptor(CModelChamfer* thisarg)
+    {
+      CModelRxClass* result = ChamferRxClass;
+      return result;
+    }
+
+    internal static unsafe CModelRxObject* ChamferQueryX(CModelChamfer* thisarg, 
+      CModelRxClass* protocolClass)
+    {
+      CModelRxObject* result = ChamferQueryXImpl(thisarg, protocolClass);
+      return result;
+    }
+
+    internal static unsafe CModelChamfer.ChamferTypeEnum GetChamferType(CModelChamfer* thisarg)
+    {
+      CModelChamfer.ChamferTypeEnum result = GetChamferImplNative((KeyHandle*) GetImplementationHandle((CModelObject*) thisarg)).m_TChamfer.Type;
+      return result;
+    }
+
+    internal static unsafe void SetChamferType(CModelChamfer* thisarg, CModelChamfer.ChamferTypeEnum v)
+    {
+      GetChamferImplNative((KeyHandle*) GetImplementationHandle((CModelObject*) thisarg)).m_TChamfer.Type = v;
+    }
+
+    internal static unsafe double GetChamferX(CModelChamfer* thisarg)
+    {
+      double result = GetChamferImplNative((KeyHandle*) GetImplementationHandle((CModelObject*) thisarg)).m_TChamfer.X;
+      return result;
+    }
+
+    internal static unsafe void SetChamferX(CModelChamfer* thisarg, double v)
+    {
+      GetChamferImplNative((KeyHandle*) GetImplementationHandle((CModelObject*) thisarg)).m_TChamfer.X = v;
+    }
+
+    internal static unsafe double GetChamferY(CModelChamfer* thisarg)
+    {
+      double result = GetChamferImplNative((KeyHandle*) GetImplementationHandle((CModelObject*) thisarg)).m_TChamfer.Y;
+      return result;
+    }
+
+    internal static unsafe void SetChamferY(CModelChamfer* thisarg, double v)
+    {
+      GetChamferImplNative((KeyHandle*) GetImplementationHandle((CModelObject*) thisarg)).m_TChamfer.Y = v;
+    }
+
+    internal static unsafe double GetChamferDZ1(CModelChamfer* thisarg)
+    {
+      double result = GetChamferImplNative((KeyHandle*) GetImplementationHandle((CModelObject*) thisarg)).m_TChamfer.DZ1;
+      return result;
+    }
+
+    internal static unsafe void SetChamferDZ1(CModelChamfer* thisarg, double v)
+    {
+      GetChamferImplNative((KeyHandle*) GetImplementationHandle((CModelObject*) thisarg)).m_TChamfer.DZ1 = v;
+    }
+
+    internal static unsafe double GetChamferDZ2(CModelChamfer* thisarg)
+    {
+      double result = GetChamferImplNative((KeyHandle*) GetImplementationHandle((CModelObject*) thisarg)).m_TChamfer.DZ2;
+      return result;
+    }
+
+    internal static unsafe void SetChamferDZ2(CModelChamfer* thisarg, double v)
+    {
+      GetChamferImplNative((KeyHandle*) GetImplementationHandle((CModelObject*) thisarg)).m_TChamfer.DZ2 = v;
+    }
+
+    internal static unsafe void SetChamfer(CModelChamfer* thisarg, void* v)
+    {
+      Chamfer result = GetChamferNative((StateSlot*) v);
+      GetChamferImplNative((KeyHandle*) GetImplementationHandle((CModelObject*) thisarg)).m_TChamfer = result;
+    }
+
+    [SecuritySafeCritical]
+    internal static unsafe Chamfer GetChamferNative(StateSlot* thisarg)
+    {
+      Chamfer result = (Chamfer) ((GCHandle) new IntPtr(*(long*) thisarg)).Target;
+      return result;
+    }
+
+    internal static unsafe StateSlot* SetChamferNative(StateSlot* thisarg, 
+      Chamfer t)
+    {
+      *(long*) thisarg = (long) (IntPtr) GCHandle.Alloc((object) t);
+      return thisarg;
+    }
+
+    [SecuritySafeCritical]
+    internal static unsafe CModelChamferImpl GetChamferImplNative(KeyHandle* thisarg)
+    {
+      CModelChamferImpl result = (CModelChamferImpl) ((GCHandle) new IntPtr(*(long*) thisarg)).Target;
+      return result;
+    }
+
+    internal static unsafe KeyHandle* SetChamferImplNative(KeyHandle* thisarg, CModelChamferImpl 
+      t)
+    {
+      *(long*) thisarg = (long) (IntPtr) GCHandle.Alloc((object) t);
+      return thisarg;
+    }
+
+    internal static unsafe CModelChamfer* GetChamferPointer(NativeBlob06* thisarg)
+    {
+      CModelChamfer* result = *(CModelChamfer**) thisarg;
+      return result;
+    }
+
+    internal static unsafe CModelRxClass* GetComponentRxClass()
+    {
+      CModelRxClass* result = ComponentRxClass;
+      return result;
+    }
+
+    internal static unsafe CModelRxClass* ComponentDescriptor(CModelComponent* thisarg)
+    {
+      CModelRxClass* result = ComponentRxClass;
+      return result;
+    }
+
+    internal static unsafe CModelRxObject* ComponentQueryX(CModelComponent* thisarg, 
+      CModelRxClass* protocolClass)
+    {
+      CModelRxObject* result = ComponentQueryXImpl(thisarg, protocolClass);
+      return result;
+    }
+
+    [SecuritySafeCritical]
+    internal static unsafe CModelComponentImpl GetComponentNative(QueueHandle* thisarg)
+    {
+      CModelComponentImpl result = (CModelComponentImpl) ((GCHandle) new IntPtr(*(long*) thisarg)).Target;
+      return result;
+    }
+
+    internal static unsafe QueueHandle* SetComponentNative(QueueHandle* thisarg, CModelComponentImpl 
+      t)
+    {
+      *(long*) thisarg = (long) (IntPtr) GCHandle.Alloc((object) t);
+      return thisarg;
+    }
+
+    internal static unsafe CModelComponent* GetComponentPointer(NativeBlob07* thisarg)
+    {
+      CModelComponent* result = *(CModelComponent**) thisarg;
+      return result;
+    }
+
+    internal static unsafe NativeBlob07* InitComponent(NativeBlob07* thisarg, CModelRxObjectPtr* pObject)
+    {
+      *(long*) thisarg = 0L;
+      CModelRxObject* pObject2 = *(CModelRxObject**) pObject;
+      AttachComponent(thisarg, pObject2);
+      return thisarg;
+    }
+
+    internal static unsafe NativeBlob14* DefaultFillContours(NativeBlock24H* thisarg, NativeBlob14* _Dest, ulong _Count, Std._Value_init_tag __unnamed002)
+    {
+      NativeBlob14* result = UninitializedValueConstructContours(_Dest, _Count, (ContourAllocator*) thisarg);
+      return result;
+    }
+
+    internal static unsafe void ConstructContourSlot(ContourAllocator* __unnamed000, NativeBlob14* _Ptr)
+    {
+      *(long*) _Ptr = 0L;
+    }
+
+    internal static unsafe NativeBlob14* ClearContourSlot(NativeBlob14* 
+      _Ptr)
+    {
+      *(long*) _Ptr = 0L;
+      return _Ptr;
+    }
+
+    internal static unsafe CModelRxClass* GetContourRxClass()
+    {
+      CModelRxClass* result = ContourRxClass;
+      return result;
+    }
+
+    internal static unsafe CModelRxClass* ContourDescriptor(CModelContour* thisarg)
+    {
+      CModelRxClass* result = ContourRxClass;
+      return result;
+    }
+
+    internal static unsafe CModelRxObject* ContourQueryX(CModelContour* thisarg, 
+      CModelRxClass* protocolClass)
+    {
+      CModelRxObject* result = ContourQueryXImpl(thisarg, protocolClass);
+      return result;
+    }
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static unsafe bool DeleteContourPoint(CModelContour* thisarg, int nIndex)
+    {
+      ArrayList contourPoints = null;
+      contourPoints = GetContourImplNative((RegionHandle*) GetImplementationHandle((CModelObject*) thisarg)).m_TContour.ContourPoints;
+      contourPoints.RemoveAt(nIndex);
+      GetContourImplNative((RegionHandle*) GetImplementationHandle((CModelObject*) thisarg)).m_TContour.ContourPoints = contourPoints;
+      return true;
+    }
+
+    internal static unsafe void SetContour(CModelContour* thisarg, void* v)
+    {
+      Contour result = GetContourNative((ModeSlot*) v);
+      GetContourImplNative((RegionHandle*) GetImplementationHandle((CModelObject*) thisarg)).m_TContour = result;
+    }
+
+    [SecuritySafeCritical]
+    internal static unsafe Contour GetContourNative(ModeSlot* thisarg)
+    {
+      Contour result = (Contour) ((GCHandle) new IntPtr(*(long*) thisarg)).Target;
+      return result;
+    }
+
+    internal static unsafe ModeSlot* SetContourNative(ModeSlot* thisarg, 
+      Contour t)
+    {
+      *(long*) thisarg = (long) (IntPtr) GCHandle.Alloc((object) t);
+      return thisarg;
+    }
+
+    internal static unsafe FlagSlot* SetContourPointNative(FlagSlot* thisarg, ContourPoint t)
+    {
+      *(long*) thisarg = (long) (IntPtr) GCHandle.Alloc((object) t);
+      return thisarg;
+    }
+
+    internal static unsafe void ContourPointVectorSwap(NativeBlock24G* thisarg, NativeBlob10* _Val)
+    {
+      ContourPointVectorSwapCore(thisarg, _Val);
+    }
+
+    internal static unsafe void OrphanAllContourPointIterators(NativeBlock24G* thisarg)
+    {
+      OrphanAllContourPointIteratorsCore(thisarg);
+    }
+
+    [SecuritySafeCritical]
+    internal static unsafe CModelContourImpl GetContourImplNative(RegionHandle* thisarg)
+    {
+      CModelContourImpl result = (CModelContourImpl) ((GCHandle) new IntPtr(*(long*) thisarg)).Target;
+      return result;
+    }
+
+    internal static unsafe RegionHandle* SetContourImplNative(RegionHandle* thisarg, CModelContourImpl t)
+    {
+      *(long*) thisarg = (long) (IntPtr) GCHandle.Alloc((object) t);
+      return thisarg;
+    }
+
+    internal static unsafe CModelContour* GetContourPointer(NativeBlob08* thisarg)
+    {
+      CModelContour* result = *(CModelContour**) thisarg;
+      return result;
+    }
+
+    internal static unsafe CModelContourPoint* GetContourPointPointer(NativeBlob10* thisarg)
+    {
+      CModelContourPoint* result = *(CModelContourPoint**) thisarg;
+      return result;
+    }
+
+    internal static unsafe CModelChamfer* ReadChamferPointer(NativeBlob06* thisarg)
+    {
+      CModelChamfer* result = *(CModelChamfer**) thisarg;
+      return result;
+    }
+
+    internal static unsafe ContourPointAllocator* GetContourPointAllocator(NativeBlock24G* thisarg)
+    {
+      return (ContourPointAllocator*) thisarg;
+    }
+
+    internal static unsafe void ReserveContourPointVector(NativeBlock24G* thisarg, NativeBlob10* A_0, NativeBlob10* A_1)
+    {
+    }
+
+    internal static unsafe ContourPointAllocator* GetContourPointAllocator(StdBlob21* 
+      thisarg)
+    {
+      return (ContourPointAllocator*) thisarg;
+    }
+
+    internal static unsafe NativeBlob10* AddressOfContourPoint(NativeBlob10* _Arg)
+    {
+      NativeBlob10* result = _Arg;
+      return result;
+    }
+
+    internal static unsafe NativeBlob10* UnfancyContourPoint(NativeBlob10* _Ptr)
+    {
+      NativeBlob10* result = _Ptr;
+      return result;
+    }
+
+    internal static unsafe ContourPointAllocator* AddressOfContourPointAllocator(ContourPointAllocator* _Arg)
+    {
+      ContourPointAllocator* result = _Arg;
+      return result;
+    }
+
+    internal static unsafe NativeBlob10* ExchangeContourPointPointer(NativeBlob10** _Val, void** _New_val)
+    {
+      NativeBlob10* result;
+      NativeBlob10* previous = *_Val;
+      *(long*) _Val = *(long*) _New_val;
+      result = previous;
+      return result;
+    }
+
+    internal static unsafe NativeBlob10* MoveContourPointsUninitialized(NativeBlock24G* thisarg, NativeBlob10* _First, NativeBlob10* _Last, NativeBlob10* _Dest)
+    {
+      NativeBlob10* result = UninitializedMoveContourPoints(_First, _Last, _Dest, (ContourPointAllocator*) thisarg);
+      return result;
+    }
+
+    internal static unsafe NativeBlob10* AllocateContourPoints(ContourPointAllocator* 
+      thisarg, ulong _Count)
+    {
+      ulong num;
+      void* ptr;
+      NativeBlob10* result;
+      bool flag2 = _Count > 2305843009213693951UL;
+      if (flag2)
+      {
+        ThrowBadArrayNewLength();
+      }
+      num = _Count * 8UL;
+      bool flag3 = num >= 4096UL;
+      if (flag3)
+      {
+        ptr = AllocateAligned(num);
+      }
+      else
+      {
+        bool flag4 = num != 0UL;
+        if (flag4)
+        {
+          ptr = AllocateMemory(num);
+        }
+        else
+        {
+          ptr = null;
+        }
+      }
+      result = (NativeBlob10*) ptr;
+      return result;
+    }
+
+    internal static unsafe ContourPointAllocator* ContourPointAllocatorSelf(ContourPointAllocator* thisarg)
+    {
+      return thisarg;
+    }
+
+    internal static unsafe ContourPointAllocator* ContourPointAllocatorOf(NativeBlock24G* thisarg)
+    {
+      return (ContourPointAllocator*) thisarg;
+    }
+
+    internal static unsafe void CopyContourPointsUninitialized(NativeBlock24G* thisarg, NativeBlob10* _First, NativeBlob10* _Last, NativeBlob10* _Dest, 
+      CopyTag __unnamed003)
+    {
+      UninitializedCopyContourPoints(_First, _Last, _Dest, (ContourPointAllocator*) thisarg);
+    }
+
+    internal static unsafe ulong MaxContourPointCount(ContourPointAllocator* A_0)
+    {
+      return 2305843009213693951UL;
+    }
+
+    internal static unsafe CModelContourPoint* ReadContourPointPointer(NativeBlob10* thisarg)
+    {
+      CModelContourPoint* result = *(CModelContourPoint**) thisarg;
+      return result;
+    }
+
+    internal static unsafe ContourPointAllocator* ContourPointAllocatorOf(StdBlob21* thisarg)
+    {
+      return (ContourPointAllocator*) thisarg;
+    }
+
+    internal static unsafe void* VoidifyContourPoint(NativeBlob10* _It)
+    {
+      void* result = (void*) _It;
+      return result;
+    }
+
+    internal static unsafe ContourPointAllocator* ConstContourPointAllocator(ContourPointAllocator* 
+      thisarg)
+    {
+      return (ContourPointAllocator*) thisarg;
+    }
+
+    internal static unsafe NativeBlob10** AddressOfContourPointPointer(NativeBlob10** _Arg)
+    {
+      NativeBlob10** result = _Arg;
+      return result;
+    }
+
+    internal static unsafe NativeBlob10* DereferenceContourPointPointer(NativeBlob10** _It)
+    {
+      NativeBlob10* result = *_It;
+      return result;
+    }
+
+    internal static unsafe NativeBlob10* AddressOfConstContourPoint(NativeBlob10* _Arg)
+    {
+      NativeBlob10* result = _Arg;
+      return result;
+    }
+  }

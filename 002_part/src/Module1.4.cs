@@ -1,0 +1,1390 @@
+using System;
+
+internal partial class Module1
+{
+    [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig), System.Security.SuppressUnmanagedCodeSecurity]
+    internal static extern unsafe void delete(void* p0, ulong p1);
+
+    internal static unsafe NativeLayouts.NativeBlob10* IdentityElement(NativeLayouts.NativeBlob10* _Arg)
+    {
+        var p = _Arg;
+
+        return (NativeLayouts.NativeBlob10*)p;
+    }
+
+    internal static unsafe NativeLayouts.NativeBlob10* IdentityElementRef(NativeLayouts.NativeBlob10* _Arg)
+    {
+        var p = _Arg;
+
+        return (NativeLayouts.NativeBlob10*)p;
+    }
+
+    internal static unsafe NativeLayouts.CModelRxClass* GetContourPlateRxClass()
+    {
+        var p = cuk;
+
+        return (NativeLayouts.CModelRxClass*)p;
+    }
+
+    internal static unsafe NativeLayouts.CModelRxClass* GetContourPlateClass(NativeLayouts.CModelContourPlate* p)
+    {
+        var v1 = cuk;
+
+        return (NativeLayouts.CModelRxClass*)v1;
+    }
+
+    internal static unsafe NativeLayouts.CModelRxObject* GetContourPlateRxObject(NativeLayouts.CModelContourPlate* p, NativeLayouts.CModelRxClass* protocolClass)
+    {
+        var v1 = kym((NativeLayouts.CModelRxObject*)p, protocolClass);
+
+        return (NativeLayouts.CModelRxObject*)v1;
+    }
+
+    internal static unsafe NativeLayouts.CModelContourPlate.ContourPlateTypeEnum GetContourPlateType(NativeLayouts.CModelContourPlate* p)
+    {
+        var v1 = (NativeLayouts.CModelContourPlate.ContourPlateTypeEnum)(int)((Dynamic.Tekla.Structures.Model.ContourPlate)GetContourPlateImpl((PoolHandle*)mnt((NativeLayouts.CModelObject*)p)).m_TObject).Type;
+
+        return (NativeLayouts.CModelContourPlate.ContourPlateTypeEnum)(int)v1;
+    }
+
+    [System.Security.SecuritySafeCritical]
+    internal static unsafe CModelContourPlateImpl GetContourPlateImpl(PoolHandle* p)
+    {
+        var v1 = default(CModelContourPlateImpl);
+
+        var intPtr = new IntPtr((void*)(*(long*)p));
+        var gcHandle = (System.Runtime.InteropServices.GCHandle)intPtr;
+        v1 = (CModelContourPlateImpl)gcHandle.Target;
+
+        return (CModelContourPlateImpl)v1;
+    }
+
+    internal static unsafe PoolHandle* SetContourPlateImpl(PoolHandle* p, CModelContourPlateImpl t)
+    {
+        var v1 = (IntPtr)System.Runtime.InteropServices.GCHandle.Alloc((object)t);
+        *(long*)p = (long)v1.ToPointer();
+
+        return (PoolHandle*)p;
+    }
+
+    internal static unsafe NativeLayouts.CModelContourPlate* ToContourPlate(NativeLayouts.NativeBlob09* p)
+    {
+        var v1 = *(NativeLayouts.CModelContourPlate**)p;
+
+        return (NativeLayouts.CModelContourPlate*)v1;
+    }
+
+    internal static unsafe NativeLayouts.CModelContour* ToContour(NativeLayouts.NativeBlob08* p)
+    {
+        var v1 = *(NativeLayouts.CModelContour**)p;
+
+        return (NativeLayouts.CModelContour*)v1;
+    }
+
+    internal static unsafe NativeLayouts.CModelContour* ToContourHandle(NativeLayouts.NativeBlob08* p)
+    {
+        var v1 = *(NativeLayouts.CModelContour**)p;
+
+        return (NativeLayouts.CModelContour*)v1;
+    }
+
+    internal static unsafe void delete(void* pointer, void* place, be.__clr_placement_new_t tag)
+    {
+    }
+
+    internal static unsafe void* PlacementNew(ulong size, void* _Where, be.__clr_placement_new_t tag)
+    {
+        var p = _Where;
+
+        return p;
+    }
+
+    internal static unsafe NativeLayouts.CModelRxClass* GetContourPointRxClass()
+    {
+        var p = cvz;
+
+        return (NativeLayouts.CModelRxClass*)p;
+    }
+
+    internal static unsafe NativeLayouts.CModelRxClass* GetContourPointClass(NativeLayouts.CModelContourPoint* p)
+    {
+        var v1 = cvz;
+
+        return (NativeLayouts.CModelRxClass*)v1;
+    }
+
+    internal static unsafe NativeLayouts.CModelRxObject* GetContourPointRxObject(NativeLayouts.CModelContourPoint* p, NativeLayouts.CModelRxClass* protocolClass)
+    {
+        var v1 = kzn((NativeLayouts.CModelRxObject*)p, protocolClass);
+
+        return (NativeLayouts.CModelRxObject*)v1;
+    }
+
+    internal static unsafe double GetContourPointX(NativeLayouts.CModelContourPoint* p)
+    {
+        var v1 = ((Dynamic.Tekla.Structures.Geometry3d.Point)GetContourPointImpl((CursorHandle*)mnt((NativeLayouts.CModelObject*)p)).m_TContourPoint).X;
+
+        return v1;
+    }
+
+    internal static unsafe void SetContourPointX(NativeLayouts.CModelContourPoint* p, double v)
+    {
+        ((Dynamic.Tekla.Structures.Geometry3d.Point)GetContourPointImpl((CursorHandle*)mnt((NativeLayouts.CModelObject*)p)).m_TContourPoint).X = v;
+    }
+
+    internal static unsafe double GetContourPointY(NativeLayouts.CModelContourPoint* p)
+    {
+        var v1 = ((Dynamic.Tekla.Structures.Geometry3d.Point)GetContourPointImpl((CursorHandle*)mnt((NativeLayouts.CModelObject*)p)).m_TContourPoint).Y;
+
+        return v1;
+    }
+
+    internal static unsafe void SetContourPointY(NativeLayouts.CModelContourPoint* p, double v)
+    {
+        ((Dynamic.Tekla.Structures.Geometry3d.Point)GetContourPointImpl((CursorHandle*)mnt((NativeLayouts.CModelObject*)p)).m_TContourPoint).Y = v;
+    }
+
+    internal static unsafe double GetContourPointZ(NativeLayouts.CModelContourPoint* p)
+    {
+        var v1 = ((Dynamic.Tekla.Structures.Geometry3d.Point)GetContourPointImpl((CursorHandle*)mnt((NativeLayouts.CModelObject*)p)).m_TContourPoint).Z;
+
+        return v1;
+    }
+
+    internal static unsafe void SetContourPointZ(NativeLayouts.CModelContourPoint* p, double v)
+    {
+        ((Dynamic.Tekla.Structures.Geometry3d.Point)GetContourPointImpl((CursorHandle*)mnt((NativeLayouts.CModelObject*)p)).m_TContourPoint).Z = v;
+    }
+
+    internal static unsafe CGEO.CGeoPoint3d* ToGeoPoint3d(NativeLayouts.CModelContourPoint* p, CGEO.CGeoPoint3d* t)
+    {
+        var v1 = default(CGEO.CGeoPoint3d*);
+
+        var x = ((Dynamic.Tekla.Structures.Geometry3d.Point)GetContourPointImpl((CursorHandle*)mnt((NativeLayouts.CModelObject*)p)).m_TContourPoint).Z;
+        var y = ((Dynamic.Tekla.Structures.Geometry3d.Point)GetContourPointImpl((CursorHandle*)mnt((NativeLayouts.CModelObject*)p)).m_TContourPoint).Y;
+        var z = ((Dynamic.Tekla.Structures.Geometry3d.Point)GetContourPointImpl((CursorHandle*)mnt((NativeLayouts.CModelObject*)p)).m_TContourPoint).X;
+        SetGeoPoint3d(t, z, y, x);
+        v1 = (CGEO.CGeoPoint3d*)t;
+
+        return (CGEO.CGeoPoint3d*)v1;
+    }
+
+    internal static unsafe void SetContourPointHandle(NativeLayouts.CModelContourPoint* p, void* v)
+    {
+        var t = GetModelContourPoint((FlagSlot*)v);
+        GetContourPointImpl((CursorHandle*)mnt((NativeLayouts.CModelObject*)p)).m_TContourPoint = t;
+    }
+
+    [System.Security.SecuritySafeCritical]
+    internal static unsafe Dynamic.Tekla.Structures.Model.ContourPoint GetModelContourPoint(FlagSlot* p)
+    {
+        var v1 = default(Dynamic.Tekla.Structures.Model.ContourPoint);
+
+        var intPtr = new IntPtr((void*)(*(long*)p));
+        var gcHandle = (System.Runtime.InteropServices.GCHandle)intPtr;
+        v1 = (Dynamic.Tekla.Structures.Model.ContourPoint)gcHandle.Target;
+
+        return (Dynamic.Tekla.Structures.Model.ContourPoint)v1;
+    }
+
+    [System.Security.SecuritySafeCritical]
+    internal static unsafe CModelContourPointImpl GetContourPointImpl(CursorHandle* p)
+    {
+        var v1 = default(CModelContourPointImpl);
+
+        var intPtr = new IntPtr((void*)(*(long*)p));
+        var gcHandle = (System.Runtime.InteropServices.GCHandle)intPtr;
+        v1 = (CModelContourPointImpl)gcHandle.Target;
+
+        return (CModelContourPointImpl)v1;
+    }
+
+    internal static unsafe CursorHandle* SetContourPointImpl(CursorHandle* p, CModelContourPointImpl t)
+    {
+        var v1 = (IntPtr)System.Runtime.InteropServices.GCHandle.Alloc((object)t);
+        *(long*)p = (long)v1.ToPointer();
+
+        return (CursorHandle*)p;
+    }
+
+    internal static unsafe NativeLayouts.CModelContourPoint* ToContourPoint(NativeLayouts.NativeBlob10* p)
+    {
+        var v1 = *(NativeLayouts.CModelContourPoint**)p;
+
+        return (NativeLayouts.CModelContourPoint*)v1;
+    }
+
+    internal static unsafe NativeLayouts.CModelChamfer* ToChamfer(NativeLayouts.NativeBlob06* p)
+    {
+        var v1 = *(NativeLayouts.CModelChamfer**)p;
+
+        return (NativeLayouts.CModelChamfer*)v1;
+    }
+
+    internal static unsafe NativeLayouts.CModelRxClass* GetCutPlaneRxClass()
+    {
+        var p = cxs;
+
+        return (NativeLayouts.CModelRxClass*)p;
+    }
+
+    internal static unsafe NativeLayouts.CModelRxClass* GetCutPlaneClass(NativeLayouts.CModelCutPlane* p)
+    {
+        var v1 = cxs;
+
+        return (NativeLayouts.CModelRxClass*)v1;
+    }
+
+    internal static unsafe NativeLayouts.CModelRxObject* GetCutPlaneRxObject(NativeLayouts.CModelCutPlane* p, NativeLayouts.CModelRxClass* protocolClass)
+    {
+        var v1 = lam((NativeLayouts.CModelRxObject*)p, protocolClass);
+
+        return (NativeLayouts.CModelRxObject*)v1;
+    }
+
+    [System.Security.SecuritySafeCritical]
+    internal static unsafe CModelCutPlaneImpl GetCutPlaneImpl(BufferHandle* p)
+    {
+        var v1 = default(CModelCutPlaneImpl);
+
+        var intPtr = new IntPtr((void*)(*(long*)p));
+        var gcHandle = (System.Runtime.InteropServices.GCHandle)intPtr;
+        v1 = (CModelCutPlaneImpl)gcHandle.Target;
+
+        return (CModelCutPlaneImpl)v1;
+    }
+
+    internal static unsafe BufferHandle* SetCutPlaneImpl(BufferHandle* p, CModelCutPlaneImpl t)
+    {
+        var v1 = (IntPtr)System.Runtime.InteropServices.GCHandle.Alloc((object)t);
+        *(long*)p = (long)v1.ToPointer();
+
+        return (BufferHandle*)p;
+    }
+
+    internal static unsafe NativeLayouts.CModelCutPlane* ToCutPlane(NativeLayouts.NativeBlob11* p)
+    {
+        var v1 = *(NativeLayouts.CModelCutPlane**)p;
+
+        return (NativeLayouts.CModelCutPlane*)v1;
+    }
+
+    internal static unsafe NativeLayouts.NativeBlob11* InitCutPlaneRef(NativeLayouts.NativeBlob11* p, NativeLayouts.CModelRxObjectPtr* pObject)
+    {
+        *(long*)p = 0L;
+        var v1 = *(NativeLayouts.CModelRxObject**)pObject;
+
+        laj(p, v1);
+        return (NativeLayouts.NativeBlob11*)p;
+    }
+
+    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+    internal static unsafe bool IsConnected(NativeLayouts.CModelDataBase* p)
+    {
+        var v1 = default(bool);
+
+        try
+        {
+            var getConnectionStatus = GetDataBaseImpl((ChannelHandle*)(*(long*)p)).m_TModel.GetConnectionStatus();
+            v1 = getConnectionStatus;
+        }
+        catch (Exception)
+        {
+            v1 = false;
+        }
+
+        return v1;
+    }
+
+    internal static unsafe void CommitDataBase(NativeLayouts.CModelDataBase* p)
+    {
+        GetDataBaseImpl((ChannelHandle*)(*(long*)p)).m_TModel.CommitChanges();
+    }
+
+    internal static unsafe void AssignValue(Std.NativeBlock24K* p, NativeLayouts.NativeBlob24* _Val)
+    {
+        ldg((Std.NativeBlock24K*)p, _Val);
+    }
+
+    internal static unsafe Std.Native8Block20* ResetIterator(Std.Native8Block20* p)
+    {
+        lge((Std.Native8Block12*)p);
+
+        return (Std.Native8Block20*)p;
+    }
+
+    internal static unsafe Std.NativeBlock48A* GetEndSentinel(Std.Native8Block20* p)
+    {
+        var v1 = (Std.NativeBlock48A*)(*(long*)p + 32L);
+
+        return (Std.NativeBlock48A*)v1;
+    }
+
+    internal static unsafe Std.NativeBlock48C* GetElementAt(Std.NativeBlock24AE* p, ulong _Pos)
+    {
+        var v1 = default(Std.NativeBlock48C*);
+
+        var v2 = (Std.Native24Block53*)p;
+        v1 = (Std.NativeBlock48C*)(*(long*)v2 + (long)(_Pos * 48uL));
+
+        return (Std.NativeBlock48C*)v1;
+    }
+
+    internal static unsafe Std.Native8Block26* CopyLinkHead(Std.NativeBlock24AE* p, Std.Native8Block26* t)
+    {
+        var v1 = default(Std.Native8Block26*);
+
+        var v2 = (Std.Native24Block53*)p;
+
+        var v5 = *(long*)v2;
+        *(long*)t = v5;
+        v1 = (Std.Native8Block26*)t;
+
+        return (Std.Native8Block26*)v1;
+    }
+
+    internal static unsafe void SetElement(Std.NativeBlock24AE* p, Std.NativeBlock48C* _Val)
+    {
+        ldq((Std.NativeBlock24AE*)p, _Val);
+    }
+
+    internal static unsafe void ClearContainer(Std.NativeBlock24AE* p)
+    {
+        lgb(p);
+    }
+
+    internal static unsafe Std.NativeBlock48A* GetSentinelNode(Std.kw* p)
+    {
+        var v1 = (Std.NativeBlock48A*)(*(long*)p + 32L);
+
+        return (Std.NativeBlock48A*)v1;
+    }
+
+    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+    internal static unsafe bool NotEqualIterators(Std.lc* p, Std.lc* _Right)
+    {
+        var v1 = default(int);
+
+        if (*(long*)p == *(long*)_Right)
+        {
+            v1 = 1;
+        }
+        else
+        {
+            v1 = 0;
+        }
+
+        int v2;
+        if ((byte)v1 == 0)
+        {
+            v2 = 1;
+        }
+        else
+        {
+            v2 = 0;
+        }
+
+        var v3 = v2 != 0;
+
+        return v3;
+    }
+
+    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+    internal static unsafe bool EqualIterators(Std.lc* p, Std.lc* _Right)
+    {
+        var v1 = default(int);
+
+        if (*(long*)p == *(long*)_Right)
+        {
+            v1 = 1;
+        }
+        else
+        {
+            v1 = 0;
+        }
+
+        var v2 = v1 != 0;
+
+        return v2;
+    }
+
+    internal static unsafe Std.kw* InsertKeyValue(Std.le* p, Std.kw* t, Std.ElementRef* _Keyval)
+    {
+        var v1 = default(Std.kw*);
+
+        var v2 = default(Std.lz*);
+
+        v2 = lii((Std.le*)p, _Keyval);
+        *(long*)t = (long)v2;
+        v1 = (Std.kw*)t;
+
+        return (Std.kw*)v1;
+    }
+
+    internal static unsafe Std.kw* CopyIteratorHead(Std.le* p, Std.kw* t)
+    {
+        var v1 = default(Std.kw*);
+
+        var v2 = default(Std.lz*);
+
+        var v3 = (Std.Native16Block36*)p;
+        v2 = *(Std.lz**)v3;
+        *(long*)t = (long)v2;
+        v1 = (Std.kw*)t;
+
+        return (Std.kw*)v1;
+    }
+
+    internal static unsafe void SetItem(Std.NativeBlock24F* p, NativeLayouts.dv* _Val)
+    {
+        lei((Std.NativeBlock24F*)p, _Val);
+    }
+
+    internal static unsafe void ClearTree(Std.NativeBlock24F* p)
+    {
+        lgk(p);
+    }
+
+    internal static unsafe NativeLayouts.NativeBlob14* GetVectorElement(Std.NativeBlock24H* p, ulong _Pos)
+    {
+        var v1 = default(NativeLayouts.NativeBlob14*);
+
+        var v2 = (Std.Native24Block32*)p;
+        v1 = (NativeLayouts.NativeBlob14*)(*(long*)v2 + (long)(_Pos * 8uL));
+
+        return (NativeLayouts.NativeBlob14*)v1;
+    }
+
+    internal static unsafe NativeLayouts.NativeBlob14* GetVectorBegin(Std.NativeBlock24H* p)
+    {
+        var v1 = *(NativeLayouts.NativeBlob14**)p;
+
+        return (NativeLayouts.NativeBlob14*)v1;
+    }
+
+    [System.Security.SecuritySafeCritical]
+    internal static unsafe CModelDataBaseImpl GetDataBaseImpl(ChannelHandle* p)
+    {
+        var v1 = default(CModelDataBaseImpl);
+
+        var intPtr = new IntPtr((void*)(*(long*)p));
+        var gcHandle = (System.Runtime.InteropServices.GCHandle)intPtr;
+        v1 = (CModelDataBaseImpl)gcHandle.Target;
+
+        return (CModelDataBaseImpl)v1;
+    }
+
+    internal static unsafe ChannelHandle* SetDataBaseImpl(ChannelHandle* p, CModelDataBaseImpl t)
+    {
+        var v1 = (IntPtr)System.Runtime.InteropServices.GCHandle.Alloc((object)t);
+        *(long*)p = (long)v1.ToPointer();
+
+        return (ChannelHandle*)p;
+    }
+
+    internal static unsafe NativeLayouts.CModelFitting* ToFitting(NativeLayouts.NativeBlob16* p)
+    {
+        var v1 = *(NativeLayouts.CModelFitting**)p;
+
+        return (NativeLayouts.CModelFitting*)v1;
+    }
+
+    internal static unsafe NativeLayouts.NativeBlob16* InitFittingRef(NativeLayouts.NativeBlob16* p, NativeLayouts.CModelRxObjectPtr* pObject)
+    {
+        *(long*)p = 0L;
+        var v1 = *(NativeLayouts.CModelRxObject**)pObject;
+
+        lgn(p, v1);
+        return (NativeLayouts.NativeBlob16*)p;
+    }
+
+    internal static unsafe NativeLayouts.CModelEdgeChamfer* ToEdgeChamfer(NativeLayouts.NativeBlob13* p)
+    {
+        var v1 = *(NativeLayouts.CModelEdgeChamfer**)p;
+
+        return (NativeLayouts.CModelEdgeChamfer*)v1;
+    }
+
+    internal static unsafe NativeLayouts.NativeBlob13* InitEdgeChamfer(NativeLayouts.NativeBlob13* p, NativeLayouts.CModelRxObjectPtr* pObject)
+    {
+        *(long*)p = 0L;
+        var v1 = *(NativeLayouts.CModelRxObject**)pObject;
+
+        lgq(p, v1);
+        return (NativeLayouts.NativeBlob13*)p;
+    }
+
+    internal static unsafe NativeLayouts.CModelCutPlane* ToCutPlaneRef(NativeLayouts.NativeBlob11* p)
+    {
+        var v1 = *(NativeLayouts.CModelCutPlane**)p;
+
+        return (NativeLayouts.CModelCutPlane*)v1;
+    }
+
+    internal static unsafe NativeLayouts.CModelBooleanPart* ToBooleanPart(NativeLayouts.NativeBlob05* p)
+    {
+        var v1 = *(NativeLayouts.CModelBooleanPart**)p;
+
+        return (NativeLayouts.CModelBooleanPart*)v1;
+    }
+
+    internal static unsafe NativeLayouts.CModelPolygonWeld* ToPolygonWeld(NativeLayouts.NativeBlob27* p)
+    {
+        var v1 = *(NativeLayouts.CModelPolygonWeld**)p;
+
+        return (NativeLayouts.CModelPolygonWeld*)v1;
+    }
+
+    internal static unsafe NativeLayouts.NativeBlob27* InitPolygonWeld(NativeLayouts.NativeBlob27* p, NativeLayouts.CModelRxObjectPtr* pObject)
+    {
+        *(long*)p = 0L;
+        var v1 = *(NativeLayouts.CModelRxObject**)pObject;
+
+        lgt(p, v1);
+        return (NativeLayouts.NativeBlob27*)p;
+    }
+
+    internal static unsafe NativeLayouts.CModelWeld* ToWeld(NativeLayouts.NativeBlob35* p)
+    {
+        var v1 = *(NativeLayouts.CModelWeld**)p;
+
+        return (NativeLayouts.CModelWeld*)v1;
+    }
+
+    internal static unsafe NativeLayouts.NativeBlob35* InitWeld(NativeLayouts.NativeBlob35* p, NativeLayouts.CModelRxObjectPtr* pObject)
+    {
+        *(long*)p = 0L;
+        var v1 = *(NativeLayouts.CModelRxObject**)pObject;
+
+        lgw(p, v1);
+        return (NativeLayouts.NativeBlob35*)p;
+    }
+
+    internal static unsafe NativeLayouts.CModelLogicalWeld* ToLogicalWeld(NativeLayouts.NativeBlob18* p)
+    {
+        var v1 = *(NativeLayouts.CModelLogicalWeld**)p;
+
+        return (NativeLayouts.CModelLogicalWeld*)v1;
+    }
+
+    internal static unsafe NativeLayouts.NativeBlob18* InitLogicalWeld(NativeLayouts.NativeBlob18* p, NativeLayouts.CModelRxObjectPtr* pObject)
+    {
+        *(long*)p = 0L;
+        var v1 = *(NativeLayouts.CModelRxObject**)pObject;
+
+        lgz(p, v1);
+        return (NativeLayouts.NativeBlob18*)p;
+    }
+
+    internal static unsafe NativeLayouts.CModelBoltGroup* ToBoltGroup(NativeLayouts.NativeBlob02* p)
+    {
+        var v1 = *(NativeLayouts.CModelBoltGroup**)p;
+
+        return (NativeLayouts.CModelBoltGroup*)v1;
+    }
+
+    internal static unsafe NativeLayouts.CModelPart* ToPart(NativeLayouts.NativeBlob24* p)
+    {
+        var v1 = *(NativeLayouts.CModelPart**)p;
+
+        return (NativeLayouts.CModelPart*)v1;
+    }
+
+    internal static unsafe NativeLayouts.dv* AssignAssembly(NativeLayouts.dv* p, NativeLayouts.CModelAssembly* pObject)
+    {
+        lhf((NativeLayouts.dv*)p, pObject);
+
+        return (NativeLayouts.dv*)p;
+    }
+
+    internal static unsafe NativeLayouts.dv* AssignAssembly(NativeLayouts.dv* p, NativeLayouts.dv* pObject)
+    {
+        var v1 = default(NativeLayouts.dv*);
+
+        var v2 = *(NativeLayouts.CModelAssembly**)pObject;
+
+        lhf((NativeLayouts.dv*)p, v2);
+        v1 = (NativeLayouts.dv*)p;
+
+        return (NativeLayouts.dv*)v1;
+    }
+
+    internal static unsafe NativeLayouts.dv* ZeroHandle(NativeLayouts.dv* p)
+    {
+        *(long*)p = 0L;
+
+        return (NativeLayouts.dv*)p;
+    }
+
+    internal static unsafe NativeLayouts.CModelEntity* ToEntity(NativeLayouts.NativeBlob14* p)
+    {
+        var v1 = *(NativeLayouts.CModelEntity**)p;
+
+        return (NativeLayouts.CModelEntity*)v1;
+    }
+
+    internal static unsafe Std.Native8Block26* InitIterator(Std.Native8Block26* p, Std.NativeBlock48C* node, Std._Container_base0* container)
+    {
+        *(long*)p = (long)node;
+
+        return (Std.Native8Block26*)p;
+    }
+
+    internal static unsafe Std.kw* InitListIterator(Std.kw* p, Std.lz* node, Std.Native16Block36* list)
+    {
+        *(long*)p = (long)node;
+
+        return (Std.kw*)p;
+    }
+
+    internal static unsafe Std.Native8Block20* InitListHead(Std.Native8Block20* p, Std.lz* node, Std.Native16Block36* list)
+    {
+        *(long*)p = (long)node;
+
+        return (Std.Native8Block20*)p;
+    }
+
+    internal static unsafe Std.lc* InitIteratorRange(Std.lc* p, Std.lz* node, Std.Native16Block36* list)
+    {
+        *(long*)p = (long)node;
+
+        return (Std.lc*)p;
+    }
+
+    internal static unsafe Std.NativeBlock48A* IdentityIterator(Std.NativeBlock48A* _Val)
+    {
+        var p = _Val;
+
+        return (Std.NativeBlock48A*)p;
+    }
+
+    internal static unsafe Std.Native8Block24* InitFromNode(Std.Native8Block24* p, Std.NativeBlock48C* _Parg, Std._Container_base0* _Pvector)
+    {
+        *(long*)p = (long)_Parg;
+
+        return (Std.Native8Block24*)p;
+    }
+
+    internal static unsafe Std.md* ToAllocatorBase(Std.NativeBlock24AE* p)
+    {
+        var v1 = (Std.md*)p;
+
+        return (Std.md*)v1;
+    }
+
+    internal static unsafe void NoOpDeallocate(Std.NativeBlock24AE* p, Std.NativeBlock48C* first, Std.NativeBlock48C* last)
+    {
+    }
+
+    internal static unsafe Std.NativeBlock48A* GetSentinelFromNode(Std.kw* p)
+    {
+        var v1 = (Std.NativeBlock48A*)(*(long*)p + 32L);
+
+        return (Std.NativeBlock48A*)v1;
+    }
+
+    internal static unsafe Std.lc* ResetIteratorHead(Std.lc* p)
+    {
+        lge((Std.Native8Block12*)p);
+
+        return (Std.lc*)p;
+    }
+
+    internal static unsafe Std.NativeBlock48A* GetNodeSentinel(Std.Native8Block12* p)
+    {
+        var v1 = (Std.NativeBlock48A*)(*(long*)p + 32L);
+
+        return (Std.NativeBlock48A*)v1;
+    }
+
+    internal static unsafe Std.Native8Block12* InitNodePair(Std.Native8Block12* p, Std.lz* _Pnode, Std.Native16Block36* _Plist)
+    {
+        *(long*)p = (long)_Pnode;
+
+        return (Std.Native8Block12*)p;
+    }
+
+    internal static unsafe Std.Native16Block36* ToListBase(Std.le* p)
+    {
+        var v1 = (Std.Native16Block36*)p;
+
+        return (Std.Native16Block36*)v1;
+    }
+
+    internal static unsafe Std.Native16Block36* ToListBaseAlt(Std.le* p)
+    {
+        var v1 = (Std.Native16Block36*)p;
+
+        return (Std.Native16Block36*)v1;
+    }
+
+    internal static unsafe Std.me* ToVectorBase(Std.NativeBlock24F* p)
+    {
+        var v1 = (Std.me*)p;
+
+        return (Std.me*)v1;
+    }
+
+    internal static unsafe void NoOpVectorDeallocate(Std.NativeBlock24F* p, NativeLayouts.dv* first, NativeLayouts.dv* last)
+    {
+    }
+
+    internal static unsafe NativeLayouts.CModelPolyBeam* ToPolyBeam(NativeLayouts.NativeBlob26* p)
+    {
+        var v1 = *(NativeLayouts.CModelPolyBeam**)p;
+
+        return (NativeLayouts.CModelPolyBeam*)v1;
+    }
+
+    internal static unsafe NativeLayouts.CModelContourPlate* ToContourPlateRef(NativeLayouts.NativeBlob09* p)
+    {
+        var v1 = *(NativeLayouts.CModelContourPlate**)p;
+
+        return (NativeLayouts.CModelContourPlate*)v1;
+    }
+
+    internal static unsafe NativeLayouts.CModelBeam* ToBeam(NativeLayouts.ej* p)
+    {
+        var v1 = *(NativeLayouts.CModelBeam**)p;
+
+        return (NativeLayouts.CModelBeam*)v1;
+    }
+
+    internal static unsafe NativeLayouts.CModelAssembly* ToAssembly(NativeLayouts.dv* p)
+    {
+        var v1 = *(NativeLayouts.CModelAssembly**)p;
+
+        return (NativeLayouts.CModelAssembly*)v1;
+    }
+
+    internal static unsafe Std.md* ToAllocatorAlt(Std.StdBlob65* p)
+    {
+        var v1 = (Std.md*)p;
+
+        return (Std.md*)v1;
+    }
+
+    internal static unsafe Std.NativeBlock48A* GetNodeSentinelAlt(Std.lc* p)
+    {
+        var v1 = (Std.NativeBlock48A*)(*(long*)p + 32L);
+
+        return (Std.NativeBlock48A*)v1;
+    }
+
+    internal static unsafe Std.me* ToVectorBaseAlt(Std.StdBlob20* p)
+    {
+        var v1 = (Std.me*)p;
+
+        return (Std.me*)v1;
+    }
+
+    internal static unsafe Std.mo* IdentityAllocator(Std.mo* p, Std.mo* _Al)
+    {
+        return (Std.mo*)p;
+    }
+
+    internal static unsafe Std.NativeBlock48C* GetIteratorPointer(Std.Native8Block26* _It)
+    {
+        var v1 = *(Std.NativeBlock48C**)_It;
+
+        return (Std.NativeBlock48C*)v1;
+    }
+
+    internal static unsafe Std.Native24Block53* IdentityValue(Std.Native24Block53* _Val)
+    {
+        var p = _Val;
+
+        return (Std.Native24Block53*)p;
+    }
+
+    internal static unsafe Std.NativeBlock48C* IdentityArg(Std.NativeBlock48C* _Arg)
+    {
+        var p = _Arg;
+
+        return (Std.NativeBlock48C*)p;
+    }
+
+    internal static unsafe Std.NativeBlock48C* IdentityArgAlt(Std.NativeBlock48C* _Arg)
+    {
+        var p = _Arg;
+
+        return (Std.NativeBlock48C*)p;
+    }
+
+    internal static unsafe Std.NativeBlock48C* IdentityPtr(Std.NativeBlock48C* _Ptr)
+    {
+        var p = _Ptr;
+
+        return (Std.NativeBlock48C*)p;
+    }
+
+    internal static unsafe void ForwardPointerCopy(Std.md* allocator, Std.NativeBlock48C* _Ptr, Std.NativeBlock48C* p)
+    {
+        qzg((Std.NativeBlock48C*)_Ptr, (Std.NativeBlock48C*)p);
+    }
+
+    internal static unsafe NativeLayouts.dv* IdentityHandle(NativeLayouts.dv* _Arg)
+    {
+        var p = _Arg;
+
+        return (NativeLayouts.dv*)p;
+    }
+
+    internal static unsafe NativeLayouts.dv* IdentityHandleAlt(NativeLayouts.dv* _Ptr)
+    {
+        var p = _Ptr;
+
+        return (NativeLayouts.dv*)p;
+    }
+
+    internal static unsafe Std.me* IdentityVectorBase(Std.me* _Arg)
+    {
+        var p = _Arg;
+
+        return (Std.me*)p;
+    }
+
+    internal static unsafe NativeLayouts.dv* SwapPointers(NativeLayouts.dv** _Val, void** _New_val)
+    {
+        var p = default(NativeLayouts.dv*);
+
+        var v1 = *(NativeLayouts.dv**)_Val;
+        *(long*)_Val = *(long*)_New_val;
+        p = v1;
+
+        return (NativeLayouts.dv*)p;
+    }
+
+    internal static unsafe Std.ElementRef* IdentityDq(Std.ElementRef* _Val)
+    {
+        var p = _Val;
+
+        return (Std.ElementRef*)p;
+    }
+
+    internal static unsafe Std.NativeBlock48A* IdentityNodeSentinel(Std.NativeBlock48A* _Val)
+    {
+        var p = _Val;
+
+        return (Std.NativeBlock48A*)p;
+    }
+
+    internal static unsafe Std.Native16Block36* IdentityListBase(Std.Native16Block36* _Val)
+    {
+        var p = _Val;
+
+        return (Std.Native16Block36*)p;
+    }
+
+    internal static unsafe Std.Native16Block36* IdentityListBaseAlt(Std.Native16Block36* _Val)
+    {
+        var p = _Val;
+
+        return (Std.Native16Block36*)p;
+    }
+
+    internal static unsafe void NoOpSwap(Std.gt* _Left, Std.gt* _Right)
+    {
+    }
+
+    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+    internal static unsafe bool LessThanInts(Std.my* p, int* _Left, int* _Right)
+    {
+        var v1 = default(int);
+
+        if (*_Left < *_Right)
+        {
+            v1 = 1;
+        }
+        else
+        {
+            v1 = 0;
+        }
+
+        var v2 = v1 != 0;
+
+        return v2;
+    }
+
+    internal static unsafe Std.Native16Block25* ToMz(Std.lb* p)
+    {
+        var v1 = (Std.Native16Block25*)p;
+
+        return (Std.Native16Block25*)v1;
+    }
+
+    internal static unsafe Std.my* ToMy(Std.lb* p)
+    {
+        var v1 = (Std.my*)p;
+
+        return (Std.my*)v1;
+    }
+
+    internal static unsafe int* IdentityIntPtr(int* _Val)
+    {
+        var p = _Val;
+
+        return (int*)p;
+    }
+
+    internal static unsafe Std.NativeBlock48C* GetFirstNode(Std.Native8Block26* p)
+    {
+        var v1 = *(Std.NativeBlock48C**)p;
+
+        return (Std.NativeBlock48C*)v1;
+    }
+
+    internal static unsafe Std.NativeBlock48C* MoveRangeToVector(Std.NativeBlock24AE* p, Std.NativeBlock48C* _First, Std.NativeBlock48C* _Last, Std.NativeBlock48C* _Dest)
+    {
+        var v1 = llm(_First, _Last, _Dest, (Std.md*)p);
+
+        return (Std.NativeBlock48C*)v1;
+    }
+
+    internal static unsafe Std.NativeBlock48C* AllocateNodes(Std.md* p, ulong _Count)
+    {
+        var v1 = default(ulong);
+
+        var v2 = default(void*);
+
+        var v3 = default(Std.NativeBlock48C*);
+
+        var v5 = _Count > 384307168202282325uL;
+        if (v5)
+        {
+            jzp();
+        }
+
+        v1 = _Count * 48uL;
+        if (v1 >= 4096uL)
+        {
+            v2 = jzq(v1);
+        }
+        else if (v1 != 0uL)
+        {
+            v2 = @new(v1);
+        }
+        else
+        {
+            v2 = null;
+        }
+
+        v3 = (Std.NativeBlock48C*)v2;
+
+        return (Std.NativeBlock48C*)v3;
+    }
+
+    internal static unsafe Std.md* IdentityAllocatorAlt(Std.md* p)
+    {
+        return (Std.md*)p;
+    }
+
+    internal static unsafe Std.nb* ToNb(Std.le* p)
+    {
+        var v1 = (Std.nb*)p;
+
+        return (Std.nb*)v1;
+    }
+
+    internal static unsafe NativeLayouts.dv* MoveRangeToHandles(Std.NativeBlock24F* p, NativeLayouts.dv* _First, NativeLayouts.dv* _Last, NativeLayouts.dv* _Dest)
+    {
+        var v1 = llp(_First, _Last, _Dest, (Std.me*)p);
+
+        return (NativeLayouts.dv*)v1;
+    }
+
+    internal static unsafe NativeLayouts.dv* AllocateHandles(Std.me* p, ulong _Count)
+    {
+        var v1 = default(ulong);
+
+        var v2 = default(void*);
+
+        var v3 = default(NativeLayouts.dv*);
+
+        var v5 = _Count > 2305843009213693951uL;
+        if (v5)
+        {
+            jzp();
+        }
+
+        v1 = _Count * 8uL;
+        if (v1 >= 4096uL)
+        {
+            v2 = jzq(v1);
+        }
+        else if (v1 != 0uL)
+        {
+            v2 = @new(v1);
+        }
+        else
+        {
+            v2 = null;
+        }
+
+        v3 = (NativeLayouts.dv*)v2;
+
+        return (NativeLayouts.dv*)v3;
+    }
+
+    internal static unsafe Std.me* IdentityVectorBaseAlt(Std.me* p)
+    {
+        return (Std.me*)p;
+    }
+
+    internal static unsafe void FreeVectorBase(Std.Native16Block19* p)
+    {
+        lkc((Std.StdBlob09*)p);
+    }
+
+    internal static unsafe Std.my* ToMyAlt(Std.StdBlob79* p)
+    {
+        var v1 = (Std.my*)p;
+
+        return (Std.my*)v1;
+    }
+
+    internal static unsafe Std.md* ToAllocator(Std.NativeBlock24AE* p)
+    {
+        var v1 = (Std.md*)p;
+
+        return (Std.md*)v1;
+    }
+
+    internal static unsafe void MoveRangeNodes(Std.NativeBlock24AE* p, Std.NativeBlock48C* _First, Std.NativeBlock48C* _Last, Std.NativeBlock48C* _Dest, Std.CopyTag tag)
+    {
+        llr((Std.NativeBlock48C*)_First, (Std.NativeBlock48C*)_Last, (Std.NativeBlock48C*)_Dest, (Std.md*)p);
+    }
+
+    internal static unsafe ulong MaxNodeCount(Std.md* allocator)
+    {
+        var v1 = 384307168202282325uL;
+
+        return v1;
+    }
+
+    internal static unsafe Std.nb* ToNf(Std.StdBlob58* p)
+    {
+        var v1 = (Std.nb*)p;
+
+        return (Std.nb*)v1;
+    }
+
+    internal static unsafe Std.me* ToVectorBaseB(Std.NativeBlock24F* p)
+    {
+        var v1 = (Std.me*)p;
+
+        return (Std.me*)v1;
+    }
+
+    internal static unsafe void MoveRangeHandles(Std.NativeBlock24F* p, NativeLayouts.dv* _First, NativeLayouts.dv* _Last, NativeLayouts.dv* _Dest, Std.CopyTag tag)
+    {
+        lls((NativeLayouts.dv*)_First, (NativeLayouts.dv*)_Last, (NativeLayouts.dv*)_Dest, (Std.me*)p);
+    }
+
+    internal static unsafe ulong MaxHandleCount(Std.me* allocator)
+    {
+        var v1 = 2305843009213693951uL;
+
+        return v1;
+    }
+
+    internal static unsafe Std.md* ToMl(Std.StdBlob65* p)
+    {
+        var v1 = (Std.md*)p;
+
+        return (Std.md*)v1;
+    }
+
+    internal static unsafe Std.nb* ToLe(Std.le* p)
+    {
+        var v1 = (Std.nb*)p;
+
+        return (Std.nb*)v1;
+    }
+
+    internal static unsafe ulong MaxNodeCountAlt(Std.nb* allocator)
+    {
+        var v1 = 230584300921369395uL;
+
+        return v1;
+    }
+
+    internal static unsafe Std.me* ToMm(Std.StdBlob20* p)
+    {
+        var v1 = (Std.me*)p;
+
+        return (Std.me*)v1;
+    }
+
+    internal static unsafe Std.nb* ToNfAlt(Std.StdBlob58* p)
+    {
+        var v1 = (Std.nb*)p;
+
+        return (Std.nb*)v1;
+    }
+
+    internal static unsafe Std.ElementRef* IdentityDqAlt(Std.ElementRef* _Arg)
+    {
+        var p = _Arg;
+
+        return (Std.ElementRef*)p;
+    }
+
+    internal static unsafe AssmblyInfo* IdentityAssemblyInfo(AssmblyInfo* _Arg)
+    {
+        var p = _Arg;
+
+        return (AssmblyInfo*)p;
+    }
+
+    internal static unsafe void NoOpDestroyRange(Std.Native8Block26* _First, Std.Native8Block26* _Last)
+    {
+    }
+
+    internal static unsafe NativeLayouts.bl.__l99.ka* IdentityValueKa(NativeLayouts.bl.__l99.ka* p, NativeLayouts.bl.__l99.ka _Val)
+    {
+        return (NativeLayouts.bl.__l99.ka*)p;
+    }
+
+    internal static unsafe void* CastIteratorToPointer(Std.NativeBlock48C* _It)
+    {
+        var p = _It;
+
+        return p;
+    }
+
+    internal static unsafe Std.NativeBlock8B* InitExactArgs(Std.NativeBlock8B* p, Std.ElementRef* t)
+    {
+        var v1 = default(Std.NativeBlock8B*);
+
+        *(long*)p = (long)t;
+        v1 = (Std.NativeBlock8B*)p;
+
+        return (Std.NativeBlock8B*)v1;
+    }
+
+    internal static unsafe Std.nl* IdentityNl(Std.nl* p)
+    {
+        return (Std.nl*)p;
+    }
+
+    internal static unsafe void* CastHandleToPointer(NativeLayouts.dv* _It)
+    {
+        var p = _It;
+
+        return p;
+    }
+
+    internal static unsafe Std.me* IdentityVectorArg(Std.me* _Arg)
+    {
+        var p = _Arg;
+
+        return (Std.me*)p;
+    }
+
+    internal static unsafe NativeLayouts.dv** IdentityHandlePtr(NativeLayouts.dv** _Arg)
+    {
+        var p = _Arg;
+
+        return (NativeLayouts.dv**)p;
+    }
+
+    internal static unsafe void DestroyNodeAt(Std.md* allocator, Std.NativeBlock48C* _Ptr)
+    {
+        lcr((Std.NativeBlock48C*)_Ptr);
+    }
+
+    internal static unsafe void NoOpDestroy(Std.lz** _Obj)
+    {
+    }
+
+    internal static unsafe void DestroyVectorElement(Std.nb* allocator, Std.NativeBlock48A* _Ptr)
+    {
+        lcu((Std.NativeBlock48A*)_Ptr);
+    }
+
+    internal static unsafe Std.lz* SwapNodePointers(Std.lz** _Val, void** _New_val)
+    {
+        var p = default(Std.lz*);
+
+        var v1 = *(Std.lz**)_Val;
+        *(long*)_Val = *(long*)_New_val;
+        p = v1;
+
+        return (Std.lz*)p;
+    }
+
+    internal static unsafe Std.Native16Block25* IdentityMz(Std.Native16Block25* _Val)
+    {
+        var p = _Val;
+
+        return (Std.Native16Block25*)p;
+    }
+
+    internal static unsafe Std.NativeBlock48C* GetIteratorPointerPtr(Std.NativeBlock48C** _It)
+    {
+        var p = *(Std.NativeBlock48C**)_It;
+
+        return (Std.NativeBlock48C*)p;
+    }
+
+    internal static ulong MaxNodeCountSimple(ulong _Count)
+    {
+        var v1 = default(ulong);
+
+        var v2 = _Count > 384307168202282325uL;
+        if (v2)
+        {
+            jzp();
+        }
+
+        v1 = _Count * 48uL;
+
+        return v1;
+    }
+
+    internal static unsafe NativeLayouts.dv* GetHandleAt(NativeLayouts.dv** _It)
+    {
+        var p = *(NativeLayouts.dv**)_It;
+
+        return (NativeLayouts.dv*)p;
+    }
+
+    internal static unsafe void* DeallocateNode(Std.NativeBlock48C* p, uint flags)
+    {
+        lcr((Std.NativeBlock48C*)p);
+        if ((flags & 1u) != 0u)
+        {
+            delete((void*)p, 48uL);
+        }
+
+        return (Std.NativeBlock48C*)p;
+    }
+
+    internal static unsafe void* DeallocateVectorElement(Std.NativeBlock48A* p, uint flags)
+    {
+        lcu((Std.NativeBlock48A*)p);
+        if ((flags & 1u) != 0u)
+        {
+            delete((void*)p, 48uL);
+        }
+
+        return (Std.NativeBlock48A*)p;
+    }
+
+    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+    internal static unsafe bool CompareEqualDq(Std.ListHandle* p, Std.ElementRef* _Left, Std.ElementRef* _Right)
+    {
+        bool v1 = lne(_Left, _Right);
+
+        return v1;
+    }
+
+    internal static unsafe Std.ListHandle* ToNo(Std.le* p)
+    {
+        var v1 = (Std.ListHandle*)p;
+
+        return (Std.ListHandle*)v1;
+    }
+
+    internal static unsafe Std.ListHandle* ToNoAlt(Std.StdBlob83* p)
+    {
+        var v1 = (Std.ListHandle*)p;
+
+        return (Std.ListHandle*)v1;
+    }
+
+    internal static unsafe Std.lz* AllocateListNodes(Std.nb* p, ulong _Count)
+    {
+        var v1 = default(ulong);
+
+        var v2 = default(void*);
+
+        var v3 = default(Std.lz*);
+
+        var v5 = _Count > 230584300921369395uL;
+        if (v5)
+        {
+            jzp();
+        }
+
+        v1 = _Count * 80uL;
+        if (v1 >= 4096uL)
+        {
+            v2 = jzq(v1);
+        }
+        else if (v1 != 0uL)
+        {
+            v2 = @new(v1);
+        }
+        else
+        {
+            v2 = null;
+        }
+
+        v3 = (Std.lz*)v2;
+
+        return (Std.lz*)v3;
+    }
+
+    internal static unsafe Std.ElementRef* ToDq(Std.NativeBlock48A* _Val)
+    {
+        var p = (Std.ElementRef*)_Val;
+
+        return (Std.ElementRef*)p;
+    }
+
+    internal static unsafe Std.lz** IdentityNodePtr(Std.lz** _Arg)
+    {
+        var p = _Arg;
+
+        return (Std.lz**)p;
+    }
+
+    internal static unsafe bool* IdentityBoolPtr(bool* _Arg)
+    {
+        var p = _Arg;
+
+        return (bool*)p;
+    }
+
+    internal static unsafe Std.NativeBlock8B* InitThisArg(Std.NativeBlock8B* p, Std.ElementRef* _This_arg)
+    {
+        *(long*)p = (long)_This_arg;
+
+        return (Std.NativeBlock8B*)p;
+    }
+
+    internal static unsafe Std.piecewise_construct_t* IdentityPiecewise(Std.piecewise_construct_t* _Arg)
+    {
+        var p = _Arg;
+
+        return (Std.piecewise_construct_t*)p;
+    }
+
+    internal static unsafe Std.NativeBlock8B* IdentityNk(Std.NativeBlock8B* _Arg)
+    {
+        var p = _Arg;
+
+        return (Std.NativeBlock8B*)p;
+    }
+
+    internal static unsafe Std.nl* IdentityNlAlt(Std.nl* _Arg)
+    {
+        var p = _Arg;
+
+        return (Std.nl*)p;
+    }
+
+    internal static unsafe void AssignNodePointer(Std.lz** _Obj, Std.lz** p)
+    {
+        *(long*)_Obj = *(long*)p;
+    }
+
+    internal static unsafe Std.lz** IdentityNodePtrAlt(Std.lz** _Arg)
+    {
+        var p = _Arg;
+
+        return (Std.lz**)p;
+    }
+}

@@ -1,0 +1,1033 @@
+using System;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using System.Security;
+using Std;
+
+internal partial class Module1
+{
+    #region STL
+
+    [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+    [SuppressUnmanagedCodeSecurity]
+    internal static extern unsafe void delete(void* p0, ulong p1);
+
+    internal static unsafe void delete(void* A_0, void* A_1, PlacementTagOwnerA.__clr_placement_new_t A_2)
+    {
+    }
+
+    internal static unsafe void delete(void* A_0, void* A_1, PlacementTagOwnerB.__clr_placement_new_t A_2)
+    {
+    }
+
+    internal static unsafe void* PlacementNew(ulong size, void* where, PlacementTagOwnerA.__clr_placement_new_t tag)
+    {
+        return where;
+    }
+
+    internal static unsafe void* PlacementNew(ulong size, void* where, PlacementTagOwnerB.__clr_placement_new_t tag)
+    {
+        return where;
+    }
+
+    internal static unsafe sbyte* FillMemory(sbyte* first, ulong count, sbyte ch)
+    {
+        return (sbyte*)memset(first, ch, count);
+    }
+
+    internal static double AbsoluteValue(double value)
+    {
+        return fabs(value);
+    }
+
+    #endregion
+
+    #region Helper functions
+
+    internal static unsafe Std.Native8Block15* StoreNodePointer(Std.Native8Block15* self, Std.Native72Block02* node, Std.Native16Block40* list)
+    {
+        *(Std.Native72Block02**)self = node;
+        return self;
+    }
+
+    internal static unsafe Std.Native16Block27* ToXqPointer(Std.TreeBase* tree)
+    {
+        return (Std.Native16Block27*)tree;
+    }
+
+    internal static unsafe Std.Native16Block40* ToZlPointer(Std.ListBase2* list)
+    {
+        return (Std.Native16Block40*)list;
+    }
+
+    internal static unsafe Std.ListHandle* ToNoPointer(Std.ListBase2* list)
+    {
+        return (Std.ListHandle*)list;
+    }
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static unsafe bool IsLessThan(Std.IteratorRef* self, em_view_vector* left, em_view_vector* right)
+    {
+        return *(int*)left < *(int*)right;
+    }
+
+    internal static unsafe Std.Native16Block32* ToZnPointer(Std.ContainerRef* container)
+    {
+        return (Std.Native16Block32*)container;
+    }
+
+    internal static unsafe Std.IteratorRef* ToZpPointer(Std.ContainerRef* container)
+    {
+        return (Std.IteratorRef*)container;
+    }
+
+    internal static unsafe Std.ListHandle* ToNoPointerFromAbr(Std.StdBlob87* blob)
+    {
+        return (Std.ListHandle*)blob;
+    }
+
+    internal static unsafe Std.IteratorRef* ToZpPointerFromAbt(Std.StdBlob78* blob)
+    {
+        return (Std.IteratorRef*)blob;
+    }
+
+    internal static unsafe st_RContourPointData* PassThroughContourPoint(st_RContourPointData* arg)
+    {
+        return arg;
+    }
+
+    internal static unsafe Std.ValueRef* ForwardXcPointer(Std.ValueRef* value)
+    {
+        return value;
+    }
+
+    internal static unsafe void AdvanceContourPointer(st_RContourPointData** where, long offset)
+    {
+        *(byte**)where += offset * 64L;
+    }
+
+    internal static unsafe void AdvanceGeoPointPointer(st_GeoPoint3d** where, long offset)
+    {
+        *(byte**)where += offset * 24L;
+    }
+
+    internal static unsafe void AssignUoElement(Std.AllocatorRefI* allocator, Std.NativeBlock40C* target, Std.NativeBlock40C* source)
+    {
+        CopyUoElement(target, source);
+    }
+
+    internal static unsafe void AssignXrPointer(Std.Native72Block01** target, Std.Native72Block01** source)
+    {
+        *target = *source;
+    }
+
+    internal static unsafe void AssignUmElement(Std.AllocatorRefJ* allocator, Std.ElementRefUm* target, Std.ElementRefUm* source)
+    {
+        CopyUmElement(target, source);
+    }
+
+    internal static unsafe void AssignXtPointer(Std.PairHeadRef** target, Std.PairHeadRef** source)
+    {
+        *target = *source;
+    }
+
+    internal static unsafe Std.ElementRef* ToDqPointer(Std.NativeBlock40D* value)
+    {
+        return (Std.ElementRef*)value;
+    }
+
+    internal static unsafe void AssignUkElement(Std.AllocatorRefM* allocator, Std.NativeBlock40D* target, Std.NativeBlock40D* source)
+    {
+        CopyUkElement(target, source);
+    }
+
+    internal static unsafe void AssignAbuPointer(Std.Native72Block02** target, Std.Native72Block02** source)
+    {
+        *target = *source;
+    }
+
+    internal static unsafe em_view_vector* ToEmViewVectorPointer(Std.VectorBase* value)
+    {
+        return (em_view_vector*)value;
+    }
+
+    internal static unsafe void AssignUiElement(Std.AllocatorRefO* allocator, Std.VectorBase* target, Std.VectorBase* source)
+    {
+        CopyUiElement(target, source);
+    }
+
+    internal static unsafe void AssignAbvPointer(Std.VectorRef** target, Std.VectorRef** source)
+    {
+        *target = *source;
+    }
+
+    internal static unsafe void AdvanceUintPointer(uint** where, long offset)
+    {
+        *where += offset;
+    }
+
+    internal static unsafe st_RBoltData* PassThroughBoltData(st_RBoltData* arg)
+    {
+        return arg;
+    }
+
+    internal static unsafe void AssignBoltElement(Std.BoltAllocator* allocator, st_RBoltData* target, st_RBoltData* source)
+    {
+        CopyBoltData(target, source);
+    }
+
+    internal static unsafe st_RData_Face3D* PassThroughFace3D(st_RData_Face3D* arg)
+    {
+        return arg;
+    }
+
+    internal static unsafe st_RData_Loop3D* PassThroughLoop3D(st_RData_Loop3D* arg)
+    {
+        return arg;
+    }
+
+    internal static unsafe void AssignLoopElement(Std.Loop3DAllocator* allocator, st_RData_Loop3D* target, st_RData_Loop3D* source)
+    {
+        CopyVi((Std.NativeBlock24U*)target, (Std.NativeBlock24U*)source);
+    }
+
+    internal static unsafe st_RContourPointData* ReturnContourPoint(st_RContourPointData* arg)
+    {
+        return arg;
+    }
+
+    internal static unsafe Std.ReturnRefYz* PassThroughYz(Std.ReturnRefYz* arg)
+    {
+        return arg;
+    }
+
+    internal static unsafe Std._One_then_variadic_args_t* PassThroughOneThenVariadic(Std._One_then_variadic_args_t* arg)
+    {
+        return arg;
+    }
+
+    internal static unsafe uint* PassThroughUint(uint* arg)
+    {
+        return arg;
+    }
+
+    internal static unsafe void AssignIntThroughPointer(Std.IntAllocator* allocator, uint* target, uint* source)
+    {
+        *target = *source;
+    }
+
+    internal static unsafe st_RBoltData* ReturnBoltData(st_RBoltData* arg)
+    {
+        return arg;
+    }
+
+    internal static unsafe void AssignBoltDataElement(Std.BoltAllocator* allocator, st_RBoltData* target, st_RBoltData* source)
+    {
+        MoveBoltData(target, source);
+    }
+
+    internal static unsafe uint* ReturnUintPointer(uint* arg)
+    {
+        return arg;
+    }
+
+    internal static unsafe Std.Native16Block27* ReturnXq2(Std.Native16Block27* value)
+    {
+        return value;
+    }
+
+    internal static unsafe Std.Native16Block40* ReturnZl2(Std.Native16Block40* value)
+    {
+        return value;
+    }
+
+    internal static unsafe Std.Native16Block32* ReturnZn2(Std.Native16Block32* value)
+    {
+        return value;
+    }
+
+    internal static unsafe st_RData_Loop3D* CopyLoop3D(st_RData_Loop3D* self, st_RData_Loop3D* source)
+    {
+        CopyVi((Std.NativeBlock24U*)self, (Std.NativeBlock24U*)source);
+        return self;
+    }
+
+    internal static unsafe Std.TreeNodeRef* CopyVu(Std.TreeNodeRef* self, Std.TreeNodeRef* source)
+    {
+        CopyTree((Std.TreeBase*)self, (Std.TreeBase*)source);
+        return self;
+    }
+
+    internal static unsafe void* AsVoidPointerUo(Std.NativeBlock40C* item)
+    {
+        return item;
+    }
+
+    internal static unsafe Std.Native72Block01** ReturnXrPointerPointer(Std.Native72Block01** arg)
+    {
+        return arg;
+    }
+
+    internal static unsafe void* AsVoidPointerUm(Std.ElementRefUm* item)
+    {
+        return item;
+    }
+
+    internal static unsafe Std.PairHeadRef** ReturnXtPointerPointer(Std.PairHeadRef** arg)
+    {
+        return arg;
+    }
+
+    internal static unsafe void* AsVoidPointerUk(Std.NativeBlock40D* item)
+    {
+        return item;
+    }
+
+    internal static unsafe Std.Native72Block02** ReturnAbuPointerPointer(Std.Native72Block02** arg)
+    {
+        return arg;
+    }
+
+    internal static unsafe void* AsVoidPointerUi(Std.VectorBase* item)
+    {
+        return item;
+    }
+
+    internal static unsafe Std.VectorRef** ReturnAbvPointerPointer(Std.VectorRef** arg)
+    {
+        return arg;
+    }
+
+    internal static unsafe st_RData_Loop3D* ReturnLoop3D(st_RData_Loop3D* arg)
+    {
+        return arg;
+    }
+
+    internal static unsafe void MoveLoop3D(Std.Loop3DAllocator* allocator, st_RData_Loop3D* target, st_RData_Loop3D* source)
+    {
+        MoveViContents((Std.NativeBlock24U*)target, (Std.NativeBlock24U*)source);
+    }
+
+    internal static unsafe Std.EntryRef* LocateEntry(Std.TreeBase* tree, Std.ValueRef* value, Std.TreeBase._Copy_tag copyTag, Std.CopyTag tag)
+    {
+        return BuildEntry((Std.EntryAllocator*)tree, *(long*)tree, value);
+    }
+
+    internal static unsafe Std.NativeBlock24U* ReturnVi2(Std.NativeBlock24U* arg)
+    {
+        return arg;
+    }
+
+    internal static unsafe void MoveVi(Std.Loop3DAllocatorRef* allocator, Std.NativeBlock24U* target, Std.NativeBlock24U* source)
+    {
+        MoveViContents(target, source);
+    }
+
+    internal static unsafe st_GeoPoint3d* ReturnGeoPoint3d(st_GeoPoint3d* arg)
+    {
+        return arg;
+    }
+
+    internal static unsafe void* AsVoidPointerUint(uint* item)
+    {
+        return item;
+    }
+
+    internal static unsafe uint* ReturnUintPointerAlt(uint* arg)
+    {
+        return arg;
+    }
+
+    internal static unsafe void AssignIntValue(Std.IntAllocator* allocator, uint* target, uint* source)
+    {
+        *target = *source;
+    }
+
+    internal static unsafe uint* ReturnUintPointerB(uint* arg)
+    {
+        return arg;
+    }
+
+    internal static unsafe void AssignIntValueFromUint(Std.IntAllocator* allocator, uint* target, uint* source)
+    {
+        *target = *source;
+    }
+
+    internal static unsafe Std.Loop3DAllocator* ReturnYg2(Std.Loop3DAllocator* arg)
+    {
+        return arg;
+    }
+
+    internal static unsafe st_RData_Loop3D* ExchangeLoop3DPointer(st_RData_Loop3D** value, void** newValue)
+    {
+        st_RData_Loop3D* old = *value;
+        *value = (st_RData_Loop3D*)*newValue;
+        return old;
+    }
+
+    internal static unsafe Std.TreeNodeRef* ReturnVu(Std.TreeNodeRef* arg)
+    {
+        return arg;
+    }
+
+    internal static unsafe Std.Loop3DAllocatorRef* ReturnAai(Std.Loop3DAllocatorRef* arg)
+    {
+        return arg;
+    }
+
+    internal static unsafe Std.NativeBlock24U* ExchangeViPointer(Std.NativeBlock24U** value, void** newValue)
+    {
+        Std.NativeBlock24U* old = *value;
+        *value = (Std.NativeBlock24U*)*newValue;
+        return old;
+    }
+
+    internal static unsafe Std.ReturnRefZa* ReturnZa(Std.ReturnRefZa* arg)
+    {
+        return arg;
+    }
+
+    internal static unsafe st_GeoPoint3d* ExchangeGeoPoint3dPointer(st_GeoPoint3d** value, void** newValue)
+    {
+        st_GeoPoint3d* old = *value;
+        *value = (st_GeoPoint3d*)*newValue;
+        return old;
+    }
+
+    internal static unsafe Std.NativeBlock32C* ReturnXf2(Std.NativeBlock32C* arg)
+    {
+        return arg;
+    }
+
+    internal static unsafe Std.IntRange* ReturnRf(Std.IntRange* arg)
+    {
+        return arg;
+    }
+
+    internal static unsafe int* ExchangeIntPointer(int** value, void** newValue)
+    {
+        int* old = *value;
+        *value = (int*)*newValue;
+        return old;
+    }
+
+    internal static unsafe Std.EntryAllocator* ReturnYy(Std.EntryAllocator* arg)
+    {
+        return arg;
+    }
+
+    internal static unsafe Std.NativeBlock24AI* ReturnZb2(Std.NativeBlock24AI* arg)
+    {
+        return arg;
+    }
+
+    internal static unsafe ulong ExchangeUlongValue(ulong* value, ulong* newValue)
+    {
+        ulong old = *value;
+        *value = *newValue;
+        return old;
+    }
+
+    internal static unsafe void SwapXpPointers(Std.EntryRef** left, Std.EntryRef** right)
+    {
+        Std.EntryRef* temp = *left;
+        *left = *right;
+        *right = temp;
+    }
+
+    internal static unsafe Std.IntAllocator* ReturnAaw(Std.IntAllocator* arg)
+    {
+        return arg;
+    }
+
+    internal static unsafe uint* ExchangeUintPointer(uint** value, void** newValue)
+    {
+        uint* old = *value;
+        *value = (uint*)*newValue;
+        return old;
+    }
+
+    internal static unsafe void ResetXqEntry(Std.Native16Block27* self, Std.EntryRef* entry)
+    {
+    }
+
+    internal static unsafe void SwapXpPointerValues(Std.EntryRef** left, Std.EntryRef** right)
+    {
+        Std.EntryRef* temp = *left;
+        *left = *right;
+        *right = temp;
+    }
+
+    internal static unsafe Std.EntryRef* LocateEntryByValue(Std.TreeBase* tree, Std.ValueRef* value)
+    {
+        return BuildEntry((Std.EntryAllocator*)tree, *(long*)tree, value);
+    }
+
+    internal static unsafe void* AsVoidPointerVi(Std.NativeBlock24U* item)
+    {
+        return item;
+    }
+
+    internal static unsafe st_RData_Loop3D** ReturnLoop3DPointerPointer(st_RData_Loop3D** arg)
+    {
+        return arg;
+    }
+
+    internal static unsafe Std.NativeBlock24U** ReturnViPointerPointer(Std.NativeBlock24U** arg)
+    {
+        return arg;
+    }
+
+    internal static unsafe st_GeoPoint3d** ReturnGeoPoint3dPointerPointer(st_GeoPoint3d** arg)
+    {
+        return arg;
+    }
+
+    internal static unsafe int** ReturnIntPointerPointer(int** arg)
+    {
+        return arg;
+    }
+
+    internal static unsafe uint** ReturnUintPointerPointer(uint** arg)
+    {
+        return arg;
+    }
+
+    internal static unsafe Std.EntryRef** ReturnXpPointerPointer(Std.EntryRef** arg)
+    {
+        return arg;
+    }
+
+    internal static unsafe Std.ValueRef* ReturnXc(Std.ValueRef* arg)
+    {
+        return arg;
+    }
+
+    internal static unsafe void AssignXcValue(Std.EntryAllocator* allocator, Std.ValueRef* target, Std.ValueRef* source)
+    {
+        CopyXcValue(target, source);
+    }
+
+    internal static unsafe void AssignXpPointer(Std.EntryRef** target, Std.EntryRef** source)
+    {
+        *target = *source;
+    }
+
+    internal static unsafe Std.EntryRef* ExchangeXpPointer(Std.EntryRef** value, void** newValue)
+    {
+        Std.EntryRef* old = *value;
+        *value = (Std.EntryRef*)*newValue;
+        return old;
+    }
+
+    internal static unsafe void* AsVoidPointerXc(Std.ValueRef* item)
+    {
+        return item;
+    }
+
+    internal static unsafe Std.EntryRef** ReturnXpPointerRef(Std.EntryRef** arg)
+    {
+        return arg;
+    }
+
+    internal static unsafe Std._Container_base0* NullContainerBase(Std._Iterator_base0* iterator)
+    {
+        return null;
+    }
+
+    internal static unsafe Std.ElementRef* ReturnDq(Std.ElementRef* arg)
+    {
+        return arg;
+    }
+
+    internal static unsafe int* ReturnIntPointer(int* arg)
+    {
+        return arg;
+    }
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static unsafe bool IsNullModelBaseObject(NativeLayouts.CModelBaseObjectPtr* pointer)
+    {
+        return *(void**)pointer == null;
+    }
+
+    #endregion
+
+    #region Phase
+
+    internal static unsafe NativeLayouts.CModelRxClass* GetDefaultRxClass()
+    {
+        return PhaseClassDescriptor;
+    }
+
+    internal static unsafe NativeLayouts.CModelRxClass* GetPhaseRxClass(NativeLayouts.CModelPhase* phase)
+    {
+        return PhaseClassDescriptor;
+    }
+
+    internal static unsafe NativeLayouts.CModelRxObject* QueryPhaseRxObject(NativeLayouts.CModelPhase* phase, NativeLayouts.CModelRxClass* protocolClass)
+    {
+        return QueryPhaseBaseRxObject(phase, protocolClass);
+    }
+
+    internal static unsafe int GetPhaseNumber(NativeLayouts.CModelPhase* phase)
+    {
+        return GetPhaseImpl((TextureSlot*)GetObjectImplHandle((NativeLayouts.CModelObject*)phase)).m_TPhase.PhaseNumber;
+    }
+
+    internal static unsafe void SetPhaseNumber(NativeLayouts.CModelPhase* phase, int value)
+    {
+        GetPhaseImpl((TextureSlot*)GetObjectImplHandle((NativeLayouts.CModelObject*)phase)).m_TPhase.PhaseNumber = value;
+    }
+
+    internal static unsafe int GetIsCurrentPhase(NativeLayouts.CModelPhase* phase)
+    {
+        return GetPhaseImpl((TextureSlot*)GetObjectImplHandle((NativeLayouts.CModelObject*)phase)).m_TPhase.IsCurrentPhase;
+    }
+
+    internal static unsafe void SetIsCurrentPhase(NativeLayouts.CModelPhase* phase, int value)
+    {
+        GetPhaseImpl((TextureSlot*)GetObjectImplHandle((NativeLayouts.CModelObject*)phase)).m_TPhase.IsCurrentPhase = value;
+    }
+
+    internal static unsafe void SetPhase(NativeLayouts.CModelPhase* phase, void* value)
+    {
+        Dynamic.Tekla.Structures.Model.Phase managedPhase = ResolvePhaseHandle((ItemSlot*)value);
+        GetPhaseImpl((TextureSlot*)GetObjectImplHandle((NativeLayouts.CModelObject*)phase)).m_TPhase = managedPhase;
+    }
+
+    [SecuritySafeCritical]
+    internal static unsafe CModelPhaseImpl GetPhaseImpl(TextureSlot* slot)
+    {
+        GCHandle handle = GCHandle.FromIntPtr(*(IntPtr*)slot);
+        return (CModelPhaseImpl)handle.Target;
+    }
+
+    internal static unsafe TextureSlot* SetPhaseImplHandle(TextureSlot* slot, CModelPhaseImpl impl)
+    {
+        *(IntPtr*)slot = GCHandle.ToIntPtr(GCHandle.Alloc(impl));
+        return slot;
+    }
+
+    internal static unsafe NativeLayouts.CModelPhase* GetPhaseFromPointer(NativeLayouts.NativeBlob25* pointer)
+    {
+        return *(NativeLayouts.CModelPhase**)pointer;
+    }
+
+    #endregion
+
+    #region PolyBeam
+
+    internal static unsafe NativeLayouts.CModelRxClass* GetDefaultPolyBeamRxClass()
+    {
+        return PolyBeamClassDescriptor;
+    }
+
+    internal static unsafe NativeLayouts.CModelRxClass* GetPolyBeamRxClass(NativeLayouts.CModelPolyBeam* beam)
+    {
+        return PolyBeamClassDescriptor;
+    }
+
+    internal static unsafe NativeLayouts.CModelRxObject* QueryPolyBeamRxObject(NativeLayouts.CModelPolyBeam* beam, NativeLayouts.CModelRxClass* protocolClass)
+    {
+        return QueryPolyBeamBaseRxObject(beam, protocolClass);
+    }
+
+    [SecuritySafeCritical]
+    internal static unsafe CModelPolyBeamImpl GetPolyBeamImpl(ShaderSlot* slot)
+    {
+        GCHandle handle = GCHandle.FromIntPtr(*(IntPtr*)slot);
+        return (CModelPolyBeamImpl)handle.Target;
+    }
+
+    internal static unsafe ShaderSlot* SetPolyBeamImplHandle(ShaderSlot* slot, CModelPolyBeamImpl impl)
+    {
+        *(IntPtr*)slot = GCHandle.ToIntPtr(GCHandle.Alloc(impl));
+        return slot;
+    }
+
+    internal static unsafe void StorePoint3d(Std.NativeBlock24D* self, CGEO.CGeoPoint3d* value)
+    {
+        StorePoint3dCore(self, value);
+    }
+
+    #endregion
+
+    #region PolygonWeld
+
+    internal static unsafe NativeLayouts.CModelRxClass* GetDefaultPolygonWeldRxClass()
+    {
+        return PolygonWeldClassDescriptor;
+    }
+
+    internal static unsafe NativeLayouts.CModelRxClass* GetPolygonWeldRxClass(NativeLayouts.CModelPolygonWeld* weld)
+    {
+        return PolygonWeldClassDescriptor;
+    }
+
+    internal static unsafe NativeLayouts.CModelRxObject* QueryPolygonWeldRxObject(NativeLayouts.CModelPolygonWeld* weld, NativeLayouts.CModelRxClass* protocolClass)
+    {
+        return QueryPolygonWeldBaseRxObject(weld, protocolClass);
+    }
+
+    internal static unsafe LevelSlot* SetLogicalWeldHandle(LevelSlot* slot, Dynamic.Tekla.Structures.Model.LogicalWeld weld)
+    {
+        *(IntPtr*)slot = GCHandle.ToIntPtr(GCHandle.Alloc(weld));
+        return slot;
+    }
+
+    [SecuritySafeCritical]
+    internal static unsafe CModelPolygonWeldImpl GetPolygonWeldImpl(MaterialSlot* slot)
+    {
+        GCHandle handle = GCHandle.FromIntPtr(*(IntPtr*)slot);
+        return (CModelPolygonWeldImpl)handle.Target;
+    }
+
+    internal static unsafe MaterialSlot* SetPolygonWeldImplHandle(MaterialSlot* slot, CModelPolygonWeldImpl impl)
+    {
+        *(IntPtr*)slot = GCHandle.ToIntPtr(GCHandle.Alloc(impl));
+        return slot;
+    }
+
+    internal static unsafe NativeLayouts.CModelPolygonWeld* GetPolygonWeldFromPointer(NativeLayouts.NativeBlob27* pointer)
+    {
+        return *(NativeLayouts.CModelPolygonWeld**)pointer;
+    }
+
+    internal static unsafe NativeLayouts.NativeBlob18* AssignLogicalWeld(NativeLayouts.NativeBlob18* self, NativeLayouts.NativeBlob18* source)
+    {
+        NativeLayouts.CModelLogicalWeld* weld = *(NativeLayouts.CModelLogicalWeld**)source;
+        AttachLogicalWeld(self, weld);
+        return self;
+    }
+
+    internal static unsafe NativeLayouts.CModelLogicalWeld* GetLogicalWeldFromPointer(NativeLayouts.NativeBlob18* pointer)
+    {
+        return *(NativeLayouts.CModelLogicalWeld**)pointer;
+    }
+
+    #endregion
+
+    #region Position
+
+    internal static unsafe NativeLayouts.CModelRxClass* GetDefaultPositionRxClass()
+    {
+        return PositionClassDescriptor;
+    }
+
+    internal static unsafe NativeLayouts.CModelRxClass* GetPositionRxClass(NativeLayouts.CModelPosition* position)
+    {
+        return PositionClassDescriptor;
+    }
+
+    internal static unsafe NativeLayouts.CModelRxObject* QueryPositionRxObject(NativeLayouts.CModelPosition* position, NativeLayouts.CModelRxClass* protocolClass)
+    {
+        return QueryPositionBaseRxObject(position, protocolClass);
+    }
+
+    internal static unsafe double GetPlaneOffset(NativeLayouts.CModelPosition* position)
+    {
+        return GetPositionImpl((SkinSlot*)GetObjectImplHandle((NativeLayouts.CModelObject*)position)).m_TPosition.PlaneOffset;
+    }
+
+    internal static unsafe void SetPlaneOffset(NativeLayouts.CModelPosition* position, double value)
+    {
+        GetPositionImpl((SkinSlot*)GetObjectImplHandle((NativeLayouts.CModelObject*)position)).m_TPosition.PlaneOffset = value;
+    }
+
+    internal static unsafe double GetDepthOffset(NativeLayouts.CModelPosition* position)
+    {
+        return GetPositionImpl((SkinSlot*)GetObjectImplHandle((NativeLayouts.CModelObject*)position)).m_TPosition.DepthOffset;
+    }
+
+    internal static unsafe void SetDepthOffset(NativeLayouts.CModelPosition* position, double value)
+    {
+        GetPositionImpl((SkinSlot*)GetObjectImplHandle((NativeLayouts.CModelObject*)position)).m_TPosition.DepthOffset = value;
+    }
+
+    internal static unsafe double GetRotationOffset(NativeLayouts.CModelPosition* position)
+    {
+        return GetPositionImpl((SkinSlot*)GetObjectImplHandle((NativeLayouts.CModelObject*)position)).m_TPosition.RotationOffset;
+    }
+
+    internal static unsafe void SetRotationOffset(NativeLayouts.CModelPosition* position, double value)
+    {
+        GetPositionImpl((SkinSlot*)GetObjectImplHandle((NativeLayouts.CModelObject*)position)).m_TPosition.RotationOffset = value;
+    }
+
+    internal static unsafe NativeLayouts.CModelPosition.PlaneEnum GetPlane(NativeLayouts.CModelPosition* position)
+    {
+        return (NativeLayouts.CModelPosition.PlaneEnum)GetPositionImpl((SkinSlot*)GetObjectImplHandle((NativeLayouts.CModelObject*)position)).m_TPosition.Plane;
+    }
+
+    internal static unsafe void SetPlane(NativeLayouts.CModelPosition* position, NativeLayouts.CModelPosition.PlaneEnum value)
+    {
+        GetPositionImpl((SkinSlot*)GetObjectImplHandle((NativeLayouts.CModelObject*)position)).m_TPosition.Plane = (Dynamic.Tekla.Structures.Model.Position.PlaneEnum)value;
+    }
+
+    internal static unsafe NativeLayouts.CModelPosition.DepthEnum GetDepth(NativeLayouts.CModelPosition* position)
+    {
+        return (NativeLayouts.CModelPosition.DepthEnum)GetPositionImpl((SkinSlot*)GetObjectImplHandle((NativeLayouts.CModelObject*)position)).m_TPosition.Depth;
+    }
+
+    internal static unsafe void SetDepth(NativeLayouts.CModelPosition* position, NativeLayouts.CModelPosition.DepthEnum value)
+    {
+        GetPositionImpl((SkinSlot*)GetObjectImplHandle((NativeLayouts.CModelObject*)position)).m_TPosition.Depth = (Dynamic.Tekla.Structures.Model.Position.DepthEnum)value;
+    }
+
+    internal static unsafe NativeLayouts.CModelPosition.RotationEnum GetRotation(NativeLayouts.CModelPosition* position)
+    {
+        return (NativeLayouts.CModelPosition.RotationEnum)GetPositionImpl((SkinSlot*)GetObjectImplHandle((NativeLayouts.CModelObject*)position)).m_TPosition.Rotation;
+    }
+
+    internal static unsafe void SetRotation(NativeLayouts.CModelPosition* position, NativeLayouts.CModelPosition.RotationEnum value)
+    {
+        GetPositionImpl((SkinSlot*)GetObjectImplHandle((NativeLayouts.CModelObject*)position)).m_TPosition.Rotation = (Dynamic.Tekla.Structures.Model.Position.RotationEnum)value;
+    }
+
+    internal static unsafe void SetPositionStruct(NativeLayouts.CModelPosition* position, void* value)
+    {
+        Dynamic.Tekla.Structures.Model.Position managedPosition = ResolvePositionHandle((CardSlot*)value);
+        GetPositionImpl((SkinSlot*)GetObjectImplHandle((NativeLayouts.CModelObject*)position)).m_TPosition = managedPosition;
+    }
+
+    [SecuritySafeCritical]
+    internal static unsafe CModelPositionImpl GetPositionImpl(SkinSlot* slot)
+    {
+        GCHandle handle = GCHandle.FromIntPtr(*(IntPtr*)slot);
+        return (CModelPositionImpl)handle.Target;
+    }
+
+    internal static unsafe SkinSlot* SetPositionImplHandle(SkinSlot* slot, CModelPositionImpl impl)
+    {
+        *(IntPtr*)slot = GCHandle.ToIntPtr(GCHandle.Alloc(impl));
+        return slot;
+    }
+
+    internal static unsafe NativeLayouts.CModelPosition* GetPositionFromPointer(NativeLayouts.NativeBlob28* pointer)
+    {
+        return *(NativeLayouts.CModelPosition**)pointer;
+    }
+
+    #endregion
+
+    #region Profile
+
+    internal static unsafe NativeLayouts.CModelRxClass* GetDefaultProfileRxClass()
+    {
+        return ProfileClassDescriptor;
+    }
+
+    internal static unsafe NativeLayouts.CModelRxClass* GetProfileRxClass(NativeLayouts.CModelProfile* profile)
+    {
+        return ProfileClassDescriptor;
+    }
+
+    internal static unsafe NativeLayouts.CModelRxObject* QueryProfileRxObject(NativeLayouts.CModelProfile* profile, NativeLayouts.CModelRxClass* protocolClass)
+    {
+        return QueryProfileBaseRxObject(profile, protocolClass);
+    }
+
+    internal static unsafe void SetProfileStruct(NativeLayouts.CModelProfile* profile, void* value)
+    {
+        Dynamic.Tekla.Structures.Model.Profile managedProfile = ResolveProfileHandle((PlaySlot*)value);
+        GetProfileImpl((RigSlot*)GetObjectImplHandle((NativeLayouts.CModelObject*)profile)).m_TProfile = managedProfile;
+    }
+
+    [SecuritySafeCritical]
+    internal static unsafe CModelProfileImpl GetProfileImpl(RigSlot* slot)
+    {
+        GCHandle handle = GCHandle.FromIntPtr(*(IntPtr*)slot);
+        return (CModelProfileImpl)handle.Target;
+    }
+
+    internal static unsafe RigSlot* SetProfileImplHandle(RigSlot* slot, CModelProfileImpl impl)
+    {
+        *(IntPtr*)slot = GCHandle.ToIntPtr(GCHandle.Alloc(impl));
+        return slot;
+    }
+
+    internal static unsafe NativeLayouts.CModelProfile* GetProfileFromPointer(NativeLayouts.NativeBlob29* pointer)
+    {
+        return *(NativeLayouts.CModelProfile**)pointer;
+    }
+
+    #endregion
+
+    #region RxClass
+
+    internal static unsafe void* DeleteRxClass(NativeLayouts.CModelRxClass* rxClass, uint flags)
+    {
+        DestroyRxClass(rxClass);
+        if ((flags & 1u) != 0u)
+        {
+            delete(rxClass, 16ul);
+        }
+        return rxClass;
+    }
+
+    internal static unsafe NativeLayouts.CModelRxClass* GetDefaultHudRxClass()
+    {
+        return HudClassDescriptor;
+    }
+
+    internal static unsafe NativeLayouts.CModelRxClass* GetHudRxClass(NativeLayouts.CModelRxClass* rxClass)
+    {
+        return HudClassDescriptor;
+    }
+
+    internal static unsafe NativeLayouts.CModelRxObject* QueryHudRxObject(NativeLayouts.CModelRxClass* rxClass, NativeLayouts.CModelRxClass* protocolClass)
+    {
+        return QueryRxClassBaseRxObject(rxClass, protocolClass);
+    }
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static unsafe bool IsDerivedFrom(NativeLayouts.CModelRxClass* rxClass, NativeLayouts.CModelRxClass* baseClass)
+    {
+        for (NativeLayouts.CModelRxClass* current = rxClass; current != null; current = GetParentRxClass(current))
+        {
+            if (current == baseClass)
+            {
+                return true;
+            }
+        }
+        return false;
+    }
+
+    internal static unsafe void ClearListNodes(Std.ListNodeAgm* list)
+    {
+        FreeListNodes((Std.Native16Block37*)list, (Std.AgtRef*)list);
+    }
+
+    internal static unsafe void ClearAgoNodes(Std.ListBase* list)
+    {
+        FreeListNodes((Std.Native16Block37*)list, (Std.AgtRef*)list);
+    }
+
+    internal static unsafe void ClearListHead(Std.NativeBlock24E* list)
+    {
+        ReleaseListHead(list);
+    }
+
+    internal static unsafe NativeLayouts.CModelRxClass* GetRxClassFromPointer(NativeLayouts.NativeBlob30* pointer)
+    {
+        return *(NativeLayouts.CModelRxClass**)pointer;
+    }
+
+    internal static unsafe Std.Native16Block37* AsAgqFromAgo(Std.ListBase* list)
+    {
+        return (Std.Native16Block37*)list;
+    }
+
+    internal static unsafe Std.AgtRef* AsAgtFromAgo(Std.ListBase* list)
+    {
+        return (Std.AgtRef*)list;
+    }
+
+    internal static unsafe Std.AguRef* AsAguFromAgl(Std.NativeBlock24E* list)
+    {
+        return (Std.AguRef*)list;
+    }
+
+    internal static unsafe void ResetListRange(Std.NativeBlock24E* list, NativeLayouts.CModelRxClass** first, NativeLayouts.CModelRxClass** last)
+    {
+    }
+
+    internal static unsafe Std.AgtRef* AsAgtFromAgv(Std.StdBlob59* blob)
+    {
+        return (Std.AgtRef*)blob;
+    }
+
+    internal static unsafe Std.AguRef* AsAguFromAgw(Std.StdBlob19* blob)
+    {
+        return (Std.AguRef*)blob;
+    }
+
+    internal static unsafe Std.NativeBlock40A* ReturnAgk(Std.NativeBlock40A* value)
+    {
+        return value;
+    }
+
+    internal static unsafe Std.Native16Block37* ReturnAgq(Std.Native16Block37* value)
+    {
+        return value;
+    }
+
+    internal static unsafe void DeallocateRange(NativeLayouts.CModelRxClass** first, NativeLayouts.CModelRxClass** last, Std.AguRef* allocator)
+    {
+    }
+
+    internal static unsafe Std.AgpRef* AllocateNodes(Std.AgtRef* allocator, ulong count)
+    {
+        if (count > 256204778801521550ul)
+        {
+            ThrowLengthError();
+        }
+        ulong bytes = count * 72ul;
+        void* memory;
+        if (bytes >= 4096ul)
+        {
+            memory = AllocateAligned(bytes);
+        }
+        else if (bytes != 0ul)
+        {
+            memory = @new(bytes);
+        }
+        else
+        {
+            memory = null;
+        }
+        return (Std.AgpRef*)memory;
+    }
+
+    internal static unsafe Std.AguRef* ReturnAgu(Std.AguRef* value)
+    {
+        return value;
+    }
+
+    internal static unsafe Std.AgpRef* ExchangeAgpPointer(Std.AgpRef** value, Std.AgpRef** newValue)
+    {
+        Std.AgpRef* old = *value;
+        *value = *newValue;
+        return old;
+    }
+
+    internal static unsafe void AssignAgpPointer(Std.AgpRef** target, Std.AgpRef** source)
+    {
+        *target = *source;
+    }
+
+    internal static unsafe Std.AgtRef* ReturnAgt(Std.AgtRef* value)
+    {
+        return value;
+    }
+
+    internal static unsafe void ResetAgpPointer(Std.AgpRef** target)
+    {
+    }
+
+    internal static unsafe Std.AgpRef** ReturnAgpPointerPointer(Std.AgpRef** value)
+    {
+        return value;
+    }
+
+    internal static unsafe void* AsVoidPointerAgp(Std.AgpRef** item)
+    {
+        return item;
+    }
+
+    internal static unsafe Std.AgpRef** ReturnAgpPointerRef(Std.AgpRef** arg)
+    {
+        return arg;
+    }
+
+    [SpecialName]
+    internal static unsafe NativeLayouts.CModelRxObjectPtr* CopyRxObjectPtr(NativeLayouts.CModelRxObjectPtr* self, NativeLayouts.CModelRxObjectPtr* source)
+    {
+        *(NativeLayouts.CModelRxObject**)self = *(NativeLayouts.CModelRxObject**)source;
+        AddRefRxObjectPtr(self);
+        return self;
+    }
+
+    #endregion
+}

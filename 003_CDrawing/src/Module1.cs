@@ -1,0 +1,1106 @@
+using System;
+using System.Runtime.InteropServices;
+using System.Security;
+using CTMD;
+
+internal partial class Module1
+{
+    internal static unsafe CDrawingRxClass* GetAngle3PDimensionRxClass()
+    {
+        return ajk;
+    }
+
+    internal static unsafe CDrawingRxClass* Angle3PDimensionIsA(CDrawingAngle3PDimension* dimension)
+    {
+        return ajk;
+    }
+
+    internal static unsafe CDrawingRxObject* Angle3PDimensionQueryX(CDrawingAngle3PDimension* dimension, CDrawingRxClass* protocolClass)
+    {
+        return mmt(dimension, protocolClass);
+    }
+
+    internal static unsafe dg* InitAngleDimensionHandle(dg* handle, Dynamic.Tekla.Structures.Drawing.AngleDimension dimension)
+    {
+        IntPtr ptr = GCHandle.ToIntPtr(GCHandle.Alloc(dimension));
+        *(void**)handle = ptr.ToPointer();
+        return handle;
+    }
+
+    [SecuritySafeCritical]
+    internal static unsafe Dynamic.Tekla.Structures.Drawing.ViewBase GetViewBaseFromHandle(dh* handle)
+    {
+        return (Dynamic.Tekla.Structures.Drawing.ViewBase)GCHandle.FromIntPtr(new IntPtr(*(void**)handle)).Target;
+    }
+
+    internal static unsafe di* InitAngle3PDimensionImplHandle(di* handle, CDrawingAngle3PDimensionImpl impl)
+    {
+        IntPtr ptr = GCHandle.ToIntPtr(GCHandle.Alloc(impl));
+        *(void**)handle = ptr.ToPointer();
+        return handle;
+    }
+
+    internal static unsafe CDrawingAngle3PDimension* GetPointer(CTMD.df* smartPtr)
+    {
+        return *(CDrawingAngle3PDimension**)smartPtr;
+    }
+
+    internal static unsafe CDrawingAngle3PDimension* GetPointerConst(CTMD.df* smartPtr)
+    {
+        return *(CDrawingAngle3PDimension**)smartPtr;
+    }
+
+    internal static unsafe CTMD.df* InitFromRxObject(CTMD.df* smartPtr, CDrawingRxObjectPtr* pObject)
+    {
+        *(long*)smartPtr = 0L;
+        CDrawingRxObject* pObject2 = *(CDrawingRxObject**)pObject;
+        mlx(smartPtr, pObject2);
+        return smartPtr;
+    }
+
+    internal static unsafe CDrawingViewBase* GetPointer(CTMD.dd* smartPtr)
+    {
+        return *(CDrawingViewBase**)smartPtr;
+    }
+
+    internal static unsafe CTMD.dd* InitFromRxObject(CTMD.dd* smartPtr, CDrawingRxObjectPtr* pObject)
+    {
+        *(long*)smartPtr = 0L;
+        CDrawingRxObject* pObject2 = *(CDrawingRxObject**)pObject;
+        mmb(smartPtr, pObject2);
+        return smartPtr;
+    }
+
+    internal static unsafe CTMD.dc* InitFromRxObject(CTMD.dc* smartPtr, CDrawingRxObjectPtr* pObject)
+    {
+        *(long*)smartPtr = 0L;
+        CDrawingRxObject* pObject2 = *(CDrawingRxObject**)pObject;
+        mme(smartPtr, pObject2);
+        return smartPtr;
+    }
+
+    internal static unsafe CTMD.db* InitFromRxObject(CTMD.db* smartPtr, CDrawingRxObjectPtr* pObject)
+    {
+        *(long*)smartPtr = 0L;
+        CDrawingRxObject* pObject2 = *(CDrawingRxObject**)pObject;
+        mmh(smartPtr, pObject2);
+        return smartPtr;
+    }
+
+    internal static unsafe CTMD.da* InitFromRxObject(CTMD.da* smartPtr, CDrawingRxObjectPtr* pObject)
+    {
+        *(long*)smartPtr = 0L;
+        CDrawingRxObject* pObject2 = *(CDrawingRxObject**)pObject;
+        mmk(smartPtr, pObject2);
+        return smartPtr;
+    }
+
+    internal static unsafe CTMD.cz* InitFromRxObject(CTMD.cz* smartPtr, CDrawingRxObjectPtr* pObject)
+    {
+        *(long*)smartPtr = 0L;
+        CDrawingRxObject* pObject2 = *(CDrawingRxObject**)pObject;
+        mmn(smartPtr, pObject2);
+        return smartPtr;
+    }
+
+    internal static unsafe CTMD.cx* InitFromRxObject(CTMD.cx* smartPtr, CDrawingRxObjectPtr* pObject)
+    {
+        *(long*)smartPtr = 0L;
+        CDrawingRxObject* pObject2 = *(CDrawingRxObject**)pObject;
+        mmq(smartPtr, pObject2);
+        return smartPtr;
+    }
+
+    internal static unsafe CDrawingAngle3PDimension* GetTarget(CTMD.df* smartPtr)
+    {
+        return *(CDrawingAngle3PDimension**)smartPtr;
+    }
+
+    internal static unsafe CDrawingRxObject* GetRxObject(CDrawingRxObjectPtr* smartPtr)
+    {
+        return *(CDrawingRxObject**)smartPtr;
+    }
+
+    internal static unsafe CDrawingBaseObjectPtr* InitBaseObjectPtr(CDrawingBaseObjectPtr* smartPtr, CDrawingRxObject* pSource)
+    {
+        *(CDrawingRxObject**)smartPtr = pSource;
+        return smartPtr;
+    }
+
+    internal static unsafe CDrawingRxObject* GetRxObjectConst(CDrawingRxObjectPtr* smartPtr)
+    {
+        return *(CDrawingRxObject**)smartPtr;
+    }
+
+    internal static unsafe CDrawingBaseObjectPtr* InitBaseObjectPtr(CDrawingBaseObjectPtr* smartPtr)
+    {
+        *(long*)smartPtr = 0L;
+        return smartPtr;
+    }
+
+    internal static unsafe CDrawingRxObjectPtr* InitRxObjectPtr(CDrawingRxObjectPtr* smartPtr, CDrawingRxObject* pSource)
+    {
+        *(CDrawingRxObject**)smartPtr = pSource;
+        qfi(smartPtr);
+        return smartPtr;
+    }
+
+    internal static unsafe std.dm* Self(std.dm* allocator)
+    {
+        return allocator;
+    }
+
+    internal static unsafe std.es._Bxty* ClearBuffer(std.es._Bxty* buffer)
+    {
+        *(long*)buffer = 0L;
+        return buffer;
+    }
+
+    internal static unsafe std._Fake_proxy_ptr_impl* InitProxy(std._Fake_proxy_ptr_impl* proxy, std._Fake_allocator* allocator, std._Container_base0* container)
+    {
+        return proxy;
+    }
+
+    internal static unsafe sbyte* MoveChars(sbyte* first1, sbyte* first2, ulong count)
+    {
+        memmove((void*)first1, (void*)first2, count);
+        return first1;
+    }
+
+    internal static unsafe ulong MaxSize(std.dm* allocator)
+    {
+        return ulong.MaxValue;
+    }
+
+    internal static unsafe std.dm* GetAllocator(std.dp* value)
+    {
+        return (std.dm*)value;
+    }
+
+    internal static unsafe std.dm* GetAllocator(std.cy* value)
+    {
+        return (std.dm*)value;
+    }
+
+    internal static unsafe ulong* Max(ulong* left, ulong* right)
+    {
+        ulong* result;
+
+        if (*left < *right)
+            result = right;
+        else
+            result = left;
+        return result;
+    }
+
+    internal static unsafe ulong* Min(ulong* left, ulong* right)
+    {
+        ulong* result;
+
+        if (*right < *left)
+            result = right;
+        else
+            result = left;
+        return result;
+    }
+
+    internal static long MaxDifference()
+    {
+        return long.MaxValue;
+    }
+
+    internal static unsafe void* NewBlock(ulong bytes)
+    {
+        return @new(bytes);
+    }
+
+    internal static unsafe void* AllocateBytes(ulong bytes)
+    {
+        if (bytes >= 4096ul)
+            return mod(bytes);
+        if (bytes != 0ul)
+            return @new(bytes);
+        return null;
+    }
+
+    internal static ulong ByteCount(ulong count)
+    {
+        return count;
+    }
+
+    internal static unsafe sbyte* AllocateChars(std.dm* allocator, ulong count)
+    {
+        void* block;
+
+        if (count >= 4096ul)
+            block = mod(count);
+        else if (count != 0ul)
+            block = @new(count);
+        else
+            block = null;
+        return (sbyte*)block;
+    }
+
+    internal static unsafe sbyte* CopyChars(sbyte* first1, sbyte* first2, ulong count)
+    {
+        memcpy((void*)first1, (void*)first2, count);
+        return first1;
+    }
+
+    internal static unsafe sbyte* Unfancy(sbyte* ptr)
+    {
+        return ptr;
+    }
+
+    internal static unsafe void* @new(ulong size, void* where)
+    {
+        return where;
+    }
+
+    internal static unsafe void* ToVoidPointer(sbyte** iterator)
+    {
+        return (void*)iterator;
+    }
+
+    internal static unsafe sbyte** Move(sbyte** value)
+    {
+        return value;
+    }
+
+    internal static unsafe sbyte** Forward(sbyte** arg)
+    {
+        return arg;
+    }
+
+    internal static unsafe void ConstructInPlace(sbyte** obj, sbyte** value)
+    {
+        *obj = *value;
+    }
+
+    internal static ulong Length(ulong length)
+    {
+        return length;
+    }
+
+    internal static unsafe void Destruct(std._Fake_proxy_ptr_impl* proxy)
+    {
+    }
+
+    internal static unsafe void Destruct(CDrawingRxObject* rxObject)
+    {
+    }
+
+    internal static unsafe void ScalarDestruct(CDrawingRxObject* rxObject)
+    {
+    }
+
+    internal static unsafe void ReleaseRxObjectPtr(CDrawingRxObjectPtr* smartPtr)
+    {
+        qfj(smartPtr);
+    }
+
+    internal static unsafe void Destruct(std.es._Bxty* buffer)
+    {
+    }
+
+    internal static unsafe void Destruct(std.es* value)
+    {
+    }
+
+    internal static unsafe void Destruct(std.dp* value)
+    {
+    }
+
+    internal static unsafe void Destruct(std._Container_base0* container)
+    {
+    }
+
+    internal static unsafe std.dm* GetAllocatorConst(std.dp* value)
+    {
+        return (std.dm*)value;
+    }
+
+    internal static unsafe std.dm* GetAllocatorConst(std.cy* value)
+    {
+        return (std.dm*)value;
+    }
+
+    internal static unsafe void Destruct(sbyte** obj)
+    {
+    }
+
+    internal static unsafe void AssignChar(sbyte* left, sbyte* right)
+    {
+        *left = *right;
+    }
+
+    internal static unsafe void Tidy(std.gb* list)
+    {
+        nbh((std.jg*)list, (std.jh*)list);
+    }
+
+    internal static unsafe void Tidy(std.gc* list)
+    {
+        nbg((std.je*)list, (std.jf*)list);
+    }
+
+    internal static unsafe void Tidy(std.gd* list)
+    {
+        nbf((std.ij*)list, (std.jc*)list);
+    }
+
+    internal static unsafe void Tidy(std.ge* list)
+    {
+        nbe((std.ih*)list, (std.ja*)list);
+    }
+
+    internal static unsafe CDrawingRxClass* GetAssemblyDrawingRxClass()
+    {
+        return bfe;
+    }
+
+    internal static unsafe CDrawingRxClass* AssemblyDrawingIsA(CDrawingAssemblyDrawing* drawing)
+    {
+        return bfe;
+    }
+
+    internal static unsafe CDrawingRxObject* AssemblyDrawingQueryX(CDrawingAssemblyDrawing* drawing, CDrawingRxClass* protocolClass)
+    {
+        return nbd(drawing, protocolClass);
+    }
+
+    internal static unsafe int GetAssemblyId(CDrawingAssemblyDrawing* drawing)
+    {
+        return ((Dynamic.Tekla.Structures.Drawing.AssemblyDrawing)GetAssemblyDrawingImpl((ha*)qaz((CDrawingObject*)drawing)).m_TObject).AssemblyIdentifierID();
+    }
+
+    internal static unsafe gz* InitAssemblyDrawingHandle(gz* handle, Dynamic.Tekla.Structures.Drawing.AssemblyDrawing drawing)
+    {
+        IntPtr ptr = GCHandle.ToIntPtr(GCHandle.Alloc(drawing));
+        *(void**)handle = ptr.ToPointer();
+        return handle;
+    }
+
+    [SecuritySafeCritical]
+    internal static unsafe CDrawingAssemblyDrawingImpl GetAssemblyDrawingImpl(ha* handle)
+    {
+        return (CDrawingAssemblyDrawingImpl)GCHandle.FromIntPtr(new IntPtr(*(void**)handle)).Target;
+    }
+
+    internal static unsafe ha* InitAssemblyDrawingImplHandle(ha* handle, CDrawingAssemblyDrawingImpl impl)
+    {
+        IntPtr ptr = GCHandle.ToIntPtr(GCHandle.Alloc(impl));
+        *(void**)handle = ptr.ToPointer();
+        return handle;
+    }
+
+    internal static unsafe CDrawingAssemblyDrawing* GetPointer(CTMD.gy* smartPtr)
+    {
+        return *(CDrawingAssemblyDrawing**)smartPtr;
+    }
+
+    internal static unsafe CDrawingAssemblyDrawing* GetPointerConst(CTMD.gy* smartPtr)
+    {
+        return *(CDrawingAssemblyDrawing**)smartPtr;
+    }
+
+    internal static unsafe CTMD.gy* InitFromRxObject(CTMD.gy* smartPtr, CDrawingRxObjectPtr* pObject)
+    {
+        *(long*)smartPtr = 0L;
+        CDrawingRxObject* pObject2 = *(CDrawingRxObject**)pObject;
+        mws(smartPtr, pObject2);
+        return smartPtr;
+    }
+
+    internal static unsafe CTMD.gx* InitFromRxObject(CTMD.gx* smartPtr, CDrawingRxObjectPtr* pObject)
+    {
+        *(long*)smartPtr = 0L;
+        CDrawingRxObject* pObject2 = *(CDrawingRxObject**)pObject;
+        mww(smartPtr, pObject2);
+        return smartPtr;
+    }
+
+    internal static unsafe CTMD.gw* InitFromRxObject(CTMD.gw* smartPtr, CDrawingRxObjectPtr* pObject)
+    {
+        *(long*)smartPtr = 0L;
+        CDrawingRxObject* pObject2 = *(CDrawingRxObject**)pObject;
+        mwz(smartPtr, pObject2);
+        return smartPtr;
+    }
+
+    internal static unsafe CTMD.gv* InitFromRxObject(CTMD.gv* smartPtr, CDrawingRxObjectPtr* pObject)
+    {
+        *(long*)smartPtr = 0L;
+        CDrawingRxObject* pObject2 = *(CDrawingRxObject**)pObject;
+        mxc(smartPtr, pObject2);
+        return smartPtr;
+    }
+
+    internal static unsafe CTMD.gu* InitFromRxObject(CTMD.gu* smartPtr, CDrawingRxObjectPtr* pObject)
+    {
+        *(long*)smartPtr = 0L;
+        CDrawingRxObject* pObject2 = *(CDrawingRxObject**)pObject;
+        mxf(smartPtr, pObject2);
+        return smartPtr;
+    }
+
+    internal static unsafe CTMD.gt* InitFromRxObject(CTMD.gt* smartPtr, CDrawingRxObjectPtr* pObject)
+    {
+        *(long*)smartPtr = 0L;
+        CDrawingRxObject* pObject2 = *(CDrawingRxObject**)pObject;
+        mxi(smartPtr, pObject2);
+        return smartPtr;
+    }
+
+    internal static unsafe CTMD.gs* InitFromRxObject(CTMD.gs* smartPtr, CDrawingRxObjectPtr* pObject)
+    {
+        *(long*)smartPtr = 0L;
+        CDrawingRxObject* pObject2 = *(CDrawingRxObject**)pObject;
+        mxl(smartPtr, pObject2);
+        return smartPtr;
+    }
+
+    internal static unsafe CTMD.gr* InitFromRxObject(CTMD.gr* smartPtr, CDrawingRxObjectPtr* pObject)
+    {
+        *(long*)smartPtr = 0L;
+        CDrawingRxObject* pObject2 = *(CDrawingRxObject**)pObject;
+        mxo(smartPtr, pObject2);
+        return smartPtr;
+    }
+
+    internal static unsafe CTMD.gq* InitFromRxObject(CTMD.gq* smartPtr, CDrawingRxObjectPtr* pObject)
+    {
+        *(long*)smartPtr = 0L;
+        CDrawingRxObject* pObject2 = *(CDrawingRxObject**)pObject;
+        mxr(smartPtr, pObject2);
+        return smartPtr;
+    }
+
+    internal static unsafe CTMD.gp* InitFromRxObject(CTMD.gp* smartPtr, CDrawingRxObjectPtr* pObject)
+    {
+        *(long*)smartPtr = 0L;
+        CDrawingRxObject* pObject2 = *(CDrawingRxObject**)pObject;
+        mxu(smartPtr, pObject2);
+        return smartPtr;
+    }
+
+    internal static unsafe CTMD.go* InitFromRxObject(CTMD.go* smartPtr, CDrawingRxObjectPtr* pObject)
+    {
+        *(long*)smartPtr = 0L;
+        CDrawingRxObject* pObject2 = *(CDrawingRxObject**)pObject;
+        mxx(smartPtr, pObject2);
+        return smartPtr;
+    }
+
+    internal static unsafe CTMD.gm* InitFromRxObject(CTMD.gm* smartPtr, CDrawingRxObjectPtr* pObject)
+    {
+        *(long*)smartPtr = 0L;
+        CDrawingRxObject* pObject2 = *(CDrawingRxObject**)pObject;
+        mya(smartPtr, pObject2);
+        return smartPtr;
+    }
+
+    internal static unsafe CTMD.gl* InitFromRxObject(CTMD.gl* smartPtr, CDrawingRxObjectPtr* pObject)
+    {
+        *(long*)smartPtr = 0L;
+        CDrawingRxObject* pObject2 = *(CDrawingRxObject**)pObject;
+        myd(smartPtr, pObject2);
+        return smartPtr;
+    }
+
+    internal static unsafe void Tidy(std.hn* list)
+    {
+        nbe((std.ih*)list, (std.ja*)list);
+    }
+
+    internal static unsafe void Tidy(std.ho* list)
+    {
+        nbf((std.ij*)list, (std.jc*)list);
+    }
+
+    internal static unsafe void Tidy(std.hp* list)
+    {
+        nbg((std.je*)list, (std.jf*)list);
+    }
+
+    internal static unsafe void Tidy(std.hq* list)
+    {
+        nbh((std.jg*)list, (std.jh*)list);
+    }
+
+    internal static unsafe CTMD.fy* InitFromRxObject(CTMD.fy* smartPtr, CDrawingRxObjectPtr* pObject)
+    {
+        *(long*)smartPtr = 0L;
+        CDrawingRxObject* pObject2 = *(CDrawingRxObject**)pObject;
+        myy(smartPtr, pObject2);
+        return smartPtr;
+    }
+
+    internal static unsafe void Tidy(std.hz* vector)
+    {
+        mzc(vector);
+    }
+
+    internal static unsafe void Tidy(std.dj* vector)
+    {
+        mzi(vector);
+    }
+
+    internal static unsafe CTMD.fx* InitFromRxObject(CTMD.fx* smartPtr, CDrawingRxObjectPtr* pObject)
+    {
+        *(long*)smartPtr = 0L;
+        CDrawingRxObject* pObject2 = *(CDrawingRxObject**)pObject;
+        mzn(smartPtr, pObject2);
+        return smartPtr;
+    }
+
+    internal static unsafe void ReleaseOwned(std.il* owner)
+    {
+        if (*(long*)owner != 0L)
+            mzi(*(std.dj**)owner);
+    }
+
+    internal static unsafe void ReleaseOwned(std.im* owner)
+    {
+        if (*(long*)owner != 0L)
+            mzc(*(std.hz**)owner);
+    }
+
+    internal static unsafe CDrawingAssemblyDrawing* GetTarget(CTMD.gy* smartPtr)
+    {
+        return *(CDrawingAssemblyDrawing**)smartPtr;
+    }
+
+    internal static unsafe std.iy* InitIterator(std.iy* iterator, std.ig* node, std.ih* list)
+    {
+        *(std.ig**)iterator = node;
+        return iterator;
+    }
+
+    internal static unsafe std.iz* InitIterator(std.iz* iterator, std.ii* node, std.ij* list)
+    {
+        *(std.ii**)iterator = node;
+        return iterator;
+    }
+
+    internal static unsafe std.ih* GetListData(std.hn* list)
+    {
+        return (std.ih*)list;
+    }
+
+    internal static unsafe std.ih* GetListDataConst(std.hn* list)
+    {
+        return (std.ih*)list;
+    }
+
+    internal static unsafe std.ja* GetAllocator(std.hn* list)
+    {
+        return (std.ja*)list;
+    }
+
+    internal static unsafe std.ij* GetListData(std.ho* list)
+    {
+        return (std.ij*)list;
+    }
+
+    internal static unsafe std.ij* GetListDataConst(std.ho* list)
+    {
+        return (std.ij*)list;
+    }
+
+    internal static unsafe std.jc* GetAllocator(std.ho* list)
+    {
+        return (std.jc*)list;
+    }
+
+    internal static unsafe std.je* GetListData(std.hp* list)
+    {
+        return (std.je*)list;
+    }
+
+    internal static unsafe std.jf* GetAllocator(std.hp* list)
+    {
+        return (std.jf*)list;
+    }
+
+    internal static unsafe std.jg* GetListData(std.hq* list)
+    {
+        return (std.jg*)list;
+    }
+
+    internal static unsafe std.jh* GetAllocator(std.hq* list)
+    {
+        return (std.jh*)list;
+    }
+
+    internal static unsafe std.jo* GetAllocator(std.hz* vector)
+    {
+        return (std.jo*)vector;
+    }
+
+    internal static unsafe std.jo* GetAllocatorConst(std.hz* vector)
+    {
+        return (std.jo*)vector;
+    }
+
+    internal static unsafe std.jo* CopyAllocator(std.jo* allocator, std.jo* source)
+    {
+        return allocator;
+    }
+
+    internal static unsafe std.dk* GetAllocator(std.dj* vector)
+    {
+        return (std.dk*)vector;
+    }
+
+    internal static unsafe std.dk* GetAllocatorConst(std.dj* vector)
+    {
+        return (std.dk*)vector;
+    }
+
+    internal static unsafe std.dk* CopyAllocator(std.dk* allocator, std.dk* source)
+    {
+        return allocator;
+    }
+
+    internal static unsafe std.fo* GetHead(std.fn* value)
+    {
+        return *(std.fo**)value;
+    }
+
+    internal static unsafe std.ja* GetNodeAllocator(std.ju* value)
+    {
+        return (std.ja*)value;
+    }
+
+    internal static unsafe std.fm* GetHead(std.fl* value)
+    {
+        return *(std.fm**)value;
+    }
+
+    internal static unsafe std.jc* GetNodeAllocator(std.jv* value)
+    {
+        return (std.jc*)value;
+    }
+
+    internal static unsafe std.fk* GetHead(std.fj* value)
+    {
+        return *(std.fk**)value;
+    }
+
+    internal static unsafe std.jf* GetNodeAllocator(std.jw* value)
+    {
+        return (std.jf*)value;
+    }
+
+    internal static unsafe std.fi* GetHead(std.fh* value)
+    {
+        return *(std.fi**)value;
+    }
+
+    internal static unsafe std.jh* GetNodeAllocator(std.jx* value)
+    {
+        return (std.jh*)value;
+    }
+
+    internal static unsafe std.jo* GetAllocator(std.ka* value)
+    {
+        return (std.jo*)value;
+    }
+
+    internal static unsafe std.jo* GetAllocatorConst(std.ka* value)
+    {
+        return (std.jo*)value;
+    }
+
+    internal static unsafe std.cy* Allocate(std.jo* allocator, ulong count)
+    {
+        ulong bytes;
+        void* block;
+
+        if (count > 576460752303423487ul)
+            moc();
+        bytes = count * 32ul;
+        if (bytes >= 4096ul)
+            block = mod(bytes);
+        else if (bytes != 0ul)
+            block = @new(bytes);
+        else
+            block = null;
+        return (std.cy*)block;
+    }
+
+    internal static unsafe std.dk* GetAllocator(std.dl* value)
+    {
+        return (std.dk*)value;
+    }
+
+    internal static unsafe std.dk* GetAllocatorConst(std.dl* value)
+    {
+        return (std.dk*)value;
+    }
+
+    internal static unsafe void DestroyRange(std.dj* vector, int* first, int* last)
+    {
+    }
+
+    internal static unsafe int* Allocate(std.dk* allocator, ulong count)
+    {
+        ulong bytes;
+        void* block;
+
+        if (count > 4611686018427387903ul)
+            moc();
+        bytes = count * 4ul;
+        if (bytes >= 4096ul)
+            block = mod(bytes);
+        else if (bytes != 0ul)
+            block = @new(bytes);
+        else
+            block = null;
+        return (int*)block;
+    }
+
+    internal static unsafe std.hz* Move(std.hz* value)
+    {
+        return value;
+    }
+
+    internal static unsafe std.cy* Unfancy(std.cy* ptr)
+    {
+        return ptr;
+    }
+
+    internal static unsafe std.hz* Forward(std.hz* value)
+    {
+        return value;
+    }
+
+    internal static unsafe std.jo* Forward(std.jo* arg)
+    {
+        return arg;
+    }
+
+    internal static unsafe std.cy* Exchange(std.cy** value, void** newValue)
+    {
+        std.cy* old = *value;
+        *value = (std.cy*)*newValue;
+        return old;
+    }
+
+    internal static unsafe std.cy* MoveRange(std.hz* vector, std.cy* first, std.cy* last, std.cy* dest)
+    {
+        return nfe(first, last, dest, (std.jo*)vector);
+    }
+
+    internal static unsafe std.dj* Move(std.dj* value)
+    {
+        return value;
+    }
+
+    internal static unsafe int* Unfancy(int* ptr)
+    {
+        return ptr;
+    }
+
+    internal static unsafe std.dj* Forward(std.dj* value)
+    {
+        return value;
+    }
+
+    internal static unsafe std.dk* Forward(std.dk* arg)
+    {
+        return arg;
+    }
+
+    internal static unsafe int* Exchange(int** value, void** newValue)
+    {
+        int* old = *value;
+        *value = (int*)*newValue;
+        return old;
+    }
+
+    internal static unsafe int* MoveRange(std.dj* vector, int* first, int* last, int* dest)
+    {
+        return nfj(first, last, dest, (std.dk*)vector);
+    }
+
+    internal static unsafe std.cy* Move(std.cy* value)
+    {
+        return value;
+    }
+
+    internal static unsafe std.ih* Move(std.ih* value)
+    {
+        return value;
+    }
+
+    internal static unsafe std.ih* Forward(std.ih* value)
+    {
+        return value;
+    }
+
+    internal static unsafe std.fo* Unwrap(std.fo** iterator)
+    {
+        return *iterator;
+    }
+
+    internal static unsafe std.ij* Move(std.ij* value)
+    {
+        return value;
+    }
+
+    internal static unsafe std.ij* Forward(std.ij* value)
+    {
+        return value;
+    }
+
+    internal static unsafe std.fm* Unwrap(std.fm** iterator)
+    {
+        return *iterator;
+    }
+
+    internal static unsafe std.je* Move(std.je* value)
+    {
+        return value;
+    }
+
+    internal static unsafe std.fk* Unwrap(std.fk** iterator)
+    {
+        return *iterator;
+    }
+
+    internal static unsafe std.jg* Move(std.jg* value)
+    {
+        return value;
+    }
+
+    internal static unsafe std.fi* Unwrap(std.fi** iterator)
+    {
+        return *iterator;
+    }
+
+    internal static unsafe void CheckAllocators(std.jo* left, std.jo* right)
+    {
+    }
+
+    internal static unsafe std.cy* Unwrap(std.cy** iterator)
+    {
+        return *iterator;
+    }
+
+    internal static unsafe void PropagateAllocator(std.jo* left, std.jo* right)
+    {
+    }
+
+    internal static unsafe void CheckAllocators(std.dk* left, std.dk* right)
+    {
+    }
+
+    internal static unsafe int* Unwrap(int** iterator)
+    {
+        return *iterator;
+    }
+
+    internal static unsafe void PropagateAllocator(std.dk* left, std.dk* right)
+    {
+    }
+
+    internal static unsafe void CheckAllocators(std.dm* left, std.dm* right)
+    {
+    }
+
+    internal static ulong GetAllocationSize(ulong count)
+    {
+        if (count > 576460752303423487ul)
+            moc();
+        return count * 32ul;
+    }
+
+    internal static unsafe void DestroyRange(int* first, int* last, std.dk* allocator)
+    {
+    }
+
+    internal static unsafe std.ig* Allocate(std.ja* allocator, ulong count)
+    {
+        ulong bytes;
+        void* block;
+
+        if (count > 256204778801521550ul)
+            moc();
+        bytes = count * 72ul;
+        if (bytes >= 4096ul)
+            block = mod(bytes);
+        else if (bytes != 0ul)
+            block = @new(bytes);
+        else
+            block = null;
+        return (std.ig*)block;
+    }
+
+    internal static unsafe std.ii* Allocate(std.jc* allocator, ulong count)
+    {
+        ulong bytes;
+        void* block;
+
+        if (count > 256204778801521550ul)
+            moc();
+        bytes = count * 72ul;
+        if (bytes >= 4096ul)
+            block = mod(bytes);
+        else if (bytes != 0ul)
+            block = @new(bytes);
+        else
+            block = null;
+        return (std.ii*)block;
+    }
+
+    internal static unsafe std.lb* Allocate(std.jf* allocator, ulong count)
+    {
+        ulong bytes;
+        void* block;
+
+        if (count > 256204778801521550ul)
+            moc();
+        bytes = count * 72ul;
+        if (bytes >= 4096ul)
+            block = mod(bytes);
+        else if (bytes != 0ul)
+            block = @new(bytes);
+        else
+            block = null;
+        return (std.lb*)block;
+    }
+
+    internal static unsafe std.lc* Allocate(std.jh* allocator, ulong count)
+    {
+        ulong bytes;
+        void* block;
+
+        if (count > 256204778801521550ul)
+            moc();
+        bytes = count * 72ul;
+        if (bytes >= 4096ul)
+            block = mod(bytes);
+        else if (bytes != 0ul)
+            block = @new(bytes);
+        else
+            block = null;
+        return (std.lc*)block;
+    }
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static unsafe bool Compare(std.jb* comparer, std.cy* left, std.cy* right)
+    {
+        return ngh(left, right);
+    }
+
+    internal static unsafe std.jo* Self(std.jo* allocator)
+    {
+        return allocator;
+    }
+
+    internal static unsafe std.dk* Self(std.dk* allocator)
+    {
+        return allocator;
+    }
+
+    internal static unsafe ulong MaxSize(std.jo* allocator)
+    {
+        return 576460752303423487ul;
+    }
+
+    internal static unsafe ulong MaxSize(std.dk* allocator)
+    {
+        return 4611686018427387903ul;
+    }
+
+    internal static unsafe em_view_vector* Forward(em_view_vector* arg)
+    {
+        return arg;
+    }
+
+    internal static unsafe a.cr* Forward(a.cr* arg)
+    {
+        return arg;
+    }
+
+    internal static unsafe a.dy* Forward(a.dy* arg)
+    {
+        return arg;
+    }
+
+    internal static unsafe a.cv* Forward(a.cv* arg)
+    {
+        return arg;
+    }
+
+    internal static unsafe a.dz* Forward(a.dz* arg)
+    {
+        return arg;
+    }
+
+    internal static unsafe ECode* Forward(ECode* arg)
+    {
+        return arg;
+    }
+
+    internal static unsafe a.cs* Forward(a.cs* arg)
+    {
+        return arg;
+    }
+
+    internal static unsafe a.bs* Forward(a.bs* arg)
+    {
+        return arg;
+    }
+
+    internal static unsafe void* ToVoidPointer(std.cy* iterator)
+    {
+        return (void*)iterator;
+    }
+
+    internal static unsafe std.jo* ForwardArg(std.jo* arg)
+    {
+        return arg;
+    }
+
+    internal static unsafe std.cy** Forward(std.cy** arg)
+    {
+        return arg;
+    }
+
+    internal static unsafe std.cy* UnwrapFirst(std.cy** iterator)
+    {
+        return *iterator;
+    }
+
+    internal static unsafe void* ToVoidPointer(int* iterator)
+    {
+        return (void*)iterator;
+    }
+
+    internal static unsafe std.dk* ForwardArg(std.dk* arg)
+    {
+        return arg;
+    }
+
+    internal static unsafe int** Forward(int** arg)
+    {
+        return arg;
+    }
+
+    internal static unsafe int* UnwrapFirst(int** iterator)
+    {
+        return *iterator;
+    }
+
+    internal static unsafe std._Zero_then_variadic_args_t* Forward(std._Zero_then_variadic_args_t* arg)
+    {
+        return arg;
+    }
+
+    internal static unsafe void DestroyRange(std.fo** first, std.fo** last)
+    {
+    }
+}
