@@ -3,9 +3,11 @@ using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using System.Security;
 using CTMD;
+using NativeLayouts;
 using Dynamic.Tekla.Structures;
 using std;
 using TeklaMacroBuilder;
+using static ComRuntime;
 
 internal partial class Module1
 {
@@ -90,7 +92,7 @@ internal partial class Module1
 		ptr = (char*)calloc(num, 2uL);
 		if (ptr == null)
 		{
-			iex();
+			ThrowBadAlloc();
 		}
 		memcpy(ptr, _Ptr, num * 2);
 		char* result = ptr;
@@ -106,19 +108,19 @@ internal partial class Module1
 	internal static unsafe void ClearHsState(std.hs* self)
 	{
 		NativeBlock16Slot105* head = (NativeBlock16Slot105*)self;
-		glq(head, (std.sd*)self);
+		glt(head, (std.sd*)self);
 	}
 
 	internal static unsafe void ClearHtState(std.ht* self)
 	{
 		NativeBlock16Slot94* head = (NativeBlock16Slot94*)self;
-		glp(head, (std.sa*)self);
+		glt(head, (std.sa*)self);
 	}
 
 	internal static unsafe void ClearHuState(std.hu* self)
 	{
 		NativeBlock16Slot104* head = (NativeBlock16Slot104*)self;
-		glo(head, (std.rz*)self);
+		glt(head, (std.rz*)self);
 	}
 
 	internal static unsafe CUICmdInterface* AssignCmdInterface(CUICmdInterface* self, CUICmdInterface* other)
@@ -207,7 +209,7 @@ internal partial class Module1
 
 	internal static unsafe void ReleaseJeState(std.je* self)
 	{
-		fxd((std.lj*)self);
+		fvh((std.lj*)self);
 	}
 
 	internal static ETeklaVersion GetTeklaVersion()
@@ -347,13 +349,13 @@ internal partial class Module1
 	internal static unsafe void ClearJpState(std.jp* self)
 	{
 		NativeBlock16Slot106* head = (NativeBlock16Slot106*)self;
-		gjp(head, (std.rc*)self);
+		glt(head, (std.rc*)self);
 	}
 
 	internal static unsafe void ClearJsState(std.js* self)
 	{
 		NativeBlock16Slot100* head = (NativeBlock16Slot100*)self;
-		gjo(head, (std.rb*)self);
+		glt(head, (std.rb*)self);
 	}
 
 	internal static void RunModelAttributesMacro()
@@ -445,7 +447,7 @@ internal partial class Module1
 	internal static unsafe void ClearKeState(std.ke* self)
 	{
 		NativeBlock16Slot96* head = (NativeBlock16Slot96*)self;
-		git(head, (std.qs*)self);
+		glt(head, (std.qs*)self);
 	}
 
 	internal static unsafe void ClearKfState(std.kf* self)
@@ -639,7 +641,7 @@ internal partial class Module1
 	internal static unsafe void ClearKqState(std.kq* self)
 	{
 		NativeBlock16Slot96* head = (NativeBlock16Slot96*)self;
-		git(head, (std.qs*)self);
+		glt(head, (std.qs*)self);
 	}
 
 	internal static unsafe ks* AllocMarkHandle(ks* self, Dynamic.Tekla.Structures.Drawing.Mark _Val)
@@ -688,12 +690,12 @@ internal partial class Module1
 
 	internal static unsafe void SetKcValueAlt(std.kc* self, CTMD.ei* _Val)
 	{
-		fkv(self, _Val);
+		fkt(self, _Val);
 	}
 
 	internal static unsafe void ClearKcState(std.kc* self)
 	{
-		fvs(self);
+		fvh(self);
 	}
 
 	internal static unsafe std.kz* IdentityKz(std.kz* self)
@@ -715,12 +717,12 @@ internal partial class Module1
 
 	internal static unsafe void ClearJvState(std.jv* self)
 	{
-		fvv(self);
+		fvh(self);
 	}
 
 	internal static unsafe NativeBlock8Slot88* ClearJtState(NativeBlock8Slot88* self)
 	{
-		fvw((NativeBlock8Slot79*)self);
+		fux((NativeBlock8Slot79*)self);
 		NativeBlock8Slot88* result = self;
 		return result;
 	}
@@ -734,12 +736,12 @@ internal partial class Module1
 	internal static unsafe void ClearLcState(std.lc* self)
 	{
 		NativeBlock16Slot100* head = (NativeBlock16Slot100*)self;
-		gjo(head, (std.rb*)self);
+		glt(head, (std.rb*)self);
 	}
 
 	internal static unsafe NativeBlock8Slot90* ClearJqState(NativeBlock8Slot90* self)
 	{
-		fwb((NativeBlock8Slot85*)self);
+		fux((NativeBlock8Slot85*)self);
 		NativeBlock8Slot90* result = self;
 		return result;
 	}
@@ -753,7 +755,7 @@ internal partial class Module1
 	internal static unsafe void ClearLeState(std.le* self)
 	{
 		NativeBlock16Slot106* head = (NativeBlock16Slot106*)self;
-		gjp(head, (std.rc*)self);
+		glt(head, (std.rc*)self);
 	}
 
 	internal static unsafe CTMD.ic* GetJoTarget(std.jo* self)
@@ -764,7 +766,7 @@ internal partial class Module1
 
 	internal static unsafe void ClearJoState(std.jo* self)
 	{
-		fwh(self);
+		fvh(self);
 	}
 
 	internal static unsafe CTMD.ir* IndexJn(std.jn* self, ulong _Pos)
@@ -811,12 +813,12 @@ internal partial class Module1
 
 	internal static unsafe void SetJiTarget(std.ji* self, CTMD.jh* _Val)
 	{
-		fnj(self, _Val);
+		fkt(self, _Val);
 	}
 
 	internal static unsafe void ClearJiState(std.ji* self)
 	{
-		fww(self);
+		fvh(self);
 	}
 
 	internal static unsafe CTMD.jm* GetJgTarget(std.jg* self)
@@ -827,17 +829,17 @@ internal partial class Module1
 
 	internal static unsafe void SetJfInfo(std.jf* self, TeklaInfo* _Val)
 	{
-		fns(self, _Val);
+		fkt(self, _Val);
 	}
 
 	internal static unsafe void ClearJfState(std.jf* self)
 	{
-		fxa(self);
+		fvh(self);
 	}
 
 	internal static unsafe void ClearLjState(std.lj* self)
 	{
-		fxd(self);
+		fvh(self);
 	}
 
 	internal static unsafe NativeBlock8Slot132* CopyJdTo(std.jd* self, NativeBlock8Slot132* _Result)
@@ -907,7 +909,7 @@ internal partial class Module1
 	internal static unsafe CTMD.kd* AssignKdDrawing(CTMD.kd* self, CTMD.kd* pObject)
 	{
 		CDrawingDrawing* ptr = *(CDrawingDrawing**)pObject;
-		fya(self, ptr);
+		fxv(self, ptr);
 		CTMD.kd* result = self;
 		return result;
 	}
@@ -956,12 +958,12 @@ internal partial class Module1
 
 	internal static unsafe void SetIhPoint(std.ih* self, CGEO.CGeoPoint3d* _Val)
 	{
-		fqa(self, _Val);
+		fkt(self, _Val);
 	}
 
 	internal static unsafe void ClearIhState(std.ih* self)
 	{
-		fyo(self);
+		fvh(self);
 	}
 
 	internal static unsafe CModelAssembly* GetIgAssembly(CTMD.ig* self)
@@ -990,25 +992,25 @@ internal partial class Module1
 
 	internal static unsafe void ClearIbState(std.ib* self)
 	{
-		fzf(self);
+		fvh(self);
 	}
 
 	internal static unsafe void ClearNqState(std.nq* self)
 	{
 		NativeBlock16Slot104* head = (NativeBlock16Slot104*)self;
-		glo(head, (std.rz*)self);
+		glt(head, (std.rz*)self);
 	}
 
 	internal static unsafe void ClearNrState(std.nr* self)
 	{
 		NativeBlock16Slot94* head = (NativeBlock16Slot94*)self;
-		glp(head, (std.sa*)self);
+		glt(head, (std.sa*)self);
 	}
 
 	internal static unsafe void ClearNsState(std.ns* self)
 	{
 		NativeBlock16Slot105* head = (NativeBlock16Slot105*)self;
-		glq(head, (std.sd*)self);
+		glt(head, (std.sd*)self);
 	}
 
 	internal static unsafe void ClearNtState(std.nt* self)

@@ -1,0 +1,230 @@
+// The native containers of the core part: std::string, red-black trees (maps), owning holders and
+// vectors of smart pointers, in the native layouts.
+//   std::string: +0 the characters (or, when the capacity at +24 exceeds 15, a pointer to them),
+//                +16 the length, +24 the capacity.
+//   map:         +0 the head node, +8 the size. A node: +0 left, +8 parent, +16 right, +24 colour,
+//                +25 is-nil (set on the head only), +32 the key and the mapped value. The head's
+//                left, parent and right are the leftmost node, the root and the rightmost node.
+//   vector:      +0 first, +8 last, +16 end of storage.
+using System;
+using System.Runtime.InteropServices;
+
+internal partial class Module1
+{
+    private static unsafe sbyte* StringData(void* text)
+    {
+        return *(ulong*)((byte*)text + 24) > 15 ? *(sbyte**)text : (sbyte*)text;
+    }
+
+    /// <summary>Compares two std::strings: below, at or above zero.</summary>
+    internal static unsafe int nom(void* left, void* right)
+    {
+        ulong leftLength = *(ulong*)((byte*)left + 16);
+        ulong rightLength = *(ulong*)((byte*)right + 16);
+        return new ReadOnlySpan<byte>(StringData(left), (int)leftLength)
+            .SequenceCompareTo(new ReadOnlySpan<byte>(StringData(right), (int)rightLength));
+    }
+
+    /// <summary>Frees a std::string's heap buffer, if it has one, and leaves it empty.</summary>
+    internal static unsafe void ReleaseElement(void* text)
+    {
+        byte* bytes = (byte*)text;
+        if (*(ulong*)(bytes + 24) > 15)
+        {
+            NativeMemory.Free(*(void**)bytes);
+        }
+        *(ulong*)(bytes + 16) = 0;
+        *(ulong*)(bytes + 24) = 15;
+        bytes[0] = 0;
+    }
+
+    private static unsafe int CompareInts(void* left, void* right)
+    {
+        return (*(int*)left).CompareTo(*(int*)right);
+    }
+
+    private static unsafe bool IsNil(byte* node)
+    {
+        return node[25] != 0;
+    }
+
+    /// <summary>Finds the node whose key equals the key, or the head when there is none.</summary>
+    private static unsafe byte* FindNode(void* tree, void* key, delegate*<void*, void*, int> compare)
+    {
+        byte* head = *(byte**)tree;
+        byte* found = head;
+        for (byte* node = *(byte**)(head + 8); !IsNil(node);)
+        {
+            if (compare(node + 32, key) < 0)
+            {
+                node = *(byte**)(node + 16);
+            }
+            else
+            {
+                found = node;
+                node = *(byte**)node;
+            }
+        }
+        return found == head || compare(key, found + 32) < 0 ? head : found;
+    }
+
+    /// <summary>Find in a map with std::string keys (72-byte nodes).</summary>
+    internal static unsafe NativeBlock72Slot46* gin(std.km* self, std.bp* key)
+    {
+        return (NativeBlock72Slot46*)FindNode(self, key, &nom);
+    }
+
+    /// <summary>Find in a map with int keys (48-byte nodes).</summary>
+    internal static unsafe NativeBlock48Slot39* gis(std.kq* self, int* key)
+    {
+        return (NativeBlock48Slot39*)FindNode(self, key, &CompareInts);
+    }
+
+    /// <summary>Moves a tree iterator to the next node in key order.</summary>
+    internal static unsafe void fux(void* iterator)
+    {
+        byte* node = *(byte**)iterator;
+        byte* right = *(byte**)(node + 16);
+        if (!IsNil(right))
+        {
+            node = right;
+            while (!IsNil(*(byte**)node))
+            {
+                node = *(byte**)node;
+            }
+        }
+        else
+        {
+            byte* parent;
+            while (!IsNil(parent = *(byte**)(node + 8)) && node == *(byte**)(parent + 16))
+            {
+                node = parent;
+            }
+            node = parent;
+        }
+        *(byte**)iterator = node;
+    }
+
+    private static unsafe void EraseNodes(byte* node, bool stringKeys)
+    {
+        while (!IsNil(node))
+        {
+            EraseNodes(*(byte**)(node + 16), stringKeys);
+            byte* left = *(byte**)node;
+            if (stringKeys)
+            {
+                ReleaseElement(node + 32);
+            }
+            NativeMemory.Free(node);
+            node = left;
+        }
+    }
+
+    /// <summary>Destroys a map: frees all its nodes, then its head.</summary>
+    internal static unsafe void glt(void* tree, void* allocator)
+    {
+        byte* head = *(byte**)tree;
+        EraseNodes(*(byte**)(head + 8), false);
+        NativeMemory.Free(head);
+    }
+
+    /// <summary>Destroys a map with std::string keys: frees the keys, all nodes, then the head.</summary>
+    internal static unsafe void gio(void* tree, void* allocator)
+    {
+        byte* head = *(byte**)tree;
+        EraseNodes(*(byte**)(head + 8), true);
+        NativeMemory.Free(head);
+    }
+
+    private static unsafe byte* CopyNodes(byte* node, byte* parent, byte* head, ulong nodeSize)
+    {
+        if (IsNil(node))
+        {
+            return head;
+        }
+        byte* copy = (byte*)@new(nodeSize);
+        memcpy(copy, node, nodeSize);
+        *(byte**)(copy + 8) = parent;
+        *(byte**)copy = CopyNodes(*(byte**)node, copy, head, nodeSize);
+        *(byte**)(copy + 16) = CopyNodes(*(byte**)(node + 16), copy, head, nodeSize);
+        return copy;
+    }
+
+    /// <summary>Copy-assigns a map with int keys (48-byte nodes).</summary>
+    internal static unsafe void fve(std.kq* self, std.kq* right)
+    {
+        if (self == right)
+        {
+            return;
+        }
+        byte* head = *(byte**)self;
+        EraseNodes(*(byte**)(head + 8), false);
+        byte* root = CopyNodes(*(byte**)(*(byte**)right + 8), head, head, 48);
+        byte* leftmost = root;
+        byte* rightmost = root;
+        while (!IsNil(leftmost) && !IsNil(*(byte**)leftmost))
+        {
+            leftmost = *(byte**)leftmost;
+        }
+        while (!IsNil(rightmost) && !IsNil(*(byte**)(rightmost + 16)))
+        {
+            rightmost = *(byte**)(rightmost + 16);
+        }
+        *(byte**)head = leftmost;
+        *(byte**)(head + 8) = root;
+        *(byte**)(head + 16) = rightmost;
+        *(ulong*)((byte*)self + 8) = *(ulong*)((byte*)right + 8);
+    }
+
+    /// <summary>Resets an owning holder to a new block, freeing the one it held.</summary>
+    internal static unsafe void fkt(void* holder, void* value)
+    {
+        void* old = *(void**)holder;
+        *(void**)holder = value;
+        if (old != null)
+        {
+            NativeMemory.Free(old);
+        }
+    }
+
+    /// <summary>Destroys an owning holder: frees the block it holds.</summary>
+    internal static unsafe void fvh(void* holder)
+    {
+        fkt(holder, null);
+    }
+
+    /// <summary>Resets the holder of a 64-byte entry to a new one, destroying the entry it held.</summary>
+    internal static unsafe void fog(std.jd* holder, std.je* value)
+    {
+        std.je* old = *(std.je**)holder;
+        *(std.je**)holder = value;
+        if (old != null)
+        {
+            ReleaseJeState(old);
+            NativeMemory.Free(old);
+        }
+    }
+
+    /// <summary>Destroys the holder of a 64-byte entry.</summary>
+    internal static unsafe void fxj(std.jd* holder)
+    {
+        fog(holder, null);
+    }
+
+    /// <summary>Destroys a vector of smart pointers: releases each element, then frees the storage.</summary>
+    internal static unsafe void fwk(void* vector)
+    {
+        void** first = *(void***)vector;
+        void** last = ((void***)vector)[1];
+        if (first == null)
+        {
+            return;
+        }
+        for (void** element = first; element != last; element++)
+        {
+            ReleaseReference(element);
+        }
+        NativeMemory.Free(first);
+        memset(vector, 0, 24);
+    }
+}

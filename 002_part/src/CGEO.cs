@@ -1,0 +1,5 @@
+// Native geometry layouts.
+namespace CGEO
+{
+    internal struct CGeoPoint3d { }
+}
