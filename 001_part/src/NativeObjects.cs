@@ -1,6 +1,8 @@
 // The native object model. A wrapper object, model or drawing side, is one block from the
 // allocator: +0 its class descriptor, +8 its reference count, +16 its impl slot, the handle of the
 // managed *Impl that holds the Tekla object. Smart pointers are 8-byte slots that hold a wrapper.
+// A class descriptor is itself such an object, 16 bytes: +0 the descriptor of the RxClass class,
+// +8 its parent descriptor (null at a root of the class hierarchy).
 using System;
 using System.Runtime.InteropServices;
 
@@ -16,6 +18,28 @@ internal partial class Module1
         wrapper[1] = 1;
         wrapper[2] = (long)GCHandle.ToIntPtr(GCHandle.Alloc(impl));
         return wrapper;
+    }
+
+    /// <summary>Creates a class descriptor under its parent.</summary>
+    internal static unsafe void* CreateRxClass(void* rxClassClass, void* parent)
+    {
+        void** rxClass = (void**)@new(16);
+        rxClass[0] = rxClassClass;
+        rxClass[1] = parent;
+        return rxClass;
+    }
+
+    /// <summary>Whether an object's class (its descriptor at +0) is the class or derives from it.</summary>
+    internal static unsafe bool IsKindOf(void* rxObject, void* rxClass)
+    {
+        for (void** current = rxObject == null ? null : *(void***)rxObject; current != null; current = (void**)current[1])
+        {
+            if (current == rxClass)
+            {
+                return true;
+            }
+        }
+        return false;
     }
 
     /// <summary>The address of a wrapper's impl slot.</summary>
