@@ -28,11 +28,30 @@ internal partial class Module1
     /// <summary>Frees a std::string's heap buffer, if it has one, and leaves it empty.</summary>
     internal static unsafe void ReleaseElement(void* text)
     {
-        byte* bytes = (byte*)text;
-        if (*(ulong*)(bytes + 24) > 15)
+        if (*(ulong*)((byte*)text + 24) > 15)
         {
-            NativeMemory.Free(*(void**)bytes);
+            NativeMemory.Free(*(void**)text);
         }
+        MakeEmpty(text);
+    }
+
+    /// <summary>Whether a std::string holds the same text as a C string.</summary>
+    internal static unsafe bool EqualsCString(void* text, sbyte* cString)
+    {
+        return new ReadOnlySpan<byte>(StringData(text), (int)*(ulong*)((byte*)text + 16))
+            .SequenceEqual(MemoryMarshal.CreateReadOnlySpanFromNullTerminated((byte*)cString));
+    }
+
+    /// <summary>Moves a std::string's contents into an empty one and leaves the source empty.</summary>
+    internal static unsafe void TakeContents(void* text, void* source)
+    {
+        memcpy(text, source, 32);
+        MakeEmpty(source);
+    }
+
+    private static unsafe void MakeEmpty(void* text)
+    {
+        byte* bytes = (byte*)text;
         *(ulong*)(bytes + 16) = 0;
         *(ulong*)(bytes + 24) = 15;
         bytes[0] = 0;
