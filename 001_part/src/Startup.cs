@@ -7,5 +7,6 @@ internal partial class Module1
     [ModuleInitializer]
     internal static void Start()
     {
+        InitializeModelClasses();
     }
 }

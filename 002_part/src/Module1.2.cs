@@ -18,7 +18,7 @@ internal static partial class Module1
 
 	internal unsafe static NativeLayouts.CModelRxObject* GetRxObjectForClass(NativeLayouts.CModelAssembly* assembly, NativeLayouts.CModelRxClass* protocolClass)
 	{
-		return QueryAssemblyProtocol(assembly, protocolClass);
+		return QueryRxObject(assembly, protocolClass);
 	}
 
 	[SecuritySafeCritical]
@@ -34,12 +34,12 @@ internal static partial class Module1
 
 	internal unsafe static void AssignBlock(NativeBlock24H* p, NativeLayouts.NativeBlob14* _Val)
 	{
-		StoreBlock(p, _Val);
+		StoreValue(p, _Val);
 	}
 
 	internal unsafe static void ClearStorage(NativeBlock24H* p)
 	{
-		ReleaseStorage(p);
+		fwk(p);
 	}
 
 	[SecuritySafeCritical]
@@ -99,7 +99,7 @@ internal static partial class Module1
 	{
 		*(long*)handle = 0L;
 		NativeLayouts.CModelRxObject* target = *(NativeLayouts.CModelRxObject**)pObject;
-		AttachBoltXYList(handle, target);
+		Attach(handle, target, BoltXYListRxClass);
 		return handle;
 	}
 
@@ -112,7 +112,7 @@ internal static partial class Module1
 	{
 		*(long*)handle = 0L;
 		NativeLayouts.CModelRxObject* target = *(NativeLayouts.CModelRxObject**)pObject;
-		AttachBoltCircle(handle, target);
+		Attach(handle, target, BoltCircleRxClass);
 		return handle;
 	}
 
@@ -125,7 +125,7 @@ internal static partial class Module1
 	{
 		*(long*)handle = 0L;
 		NativeLayouts.CModelRxObject* target = *(NativeLayouts.CModelRxObject**)pObject;
-		AttachBoltArray(handle, target);
+		Attach(handle, target, BoltArrayRxClass);
 		return handle;
 	}
 
@@ -133,7 +133,7 @@ internal static partial class Module1
 	{
 		*(long*)handle = 0L;
 		NativeLayouts.CModelRxObject* target = *(NativeLayouts.CModelRxObject**)pObject;
-		AttachSlot(handle, target);
+		Attach(handle, target, BoltGroupRxClass);
 		return handle;
 	}
 
@@ -146,7 +146,7 @@ internal static partial class Module1
 	{
 		*(long*)handle = 0L;
 		NativeLayouts.CModelRxObject* target = *(NativeLayouts.CModelRxObject**)pObject;
-		AttachPolyBeam(handle, target);
+		Attach(handle, target, PolyBeamClassDescriptor);
 		return handle;
 	}
 
@@ -159,7 +159,7 @@ internal static partial class Module1
 	{
 		*(long*)handle = 0L;
 		NativeLayouts.CModelRxObject* target = *(NativeLayouts.CModelRxObject**)pObject;
-		AttachContourPlate(handle, target);
+		Attach(handle, target, cuk);
 		return handle;
 	}
 
@@ -167,7 +167,7 @@ internal static partial class Module1
 	{
 		*(long*)handle = 0L;
 		NativeLayouts.CModelRxObject* target = *(NativeLayouts.CModelRxObject**)pObject;
-		AttachNativeBlob08(handle, target);
+		Attach(handle, target, ContourRxClass);
 		return handle;
 	}
 
@@ -175,7 +175,7 @@ internal static partial class Module1
 	{
 		*(long*)handle = 0L;
 		NativeLayouts.CModelRxObject* target = *(NativeLayouts.CModelRxObject**)pObject;
-		AttachNativeBlob10(handle, target);
+		Attach(handle, target, cvz);
 		return handle;
 	}
 
@@ -183,7 +183,7 @@ internal static partial class Module1
 	{
 		*(long*)handle = 0L;
 		NativeLayouts.CModelRxObject* target = *(NativeLayouts.CModelRxObject**)pObject;
-		AttachNativeBlob06(handle, target);
+		Attach(handle, target, ChamferRxClass);
 		return handle;
 	}
 
@@ -196,7 +196,7 @@ internal static partial class Module1
 	{
 		*(long*)handle = 0L;
 		NativeLayouts.CModelRxObject* target = *(NativeLayouts.CModelRxObject**)pObject;
-		AttachBeam(handle, target);
+		Attach(handle, target, BeamRxClass);
 		return handle;
 	}
 
@@ -204,7 +204,7 @@ internal static partial class Module1
 	{
 		*(long*)handle = 0L;
 		NativeLayouts.CModelRxObject* target = *(NativeLayouts.CModelRxObject**)pObject;
-		AttachNativeBlob23(handle, target);
+		Attach(handle, target, fep);
 		return handle;
 	}
 
@@ -217,7 +217,7 @@ internal static partial class Module1
 	{
 		*(long*)handle = 0L;
 		NativeLayouts.CModelRxObject* target = *(NativeLayouts.CModelRxObject**)pObject;
-		AttachPart(handle, target);
+		Attach(handle, target, RxClassDescriptor);
 		return handle;
 	}
 
@@ -225,7 +225,7 @@ internal static partial class Module1
 	{
 		*(long*)handle = 0L;
 		NativeLayouts.CModelRxObject* target = *(NativeLayouts.CModelRxObject**)pObject;
-		AttachNativeBlob31(handle, target);
+		Attach(handle, target, SolidRxClass);
 		return handle;
 	}
 
@@ -233,7 +233,7 @@ internal static partial class Module1
 	{
 		*(long*)handle = 0L;
 		NativeLayouts.CModelRxObject* target = *(NativeLayouts.CModelRxObject**)pObject;
-		AttachNativeBlob15(handle, target);
+		Attach(handle, target, FaceRxClass);
 		return handle;
 	}
 
@@ -241,7 +241,7 @@ internal static partial class Module1
 	{
 		*(long*)handle = 0L;
 		NativeLayouts.CModelRxObject* target = *(NativeLayouts.CModelRxObject**)pObject;
-		AttachNativeBlob19(handle, target);
+		Attach(handle, target, eyu);
 		return handle;
 	}
 
@@ -249,7 +249,7 @@ internal static partial class Module1
 	{
 		*(long*)handle = 0L;
 		NativeLayouts.CModelRxObject* target = *(NativeLayouts.CModelRxObject**)pObject;
-		AttachNativeBlob29(handle, target);
+		Attach(handle, target, ProfileClassDescriptor);
 		return handle;
 	}
 
@@ -257,7 +257,7 @@ internal static partial class Module1
 	{
 		*(long*)handle = 0L;
 		NativeLayouts.CModelRxObject* target = *(NativeLayouts.CModelRxObject**)pObject;
-		AttachNativeBlob20(handle, target);
+		Attach(handle, target, fab);
 		return handle;
 	}
 
@@ -265,7 +265,7 @@ internal static partial class Module1
 	{
 		*(long*)handle = 0L;
 		NativeLayouts.CModelRxObject* target = *(NativeLayouts.CModelRxObject**)pObject;
-		AttachNativeBlob12(handle, target);
+		Attach(handle, target, DeformingDataRxClass);
 		return handle;
 	}
 
@@ -273,7 +273,7 @@ internal static partial class Module1
 	{
 		*(long*)handle = 0L;
 		NativeLayouts.CModelRxObject* target = *(NativeLayouts.CModelRxObject**)pObject;
-		AttachNativeBlob28(handle, target);
+		Attach(handle, target, PositionClassDescriptor);
 		return handle;
 	}
 
@@ -291,7 +291,7 @@ internal static partial class Module1
 	{
 		*(long*)handle = 0L;
 		NativeLayouts.CModelRxObject* target = *(NativeLayouts.CModelRxObject**)pObject;
-		AttachAssembly(handle, target);
+		Attach(handle, target, AssemblyRxClass);
 		return handle;
 	}
 
@@ -304,7 +304,7 @@ internal static partial class Module1
 	{
 		*(long*)handle = 0L;
 		NativeLayouts.CModelRxObject* target = *(NativeLayouts.CModelRxObject**)pObject;
-		AttachNumberingSeries(handle, target);
+		Attach(handle, target, fbl);
 		return handle;
 	}
 
@@ -317,7 +317,7 @@ internal static partial class Module1
 	{
 		*(long*)handle = 0L;
 		NativeLayouts.CModelRxObject* target = *(NativeLayouts.CModelRxObject**)pObject;
-		AttachEntity(handle, target);
+		Attach(handle, target, EntityRxClass);
 		return handle;
 	}
 
@@ -325,7 +325,7 @@ internal static partial class Module1
 	{
 		*(long*)handle = 0L;
 		NativeLayouts.CModelRxObject* target = *(NativeLayouts.CModelRxObject**)pObject;
-		AttachEntity(handle, target);
+		Attach(handle, target, EntityRxClass);
 		return handle;
 	}
 
@@ -333,7 +333,7 @@ internal static partial class Module1
 	{
 		*(long*)handle = 0L;
 		NativeLayouts.CModelRxObject* target = *(NativeLayouts.CModelRxObject**)pObject;
-		AttachNativeBlob25(handle, target);
+		Attach(handle, target, PhaseClassDescriptor);
 		return handle;
 	}
 
@@ -341,7 +341,7 @@ internal static partial class Module1
 	{
 		*(long*)handle = 0L;
 		NativeLayouts.CModelRxObject* target = *(NativeLayouts.CModelRxObject**)pObject;
-		AttachNativeBlob22(handle, target);
+		Attach(handle, target, fcs);
 		return handle;
 	}
 
@@ -349,7 +349,7 @@ internal static partial class Module1
 	{
 		*(long*)handle = 0L;
 		NativeLayouts.CModelRxObject* target = *(NativeLayouts.CModelRxObject**)pObject;
-		AttachNativeBlob30(handle, target);
+		Attach(handle, target, HudClassDescriptor);
 		return handle;
 	}
 
@@ -423,7 +423,7 @@ internal static partial class Module1
 	{
 		if (_Count > 2305843009213693951uL)
 		{
-			ThrowBadArrayLength();
+			ThrowBadArrayNewLength();
 		}
 		ulong byteCount = _Count * 8;
 		return (NativeLayouts.NativeBlob14*)((byteCount >= 4096) ? AllocateAligned(byteCount) : ((byteCount != 0) ? @new(byteCount) : null));
@@ -483,7 +483,7 @@ internal static partial class Module1
 	{
 		if (_Count > 2305843009213693951uL)
 		{
-			ThrowBadArrayLength();
+			ThrowBadArrayNewLength();
 		}
 		return _Count * 8;
 	}
@@ -641,11 +641,6 @@ internal static partial class Module1
 		return long.MaxValue;
 	}
 
-	internal unsafe static void* AllocateBytes(ulong _Bytes)
-	{
-		return @new(_Bytes);
-	}
-
 	internal unsafe static void* AllocateBytesChecked(ulong _Bytes)
 	{
 		return (_Bytes >= 4096) ? AllocateAligned(_Bytes) : ((_Bytes != 0) ? @new(_Bytes) : null);
@@ -766,7 +761,7 @@ internal static partial class Module1
 
 	internal unsafe static NativeLayouts.CModelRxObject* GetBaseComponentObject(NativeLayouts.CModelBaseComponent* component, NativeLayouts.CModelRxClass* protocolClass)
 	{
-		return QueryBaseComponentProtocol(component, protocolClass);
+		return QueryRxObject(component, protocolClass);
 	}
 
 	[SecuritySafeCritical]
@@ -790,7 +785,7 @@ internal static partial class Module1
 	{
 		*(long*)handle = 0L;
 		NativeLayouts.CModelRxObject* target = *(NativeLayouts.CModelRxObject**)pObject;
-		AttachBaseComponent(handle, target);
+		Attach(handle, target, BaseComponentRxClass);
 		return handle;
 	}
 
@@ -821,7 +816,7 @@ internal static partial class Module1
 
 	internal unsafe static NativeLayouts.CModelRxObject* GetBaseWeldObject(NativeLayouts.CModelBaseWeld* weld, NativeLayouts.CModelRxClass* protocolClass)
 	{
-		return QueryBaseWeldProtocol(weld, protocolClass);
+		return QueryRxObject(weld, protocolClass);
 	}
 
 	[SecuritySafeCritical]
@@ -845,7 +840,7 @@ internal static partial class Module1
 	{
 		*(long*)handle = 0L;
 		NativeLayouts.CModelRxObject* target = *(NativeLayouts.CModelRxObject**)pObject;
-		AttachBaseWeld(handle, target);
+		Attach(handle, target, BaseWeldRxClass);
 		return handle;
 	}
 
@@ -861,7 +856,7 @@ internal static partial class Module1
 
 	internal unsafe static NativeLayouts.CModelRxObject* GetBeamObject(NativeLayouts.CModelBeam* beam, NativeLayouts.CModelRxClass* protocolClass)
 	{
-		return QueryBeamProtocol(beam, protocolClass);
+		return QueryRxObject(beam, protocolClass);
 	}
 
 	[SecuritySafeCritical]
@@ -915,7 +910,7 @@ internal static partial class Module1
 
 	internal unsafe static NativeLayouts.CModelRxObject* GetBoltArrayObject(NativeLayouts.CModelBoltArray* boltArray, NativeLayouts.CModelRxClass* protocolClass)
 	{
-		return QueryBoltArrayProtocol(boltArray, protocolClass);
+		return BoltGroupQueryX((NativeLayouts.CModelBoltGroup*)boltArray, protocolClass);
 	}
 
 	[SecuritySafeCritical]

@@ -37,7 +37,7 @@ using Std;
     internal static unsafe CModelRxObject* BoltCircleQueryX(CModelBoltCircle* thisarg, 
       CModelRxClass* protocolClass)
     {
-      CModelRxObject* result = BoltCircleQueryXImpl(thisarg, protocolClass);
+      CModelRxObject* result = BoltGroupQueryX((CModelBoltGroup*) thisarg, protocolClass);
       return result;
     }
 
@@ -75,18 +75,18 @@ using Std;
     internal static unsafe CModelRxObject* BoltGroupQueryX(CModelBoltGroup* thisarg, 
       CModelRxClass* protocolClass)
     {
-      CModelRxObject* result = BoltGroupQueryXImpl(thisarg, protocolClass);
+      CModelRxObject* result = QueryRxObject(thisarg, protocolClass);
       return result;
     }
 
     internal static unsafe void PartVectorSwap(NativeBlock24K* thisarg, NativeBlob24* _Right)
     {
-      PartVectorSwapCore(thisarg, _Right);
+      StoreValue(thisarg, _Right);
     }
 
     internal static unsafe void OrphanAllPartIterators(NativeBlock24K* thisarg)
     {
-      OrphanAllPartIteratorsCore(thisarg);
+      fwk(thisarg);
     }
 
     [SecuritySafeCritical]
@@ -265,7 +265,7 @@ using Std;
 
     internal static unsafe NativeBlob24* MovePartsUninitialized(NativeBlock24K* thisarg, NativeBlob24* _First, NativeBlob24* _Last, NativeBlob24* _Dest)
     {
-      NativeBlob24* result = UninitializedMoveParts(_First, _Last, _Dest, (PartAllocator*) thisarg);
+      NativeBlob24* result = MoveRange(_First, _Last, _Dest, (PartAllocator*) thisarg);
       return result;
     }
 
@@ -291,7 +291,7 @@ using Std;
         bool flag4 = num != 0UL;
         if (flag4)
         {
-          ptr = AllocateMemory(num);
+          ptr = @new(num);
         }
         else
         {
@@ -334,7 +334,7 @@ using Std;
         bool flag4 = num != 0UL;
         if (flag4)
         {
-          ptr = AllocateMemory(num);
+          ptr = @new(num);
         }
         else
         {
@@ -359,7 +359,7 @@ using Std;
     internal static unsafe void CopyPartsUninitialized(NativeBlock24K* thisarg, NativeBlob24* _First, NativeBlob24* _Last, NativeBlob24* _Dest, 
       CopyTag __unnamed003)
     {
-      UninitializedCopyParts(_First, _Last, _Dest, (PartAllocator*) thisarg);
+      CopyRange(_First, _Last, _Dest, (PartAllocator*) thisarg);
     }
 
     internal static unsafe ulong MaxPartCount(PartAllocator* A_0)
@@ -500,7 +500,7 @@ using Std;
     internal static unsafe CModelRxObject* BoltXYListQueryX(CModelBoltXYList* thisarg, 
       CModelRxClass* protocolClass)
     {
-      CModelRxObject* result = BoltXYListQueryXImpl(thisarg, protocolClass);
+      CModelRxObject* result = BoltGroupQueryX((CModelBoltGroup*) thisarg, protocolClass);
       return result;
     }
 
@@ -539,7 +539,7 @@ using Std;
     internal static unsafe CModelRxObject* BooleanQueryX(CModelBoolean* thisarg, 
       CModelRxClass* protocolClass)
     {
-      CModelRxObject* result = BooleanQueryXImpl(thisarg, protocolClass);
+      CModelRxObject* result = QueryRxObject(thisarg, protocolClass);
       return result;
     }
 
@@ -566,7 +566,7 @@ using Std;
     {
       *(long*) thisarg = 0L;
       CModelRxObject* pObject2 = *(CModelRxObject**) pObject;
-      AttachBoolean(thisarg, pObject2);
+      Attach(thisarg, pObject2, BooleanRxClass);
       return thisarg;
     }
 
@@ -585,7 +585,7 @@ using Std;
     internal static unsafe CModelRxObject* BooleanPartQueryX(CModelBooleanPart* thisarg, 
       CModelRxClass* protocolClass)
     {
-      CModelRxObject* result = BooleanPartQueryXImpl(thisarg, protocolClass);
+      CModelRxObject* result = BooleanQueryX((CModelBoolean*) thisarg, protocolClass);
       return result;
     }
 
@@ -613,7 +613,7 @@ using Std;
     {
       *(long*) thisarg = 0L;
       CModelRxObject* pObject2 = *(CModelRxObject**) pObject;
-      AttachBooleanPart(thisarg, pObject2);
+      Attach(thisarg, pObject2, BooleanPartRxClass);
       return thisarg;
     }
 
@@ -621,7 +621,7 @@ using Std;
     {
       *(long*) thisarg = 0L;
       CModelRxObject* pObject2 = *(CModelRxObject**) pObject;
-      AttachPart(thisarg, pObject2);
+      Attach(thisarg, pObject2, RxClassDescriptor);
       return thisarg;
     }
 
@@ -640,19 +640,19 @@ using Std;
     internal static unsafe CModelRxObject* ChamferQueryX(CModelChamfer* thisarg, 
       CModelRxClass* protocolClass)
     {
-      CModelRxObject* result = ChamferQueryXImpl(thisarg, protocolClass);
+      CModelRxObject* result = QueryRxObject(thisarg, protocolClass);
       return result;
     }
 
     internal static unsafe CModelChamfer.ChamferTypeEnum GetChamferType(CModelChamfer* thisarg)
     {
-      CModelChamfer.ChamferTypeEnum result = GetChamferImplNative((KeyHandle*) GetImplementationHandle((CModelObject*) thisarg)).m_TChamfer.Type;
+      CModelChamfer.ChamferTypeEnum result = (CModelChamfer.ChamferTypeEnum) GetChamferImplNative((KeyHandle*) GetImplementationHandle((CModelObject*) thisarg)).m_TChamfer.Type;
       return result;
     }
 
     internal static unsafe void SetChamferType(CModelChamfer* thisarg, CModelChamfer.ChamferTypeEnum v)
     {
-      GetChamferImplNative((KeyHandle*) GetImplementationHandle((CModelObject*) thisarg)).m_TChamfer.Type = v;
+      GetChamferImplNative((KeyHandle*) GetImplementationHandle((CModelObject*) thisarg)).m_TChamfer.Type = (Chamfer.ChamferTypeEnum) v;
     }
 
     internal static unsafe double GetChamferX(CModelChamfer* thisarg)
@@ -754,7 +754,7 @@ using Std;
     internal static unsafe CModelRxObject* ComponentQueryX(CModelComponent* thisarg, 
       CModelRxClass* protocolClass)
     {
-      CModelRxObject* result = ComponentQueryXImpl(thisarg, protocolClass);
+      CModelRxObject* result = GetBaseComponentObject((CModelBaseComponent*) thisarg, protocolClass);
       return result;
     }
 
@@ -782,7 +782,7 @@ using Std;
     {
       *(long*) thisarg = 0L;
       CModelRxObject* pObject2 = *(CModelRxObject**) pObject;
-      AttachComponent(thisarg, pObject2);
+      Attach(thisarg, pObject2, ComponentRxClass);
       return thisarg;
     }
 
@@ -819,7 +819,7 @@ using Std;
     internal static unsafe CModelRxObject* ContourQueryX(CModelContour* thisarg, 
       CModelRxClass* protocolClass)
     {
-      CModelRxObject* result = ContourQueryXImpl(thisarg, protocolClass);
+      CModelRxObject* result = QueryRxObject(thisarg, protocolClass);
       return result;
     }
 
@@ -861,12 +861,12 @@ using Std;
 
     internal static unsafe void ContourPointVectorSwap(NativeBlock24G* thisarg, NativeBlob10* _Val)
     {
-      ContourPointVectorSwapCore(thisarg, _Val);
+      StoreValue(thisarg, _Val);
     }
 
     internal static unsafe void OrphanAllContourPointIterators(NativeBlock24G* thisarg)
     {
-      OrphanAllContourPointIteratorsCore(thisarg);
+      fwk(thisarg);
     }
 
     [SecuritySafeCritical]
@@ -944,7 +944,7 @@ using Std;
 
     internal static unsafe NativeBlob10* MoveContourPointsUninitialized(NativeBlock24G* thisarg, NativeBlob10* _First, NativeBlob10* _Last, NativeBlob10* _Dest)
     {
-      NativeBlob10* result = UninitializedMoveContourPoints(_First, _Last, _Dest, (ContourPointAllocator*) thisarg);
+      NativeBlob10* result = MoveRange(_First, _Last, _Dest, (ContourPointAllocator*) thisarg);
       return result;
     }
 
@@ -970,7 +970,7 @@ using Std;
         bool flag4 = num != 0UL;
         if (flag4)
         {
-          ptr = AllocateMemory(num);
+          ptr = @new(num);
         }
         else
         {
@@ -994,7 +994,7 @@ using Std;
     internal static unsafe void CopyContourPointsUninitialized(NativeBlock24G* thisarg, NativeBlob10* _First, NativeBlob10* _Last, NativeBlob10* _Dest, 
       CopyTag __unnamed003)
     {
-      UninitializedCopyContourPoints(_First, _Last, _Dest, (ContourPointAllocator*) thisarg);
+      CopyRange(_First, _Last, _Dest, (ContourPointAllocator*) thisarg);
     }
 
     internal static unsafe ulong MaxContourPointCount(ContourPointAllocator* A_0)

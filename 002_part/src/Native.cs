@@ -3,3 +3,5 @@ internal struct b
 {
     internal struct Progress { }
 }
+
+internal struct ModuleHandle { }

@@ -1,4 +1,8 @@
-// Stand-in for the Tekla Structures host: the model objects (Dynamic.Tekla.Structures.Model).
+// Stand-in for the Tekla Structures host: the model objects (Dynamic.Tekla.Structures.Model), with
+// the class hierarchy of the host's API. Objects keep their state in memory.
+using System.Collections;
+using Dynamic.Tekla.Structures.Geometry3d;
+
 namespace Dynamic.Tekla.Structures.Model
 {
     public abstract class Object
@@ -14,6 +18,96 @@ namespace Dynamic.Tekla.Structures.Model
     }
 
     public class Beam : Part
+    {
+    }
+
+    public class Assembly : ModelObject
+    {
+    }
+
+    public abstract class BaseComponent : ModelObject
+    {
+    }
+
+    public class Component : BaseComponent
+    {
+    }
+
+    public abstract class BaseWeld : ModelObject
+    {
+    }
+
+    public abstract class BoltGroup : ModelObject
+    {
+    }
+
+    public class BoltArray : BoltGroup
+    {
+    }
+
+    public class BoltCircle : BoltGroup
+    {
+    }
+
+    public class BoltXYList : BoltGroup
+    {
+    }
+
+    public abstract class Boolean : ModelObject
+    {
+    }
+
+    public class BooleanPart : Boolean
+    {
+    }
+
+    public class CutPlane : Boolean
+    {
+    }
+
+    public class Chamfer
+    {
+        public enum ChamferTypeEnum
+        {
+            CHAMFER_NONE = 0,
+            CHAMFER_LINE = 1,
+            CHAMFER_ROUNDING = 2,
+            CHAMFER_ARC = 3,
+            CHAMFER_ARC_POINT = 4,
+            CHAMFER_SQUARE = 5,
+            CHAMFER_SQUARE_PARALLEL = 6,
+            CHAMFER_LINE_AND_ARC = 7,
+        }
+
+        public ChamferTypeEnum Type { get; set; }
+
+        public double X { get; set; }
+
+        public double Y { get; set; }
+
+        public double DZ1 { get; set; }
+
+        public double DZ2 { get; set; }
+    }
+
+    public class Contour
+    {
+        public ArrayList ContourPoints { get; set; } = new ArrayList();
+    }
+
+    public class ContourPoint : Point
+    {
+    }
+
+    public class Position
+    {
+    }
+
+    public class Offset
+    {
+    }
+
+    public class NumberingSeries
     {
     }
 }

@@ -1,0 +1,70 @@
+// The managed halves of the model wrappers: each holds the host's object that its native wrapper
+// stands for. The model object Impls share one field, m_TObject, along the host's class hierarchy.
+using Dynamic.Tekla.Structures.Model;
+
+internal class CModelObjectImpl
+{
+    internal Object m_TObject;
+}
+
+internal class CModelAssemblyImpl : CModelObjectImpl
+{
+}
+
+internal class CModelPartImpl : CModelObjectImpl
+{
+}
+
+internal class CModelBeamImpl : CModelPartImpl
+{
+}
+
+internal class CModelBaseComponentImpl : CModelObjectImpl
+{
+}
+
+internal class CModelComponentImpl : CModelBaseComponentImpl
+{
+}
+
+internal class CModelBaseWeldImpl : CModelObjectImpl
+{
+}
+
+internal class CModelBoltGroupImpl : CModelObjectImpl
+{
+}
+
+internal class CModelBoltArrayImpl : CModelBoltGroupImpl
+{
+}
+
+internal class CModelBoltCircleImpl : CModelBoltGroupImpl
+{
+}
+
+internal class CModelBoltXYListImpl : CModelBoltGroupImpl
+{
+}
+
+internal class CModelBooleanImpl : CModelObjectImpl
+{
+}
+
+internal class CModelBooleanPartImpl : CModelBooleanImpl
+{
+}
+
+internal class CModelCutPlaneImpl : CModelBooleanImpl
+{
+}
+
+internal class CModelChamferImpl
+{
+    internal Chamfer m_TChamfer;
+}
+
+internal class CModelContourImpl
+{
+    internal Contour m_TContour;
+}

@@ -1,0 +1,119 @@
+// The model side's class descriptors and the factory that wraps host model objects. The
+// descriptors are made once at the library's start, their parents after the host's class
+// hierarchy (Part, Assembly, bolts, welds, booleans and components are model objects; chamfers,
+// contours, offsets, positions, profiles, materials, numbering series, phases and loops are not).
+using Dynamic.Tekla.Structures.Model;
+using NativeLayouts;
+
+internal partial class Module1
+{
+    internal static unsafe CModelRxClass* HudClassDescriptor;
+    internal static unsafe CModelRxClass* EntityRxClass;
+    internal static unsafe CModelRxClass* fcs;
+    internal static unsafe CModelRxClass* RxClassDescriptor;
+    internal static unsafe CModelRxClass* BeamRxClass;
+    internal static unsafe CModelRxClass* PolyBeamClassDescriptor;
+    internal static unsafe CModelRxClass* cuk;
+    internal static unsafe CModelRxClass* AssemblyRxClass;
+    internal static unsafe CModelRxClass* BaseComponentRxClass;
+    internal static unsafe CModelRxClass* ComponentRxClass;
+    internal static unsafe CModelRxClass* BaseWeldRxClass;
+    internal static unsafe CModelRxClass* PolygonWeldClassDescriptor;
+    internal static unsafe CModelRxClass* exf;
+    internal static unsafe CModelRxClass* BoltGroupRxClass;
+    internal static unsafe CModelRxClass* BoltArrayRxClass;
+    internal static unsafe CModelRxClass* BoltCircleRxClass;
+    internal static unsafe CModelRxClass* BoltXYListRxClass;
+    internal static unsafe CModelRxClass* BooleanRxClass;
+    internal static unsafe CModelRxClass* BooleanPartRxClass;
+    internal static unsafe CModelRxClass* cxs;
+    internal static unsafe CModelRxClass* ChamferRxClass;
+    internal static unsafe CModelRxClass* ContourRxClass;
+    internal static unsafe CModelRxClass* cvz;
+    internal static unsafe CModelRxClass* fep;
+    internal static unsafe CModelRxClass* PositionClassDescriptor;
+    internal static unsafe CModelRxClass* ProfileClassDescriptor;
+    internal static unsafe CModelRxClass* fab;
+    internal static unsafe CModelRxClass* fbl;
+    internal static unsafe CModelRxClass* PhaseClassDescriptor;
+    internal static unsafe CModelRxClass* eyu;
+    internal static unsafe CModelRxClass* SolidRxClass;
+    internal static unsafe CModelRxClass* FaceRxClass;
+    internal static unsafe CModelRxClass* DeformingDataRxClass;
+
+    private static unsafe CModelRxClass* NewModelClass(CModelRxClass* parent)
+    {
+        return (CModelRxClass*)CreateRxClass(HudClassDescriptor, parent);
+    }
+
+    /// <summary>Creates the model side's class descriptors.</summary>
+    internal static unsafe void InitializeModelClasses()
+    {
+        HudClassDescriptor = (CModelRxClass*)CreateRxClass(null, null);
+        *(CModelRxClass**)HudClassDescriptor = HudClassDescriptor;
+        EntityRxClass = NewModelClass(null);
+        fcs = NewModelClass(EntityRxClass);
+        RxClassDescriptor = NewModelClass(fcs);
+        BeamRxClass = NewModelClass(RxClassDescriptor);
+        PolyBeamClassDescriptor = NewModelClass(RxClassDescriptor);
+        cuk = NewModelClass(RxClassDescriptor);
+        AssemblyRxClass = NewModelClass(fcs);
+        BaseComponentRxClass = NewModelClass(fcs);
+        ComponentRxClass = NewModelClass(BaseComponentRxClass);
+        BaseWeldRxClass = NewModelClass(fcs);
+        PolygonWeldClassDescriptor = NewModelClass(BaseWeldRxClass);
+        exf = NewModelClass(BaseWeldRxClass);
+        BoltGroupRxClass = NewModelClass(fcs);
+        BoltArrayRxClass = NewModelClass(BoltGroupRxClass);
+        BoltCircleRxClass = NewModelClass(BoltGroupRxClass);
+        BoltXYListRxClass = NewModelClass(BoltGroupRxClass);
+        BooleanRxClass = NewModelClass(fcs);
+        BooleanPartRxClass = NewModelClass(BooleanRxClass);
+        cxs = NewModelClass(BooleanRxClass);
+        ChamferRxClass = NewModelClass(null);
+        ContourRxClass = NewModelClass(null);
+        cvz = NewModelClass(null);
+        fep = NewModelClass(null);
+        PositionClassDescriptor = NewModelClass(null);
+        ProfileClassDescriptor = NewModelClass(null);
+        fab = NewModelClass(null);
+        fbl = NewModelClass(null);
+        PhaseClassDescriptor = NewModelClass(null);
+        eyu = NewModelClass(null);
+        SolidRxClass = NewModelClass(null);
+        FaceRxClass = NewModelClass(null);
+        DeformingDataRxClass = NewModelClass(null);
+    }
+
+    /// <summary>The root queryX: the object when its class is or derives from the asked class, else null.</summary>
+    internal static unsafe CModelRxObject* QueryRxObject(void* rxObject, CModelRxClass* rxClass)
+    {
+        return IsKindOf(rxObject, rxClass) ? (CModelRxObject*)rxObject : null;
+    }
+
+    /// <summary>Stores into a zeroed smart pointer the object queried for the class, adding a reference.</summary>
+    internal static unsafe void Attach(void* smartPtr, CModelRxObject* rxObject, CModelRxClass* rxClass)
+    {
+        *(CModelRxObject**)smartPtr = QueryRxObject(rxObject, rxClass);
+        AddReference(smartPtr);
+    }
+
+    /// <summary>Wraps a host model object: a wrapper of its class over a new Impl that holds it.</summary>
+    internal static unsafe void* NewModelObject(object teklaObject)
+    {
+        switch (teklaObject)
+        {
+            case Beam beam: return CreateWrapper(BeamRxClass, new CModelBeamImpl { m_TObject = beam });
+            case Assembly assembly: return CreateWrapper(AssemblyRxClass, new CModelAssemblyImpl { m_TObject = assembly });
+            case Component component: return CreateWrapper(ComponentRxClass, new CModelComponentImpl { m_TObject = component });
+            case BoltArray bolts: return CreateWrapper(BoltArrayRxClass, new CModelBoltArrayImpl { m_TObject = bolts });
+            case BoltCircle bolts: return CreateWrapper(BoltCircleRxClass, new CModelBoltCircleImpl { m_TObject = bolts });
+            case BoltXYList bolts: return CreateWrapper(BoltXYListRxClass, new CModelBoltXYListImpl { m_TObject = bolts });
+            case BooleanPart booleanPart: return CreateWrapper(BooleanPartRxClass, new CModelBooleanPartImpl { m_TObject = booleanPart });
+            case CutPlane cutPlane: return CreateWrapper(cxs, new CModelCutPlaneImpl { m_TObject = cutPlane });
+            case Chamfer chamfer: return CreateWrapper(ChamferRxClass, new CModelChamferImpl { m_TChamfer = chamfer });
+            case Contour contour: return CreateWrapper(ContourRxClass, new CModelContourImpl { m_TContour = contour });
+            default: throw new System.ArgumentException($"no model wrapper for {teklaObject?.GetType().Name ?? "null"}", nameof(teklaObject));
+        }
+    }
+}

@@ -1,0 +1,193 @@
+using System.Collections;
+using Dynamic.Tekla.Structures.Geometry3d;
+using Dynamic.Tekla.Structures.Model;
+using NativeLayouts;
+using Std;
+using Xunit;
+
+namespace Program.Tests
+{
+    /// <summary>The model wrappers of 002_part/src/Module1.2.cs and Module1.3.cs.</summary>
+    public unsafe class ModelWrapperTests
+    {
+        [Fact]
+        public void ChamferIsReadAndChanged()
+        {
+            var chamfer = new Chamfer { Type = Chamfer.ChamferTypeEnum.CHAMFER_LINE, X = 10, Y = 20, DZ1 = 1, DZ2 = 2 };
+            var wrapper = (CModelChamfer*)Module1.NewModelObject(chamfer);
+            Assert.Equal(CModelChamfer.ChamferTypeEnum.CHAMFER_LINE, Module1.GetChamferType(wrapper));
+            Assert.Equal((10.0, 20.0, 1.0, 2.0), (Module1.GetChamferX(wrapper), Module1.GetChamferY(wrapper), Module1.GetChamferDZ1(wrapper), Module1.GetChamferDZ2(wrapper)));
+
+            Module1.SetChamferType(wrapper, CModelChamfer.ChamferTypeEnum.CHAMFER_ROUNDING);
+            Module1.SetChamferX(wrapper, 11);
+            Module1.SetChamferY(wrapper, 21);
+            Module1.SetChamferDZ1(wrapper, 3);
+            Module1.SetChamferDZ2(wrapper, 4);
+            Assert.Equal((Chamfer.ChamferTypeEnum.CHAMFER_ROUNDING, 11.0, 21.0, 3.0, 4.0), (chamfer.Type, chamfer.X, chamfer.Y, chamfer.DZ1, chamfer.DZ2));
+
+            var replacement = new Chamfer { X = 5 };
+            StateSlot slot;
+            Module1.SetChamferNative(&slot, replacement);
+            Module1.SetChamfer(wrapper, &slot);
+            Assert.Equal(5, Module1.GetChamferX(wrapper));
+            Module1.SetChamferY(wrapper, 6);
+            Assert.Equal(6, replacement.Y);
+        }
+
+        [Fact]
+        public void ContourPointsAreDeletedAndTheContourReplaced()
+        {
+            var points = new[] { new ContourPoint(), new ContourPoint(), new ContourPoint() };
+            var contour = new Contour { ContourPoints = new ArrayList(points) };
+            var wrapper = (CModelContour*)Module1.NewModelObject(contour);
+            Assert.True(Module1.DeleteContourPoint(wrapper, 1));
+            Assert.Equal(new object[] { points[0], points[2] }, contour.ContourPoints.ToArray());
+
+            var replacement = new Contour();
+            ModeSlot slot;
+            Module1.SetContourNative(&slot, replacement);
+            Module1.SetContour(wrapper, &slot);
+            replacement.ContourPoints.Add(points[1]);
+            Module1.DeleteContourPoint(wrapper, 0);
+            Assert.Empty(replacement.ContourPoints);
+            Assert.Equal(2, contour.ContourPoints.Count);
+        }
+
+        [Fact]
+        public void TeklaValuesAreHeldInNativeSlots()
+        {
+            long slot;
+            var point = new Point(1, 2, 3);
+            Assert.Same(point, Module1.GetPointNative(Module1.SetPointNative((TrackSlot*)&slot, point)));
+            var position = new Position();
+            Assert.Same(position, Module1.GetPositionNative(Module1.SetPositionNative((CardSlot*)&slot, position)));
+            var beam = new Beam();
+            Assert.Same(beam, Module1.PartFromHandle(Module1.SetPartNative((ToolSlot*)&slot, beam)));
+            Assert.Same(beam, Module1.ModelObjectFromHandle(Module1.ModelObjectToHandle((TurnSlot*)&slot, beam)));
+            var assembly = new Assembly();
+            Assert.Same(assembly, Module1.AssemblyFromHandle(Module1.AssemblyToHandle((RouteSlot*)&slot, assembly)));
+            var series = new NumberingSeries();
+            Assert.Same(series, Module1.NumberingSeriesFromHandle(Module1.NumberingSeriesToHandle((RoundSlot*)&slot, series)));
+            var offset = new Offset();
+            Assert.Same(offset, Module1.OffsetFromHandle(Module1.OffsetToHandle((LabelSlot*)&slot, offset)));
+
+            var assemblyImpl = new CModelAssemblyImpl();
+            Assert.Same(assemblyImpl, Module1.AssemblyImplFromHandle(Module1.AssemblyImplToHandle((TimerHandle*)&slot, assemblyImpl)));
+            var componentImpl = new CModelBaseComponentImpl();
+            Assert.Same(componentImpl, Module1.BaseComponentFromHandle(Module1.BaseComponentToHandle((ModuleHandle*)&slot, componentImpl)));
+            var weldImpl = new CModelBaseWeldImpl();
+            Assert.Same(weldImpl, Module1.BaseWeldFromHandle(Module1.BaseWeldToHandle((ThreadHandle*)&slot, weldImpl)));
+            var beamImpl = new CModelBeamImpl();
+            Assert.Same(beamImpl, Module1.BeamFromHandle(Module1.BeamToHandle((FileHandle*)&slot, beamImpl)));
+            var boltArrayImpl = new CModelBoltArrayImpl();
+            Assert.Same(boltArrayImpl, Module1.BoltArrayFromHandle(Module1.SetBoltArrayNative((EventHandle*)&slot, boltArrayImpl)));
+            var boltCircleImpl = new CModelBoltCircleImpl();
+            Assert.Same(boltCircleImpl, Module1.GetBoltCircleNative(Module1.SetBoltCircleNative((MutexHandle*)&slot, boltCircleImpl)));
+            var boltGroupImpl = new CModelBoltGroupImpl();
+            Assert.Same(boltGroupImpl, Module1.GetBoltGroupNative(Module1.SetBoltGroupNative((PipeHandle*)&slot, boltGroupImpl)));
+        }
+
+        [Fact]
+        public void TypeChecksAnswerByTheRealClassAndItsBases()
+        {
+            void* beam = Module1.NewModelObject(new Beam());
+            void* circle = Module1.NewModelObject(new BoltCircle());
+            void* component = Module1.NewModelObject(new Component());
+            void* chamfer = Module1.NewModelObject(new Chamfer());
+            Assert.True(Module1.GetBeamClassFromPtr((CModelBeam*)beam) == Module1.BeamRxClass);
+            Assert.True(Module1.BoltCircleDescriptor((CModelBoltCircle*)circle) == Module1.BoltCircleRxClass);
+            Assert.True(Module1.GetBeamObject((CModelBeam*)beam, Module1.RxClassDescriptor) == beam);
+            Assert.True(Module1.GetBeamObject((CModelBeam*)beam, Module1.BoltCircleRxClass) == null);
+            Assert.True(Module1.BoltCircleQueryX((CModelBoltCircle*)circle, Module1.BoltGroupRxClass) == circle);
+            Assert.True(Module1.BoltCircleQueryX((CModelBoltCircle*)circle, Module1.BoltArrayRxClass) == null);
+            Assert.True(Module1.ComponentQueryX((CModelComponent*)component, Module1.BaseComponentRxClass) == component);
+            Assert.True(Module1.ChamferQueryX((CModelChamfer*)chamfer, Module1.ChamferRxClass) == chamfer);
+            Assert.True(Module1.ChamferQueryX((CModelChamfer*)chamfer, Module1.fcs) == null);
+        }
+
+        [Fact]
+        public void CheckedCastsGiveATypedPointerOrNull()
+        {
+            void* beam = Module1.NewModelObject(new Beam());
+            long slot;
+            Module1.SetBeamObject((BeamHandle*)&slot, (CModelRxObjectPtr*)&beam);
+            Assert.True(Module1.GetBeam((BeamHandle*)&slot) == beam);
+            Module1.SetPartObject((NativeBlob24*)&slot, (CModelBaseObjectPtr*)&beam);
+            Assert.True(Module1.GetPartPointer((NativeBlob24*)&slot) == beam);
+            Assert.Equal(3, Native.Count(beam));
+
+            Module1.SetBoltCircleObject((NativeBlob01*)&slot, (CModelRxObjectPtr*)&beam);
+            Assert.True(slot == 0);
+            Module1.InitBooleanPart((NativeBlob05*)&slot, (CModelRxObjectPtr*)&beam);
+            Assert.True(slot == 0);
+            Assert.Equal(3, Native.Count(beam));
+        }
+
+        [Fact]
+        public void PartListsKeepReferenceCountsRight()
+        {
+            void*[] parts = { Module1.NewModelObject(new Beam()), Module1.NewModelObject(new Beam()), Module1.NewModelObject(new Beam()) };
+            var list = (NativeBlock24K*)Native.Block(24);
+            foreach (void* part in parts)
+            {
+                void* local = part;
+                Module1.PartVectorSwap(list, (NativeBlob24*)&local);
+            }
+            void** first = *(void***)list;
+            Assert.True(first[0] == parts[0] && first[2] == parts[2] && ((void***)list)[1] == first + 3);
+            Assert.Equal(2, Native.Count(parts[1]));
+
+            var copy = (NativeBlob24*)Native.Block(24);
+            Module1.CopyPartsUninitialized(list, (NativeBlob24*)first, (NativeBlob24*)(first + 3), copy, default(CopyTag));
+            Assert.Equal(3, Native.Count(parts[1]));
+            var moved = (NativeBlob24*)Native.Block(24);
+            Assert.True(Module1.MovePartsUninitialized(list, copy, (NativeBlob24*)((void**)copy + 3), moved) == (NativeBlob24*)((void**)moved + 3));
+            Assert.True(((void**)copy)[1] == null && ((void**)moved)[1] == parts[1]);
+            Assert.Equal(3, Native.Count(parts[1]));
+
+            Module1.OrphanAllPartIterators(list);
+            Assert.Equal(2, Native.Count(parts[1]));
+            Assert.True(*(void**)list == null);
+        }
+
+        [Fact]
+        public void PointListsGrowAndMove()
+        {
+            var list = (NativeBlock24D*)Native.Block(24);
+            for (int i = 0; i < 5; i++)
+            {
+                double* point = stackalloc double[] { i, i * 10, i * 100 };
+                Module1.Point3dVectorSwap(list, (CGEO.CGeoPoint3d*)point);
+            }
+            double* first = *(double**)list;
+            Assert.Equal(new[] { 4.0, 40, 400 }, new[] { first[12], first[13], first[14] });
+            Assert.True(((double**)list)[1] == first + 15);
+
+            var target = (CGEO.CGeoPoint3d*)Native.Block(48);
+            Module1.MovePoint3dsUninitialized(list, (CGEO.CGeoPoint3d*)(first + 3), (CGEO.CGeoPoint3d*)(first + 9), target);
+            Assert.Equal(20, ((double*)target)[4]);
+            Module1.OrphanAllPoint3dIterators(list);
+            Assert.True(*(void**)list == null);
+        }
+
+        [Fact]
+        public void EntityAndContourPointListsAppendAndClear()
+        {
+            void* beam = Module1.NewModelObject(new Beam());
+            var entities = (NativeBlock24H*)Native.Block(24);
+            Module1.AssignValue(entities, (NativeBlob14*)&beam);
+            Module1.AssignBlock(entities, (NativeBlob14*)&beam);
+            var points = (NativeBlock24G*)Native.Block(24);
+            Module1.ContourPointVectorSwap(points, (NativeBlob10*)&beam);
+            Assert.Equal(4, Native.Count(beam));
+            Module1.ClearStorage(entities);
+            Module1.OrphanAllContourPointIterators(points);
+            Assert.Equal(1, Native.Count(beam));
+
+            var filled = (void**)Native.Block(16);
+            filled[0] = filled[1] = beam;
+            Assert.True(Module1.DefaultFillContours(entities, (NativeBlob14*)filled, 2, default) == (NativeBlob14*)(filled + 2));
+            Assert.True(filled[0] == null && filled[1] == null);
+        }
+    }
+}
