@@ -148,7 +148,7 @@ internal partial class Module1
     }
 
     /// <summary>Destroys a map with std::string keys: frees the keys, all nodes, then the head.</summary>
-    internal static unsafe void gio(void* tree, void* allocator)
+    internal static unsafe void gio(void* tree, void* allocator = null)
     {
         byte* head = *(byte**)tree;
         EraseNodes(*(byte**)(head + 8), true);

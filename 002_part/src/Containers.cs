@@ -83,4 +83,69 @@ internal partial class Module1
         memset(dest, 0, count * 8);
         return (T*)((byte*)dest + count * 8);
     }
+
+    /// <summary>Find in a map with std::string keys (80-byte nodes).</summary>
+    internal static unsafe Std.lz* lii(Std.le* self, Std.ElementRef* key)
+    {
+        return (Std.lz*)FindNode(self, key, &nom);
+    }
+
+    /// <summary>Whether one std::string sorts before another.</summary>
+    internal static unsafe bool lne(Std.ElementRef* left, Std.ElementRef* right)
+    {
+        return nom(left, right) < 0;
+    }
+
+    /// <summary>Copy-constructs a std::string: a long text gets a heap buffer of its own.</summary>
+    private static unsafe void CopyString(void* text, void* source)
+    {
+        memcpy(text, source, 32);
+        ulong length = *(ulong*)((byte*)source + 16);
+        if (*(ulong*)((byte*)source + 24) > 15)
+        {
+            void* buffer = @new(length + 1);
+            memcpy(buffer, StringData(source), length + 1);
+            *(void**)text = buffer;
+            *(ulong*)((byte*)text + 24) = length;
+        }
+    }
+
+    // A 48-byte element: a std::string and 16 bytes of plain data.
+
+    /// <summary>Copy-constructs a 48-byte element.</summary>
+    internal static unsafe void qzg(Std.NativeBlock48C* element, Std.NativeBlock48C* source)
+    {
+        CopyString(element, source);
+        memcpy((byte*)element + 32, (byte*)source + 32, 16);
+    }
+
+    /// <summary>Moves a range of 48-byte elements into raw storage, leaving the sources empty; returns the end of the move.</summary>
+    internal static unsafe Std.NativeBlock48C* llm(Std.NativeBlock48C* first, Std.NativeBlock48C* last, Std.NativeBlock48C* dest, Std.md* allocator)
+    {
+        byte* target = (byte*)dest;
+        for (byte* source = (byte*)first; source != (byte*)last; source += 48, target += 48)
+        {
+            TakeContents(target, source);
+            memcpy(target + 32, source + 32, 16);
+        }
+        return (Std.NativeBlock48C*)target;
+    }
+
+    /// <summary>Appends a copy of a 48-byte element.</summary>
+    internal static unsafe void ldq(Std.NativeBlock24AE* vector, Std.NativeBlock48C* element)
+    {
+        byte* copy = stackalloc byte[48];
+        qzg((Std.NativeBlock48C*)copy, element);
+        memcpy(AppendSlot(vector, 48), copy, 48);
+    }
+
+    /// <summary>Destroys a vector of 48-byte elements: destroys each, then frees the storage.</summary>
+    internal static unsafe void lgb(Std.NativeBlock24AE* vector)
+    {
+        for (byte* element = *(byte**)vector; element != ((byte**)vector)[1]; element += 48)
+        {
+            ReleaseElement(element);
+        }
+        OrphanAllPoint3dIteratorsCore(vector);
+    }
 }

@@ -19,6 +19,14 @@ internal class CModelBeamImpl : CModelPartImpl
 {
 }
 
+internal class CModelPolyBeamImpl : CModelPartImpl
+{
+}
+
+internal class CModelContourPlateImpl : CModelPartImpl
+{
+}
+
 internal class CModelBaseComponentImpl : CModelObjectImpl
 {
 }
@@ -28,6 +36,18 @@ internal class CModelComponentImpl : CModelBaseComponentImpl
 }
 
 internal class CModelBaseWeldImpl : CModelObjectImpl
+{
+}
+
+internal class CModelWeldImpl : CModelBaseWeldImpl
+{
+}
+
+internal class CModelPolygonWeldImpl : CModelBaseWeldImpl
+{
+}
+
+internal class CModelLogicalWeldImpl : CModelBaseWeldImpl
 {
 }
 
@@ -59,6 +79,14 @@ internal class CModelCutPlaneImpl : CModelBooleanImpl
 {
 }
 
+internal class CModelFittingImpl : CModelBooleanImpl
+{
+}
+
+internal class CModelEdgeChamferImpl : CModelBooleanImpl
+{
+}
+
 internal class CModelChamferImpl
 {
     internal Chamfer m_TChamfer;
@@ -67,4 +95,14 @@ internal class CModelChamferImpl
 internal class CModelContourImpl
 {
     internal Contour m_TContour;
+}
+
+internal class CModelContourPointImpl
+{
+    internal ContourPoint m_TContourPoint;
+}
+
+internal class CModelDataBaseImpl
+{
+    internal Model m_TModel;
 }

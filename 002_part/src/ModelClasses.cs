@@ -2,6 +2,7 @@
 // descriptors are made once at the library's start, their parents after the host's class
 // hierarchy (Part, Assembly, bolts, welds, booleans and components are model objects; chamfers,
 // contours, offsets, positions, profiles, materials, numbering series, phases and loops are not).
+using System.Runtime.InteropServices;
 using Dynamic.Tekla.Structures.Model;
 using NativeLayouts;
 
@@ -18,6 +19,7 @@ internal partial class Module1
     internal static unsafe CModelRxClass* BaseComponentRxClass;
     internal static unsafe CModelRxClass* ComponentRxClass;
     internal static unsafe CModelRxClass* BaseWeldRxClass;
+    internal static unsafe CModelRxClass* WeldRxClass;
     internal static unsafe CModelRxClass* PolygonWeldClassDescriptor;
     internal static unsafe CModelRxClass* exf;
     internal static unsafe CModelRxClass* BoltGroupRxClass;
@@ -27,6 +29,8 @@ internal partial class Module1
     internal static unsafe CModelRxClass* BooleanRxClass;
     internal static unsafe CModelRxClass* BooleanPartRxClass;
     internal static unsafe CModelRxClass* cxs;
+    internal static unsafe CModelRxClass* FittingRxClass;
+    internal static unsafe CModelRxClass* EdgeChamferRxClass;
     internal static unsafe CModelRxClass* ChamferRxClass;
     internal static unsafe CModelRxClass* ContourRxClass;
     internal static unsafe CModelRxClass* cvz;
@@ -61,6 +65,7 @@ internal partial class Module1
         BaseComponentRxClass = NewModelClass(fcs);
         ComponentRxClass = NewModelClass(BaseComponentRxClass);
         BaseWeldRxClass = NewModelClass(fcs);
+        WeldRxClass = NewModelClass(BaseWeldRxClass);
         PolygonWeldClassDescriptor = NewModelClass(BaseWeldRxClass);
         exf = NewModelClass(BaseWeldRxClass);
         BoltGroupRxClass = NewModelClass(fcs);
@@ -70,6 +75,8 @@ internal partial class Module1
         BooleanRxClass = NewModelClass(fcs);
         BooleanPartRxClass = NewModelClass(BooleanRxClass);
         cxs = NewModelClass(BooleanRxClass);
+        FittingRxClass = NewModelClass(BooleanRxClass);
+        EdgeChamferRxClass = NewModelClass(BooleanRxClass);
         ChamferRxClass = NewModelClass(null);
         ContourRxClass = NewModelClass(null);
         cvz = NewModelClass(null);
@@ -98,21 +105,37 @@ internal partial class Module1
         AddReference(smartPtr);
     }
 
-    /// <summary>Wraps a host model object: a wrapper of its class over a new Impl that holds it.</summary>
+    /// <summary>
+    /// Wraps a host model object: a wrapper of its class over a new Impl that holds it. The model
+    /// itself gets a database object, which holds at +0 a pointer to its impl slot.
+    /// </summary>
     internal static unsafe void* NewModelObject(object teklaObject)
     {
         switch (teklaObject)
         {
             case Beam beam: return CreateWrapper(BeamRxClass, new CModelBeamImpl { m_TObject = beam });
+            case PolyBeam polyBeam: return CreateWrapper(PolyBeamClassDescriptor, new CModelPolyBeamImpl { m_TObject = polyBeam });
+            case ContourPlate plate: return CreateWrapper(cuk, new CModelContourPlateImpl { m_TObject = plate });
             case Assembly assembly: return CreateWrapper(AssemblyRxClass, new CModelAssemblyImpl { m_TObject = assembly });
             case Component component: return CreateWrapper(ComponentRxClass, new CModelComponentImpl { m_TObject = component });
+            case Weld weld: return CreateWrapper(WeldRxClass, new CModelWeldImpl { m_TObject = weld });
+            case PolygonWeld weld: return CreateWrapper(PolygonWeldClassDescriptor, new CModelPolygonWeldImpl { m_TObject = weld });
+            case LogicalWeld weld: return CreateWrapper(exf, new CModelLogicalWeldImpl { m_TObject = weld });
             case BoltArray bolts: return CreateWrapper(BoltArrayRxClass, new CModelBoltArrayImpl { m_TObject = bolts });
             case BoltCircle bolts: return CreateWrapper(BoltCircleRxClass, new CModelBoltCircleImpl { m_TObject = bolts });
             case BoltXYList bolts: return CreateWrapper(BoltXYListRxClass, new CModelBoltXYListImpl { m_TObject = bolts });
             case BooleanPart booleanPart: return CreateWrapper(BooleanPartRxClass, new CModelBooleanPartImpl { m_TObject = booleanPart });
             case CutPlane cutPlane: return CreateWrapper(cxs, new CModelCutPlaneImpl { m_TObject = cutPlane });
+            case Fitting fitting: return CreateWrapper(FittingRxClass, new CModelFittingImpl { m_TObject = fitting });
+            case EdgeChamfer edgeChamfer: return CreateWrapper(EdgeChamferRxClass, new CModelEdgeChamferImpl { m_TObject = edgeChamfer });
             case Chamfer chamfer: return CreateWrapper(ChamferRxClass, new CModelChamferImpl { m_TChamfer = chamfer });
             case Contour contour: return CreateWrapper(ContourRxClass, new CModelContourImpl { m_TContour = contour });
+            case ContourPoint point: return CreateWrapper(cvz, new CModelContourPointImpl { m_TContourPoint = point });
+            case Model model:
+                void** dataBase = (void**)@new(16);
+                dataBase[0] = dataBase + 1;
+                dataBase[1] = (void*)GCHandle.ToIntPtr(GCHandle.Alloc(new CModelDataBaseImpl { m_TModel = model }));
+                return dataBase;
             default: throw new System.ArgumentException($"no model wrapper for {teklaObject?.GetType().Name ?? "null"}", nameof(teklaObject));
         }
     }

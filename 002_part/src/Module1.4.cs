@@ -2,9 +2,6 @@ using System;
 
 internal partial class Module1
 {
-    [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig), System.Security.SuppressUnmanagedCodeSecurity]
-    internal static extern unsafe void delete(void* p0, ulong p1);
-
     internal static unsafe NativeLayouts.NativeBlob10* IdentityElement(NativeLayouts.NativeBlob10* _Arg)
     {
         var p = _Arg;
@@ -35,14 +32,14 @@ internal partial class Module1
 
     internal static unsafe NativeLayouts.CModelRxObject* GetContourPlateRxObject(NativeLayouts.CModelContourPlate* p, NativeLayouts.CModelRxClass* protocolClass)
     {
-        var v1 = kym((NativeLayouts.CModelRxObject*)p, protocolClass);
+        var v1 = QueryRxObject((NativeLayouts.CModelRxObject*)p, protocolClass);
 
         return (NativeLayouts.CModelRxObject*)v1;
     }
 
     internal static unsafe NativeLayouts.CModelContourPlate.ContourPlateTypeEnum GetContourPlateType(NativeLayouts.CModelContourPlate* p)
     {
-        var v1 = (NativeLayouts.CModelContourPlate.ContourPlateTypeEnum)(int)((Dynamic.Tekla.Structures.Model.ContourPlate)GetContourPlateImpl((PoolHandle*)mnt((NativeLayouts.CModelObject*)p)).m_TObject).Type;
+        var v1 = (NativeLayouts.CModelContourPlate.ContourPlateTypeEnum)(int)((Dynamic.Tekla.Structures.Model.ContourPlate)GetContourPlateImpl((PoolHandle*)GetImplementationHandle((NativeLayouts.CModelObject*)p)).m_TObject).Type;
 
         return (NativeLayouts.CModelContourPlate.ContourPlateTypeEnum)(int)v1;
     }
@@ -115,54 +112,54 @@ internal partial class Module1
 
     internal static unsafe NativeLayouts.CModelRxObject* GetContourPointRxObject(NativeLayouts.CModelContourPoint* p, NativeLayouts.CModelRxClass* protocolClass)
     {
-        var v1 = kzn((NativeLayouts.CModelRxObject*)p, protocolClass);
+        var v1 = QueryRxObject((NativeLayouts.CModelRxObject*)p, protocolClass);
 
         return (NativeLayouts.CModelRxObject*)v1;
     }
 
     internal static unsafe double GetContourPointX(NativeLayouts.CModelContourPoint* p)
     {
-        var v1 = ((Dynamic.Tekla.Structures.Geometry3d.Point)GetContourPointImpl((CursorHandle*)mnt((NativeLayouts.CModelObject*)p)).m_TContourPoint).X;
+        var v1 = ((Dynamic.Tekla.Structures.Geometry3d.Point)GetContourPointImpl((CursorHandle*)GetImplementationHandle((NativeLayouts.CModelObject*)p)).m_TContourPoint).X;
 
         return v1;
     }
 
     internal static unsafe void SetContourPointX(NativeLayouts.CModelContourPoint* p, double v)
     {
-        ((Dynamic.Tekla.Structures.Geometry3d.Point)GetContourPointImpl((CursorHandle*)mnt((NativeLayouts.CModelObject*)p)).m_TContourPoint).X = v;
+        ((Dynamic.Tekla.Structures.Geometry3d.Point)GetContourPointImpl((CursorHandle*)GetImplementationHandle((NativeLayouts.CModelObject*)p)).m_TContourPoint).X = v;
     }
 
     internal static unsafe double GetContourPointY(NativeLayouts.CModelContourPoint* p)
     {
-        var v1 = ((Dynamic.Tekla.Structures.Geometry3d.Point)GetContourPointImpl((CursorHandle*)mnt((NativeLayouts.CModelObject*)p)).m_TContourPoint).Y;
+        var v1 = ((Dynamic.Tekla.Structures.Geometry3d.Point)GetContourPointImpl((CursorHandle*)GetImplementationHandle((NativeLayouts.CModelObject*)p)).m_TContourPoint).Y;
 
         return v1;
     }
 
     internal static unsafe void SetContourPointY(NativeLayouts.CModelContourPoint* p, double v)
     {
-        ((Dynamic.Tekla.Structures.Geometry3d.Point)GetContourPointImpl((CursorHandle*)mnt((NativeLayouts.CModelObject*)p)).m_TContourPoint).Y = v;
+        ((Dynamic.Tekla.Structures.Geometry3d.Point)GetContourPointImpl((CursorHandle*)GetImplementationHandle((NativeLayouts.CModelObject*)p)).m_TContourPoint).Y = v;
     }
 
     internal static unsafe double GetContourPointZ(NativeLayouts.CModelContourPoint* p)
     {
-        var v1 = ((Dynamic.Tekla.Structures.Geometry3d.Point)GetContourPointImpl((CursorHandle*)mnt((NativeLayouts.CModelObject*)p)).m_TContourPoint).Z;
+        var v1 = ((Dynamic.Tekla.Structures.Geometry3d.Point)GetContourPointImpl((CursorHandle*)GetImplementationHandle((NativeLayouts.CModelObject*)p)).m_TContourPoint).Z;
 
         return v1;
     }
 
     internal static unsafe void SetContourPointZ(NativeLayouts.CModelContourPoint* p, double v)
     {
-        ((Dynamic.Tekla.Structures.Geometry3d.Point)GetContourPointImpl((CursorHandle*)mnt((NativeLayouts.CModelObject*)p)).m_TContourPoint).Z = v;
+        ((Dynamic.Tekla.Structures.Geometry3d.Point)GetContourPointImpl((CursorHandle*)GetImplementationHandle((NativeLayouts.CModelObject*)p)).m_TContourPoint).Z = v;
     }
 
     internal static unsafe CGEO.CGeoPoint3d* ToGeoPoint3d(NativeLayouts.CModelContourPoint* p, CGEO.CGeoPoint3d* t)
     {
         var v1 = default(CGEO.CGeoPoint3d*);
 
-        var x = ((Dynamic.Tekla.Structures.Geometry3d.Point)GetContourPointImpl((CursorHandle*)mnt((NativeLayouts.CModelObject*)p)).m_TContourPoint).Z;
-        var y = ((Dynamic.Tekla.Structures.Geometry3d.Point)GetContourPointImpl((CursorHandle*)mnt((NativeLayouts.CModelObject*)p)).m_TContourPoint).Y;
-        var z = ((Dynamic.Tekla.Structures.Geometry3d.Point)GetContourPointImpl((CursorHandle*)mnt((NativeLayouts.CModelObject*)p)).m_TContourPoint).X;
+        var x = ((Dynamic.Tekla.Structures.Geometry3d.Point)GetContourPointImpl((CursorHandle*)GetImplementationHandle((NativeLayouts.CModelObject*)p)).m_TContourPoint).Z;
+        var y = ((Dynamic.Tekla.Structures.Geometry3d.Point)GetContourPointImpl((CursorHandle*)GetImplementationHandle((NativeLayouts.CModelObject*)p)).m_TContourPoint).Y;
+        var z = ((Dynamic.Tekla.Structures.Geometry3d.Point)GetContourPointImpl((CursorHandle*)GetImplementationHandle((NativeLayouts.CModelObject*)p)).m_TContourPoint).X;
         SetGeoPoint3d(t, z, y, x);
         v1 = (CGEO.CGeoPoint3d*)t;
 
@@ -172,7 +169,7 @@ internal partial class Module1
     internal static unsafe void SetContourPointHandle(NativeLayouts.CModelContourPoint* p, void* v)
     {
         var t = GetModelContourPoint((FlagSlot*)v);
-        GetContourPointImpl((CursorHandle*)mnt((NativeLayouts.CModelObject*)p)).m_TContourPoint = t;
+        GetContourPointImpl((CursorHandle*)GetImplementationHandle((NativeLayouts.CModelObject*)p)).m_TContourPoint = t;
     }
 
     [System.Security.SecuritySafeCritical]
@@ -237,7 +234,7 @@ internal partial class Module1
 
     internal static unsafe NativeLayouts.CModelRxObject* GetCutPlaneRxObject(NativeLayouts.CModelCutPlane* p, NativeLayouts.CModelRxClass* protocolClass)
     {
-        var v1 = lam((NativeLayouts.CModelRxObject*)p, protocolClass);
+        var v1 = BooleanQueryX((NativeLayouts.CModelBoolean*)p, protocolClass);
 
         return (NativeLayouts.CModelRxObject*)v1;
     }
@@ -274,7 +271,7 @@ internal partial class Module1
         *(long*)p = 0L;
         var v1 = *(NativeLayouts.CModelRxObject**)pObject;
 
-        laj(p, v1);
+        Attach(p, v1, cxs);
         return (NativeLayouts.NativeBlob11*)p;
     }
 
@@ -303,12 +300,12 @@ internal partial class Module1
 
     internal static unsafe void AssignValue(Std.NativeBlock24K* p, NativeLayouts.NativeBlob24* _Val)
     {
-        ldg((Std.NativeBlock24K*)p, _Val);
+        StoreValue((Std.NativeBlock24K*)p, _Val);
     }
 
     internal static unsafe Std.Native8Block20* ResetIterator(Std.Native8Block20* p)
     {
-        lge((Std.Native8Block12*)p);
+        fux((Std.Native8Block12*)p);
 
         return (Std.Native8Block20*)p;
     }
@@ -437,12 +434,12 @@ internal partial class Module1
 
     internal static unsafe void SetItem(Std.NativeBlock24F* p, NativeLayouts.dv* _Val)
     {
-        lei((Std.NativeBlock24F*)p, _Val);
+        StoreValue((Std.NativeBlock24F*)p, _Val);
     }
 
     internal static unsafe void ClearTree(Std.NativeBlock24F* p)
     {
-        lgk(p);
+        fwk(p);
     }
 
     internal static unsafe NativeLayouts.NativeBlob14* GetVectorElement(Std.NativeBlock24H* p, ulong _Pos)
@@ -494,7 +491,7 @@ internal partial class Module1
         *(long*)p = 0L;
         var v1 = *(NativeLayouts.CModelRxObject**)pObject;
 
-        lgn(p, v1);
+        Attach(p, v1, FittingRxClass);
         return (NativeLayouts.NativeBlob16*)p;
     }
 
@@ -510,7 +507,7 @@ internal partial class Module1
         *(long*)p = 0L;
         var v1 = *(NativeLayouts.CModelRxObject**)pObject;
 
-        lgq(p, v1);
+        Attach(p, v1, EdgeChamferRxClass);
         return (NativeLayouts.NativeBlob13*)p;
     }
 
@@ -540,7 +537,7 @@ internal partial class Module1
         *(long*)p = 0L;
         var v1 = *(NativeLayouts.CModelRxObject**)pObject;
 
-        lgt(p, v1);
+        Attach(p, v1, PolygonWeldClassDescriptor);
         return (NativeLayouts.NativeBlob27*)p;
     }
 
@@ -556,7 +553,7 @@ internal partial class Module1
         *(long*)p = 0L;
         var v1 = *(NativeLayouts.CModelRxObject**)pObject;
 
-        lgw(p, v1);
+        Attach(p, v1, WeldRxClass);
         return (NativeLayouts.NativeBlob35*)p;
     }
 
@@ -572,7 +569,7 @@ internal partial class Module1
         *(long*)p = 0L;
         var v1 = *(NativeLayouts.CModelRxObject**)pObject;
 
-        lgz(p, v1);
+        Attach(p, v1, exf);
         return (NativeLayouts.NativeBlob18*)p;
     }
 
@@ -592,7 +589,7 @@ internal partial class Module1
 
     internal static unsafe NativeLayouts.dv* AssignAssembly(NativeLayouts.dv* p, NativeLayouts.CModelAssembly* pObject)
     {
-        lhf((NativeLayouts.dv*)p, pObject);
+        fxv((NativeLayouts.dv*)p, pObject);
 
         return (NativeLayouts.dv*)p;
     }
@@ -603,7 +600,7 @@ internal partial class Module1
 
         var v2 = *(NativeLayouts.CModelAssembly**)pObject;
 
-        lhf((NativeLayouts.dv*)p, v2);
+        fxv((NativeLayouts.dv*)p, v2);
         v1 = (NativeLayouts.dv*)p;
 
         return (NativeLayouts.dv*)v1;
@@ -685,7 +682,7 @@ internal partial class Module1
 
     internal static unsafe Std.lc* ResetIteratorHead(Std.lc* p)
     {
-        lge((Std.Native8Block12*)p);
+        fux((Std.Native8Block12*)p);
 
         return (Std.lc*)p;
     }
@@ -952,13 +949,13 @@ internal partial class Module1
         var v5 = _Count > 384307168202282325uL;
         if (v5)
         {
-            jzp();
+            ThrowBadArrayNewLength();
         }
 
         v1 = _Count * 48uL;
         if (v1 >= 4096uL)
         {
-            v2 = jzq(v1);
+            v2 = AllocateAligned(v1);
         }
         else if (v1 != 0uL)
         {
@@ -988,7 +985,7 @@ internal partial class Module1
 
     internal static unsafe NativeLayouts.dv* MoveRangeToHandles(Std.NativeBlock24F* p, NativeLayouts.dv* _First, NativeLayouts.dv* _Last, NativeLayouts.dv* _Dest)
     {
-        var v1 = llp(_First, _Last, _Dest, (Std.me*)p);
+        var v1 = MoveRange(_First, _Last, _Dest, (Std.me*)p);
 
         return (NativeLayouts.dv*)v1;
     }
@@ -1004,13 +1001,13 @@ internal partial class Module1
         var v5 = _Count > 2305843009213693951uL;
         if (v5)
         {
-            jzp();
+            ThrowBadArrayNewLength();
         }
 
         v1 = _Count * 8uL;
         if (v1 >= 4096uL)
         {
-            v2 = jzq(v1);
+            v2 = AllocateAligned(v1);
         }
         else if (v1 != 0uL)
         {
@@ -1033,7 +1030,7 @@ internal partial class Module1
 
     internal static unsafe void FreeVectorBase(Std.Native16Block19* p)
     {
-        lkc((Std.StdBlob09*)p);
+        gio((Std.StdBlob09*)p);
     }
 
     internal static unsafe Std.my* ToMyAlt(Std.StdBlob79* p)
@@ -1052,7 +1049,7 @@ internal partial class Module1
 
     internal static unsafe void MoveRangeNodes(Std.NativeBlock24AE* p, Std.NativeBlock48C* _First, Std.NativeBlock48C* _Last, Std.NativeBlock48C* _Dest, Std.CopyTag tag)
     {
-        llr((Std.NativeBlock48C*)_First, (Std.NativeBlock48C*)_Last, (Std.NativeBlock48C*)_Dest, (Std.md*)p);
+        llm((Std.NativeBlock48C*)_First, (Std.NativeBlock48C*)_Last, (Std.NativeBlock48C*)_Dest, (Std.md*)p);
     }
 
     internal static unsafe ulong MaxNodeCount(Std.md* allocator)
@@ -1078,7 +1075,7 @@ internal partial class Module1
 
     internal static unsafe void MoveRangeHandles(Std.NativeBlock24F* p, NativeLayouts.dv* _First, NativeLayouts.dv* _Last, NativeLayouts.dv* _Dest, Std.CopyTag tag)
     {
-        lls((NativeLayouts.dv*)_First, (NativeLayouts.dv*)_Last, (NativeLayouts.dv*)_Dest, (Std.me*)p);
+        MoveRange((NativeLayouts.dv*)_First, (NativeLayouts.dv*)_Last, (NativeLayouts.dv*)_Dest, (Std.me*)p);
     }
 
     internal static unsafe ulong MaxHandleCount(Std.me* allocator)
@@ -1191,7 +1188,7 @@ internal partial class Module1
 
     internal static unsafe void DestroyNodeAt(Std.md* allocator, Std.NativeBlock48C* _Ptr)
     {
-        lcr((Std.NativeBlock48C*)_Ptr);
+        ReleaseElement((Std.NativeBlock48C*)_Ptr);
     }
 
     internal static unsafe void NoOpDestroy(Std.lz** _Obj)
@@ -1200,7 +1197,7 @@ internal partial class Module1
 
     internal static unsafe void DestroyVectorElement(Std.nb* allocator, Std.NativeBlock48A* _Ptr)
     {
-        lcu((Std.NativeBlock48A*)_Ptr);
+        ReleaseElement((Std.NativeBlock48A*)_Ptr);
     }
 
     internal static unsafe Std.lz* SwapNodePointers(Std.lz** _Val, void** _New_val)
@@ -1235,7 +1232,7 @@ internal partial class Module1
         var v2 = _Count > 384307168202282325uL;
         if (v2)
         {
-            jzp();
+            ThrowBadArrayNewLength();
         }
 
         v1 = _Count * 48uL;
@@ -1252,7 +1249,7 @@ internal partial class Module1
 
     internal static unsafe void* DeallocateNode(Std.NativeBlock48C* p, uint flags)
     {
-        lcr((Std.NativeBlock48C*)p);
+        ReleaseElement((Std.NativeBlock48C*)p);
         if ((flags & 1u) != 0u)
         {
             delete((void*)p, 48uL);
@@ -1263,7 +1260,7 @@ internal partial class Module1
 
     internal static unsafe void* DeallocateVectorElement(Std.NativeBlock48A* p, uint flags)
     {
-        lcu((Std.NativeBlock48A*)p);
+        ReleaseElement((Std.NativeBlock48A*)p);
         if ((flags & 1u) != 0u)
         {
             delete((void*)p, 48uL);
@@ -1305,13 +1302,13 @@ internal partial class Module1
         var v5 = _Count > 230584300921369395uL;
         if (v5)
         {
-            jzp();
+            ThrowBadArrayNewLength();
         }
 
         v1 = _Count * 80uL;
         if (v1 >= 4096uL)
         {
-            v2 = jzq(v1);
+            v2 = AllocateAligned(v1);
         }
         else if (v1 != 0uL)
         {

@@ -1,10 +1,29 @@
 // Stand-in for the Tekla Structures host: the model objects (Dynamic.Tekla.Structures.Model), with
 // the class hierarchy of the host's API. Objects keep their state in memory.
+using System;
 using System.Collections;
 using Dynamic.Tekla.Structures.Geometry3d;
 
 namespace Dynamic.Tekla.Structures.Model
 {
+    /// <summary>The open model. TEKLA_CONNECTED ("true"/"false", default true) says whether the host answers.</summary>
+    public class Model
+    {
+        public int Commits { get; private set; }
+
+        public bool GetConnectionStatus() => bool.Parse(TeklaProcess.Setting("TEKLA_CONNECTED", "true"));
+
+        public bool CommitChanges()
+        {
+            if (!GetConnectionStatus())
+            {
+                return false;
+            }
+            Commits++;
+            return true;
+        }
+    }
+
     public abstract class Object
     {
     }
@@ -21,6 +40,22 @@ namespace Dynamic.Tekla.Structures.Model
     {
     }
 
+    public class PolyBeam : Part
+    {
+    }
+
+    public class ContourPlate : Part
+    {
+        public enum ContourPlateTypeEnum
+        {
+            PLATE = 0,
+            SLAB = 1,
+            PANEL = 2,
+        }
+
+        public ContourPlateTypeEnum Type { get; set; }
+    }
+
     public class Assembly : ModelObject
     {
     }
@@ -34,6 +69,18 @@ namespace Dynamic.Tekla.Structures.Model
     }
 
     public abstract class BaseWeld : ModelObject
+    {
+    }
+
+    public class Weld : BaseWeld
+    {
+    }
+
+    public class PolygonWeld : BaseWeld
+    {
+    }
+
+    public class LogicalWeld : BaseWeld
     {
     }
 
@@ -62,6 +109,14 @@ namespace Dynamic.Tekla.Structures.Model
     }
 
     public class CutPlane : Boolean
+    {
+    }
+
+    public class Fitting : Boolean
+    {
+    }
+
+    public class EdgeChamfer : Boolean
     {
     }
 

@@ -38,6 +38,6 @@ namespace Dynamic.Tekla.Structures
         public static double GetTeklaModelInfo_NorthDirection() =>
             double.Parse(Setting("TEKLA_NORTH_DIRECTION", "0"), CultureInfo.InvariantCulture);
 
-        internal static string Setting(string name, string fallback) => Environment.GetEnvironmentVariable(name) ?? fallback;
+        public static string Setting(string name, string fallback) => Environment.GetEnvironmentVariable(name) ?? fallback;
     }
 }

@@ -189,5 +189,163 @@ namespace Program.Tests
             Assert.True(Module1.DefaultFillContours(entities, (NativeBlob14*)filled, 2, default) == (NativeBlob14*)(filled + 2));
             Assert.True(filled[0] == null && filled[1] == null);
         }
-    }
+    
+        // 002_part/src/Module1.4.cs
+
+        [Fact]
+        public void ContourPointIsReadChangedAndReplaced()
+        {
+            var point = new ContourPoint { X = 1, Y = 2, Z = 3 };
+            var wrapper = (CModelContourPoint*)Module1.NewModelObject(point);
+            Assert.Equal((1.0, 2.0, 3.0), (Module1.GetContourPointX(wrapper), Module1.GetContourPointY(wrapper), Module1.GetContourPointZ(wrapper)));
+            Module1.SetContourPointX(wrapper, 4);
+            Module1.SetContourPointY(wrapper, 5);
+            Module1.SetContourPointZ(wrapper, 6);
+            Assert.Equal((4.0, 5.0, 6.0), (point.X, point.Y, point.Z));
+
+            double* native = stackalloc double[3];
+            Module1.ToGeoPoint3d(wrapper, (CGEO.CGeoPoint3d*)native);
+            Assert.Equal(new[] { 4.0, 5.0, 6.0 }, new[] { native[0], native[1], native[2] });
+
+            var replacement = new ContourPoint { X = 7 };
+            FlagSlot slot;
+            Module1.SetContourPointNative(&slot, replacement);
+            Module1.SetContourPointHandle(wrapper, &slot);
+            Assert.Equal(7, Module1.GetContourPointX(wrapper));
+        }
+
+        [Fact]
+        public void ContourPlateTypeIsRead()
+        {
+            var plate = (CModelContourPlate*)Module1.NewModelObject(new ContourPlate { Type = ContourPlate.ContourPlateTypeEnum.SLAB });
+            Assert.Equal(CModelContourPlate.ContourPlateTypeEnum.SLAB, Module1.GetContourPlateType(plate));
+        }
+
+        [Theory]
+        [InlineData("true", true)]
+        [InlineData("false", false)]
+        [InlineData("unreachable", false)]
+        public void IsConnectedAsksTheModel(string connected, bool expected)
+        {
+            using (new Setting("TEKLA_CONNECTED", connected))
+            {
+                Assert.Equal(expected, Module1.IsConnected((CModelDataBase*)Module1.NewModelObject(new Model())));
+            }
+        }
+
+        [Fact]
+        public void CommitDataBaseCommitsTheModel()
+        {
+            var model = new Model();
+            Module1.CommitDataBase((CModelDataBase*)Module1.NewModelObject(model));
+            Assert.Equal(1, model.Commits);
+        }
+
+        [Fact]
+        public void ContourPlatePointAndCutPlaneTypeChecks()
+        {
+            void* plate = Module1.NewModelObject(new ContourPlate());
+            void* point = Module1.NewModelObject(new ContourPoint());
+            void* cut = Module1.NewModelObject(new CutPlane());
+            Assert.True(Module1.GetContourPlateClass((CModelContourPlate*)plate) == Module1.cuk);
+            Assert.True(Module1.GetContourPlateRxObject((CModelContourPlate*)plate, Module1.RxClassDescriptor) == plate);
+            Assert.True(Module1.GetContourPointRxObject((CModelContourPoint*)point, Module1.cvz) == point);
+            Assert.True(Module1.GetContourPointRxObject((CModelContourPoint*)point, Module1.fcs) == null);
+            Assert.True(Module1.GetCutPlaneRxObject((CModelCutPlane*)cut, Module1.BooleanRxClass) == cut);
+            Assert.True(Module1.GetCutPlaneRxObject((CModelCutPlane*)cut, Module1.BooleanPartRxClass) == null);
+        }
+
+        [Fact]
+        public void InitFunctionsGiveTypedPointersOrNull()
+        {
+            void* fitting = Module1.NewModelObject(new Fitting());
+            void* weld = Module1.NewModelObject(new PolygonWeld());
+            long slot;
+            Module1.InitFittingRef((NativeBlob16*)&slot, (CModelRxObjectPtr*)&fitting);
+            Assert.True(Module1.ToFitting((NativeBlob16*)&slot) == fitting);
+            Module1.InitEdgeChamfer((NativeBlob13*)&slot, (CModelRxObjectPtr*)&fitting);
+            Assert.True(slot == 0);
+            Module1.InitCutPlaneRef((NativeBlob11*)&slot, (CModelRxObjectPtr*)&fitting);
+            Assert.True(slot == 0);
+            Module1.InitPolygonWeld((NativeBlob27*)&slot, (CModelRxObjectPtr*)&weld);
+            Assert.True(Module1.ToPolygonWeld((NativeBlob27*)&slot) == weld);
+            Module1.InitWeld((NativeBlob35*)&slot, (CModelRxObjectPtr*)&weld);
+            Module1.InitLogicalWeld((NativeBlob18*)&slot, (CModelRxObjectPtr*)&weld);
+            Assert.True(slot == 0);
+            Assert.Equal(2, Native.Count(weld));
+
+            void* assembly = Module1.NewModelObject(new Assembly());
+            dv* target = (dv*)Native.Block(8);
+            Module1.AssignAssembly(target, (CModelAssembly*)assembly);
+            Module1.AssignAssembly(target, target);
+            Assert.True(Module1.ToAssembly(target) == assembly);
+            Assert.Equal(2, Native.Count(assembly));
+            Module1.ZeroHandle(target);
+            Assert.True(Module1.ToAssembly(target) == null);
+        }
+
+        [Fact]
+        public void AssemblyAnd48ByteListsAppendMoveAndClear()
+        {
+            void* assembly = Module1.NewModelObject(new Assembly());
+            var assemblies = (NativeBlock24F*)Native.Block(24);
+            Module1.SetItem(assemblies, (dv*)&assembly);
+            Module1.SetItem(assemblies, (dv*)&assembly);
+            Assert.Equal(3, Native.Count(assembly));
+            var moved = (dv*)Native.Block(16);
+            Module1.MoveRangeToHandles(assemblies, *(dv**)assemblies, ((dv**)assemblies)[1], moved);
+            Assert.True(*(void**)moved == assembly && **(void***)assemblies == null);
+            Module1.ClearTree(assemblies);
+            Assert.Equal(3, Native.Count(assembly));
+
+            var elements = (NativeBlock24AE*)Native.Block(24);
+            byte* element = (byte*)Native.Block(48);
+            Native.WriteString(element, "a name longer than sixteen");
+            *(long*)(element + 32) = 42;
+            Module1.SetElement(elements, (NativeBlock48C*)element);
+            Module1.SetElement(elements, Module1.GetElementAt(elements, 0));
+            byte* second = (byte*)Module1.GetElementAt(elements, 1);
+            Assert.Equal("a name longer than sixteen", Native.ReadString(second));
+            Assert.True(*(byte**)second != *(byte**)element);
+            Assert.Equal(42, *(long*)(second + 32));
+
+            byte* target = (byte*)Native.Block(96);
+            Module1.MoveRangeToVector(elements, (NativeBlock48C*)*(byte**)elements, (NativeBlock48C*)((byte**)elements)[1], (NativeBlock48C*)target);
+            Assert.Equal("a name longer than sixteen", Native.ReadString(target + 48));
+            Assert.Equal("", Native.ReadString(*(byte**)elements));
+            Module1.ClearContainer(elements);
+            Assert.True(*(void**)elements == null);
+        }
+
+        [Fact]
+        public void StringMapFindsWalksAndIsDestroyed()
+        {
+            byte* map = Native.NewMap(80);
+            foreach (string name in new[] { "beam", "assembly", "plate", "bolt" })
+            {
+                Native.Insert(map, 80, (a, b) => string.CompareOrdinal(Native.ReadString((byte*)a), Native.ReadString((byte*)b)), at => Native.WriteString((byte*)at, name));
+            }
+            byte* key = (byte*)Native.Block(32);
+            Native.WriteString(key, "plate");
+            kw found;
+            Module1.InsertKeyValue((le*)map, &found, (ElementRef*)key);
+            Assert.Equal("plate", Native.ReadString((byte*)Module1.GetSentinelNode(&found)));
+            Native.WriteString(key, "weld");
+            Module1.InsertKeyValue((le*)map, &found, (ElementRef*)key);
+            Assert.True(*(byte**)&found == *(byte**)map);
+
+            Module1.CopyIteratorHead((le*)map, &found);
+            Assert.True(*(byte**)&found == *(byte**)map);
+            *(byte**)&found = **(byte***)map;
+            string order = "";
+            while (*(byte**)&found != *(byte**)map)
+            {
+                order += Native.ReadString((byte*)Module1.GetSentinelNode(&found)) + " ";
+                Module1.ResetIteratorHead((lc*)&found);
+            }
+            Assert.Equal("assembly beam bolt plate ", order);
+            Assert.True(Module1.CompareEqualDq(null, (ElementRef*)key, (ElementRef*)key) == false);
+            Module1.FreeVectorBase((Native16Block19*)map);
+        }
+}
 }
