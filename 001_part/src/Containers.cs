@@ -169,16 +169,12 @@ internal partial class Module1
         return copy;
     }
 
-    /// <summary>Copy-assigns a map with int keys (48-byte nodes).</summary>
-    internal static unsafe void fve(std.kq* self, std.kq* right)
+    /// <summary>Makes a map's nodes a copy of another map's, in the same shape; the map keeps its head.</summary>
+    private static unsafe void CopyTreeNodes(void* tree, void* source, ulong nodeSize)
     {
-        if (self == right)
-        {
-            return;
-        }
-        byte* head = *(byte**)self;
+        byte* head = *(byte**)tree;
         EraseNodes(*(byte**)(head + 8), false);
-        byte* root = CopyNodes(*(byte**)(*(byte**)right + 8), head, head, 48);
+        byte* root = CopyNodes(*(byte**)(*(byte**)source + 8), head, head, nodeSize);
         byte* leftmost = root;
         byte* rightmost = root;
         while (!IsNil(leftmost) && !IsNil(*(byte**)leftmost))
@@ -192,7 +188,16 @@ internal partial class Module1
         *(byte**)head = leftmost;
         *(byte**)(head + 8) = root;
         *(byte**)(head + 16) = rightmost;
-        *(ulong*)((byte*)self + 8) = *(ulong*)((byte*)right + 8);
+        *(ulong*)((byte*)tree + 8) = *(ulong*)((byte*)source + 8);
+    }
+
+    /// <summary>Copy-assigns a map with int keys (48-byte nodes).</summary>
+    internal static unsafe void fve(std.kq* self, std.kq* right)
+    {
+        if (self != right)
+        {
+            CopyTreeNodes(self, right, 48);
+        }
     }
 
     /// <summary>Resets an owning holder to a new block, freeing the one it held.</summary>

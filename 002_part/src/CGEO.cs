@@ -1,5 +1,10 @@
 // Native geometry layouts.
 namespace CGEO
 {
-    internal struct CGeoPoint3d { }
+    internal struct CGeoPoint3d
+    {
+        internal double x;
+        internal double y;
+        internal double z;
+    }
 }

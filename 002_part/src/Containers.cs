@@ -2,6 +2,8 @@
 // copy and move of element ranges. Vector layout: +0 first, +8 last, +16 end of storage.
 // Smart-pointer elements are 8 bytes; copying one adds a reference, moving one leaves the source null.
 using System;
+using System.Runtime.InteropServices;
+using Std;
 
 internal partial class Module1
 {
@@ -37,12 +39,115 @@ internal partial class Module1
         AddReference(slot);
     }
 
+    /// <summary>Appends a copy of a plain value of the given size.</summary>
+    private static unsafe void AppendPlain(void* vector, void* value, ulong size)
+    {
+        byte* copy = stackalloc byte[(int)size];
+        memcpy(copy, value, size);
+        memcpy(AppendSlot(vector, size), copy, size);
+    }
+
     /// <summary>Appends a point (three doubles) to a vector of points.</summary>
     internal static unsafe void Point3dVectorSwapCore(void* vector, void* point)
     {
-        double* value = stackalloc double[3];
-        memcpy(value, point, 24);
-        memcpy(AppendSlot(vector, 24), value, 24);
+        AppendPlain(vector, point, 24);
+    }
+
+    /// <summary>Appends an int to a vector of ints.</summary>
+    internal static unsafe void PushInt(void* vector, int* value)
+    {
+        AppendPlain(vector, value, 4);
+    }
+
+    /// <summary>Appends a 64-byte contour point record.</summary>
+    internal static unsafe void PushContourPoint(void* vector, st_RContourPointData* value)
+    {
+        AppendPlain(vector, value, 64);
+    }
+
+    /// <summary>Appends a 448-byte bolt record.</summary>
+    internal static unsafe void PushBoltData(void* vector, st_RBoltData* value)
+    {
+        AppendPlain(vector, value, 448);
+    }
+
+    /// <summary>Copies a range of plain records into raw storage; returns the end of the copy.</summary>
+    private static unsafe byte* CopyPlainRange(void* first, void* last, void* dest)
+    {
+        ulong bytes = (ulong)((byte*)last - (byte*)first);
+        memmove(dest, first, bytes);
+        return (byte*)dest + bytes;
+    }
+
+    internal static unsafe st_RContourPointData* UninitializedCopyContour(st_RContourPointData* first, st_RContourPointData* last, st_RContourPointData* dest, void* allocator)
+    {
+        return (st_RContourPointData*)CopyPlainRange(first, last, dest);
+    }
+
+    internal static unsafe st_RBoltData* UninitializedCopyBolts(st_RBoltData* first, st_RBoltData* last, st_RBoltData* dest, void* allocator)
+    {
+        return (st_RBoltData*)CopyPlainRange(first, last, dest);
+    }
+
+    /// <summary>Copies or moves a range of ints; returns the end of the copy.</summary>
+    internal static unsafe int* mfb(int* first, int* last, int* dest, void* allocator = null)
+    {
+        return (int*)CopyPlainRange(first, last, dest);
+    }
+
+    internal static unsafe void CopyBoltData(st_RBoltData* record, st_RBoltData* source)
+    {
+        memcpy(record, source, 448);
+    }
+
+    internal static unsafe void CopyGeoPoint(st_GeoPoint3d* point, CGEO.CGeoPoint3d value)
+    {
+        *(CGEO.CGeoPoint3d*)point = value;
+    }
+
+    /// <summary>Gives a vector new storage holding a byte copy of the given elements, destroying what it held.</summary>
+    private static unsafe void ReplaceStorage(void* vector, byte* storage, ulong bytes)
+    {
+        byte** bounds = (byte**)vector;
+        bounds[0] = storage;
+        bounds[1] = bounds[2] = storage + bytes;
+    }
+
+    /// <summary>Assigns a vector of points (or of any plain values) from another; works on zeroed memory too.</summary>
+    internal static unsafe void AssignPointVector(void* vector, void* source)
+    {
+        if (vector == source)
+        {
+            return;
+        }
+        byte** from = (byte**)source;
+        ulong bytes = (ulong)(from[1] - from[0]);
+        byte* storage = bytes == 0 ? null : (byte*)@new(bytes);
+        memcpy(storage, from[0], bytes);
+        OrphanAllPoint3dIteratorsCore(vector);
+        ReplaceStorage(vector, storage, bytes);
+    }
+
+    /// <summary>Assigns a vector of part pointers from another, adding a reference to each copy; works on zeroed memory too.</summary>
+    internal static unsafe void kls(void* vector, void* source)
+    {
+        if (vector == source)
+        {
+            return;
+        }
+        byte** from = (byte**)source;
+        ulong bytes = (ulong)(from[1] - from[0]);
+        byte* storage = bytes == 0 ? null : (byte*)@new(bytes);
+        CopyRange(from[0], from[1], storage, null);
+        fwk(vector);
+        ReplaceStorage(vector, storage, bytes);
+    }
+
+    /// <summary>Moves a vector's storage into zeroed memory, leaving the source empty.</summary>
+    internal static unsafe void MoveViContents(void* vector, void* source)
+    {
+        memcpy(vector, source, 24);
+        memset(source, 0, 24);
     }
 
     /// <summary>Copies a range of smart pointers into raw storage, adding a reference to each; returns the end of the copy.</summary>
@@ -147,5 +252,215 @@ internal partial class Module1
             ReleaseElement(element);
         }
         OrphanAllPoint3dIteratorsCore(vector);
+    }
+
+    // Part geometry: a face (48 bytes) holds a vector of loops and a plain normal; a loop (24 bytes)
+    // is a vector of points.
+
+    /// <summary>Copies loops into raw storage, each with a copy of its points; returns the end of the copy.</summary>
+    internal static unsafe st_RData_Loop3D* UninitializedCopyLoops(st_RData_Loop3D* first, st_RData_Loop3D* last, st_RData_Loop3D* dest, void* allocator)
+    {
+        byte* target = (byte*)dest;
+        for (byte* loop = (byte*)first; loop != (byte*)last; loop += 24, target += 24)
+        {
+            memset(target, 0, 24);
+            AssignPointVector(target, loop);
+        }
+        return (st_RData_Loop3D*)target;
+    }
+
+    /// <summary>Copies faces into raw storage, each with copies of its loops; returns the end of the copy.</summary>
+    internal static unsafe st_RData_Face3D* UninitializedCopyFaces(st_RData_Face3D* first, st_RData_Face3D* last, st_RData_Face3D* dest, void* allocator)
+    {
+        byte* target = (byte*)dest;
+        for (byte* face = (byte*)first; face != (byte*)last; face += 48, target += 48)
+        {
+            byte** loops = (byte**)face;
+            ulong bytes = (ulong)(loops[1] - loops[0]);
+            byte* storage = bytes == 0 ? null : (byte*)@new(bytes);
+            UninitializedCopyLoops((st_RData_Loop3D*)loops[0], (st_RData_Loop3D*)loops[1], (st_RData_Loop3D*)storage, null);
+            ReplaceStorage(target, storage, bytes);
+            memcpy(target + 24, face + 24, 24);
+        }
+        return (st_RData_Face3D*)target;
+    }
+
+    internal static unsafe void PushLoop(void* vector, st_RData_Loop3D* loop)
+    {
+        byte* copy = stackalloc byte[24];
+        UninitializedCopyLoops(loop, (st_RData_Loop3D*)((byte*)loop + 24), (st_RData_Loop3D*)copy, null);
+        memcpy(AppendSlot(vector, 24), copy, 24);
+    }
+
+    internal static unsafe void PushFace(void* vector, st_RData_Face3D* face)
+    {
+        byte* copy = stackalloc byte[48];
+        UninitializedCopyFaces(face, (st_RData_Face3D*)((byte*)face + 48), (st_RData_Face3D*)copy, null);
+        memcpy(AppendSlot(vector, 48), copy, 48);
+    }
+
+    /// <summary>Destroys a vector of loops (or of any point vectors): frees each one's points, then the storage.</summary>
+    internal static unsafe void DestroyLoopVector(void* vector)
+    {
+        for (byte* loop = *(byte**)vector; loop != ((byte**)vector)[1]; loop += 24)
+        {
+            OrphanAllPoint3dIteratorsCore(loop);
+        }
+        OrphanAllPoint3dIteratorsCore(vector);
+    }
+
+    /// <summary>Destroys a vector of faces: destroys each one's loops, then frees the storage.</summary>
+    internal static unsafe void DestroyFaceVector(void* vector)
+    {
+        for (byte* face = *(byte**)vector; face != ((byte**)vector)[1]; face += 48)
+        {
+            DestroyLoopVector(face);
+        }
+        OrphanAllPoint3dIteratorsCore(vector);
+    }
+
+    // Hit information (24 bytes) is a vector of part pointers; box information (48 bytes) is one
+    // followed by 24 plain bytes.
+
+    internal static unsafe gxMiContext.MultiHInfo* mev(gxMiContext.MultiHInfo* first, gxMiContext.MultiHInfo* last, gxMiContext.MultiHInfo* dest, void* allocator)
+    {
+        byte* target = (byte*)dest;
+        for (byte* info = (byte*)first; info != (byte*)last; info += 24, target += 24)
+        {
+            memset(target, 0, 24);
+            kls(target, info);
+        }
+        return (gxMiContext.MultiHInfo*)target;
+    }
+
+    internal static unsafe gxMiContext.MultiBoxInfo* mey(gxMiContext.MultiBoxInfo* first, gxMiContext.MultiBoxInfo* last, gxMiContext.MultiBoxInfo* dest, void* allocator)
+    {
+        byte* target = (byte*)dest;
+        for (byte* info = (byte*)first; info != (byte*)last; info += 48, target += 48)
+        {
+            memset(target, 0, 24);
+            kls(target, info);
+            memcpy(target + 24, info + 24, 24);
+        }
+        return (gxMiContext.MultiBoxInfo*)target;
+    }
+
+    // Map values of 40 bytes: the string-keyed ones hold a std::string and 8 plain bytes, the others
+    // are plain.
+
+    internal static unsafe void CopyUoElement(void* value, void* source)
+    {
+        memcpy(value, source, 40);
+    }
+
+    internal static unsafe void CopyUkElement(void* value, void* source)
+    {
+        CopyString(value, source);
+        memcpy((byte*)value + 32, (byte*)source + 32, 8);
+    }
+
+    /// <summary>Makes a new 72-byte tree node holding a copy of the value, linked to the head.</summary>
+    internal static unsafe Std.EntryRef* BuildEntry(Std.EntryAllocator* allocator, long head, Std.ValueRef* value)
+    {
+        byte* node = (byte*)@new(72);
+        *(long*)node = *(long*)(node + 8) = *(long*)(node + 16) = head;
+        CopyUoElement(node + 32, value);
+        return (Std.EntryRef*)node;
+    }
+
+    /// <summary>Copy-constructs a map with 72-byte nodes.</summary>
+    internal static unsafe void CopyTree(Std.TreeBase* tree, Std.TreeBase* source)
+    {
+        byte* head = (byte*)@new(72);
+        *(byte**)head = *(byte**)(head + 8) = *(byte**)(head + 16) = head;
+        head[25] = 1;
+        *(byte**)tree = head;
+        CopyTreeNodes(tree, source, 72);
+    }
+
+    /// <summary>Destroys a std::list: frees every node, then the head.</summary>
+    internal static unsafe void FreeListNodes(void* list, void* allocator)
+    {
+        byte* head = *(byte**)list;
+        for (byte* node = *(byte**)head; node != head;)
+        {
+            byte* next = *(byte**)node;
+            NativeMemory.Free(node);
+            node = next;
+        }
+        NativeMemory.Free(head);
+    }
+
+    // vector<bool>: a vector of 32-bit words (+0) and the bit count (+24).
+
+    private static unsafe bool GetBit(uint* words, ulong bit)
+    {
+        return (words[bit / 32] & (1u << (int)(bit % 32))) != 0;
+    }
+
+    private static unsafe void SetBit(uint* words, ulong bit, bool value)
+    {
+        uint mask = 1u << (int)(bit % 32);
+        words[bit / 32] = value ? words[bit / 32] | mask : words[bit / 32] & ~mask;
+    }
+
+    /// <summary>Resizes a vector of 32-bit words, filling new words with the value.</summary>
+    internal static unsafe void ResizeUintVector(Std.NativeBlock24AI* vector, ulong count, uint* value)
+    {
+        uint** bounds = (uint**)vector;
+        ulong size = (ulong)(bounds[1] - bounds[0]);
+        if (count > (ulong)(bounds[2] - bounds[0]))
+        {
+            uint* storage = (uint*)@new(count * 4);
+            memcpy(storage, bounds[0], size * 4);
+            OrphanAllPoint3dIteratorsCore(vector);
+            bounds[0] = storage;
+            bounds[2] = storage + count;
+        }
+        for (ulong i = size; i < count; i++)
+        {
+            bounds[0][i] = *value;
+        }
+        bounds[1] = bounds[0] + count;
+    }
+
+    /// <summary>Inserts count copies of a bit before the position; the result points at the first inserted bit.</summary>
+    internal static unsafe void InsertBits(Std.NativeBlock32C* bits, Std.Native16Block44* result, Std.Native16Block42 where, ulong count, bool* value)
+    {
+        uint** words = (uint**)bits;
+        ulong* size = (ulong*)((byte*)bits + 24);
+        ulong position = (ulong)(where.Word - words[0]) * 32 + where.Bit;
+        uint zero = 0;
+        ResizeUintVector((Std.NativeBlock24AI*)bits, (*size + count + 31) / 32, &zero);
+        for (ulong bit = *size; bit-- > position;)
+        {
+            SetBit(words[0], bit + count, GetBit(words[0], bit));
+        }
+        for (ulong bit = position; bit < position + count; bit++)
+        {
+            SetBit(words[0], bit, *value);
+        }
+        *size += count;
+        result->Word = words[0] + position / 32;
+        result->Bit = position % 32;
+    }
+
+    /// <summary>Moves a bit iterator by an offset, forwards or backwards.</summary>
+    internal static unsafe void AdvanceBitIterator(Std.Native16Block42* iterator, long offset)
+    {
+        long bit = (long)iterator->Bit + offset;
+        long words = bit >= 0 ? bit / 32 : (bit - 31) / 32;
+        iterator->Word += words;
+        iterator->Bit = (ulong)(bit - words * 32);
+    }
+
+    /// <summary>Sets every bit from first up to last to the value.</summary>
+    internal static unsafe void FillBits(Std.Native16Block44 first, Std.Native16Block44 last, bool* value)
+    {
+        ulong end = (ulong)(last.Word - first.Word) * 32 + last.Bit;
+        for (ulong bit = first.Bit; bit < end; bit++)
+        {
+            SetBit(first.Word, bit, *value);
+        }
     }
 }

@@ -106,3 +106,38 @@ internal class CModelDataBaseImpl
 {
     internal Model m_TModel;
 }
+
+internal class CModelOffsetImpl
+{
+    internal Offset m_TOffset;
+}
+
+internal class CModelNumberingSeriesImpl
+{
+    internal NumberingSeries m_TNumSer;
+}
+
+internal class CModelMaterialImpl
+{
+    internal Material m_TMaterial;
+}
+
+internal class CModelLoopImpl
+{
+    internal Dynamic.Tekla.Structures.Solid.Loop m_TLoop;
+}
+
+internal class CModelPhaseImpl
+{
+    internal Phase m_TPhase;
+}
+
+internal class CModelPositionImpl
+{
+    internal Position m_TPosition;
+}
+
+internal class CModelProfileImpl
+{
+    internal Profile m_TProfile;
+}

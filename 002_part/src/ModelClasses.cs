@@ -44,6 +44,8 @@ internal partial class Module1
     internal static unsafe CModelRxClass* SolidRxClass;
     internal static unsafe CModelRxClass* FaceRxClass;
     internal static unsafe CModelRxClass* DeformingDataRxClass;
+    internal static unsafe CModelRxClass* TransformationPlaneRxClass;
+    internal static unsafe CModelRxClass* ViewRxClass;
 
     private static unsafe CModelRxClass* NewModelClass(CModelRxClass* parent)
     {
@@ -90,12 +92,31 @@ internal partial class Module1
         SolidRxClass = NewModelClass(null);
         FaceRxClass = NewModelClass(null);
         DeformingDataRxClass = NewModelClass(null);
+        TransformationPlaneRxClass = NewModelClass(null);
+        ViewRxClass = NewModelClass(null);
     }
 
     /// <summary>The root queryX: the object when its class is or derives from the asked class, else null.</summary>
     internal static unsafe CModelRxObject* QueryRxObject(void* rxObject, CModelRxClass* rxClass)
     {
-        return IsKindOf(rxObject, rxClass) ? (CModelRxObject*)rxObject : null;
+        return rxObject != null && IsDerivedFrom(*(CModelRxClass**)rxObject, rxClass) ? (CModelRxObject*)rxObject : null;
+    }
+
+    /// <summary>A class descriptor's parent (null at a root).</summary>
+    internal static unsafe CModelRxClass* GetParentRxClass(CModelRxClass* rxClass)
+    {
+        return ((CModelRxClass**)rxClass)[1];
+    }
+
+    /// <summary>A class descriptor's destructor: a descriptor owns nothing besides its own block.</summary>
+    internal static unsafe void DestroyRxClass(CModelRxClass* rxClass)
+    {
+    }
+
+    [System.Security.SecuritySafeCritical]
+    internal static unsafe Phase ResolvePhaseHandle(ItemSlot* slot)
+    {
+        return (Phase)GCHandle.FromIntPtr(*(System.IntPtr*)slot).Target;
     }
 
     /// <summary>Stores into a zeroed smart pointer the object queried for the class, adding a reference.</summary>
@@ -130,6 +151,13 @@ internal partial class Module1
             case EdgeChamfer edgeChamfer: return CreateWrapper(EdgeChamferRxClass, new CModelEdgeChamferImpl { m_TObject = edgeChamfer });
             case Chamfer chamfer: return CreateWrapper(ChamferRxClass, new CModelChamferImpl { m_TChamfer = chamfer });
             case Contour contour: return CreateWrapper(ContourRxClass, new CModelContourImpl { m_TContour = contour });
+            case Offset offset: return CreateWrapper(fep, new CModelOffsetImpl { m_TOffset = offset });
+            case NumberingSeries series: return CreateWrapper(fbl, new CModelNumberingSeriesImpl { m_TNumSer = series });
+            case Material material: return CreateWrapper(fab, new CModelMaterialImpl { m_TMaterial = material });
+            case Dynamic.Tekla.Structures.Solid.Loop loop: return CreateWrapper(eyu, new CModelLoopImpl { m_TLoop = loop });
+            case Phase phase: return CreateWrapper(PhaseClassDescriptor, new CModelPhaseImpl { m_TPhase = phase });
+            case Position position: return CreateWrapper(PositionClassDescriptor, new CModelPositionImpl { m_TPosition = position });
+            case Profile profile: return CreateWrapper(ProfileClassDescriptor, new CModelProfileImpl { m_TProfile = profile });
             case ContourPoint point: return CreateWrapper(cvz, new CModelContourPointImpl { m_TContourPoint = point });
             case Model model:
                 void** dataBase = (void**)@new(16);

@@ -18,7 +18,7 @@ internal static partial class Module1
 
 	internal unsafe static NativeLayouts.CModelRxObject* GetRxObjectForClass(NativeLayouts.CModelAssembly* assembly, NativeLayouts.CModelRxClass* protocolClass)
 	{
-		return QueryRxObject(assembly, protocolClass);
+		return CreateModelObject((NativeLayouts.CModelObject*)assembly, protocolClass);
 	}
 
 	[SecuritySafeCritical]
@@ -761,7 +761,7 @@ internal static partial class Module1
 
 	internal unsafe static NativeLayouts.CModelRxObject* GetBaseComponentObject(NativeLayouts.CModelBaseComponent* component, NativeLayouts.CModelRxClass* protocolClass)
 	{
-		return QueryRxObject(component, protocolClass);
+		return CreateModelObject((NativeLayouts.CModelObject*)component, protocolClass);
 	}
 
 	[SecuritySafeCritical]
@@ -816,7 +816,7 @@ internal static partial class Module1
 
 	internal unsafe static NativeLayouts.CModelRxObject* GetBaseWeldObject(NativeLayouts.CModelBaseWeld* weld, NativeLayouts.CModelRxClass* protocolClass)
 	{
-		return QueryRxObject(weld, protocolClass);
+		return CreateModelObject((NativeLayouts.CModelObject*)weld, protocolClass);
 	}
 
 	[SecuritySafeCritical]
@@ -856,7 +856,7 @@ internal static partial class Module1
 
 	internal unsafe static NativeLayouts.CModelRxObject* GetBeamObject(NativeLayouts.CModelBeam* beam, NativeLayouts.CModelRxClass* protocolClass)
 	{
-		return QueryRxObject(beam, protocolClass);
+		return GetRxObject((NativeLayouts.CModelPart*)beam, protocolClass);
 	}
 
 	[SecuritySafeCritical]

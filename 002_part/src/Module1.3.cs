@@ -75,7 +75,7 @@ using Std;
     internal static unsafe CModelRxObject* BoltGroupQueryX(CModelBoltGroup* thisarg, 
       CModelRxClass* protocolClass)
     {
-      CModelRxObject* result = QueryRxObject(thisarg, protocolClass);
+      CModelRxObject* result = CreateModelObject((CModelObject*) thisarg, protocolClass);
       return result;
     }
 
@@ -539,7 +539,7 @@ using Std;
     internal static unsafe CModelRxObject* BooleanQueryX(CModelBoolean* thisarg, 
       CModelRxClass* protocolClass)
     {
-      CModelRxObject* result = QueryRxObject(thisarg, protocolClass);
+      CModelRxObject* result = CreateModelObject((CModelObject*) thisarg, protocolClass);
       return result;
     }
 

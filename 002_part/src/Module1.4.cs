@@ -32,7 +32,7 @@ internal partial class Module1
 
     internal static unsafe NativeLayouts.CModelRxObject* GetContourPlateRxObject(NativeLayouts.CModelContourPlate* p, NativeLayouts.CModelRxClass* protocolClass)
     {
-        var v1 = QueryRxObject((NativeLayouts.CModelRxObject*)p, protocolClass);
+        var v1 = GetRxObject((NativeLayouts.CModelPart*)p, protocolClass);
 
         return (NativeLayouts.CModelRxObject*)v1;
     }

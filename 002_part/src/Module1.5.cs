@@ -8,7 +8,7 @@ internal partial class Module1
     {
         *(long*)p = 0L;
         NativeLayouts.CModelRxObject* t = (NativeLayouts.CModelRxObject*)(*(long*)pObject);
-        mcd(p, t);
+        Attach(p, t, TransformationPlaneRxClass);
         return p;
     }
 
@@ -22,7 +22,7 @@ internal partial class Module1
     {
         *(long*)p = 0L;
         NativeLayouts.CModelRxObject* t = (NativeLayouts.CModelRxObject*)(*(long*)pObject);
-        mcg(p, t);
+        Attach(p, t, ViewRxClass);
         return p;
     }
 
@@ -32,7 +32,7 @@ internal partial class Module1
         {
             return;
         }
-        kmj(*(long*)p);
+        fwk((void*)*(long*)p);
     }
 
     internal static unsafe void ReleaseNodeHandle(Std.NodeHandle* p)
@@ -41,7 +41,7 @@ internal partial class Module1
         {
             return;
         }
-        mbw(*(long*)p);
+        fwk((void*)*(long*)p);
     }
 
     internal static unsafe void ReleaseListHandle(Std.ListHandle2* p)
@@ -50,7 +50,7 @@ internal partial class Module1
         {
             return;
         }
-        mbr(*(long*)p);
+        fwk((void*)*(long*)p);
     }
 
     internal static unsafe void ReleaseSetHandle(Std.SetHandle* p)
@@ -59,7 +59,7 @@ internal partial class Module1
         {
             return;
         }
-        mbm(*(long*)p);
+        fwk((void*)*(long*)p);
     }
 
     internal static unsafe Std.CastRange* AsRangeCast(Std.NativeBlock24L* p)
@@ -142,13 +142,13 @@ internal partial class Module1
     {
         if (_Count > 768614336404564650L)
         {
-            jzp();
+            ThrowBadArrayNewLength();
         }
         ulong num2 = _Count * 24UL;
         void* result;
         if (num2 >= 4096UL)
         {
-            result = jzq(num2);
+            result = AllocateAligned(num2);
         }
         else if (num2 != 0UL)
         {
@@ -177,13 +177,13 @@ internal partial class Module1
     {
         if (_Count > 384307168202282325L)
         {
-            jzp();
+            ThrowBadArrayNewLength();
         }
         ulong num2 = _Count * 48UL;
         void* result;
         if (num2 >= 4096UL)
         {
-            result = jzq(num2);
+            result = AllocateAligned(num2);
         }
         else if (num2 != 0UL)
         {
@@ -216,13 +216,13 @@ internal partial class Module1
     {
         if (_Count > 4611686018427387903L)
         {
-            jzp();
+            ThrowBadArrayNewLength();
         }
         ulong num2 = _Count * 4UL;
         void* result;
         if (num2 >= 4096UL)
         {
-            result = jzq(num2);
+            result = AllocateAligned(num2);
         }
         else if (num2 != 0UL)
         {
@@ -309,7 +309,7 @@ internal partial class Module1
 
     internal static unsafe NativeLayouts.NativeBlob24* CopyEhRange(Std.NativeBlock24K* p, NativeLayouts.NativeBlob24* _First, NativeLayouts.NativeBlob24* _Last, NativeLayouts.NativeBlob24* _Dest)
     {
-        NativeLayouts.NativeBlob24* t = koy(_First, _Last, _Dest, (Std.PartAllocator*)p);
+        NativeLayouts.NativeBlob24* t = CopyRange(_First, _Last, _Dest, (Std.PartAllocator*)p);
         return t;
     }
 
@@ -359,7 +359,7 @@ internal partial class Module1
 
     internal static unsafe NativeLayouts.NativeBlob34* CopyViewRange(Std.NativeBlock24L* p, NativeLayouts.NativeBlob34* _First, NativeLayouts.NativeBlob34* _Last, NativeLayouts.NativeBlob34* _Dest)
     {
-        NativeLayouts.NativeBlob34* t = mfq(_First, _Last, _Dest, (Std.CastRange*)p);
+        NativeLayouts.NativeBlob34* t = CopyRange(_First, _Last, _Dest, (Std.CastRange*)p);
         return t;
     }
 
@@ -367,13 +367,13 @@ internal partial class Module1
     {
         if (_Count > 2305843009213693951L)
         {
-            jzp();
+            ThrowBadArrayNewLength();
         }
         ulong num2 = _Count * 8UL;
         void* result;
         if (num2 >= 4096UL)
         {
-            result = jzq(num2);
+            result = AllocateAligned(num2);
         }
         else if (num2 != 0UL)
         {
@@ -394,7 +394,7 @@ internal partial class Module1
 
     internal static unsafe void MoveViewRange(Std.NativeBlock24L* p, NativeLayouts.NativeBlob34* _First, NativeLayouts.NativeBlob34* _Last, NativeLayouts.NativeBlob34* _Dest, Std.CopyTag tag)
     {
-        mfs(_First, _Last, _Dest, (Std.CastRange*)p);
+        MoveRange(_First, _Last, _Dest, (Std.CastRange*)p);
     }
 
     internal static unsafe ulong MaxViewCount(Std.CastRange* allocator)
@@ -475,7 +475,7 @@ internal partial class Module1
 
     internal static unsafe void FreeHInfoArray(Std.HInfoRange* allocator, gxMiContext.MultiHInfo* _Ptr)
     {
-        kmj((Std.NativeBlock24K*)_Ptr);
+        fwk((Std.NativeBlock24K*)_Ptr);
     }
 
     internal static unsafe gxMiContext.MultiBoxInfo* PassBoxInfoPointer(gxMiContext.MultiBoxInfo* _Ptr)
@@ -486,7 +486,7 @@ internal partial class Module1
 
     internal static unsafe void FreeBoxInfoArray(Std.BoxInfoRange* allocator, gxMiContext.MultiBoxInfo* _Ptr)
     {
-        kmj((Std.NativeBlock24K*)_Ptr);
+        fwk((Std.NativeBlock24K*)_Ptr);
     }
 
     internal static unsafe NativeLayouts.NativeBlob34* DerefViewIterator(NativeLayouts.NativeBlob34** _It)
@@ -497,7 +497,7 @@ internal partial class Module1
 
     internal static unsafe void* ReleaseHInfo(gxMiContext.MultiHInfo* p, uint flags)
     {
-        kmj((Std.NativeBlock24K*)p);
+        fwk((Std.NativeBlock24K*)p);
         if ((flags & 1U) != 0U)
         {
             delete(p, 24UL);
@@ -508,7 +508,7 @@ internal partial class Module1
 
     internal static unsafe void* ReleaseBoxInfo(gxMiContext.MultiBoxInfo* p, uint flags)
     {
-        kmj((Std.NativeBlock24K*)p);
+        fwk((Std.NativeBlock24K*)p);
         if ((flags & 1U) != 0U)
         {
             delete(p, 48UL);
@@ -519,12 +519,12 @@ internal partial class Module1
 
     internal static unsafe void FreeHInfo(gxMiContext.MultiHInfo* p)
     {
-        kmj((Std.NativeBlock24K*)p);
+        fwk((Std.NativeBlock24K*)p);
     }
 
     internal static unsafe void FreeBoxInfo(gxMiContext.MultiBoxInfo* p)
     {
-        kmj((Std.NativeBlock24K*)p);
+        fwk((Std.NativeBlock24K*)p);
     }
 
     internal static unsafe void NoOpShDestroy(Std.Native24Block13* p)
@@ -637,7 +637,7 @@ internal partial class Module1
 
     internal static unsafe int* MoveIntRange(int* _First, int* _Last, int* _Dest)
     {
-        int* p = mih(_First, _Last, _Dest);
+        int* p = mfb(_First, _Last, _Dest);
         return p;
     }
 
@@ -677,7 +677,7 @@ internal partial class Module1
     internal static unsafe NativeLayouts.NativeBlob24* AssignEhFromPart(NativeLayouts.NativeBlob24* p, NativeLayouts.NativeBlob24* pObject)
     {
         NativeLayouts.CModelPart* v = (NativeLayouts.CModelPart*)(*(long*)pObject);
-        mjg(p, v);
+        fxv(p, v);
         NativeLayouts.NativeBlob24* t = p;
         return t;
     }
@@ -783,7 +783,7 @@ internal partial class Module1
     {
         if (_Count > 4611686018427387903L)
         {
-            jzp();
+            ThrowBadArrayNewLength();
         }
         ulong p = _Count * 4UL;
         return p;
@@ -821,7 +821,7 @@ internal partial class Module1
 
     internal static unsafe NativeLayouts.CModelRxObject* CreateLogicalWeldObject(NativeLayouts.CModelLogicalWeld* p, NativeLayouts.CModelRxClass* protocolClass)
     {
-        NativeLayouts.CModelRxObject* t = mlf(p, protocolClass);
+        NativeLayouts.CModelRxObject* t = GetBaseWeldObject((NativeLayouts.CModelBaseWeld*)p, protocolClass);
         return t;
     }
 
@@ -885,14 +885,14 @@ internal partial class Module1
 
     internal static unsafe NativeLayouts.CModelRxObject* CreateLoopObject(NativeLayouts.CModelLoop* p, NativeLayouts.CModelRxClass* protocolClass)
     {
-        NativeLayouts.CModelRxObject* t = mlw(p, protocolClass);
+        NativeLayouts.CModelRxObject* t = QueryRxObject(p, protocolClass);
         return t;
     }
 
     internal static unsafe void SetLoopSolidLoop(NativeLayouts.CModelLoop* p, void* v)
     {
         Dynamic.Tekla.Structures.Solid.Loop t = ResolveSolidLoop((SquadSlot*)v);
-        CModelLoopImpl impl = ResolveLoopImpl((LayerSlot*)mnt((NativeLayouts.CModelObject*)p));
+        CModelLoopImpl impl = ResolveLoopImpl((LayerSlot*)GetImplementationHandle((NativeLayouts.CModelObject*)p));
         impl.m_TLoop = t;
     }
 
@@ -937,14 +937,14 @@ internal partial class Module1
 
     internal static unsafe NativeLayouts.CModelRxObject* CreateMaterialObject(NativeLayouts.CModelMaterial* p, NativeLayouts.CModelRxClass* protocolClass)
     {
-        NativeLayouts.CModelRxObject* t = mmp(p, protocolClass);
+        NativeLayouts.CModelRxObject* t = QueryRxObject(p, protocolClass);
         return t;
     }
 
     internal static unsafe void SetMaterialModelMaterial(NativeLayouts.CModelMaterial* p, void* v)
     {
         Dynamic.Tekla.Structures.Model.Material t = ResolveModelMaterial((StageSlot*)v);
-        CModelMaterialImpl impl = ResolveMaterialImpl((FrameSlot*)mnt((NativeLayouts.CModelObject*)p));
+        CModelMaterialImpl impl = ResolveMaterialImpl((FrameSlot*)GetImplementationHandle((NativeLayouts.CModelObject*)p));
         impl.m_TMaterial = t;
     }
 
@@ -996,26 +996,26 @@ internal partial class Module1
 
     internal static unsafe NativeLayouts.CModelRxObject* CreateNumberingObject(NativeLayouts.CModelNumberingSeries* p, NativeLayouts.CModelRxClass* protocolClass)
     {
-        NativeLayouts.CModelRxObject* t = mni(p, protocolClass);
+        NativeLayouts.CModelRxObject* t = QueryRxObject(p, protocolClass);
         return t;
     }
 
     internal static unsafe int GetStartNumber(NativeLayouts.CModelNumberingSeries* p)
     {
-        CModelNumberingSeriesImpl impl = ResolveNumberingSeriesImpl((TileSlot*)mnt((NativeLayouts.CModelObject*)p));
+        CModelNumberingSeriesImpl impl = ResolveNumberingSeriesImpl((TileSlot*)GetImplementationHandle((NativeLayouts.CModelObject*)p));
         return impl.m_TNumSer.StartNumber;
     }
 
     internal static unsafe void SetStartNumber(NativeLayouts.CModelNumberingSeries* p, int v)
     {
-        CModelNumberingSeriesImpl impl = ResolveNumberingSeriesImpl((TileSlot*)mnt((NativeLayouts.CModelObject*)p));
+        CModelNumberingSeriesImpl impl = ResolveNumberingSeriesImpl((TileSlot*)GetImplementationHandle((NativeLayouts.CModelObject*)p));
         impl.m_TNumSer.StartNumber = v;
     }
 
     internal static unsafe void SetNumberingSeries(NativeLayouts.CModelNumberingSeries* p, void* v)
     {
         Dynamic.Tekla.Structures.Model.NumberingSeries t = NumberingSeriesFromHandle((RoundSlot*)v);
-        CModelNumberingSeriesImpl impl = ResolveNumberingSeriesImpl((TileSlot*)mnt((NativeLayouts.CModelObject*)p));
+        CModelNumberingSeriesImpl impl = ResolveNumberingSeriesImpl((TileSlot*)GetImplementationHandle((NativeLayouts.CModelObject*)p));
         impl.m_TNumSer = t;
     }
 
@@ -1053,20 +1053,20 @@ internal partial class Module1
 
     internal static unsafe NativeLayouts.CModelRxObject* CreateModelObject(NativeLayouts.CModelObject* p, NativeLayouts.CModelRxClass* protocolClass)
     {
-        NativeLayouts.CModelRxObject* t = moe(p, protocolClass);
+        NativeLayouts.CModelRxObject* t = QueryRxObject(p, protocolClass);
         return t;
     }
 
     internal static unsafe int GetObjectId(NativeLayouts.CModelObject* p)
     {
-        CModelObjectImpl impl = ResolveModelObjectImpl((NodeSlot*)mnt(p));
+        CModelObjectImpl impl = ResolveModelObjectImpl((NodeSlot*)GetImplementationHandle(p));
         return impl.m_TObject.Identifier.ID;
     }
 
     internal static unsafe void SetModelObject(NativeLayouts.CModelObject* p, void* v)
     {
         Dynamic.Tekla.Structures.Model.Object t = ResolveModelObject((GroupSlot*)v);
-        CModelObjectImpl impl = ResolveModelObjectImpl((NodeSlot*)mnt(p));
+        CModelObjectImpl impl = ResolveModelObjectImpl((NodeSlot*)GetImplementationHandle(p));
         impl.m_TObject = t;
     }
 
@@ -1128,13 +1128,13 @@ internal partial class Module1
 
     internal static unsafe NativeLayouts.CModelRxObject* CreateOffsetObject(NativeLayouts.CModelOffset* p, NativeLayouts.CModelRxClass* protocolClass)
     {
-        NativeLayouts.CModelRxObject* t = mpi(p, protocolClass);
+        NativeLayouts.CModelRxObject* t = QueryRxObject(p, protocolClass);
         return t;
     }
 
     internal static unsafe double GetOffsetDx(NativeLayouts.CModelOffset* p)
     {
-        CModelOffsetImpl impl = ResolveOffsetImpl((EdgeSlot*)mnt((NativeLayouts.CModelObject*)p));
+        CModelOffsetImpl impl = ResolveOffsetImpl((EdgeSlot*)GetImplementationHandle((NativeLayouts.CModelObject*)p));
         return impl.m_TOffset.Dx;
     }
 }

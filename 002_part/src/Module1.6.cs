@@ -8,35 +8,35 @@ partial class Module1
 {
     internal unsafe static void SetOffsetDx(CModelOffset* p, double v)
     {
-        ResolveOffsetImpl((EdgeSlot*)GetObjectImplSlot((CModelObject*)p)).m_TOffset.Dx = v;
+        ResolveOffsetImpl((EdgeSlot*)GetImplementationHandle((CModelObject*)p)).m_TOffset.Dx = v;
     }
 
     internal unsafe static double GetOffsetDy(CModelOffset* p)
     {
-        double t = ResolveOffsetImpl((EdgeSlot*)GetObjectImplSlot((CModelObject*)p)).m_TOffset.Dy;
+        double t = ResolveOffsetImpl((EdgeSlot*)GetImplementationHandle((CModelObject*)p)).m_TOffset.Dy;
         return t;
     }
 
     internal unsafe static void SetOffsetDy(CModelOffset* p, double v)
     {
-        ResolveOffsetImpl((EdgeSlot*)GetObjectImplSlot((CModelObject*)p)).m_TOffset.Dy = v;
+        ResolveOffsetImpl((EdgeSlot*)GetImplementationHandle((CModelObject*)p)).m_TOffset.Dy = v;
     }
 
     internal unsafe static double GetOffsetDz(CModelOffset* p)
     {
-        double t = ResolveOffsetImpl((EdgeSlot*)GetObjectImplSlot((CModelObject*)p)).m_TOffset.Dz;
+        double t = ResolveOffsetImpl((EdgeSlot*)GetImplementationHandle((CModelObject*)p)).m_TOffset.Dz;
         return t;
     }
 
     internal unsafe static void SetOffsetDz(CModelOffset* p, double v)
     {
-        ResolveOffsetImpl((EdgeSlot*)GetObjectImplSlot((CModelObject*)p)).m_TOffset.Dz = v;
+        ResolveOffsetImpl((EdgeSlot*)GetImplementationHandle((CModelObject*)p)).m_TOffset.Dz = v;
     }
 
     internal unsafe static void SetOffset(CModelOffset* p, void* v)
     {
         Offset t = OffsetFromHandle((LabelSlot*)v);
-        ResolveOffsetImpl((EdgeSlot*)GetObjectImplSlot((CModelObject*)p)).m_TOffset = t;
+        ResolveOffsetImpl((EdgeSlot*)GetImplementationHandle((CModelObject*)p)).m_TOffset = t;
     }
 
     [System.Security.SecuritySafeCritical]
@@ -66,32 +66,32 @@ partial class Module1
     internal unsafe static void ReleaseBufferZn(NativeList4* p)
     {
         Native16Block32* t = (Native16Block32*)p;
-        FreeListZn(t, (AllocatorRefO*)p);
+        glt(t, (AllocatorRefO*)p);
     }
 
     internal unsafe static void ReleaseBufferZl(NativeList3* p)
     {
         Native16Block40* t = (Native16Block40*)p;
-        FreeListZl(t, (AllocatorRefM*)p);
+        gio(t, (AllocatorRefM*)p);
     }
 
     internal unsafe static void ReleaseBufferXu(NativeList2* p)
     {
         Native16Block31* t = (Native16Block31*)p;
-        FreeListXu(t, (AllocatorRefJ*)p);
+        glt(t, (AllocatorRefJ*)p);
     }
 
     internal unsafe static void ReleaseBufferXs(NativeList1* p)
     {
         Native16Block39* t = (Native16Block39*)p;
-        FreeListXs(t, (AllocatorRefI*)p);
+        glt(t, (AllocatorRefI*)p);
     }
 
     internal unsafe static CModelTransfPlaneOperator* AssignTransfPlaneOperator(CModelTransfPlaneOperator* p, CModelTransfPlaneOperator* A_0)
     {
         CModelTransfPlaneOperator* t;
         CModelTransformationPlane* v = (CModelTransformationPlane*)(*(long*)A_0);
-        SetTransformationPlane((NativeBlob32*)p, v);
+        fxv((NativeBlob32*)p, v);
         t = p;
         return t;
     }
@@ -129,7 +129,7 @@ partial class Module1
     internal unsafe static void ClearNodeListVu(TreeNodeRef* p)
     {
         Native16Block27* t = (Native16Block27*)p;
-        EraseTreeNodes(t, (EntryAllocator*)p);
+        glt(t, (EntryAllocator*)p);
     }
 
     internal unsafe static void ReleaseFaceData(st_RData_Face3D* p)
@@ -139,7 +139,7 @@ partial class Module1
 
     internal unsafe static void ReleaseLoopData(st_RData_Loop3D* p)
     {
-        DestroyPointVector((NativeBlock24U*)p);
+        OrphanAllPoint3dIteratorsCore((NativeBlock24U*)p);
     }
 
     internal unsafe static NativeBlob10* GetIuPointer(NativeBlock24G* p)
@@ -162,7 +162,7 @@ partial class Module1
 
     internal unsafe static void ClearVv(NativeBlock24I* p)
     {
-        DestroyVvVector(p);
+        fwk(p);
     }
 
     internal unsafe static st_RBoltData* GetBoltDataPointer(NativeBlock24V* p)
@@ -225,7 +225,7 @@ partial class Module1
 
     internal unsafe static void ClearWc(NativeBlock24C* p)
     {
-        DestroyWcVector(p);
+        OrphanAllPoint3dIteratorsCore(p);
     }
 
     internal unsafe static void AssignFace(NativeBlock24X* p, st_RData_Face3D* _Val)
@@ -255,67 +255,67 @@ partial class Module1
 
     internal unsafe static void ClearContourPoints(NativeBlock24W* p)
     {
-        DestroyContourVector(p);
+        OrphanAllPoint3dIteratorsCore(p);
     }
 
     internal unsafe static void ClearTypicalLines(NativeBlock24AC* p)
     {
-        DestroyTypicalLineVector(p);
+        OrphanAllPoint3dIteratorsCore(p);
     }
 
     internal unsafe static void ClearUy(TreeBase* p)
     {
         Native16Block27* t = (Native16Block27*)p;
-        EraseTreeNodes(t, (EntryAllocator*)p);
+        glt(t, (EntryAllocator*)p);
     }
 
     internal unsafe static void ClearXe(NativeBlock24AG* p)
     {
-        DestroyXeTree(p);
+        DestroyLoopVector(p);
     }
 
     internal unsafe static void AssignLoopPoint(NativeBlock24U* p, st_GeoPoint3d* _Val)
     {
-        PushLoopPoint(p, _Val);
+        Point3dVectorSwapCore(p, _Val);
     }
 
     internal unsafe static void AssignPointSpan(NativeBlock24U* p, st_GeoPoint3d* _Val)
     {
-        PushLoopPointCopy(p, _Val);
+        Point3dVectorSwapCore(p, _Val);
     }
 
     internal unsafe static void ClearLoopPoints(NativeBlock24U* p)
     {
-        DestroyPointVector(p);
+        OrphanAllPoint3dIteratorsCore(p);
     }
 
     internal unsafe static void ClearXf(NativeBlock32C* p)
     {
-        DestroyUintVector((NativeBlock24AI*)p);
+        OrphanAllPoint3dIteratorsCore((NativeBlock24AI*)p);
     }
 
     internal unsafe static void ReleaseXhList(NodeList1* p)
     {
         Native16Block39* t = (Native16Block39*)p;
-        FreeListXs(t, (AllocatorRefI*)p);
+        glt(t, (AllocatorRefI*)p);
     }
 
     internal unsafe static void ReleaseXiList(NodeList2* p)
     {
         Native16Block31* t = (Native16Block31*)p;
-        FreeListXu(t, (AllocatorRefJ*)p);
+        glt(t, (AllocatorRefJ*)p);
     }
 
     internal unsafe static void ReleaseXjList(ListBase2* p)
     {
         Native16Block40* t = (Native16Block40*)p;
-        FreeListZl(t, (AllocatorRefM*)p);
+        gio(t, (AllocatorRefM*)p);
     }
 
     internal unsafe static void ReleaseXkList(ContainerRef* p)
     {
         Native16Block32* t = (Native16Block32*)p;
-        FreeListZn(t, (AllocatorRefO*)p);
+        glt(t, (AllocatorRefO*)p);
     }
 
     internal unsafe static void AssignInt(NativeBlock24S* p, int* _Val)
@@ -333,7 +333,7 @@ partial class Module1
     {
         NativeBlob32* t;
         CModelTransformationPlane* v = (CModelTransformationPlane*)(*(long*)pObject);
-        SetTransformationPlane(p, v);
+        fxv(p, v);
         t = p;
         return t;
     }
@@ -429,7 +429,7 @@ partial class Module1
     {
         if (*(long*)p != 0L)
         {
-            DestroyContourVector((NativeBlock24W*)(*(long*)p));
+            OrphanAllPoint3dIteratorsCore((NativeBlock24W*)(*(long*)p));
         }
     }
 
@@ -516,7 +516,7 @@ partial class Module1
 
     internal unsafe static void ReleaseZc(Native32Block01* p)
     {
-        DestroyUintVector((NativeBlock24AI*)p);
+        OrphanAllPoint3dIteratorsCore((NativeBlock24AI*)p);
     }
 
     internal unsafe static Native8Block14* InitZgNode(Native8Block14* p, Native72Block01* _Pnode, Native16Block39* _Plist)
@@ -687,7 +687,7 @@ partial class Module1
     {
         if (_Count > 288230376151711743uL)
         {
-            ThrowLengthError();
+            ThrowBadArrayNewLength();
         }
 
         ulong num2 = _Count * 64;
@@ -699,7 +699,7 @@ partial class Module1
         }
         else if (num2 != 0L)
         {
-            var ptr = Allocate(num2);
+            var ptr = @new(num2);
             ptr2 = ptr;
         }
         else
@@ -751,7 +751,7 @@ partial class Module1
 
     internal unsafe static void ReleaseZb(NativeBlock24AI* p)
     {
-        DestroyUintVector(p);
+        OrphanAllPoint3dIteratorsCore(p);
     }
 
     internal unsafe static NativeBlock40C* GetUnAsUo(IteratorPair4* p)
@@ -1134,7 +1134,7 @@ partial class Module1
     {
         if (_Count > 288230376151711743uL)
         {
-            ThrowLengthError();
+            ThrowBadArrayNewLength();
         }
 
         ulong t = _Count * 64;
@@ -1202,7 +1202,7 @@ partial class Module1
     {
         if (_Count > 41175768021673106uL)
         {
-            ThrowLengthError();
+            ThrowBadArrayNewLength();
         }
 
         ulong size = _Count * 448;
@@ -1213,7 +1213,7 @@ partial class Module1
         }
         else if (size != 0L)
         {
-            memory = Allocate(size);
+            memory = @new(size);
         }
         else
         {
@@ -1233,7 +1233,7 @@ partial class Module1
     {
         if (_Count > 384307168202282325uL)
         {
-            ThrowLengthError();
+            ThrowBadArrayNewLength();
         }
 
         ulong size = _Count * 48;
@@ -1244,7 +1244,7 @@ partial class Module1
         }
         else if (size != 0L)
         {
-            memory = Allocate(size);
+            memory = @new(size);
         }
         else
         {
@@ -1264,7 +1264,7 @@ partial class Module1
     {
         if (_Count > 768614336404564650uL)
         {
-            ThrowLengthError();
+            ThrowBadArrayNewLength();
         }
 
         ulong size = _Count * 24;
@@ -1275,7 +1275,7 @@ partial class Module1
         }
         else if (size != 0L)
         {
-            memory = Allocate(size);
+            memory = @new(size);
         }
         else
         {
@@ -1292,7 +1292,7 @@ partial class Module1
 
     internal unsafe static st_RContourPointData* CopyContourRange(NativeBlock24W* p, st_RContourPointData* _First, st_RContourPointData* _Last, st_RContourPointData* _Dest)
     {
-        st_RContourPointData* t = UninitializedCopyContourAlt(_First, _Last, _Dest, (ContourDataAllocator*)p);
+        st_RContourPointData* t = UninitializedCopyContour(_First, _Last, _Dest, (ContourDataAllocator*)p);
         return t;
     }
 

@@ -8,10 +8,6 @@ internal partial class Module1
 {
     #region STL
 
-    [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
-    [SuppressUnmanagedCodeSecurity]
-    internal static extern unsafe void delete(void* p0, ulong p1);
-
     internal static unsafe void delete(void* A_0, void* A_1, PlacementTagOwnerA.__clr_placement_new_t A_2)
     {
     }
@@ -37,7 +33,7 @@ internal partial class Module1
 
     internal static double AbsoluteValue(double value)
     {
-        return fabs(value);
+        return AbsDouble(value);
     }
 
     #endregion
@@ -123,7 +119,7 @@ internal partial class Module1
 
     internal static unsafe void AssignUmElement(Std.AllocatorRefJ* allocator, Std.ElementRefUm* target, Std.ElementRefUm* source)
     {
-        CopyUmElement(target, source);
+        CopyUoElement(target, source);
     }
 
     internal static unsafe void AssignXtPointer(Std.PairHeadRef** target, Std.PairHeadRef** source)
@@ -153,7 +149,7 @@ internal partial class Module1
 
     internal static unsafe void AssignUiElement(Std.AllocatorRefO* allocator, Std.VectorBase* target, Std.VectorBase* source)
     {
-        CopyUiElement(target, source);
+        CopyUoElement(target, source);
     }
 
     internal static unsafe void AssignAbvPointer(Std.VectorRef** target, Std.VectorRef** source)
@@ -188,7 +184,7 @@ internal partial class Module1
 
     internal static unsafe void AssignLoopElement(Std.Loop3DAllocator* allocator, st_RData_Loop3D* target, st_RData_Loop3D* source)
     {
-        CopyVi((Std.NativeBlock24U*)target, (Std.NativeBlock24U*)source);
+        AssignPointVector((Std.NativeBlock24U*)target, (Std.NativeBlock24U*)source);
     }
 
     internal static unsafe st_RContourPointData* ReturnContourPoint(st_RContourPointData* arg)
@@ -223,7 +219,7 @@ internal partial class Module1
 
     internal static unsafe void AssignBoltDataElement(Std.BoltAllocator* allocator, st_RBoltData* target, st_RBoltData* source)
     {
-        MoveBoltData(target, source);
+        CopyBoltData(target, source);
     }
 
     internal static unsafe uint* ReturnUintPointer(uint* arg)
@@ -248,7 +244,7 @@ internal partial class Module1
 
     internal static unsafe st_RData_Loop3D* CopyLoop3D(st_RData_Loop3D* self, st_RData_Loop3D* source)
     {
-        CopyVi((Std.NativeBlock24U*)self, (Std.NativeBlock24U*)source);
+        AssignPointVector((Std.NativeBlock24U*)self, (Std.NativeBlock24U*)source);
         return self;
     }
 
@@ -505,7 +501,7 @@ internal partial class Module1
 
     internal static unsafe void AssignXcValue(Std.EntryAllocator* allocator, Std.ValueRef* target, Std.ValueRef* source)
     {
-        CopyXcValue(target, source);
+        CopyUoElement(target, source);
     }
 
     internal static unsafe void AssignXpPointer(Std.EntryRef** target, Std.EntryRef** source)
@@ -567,33 +563,33 @@ internal partial class Module1
 
     internal static unsafe NativeLayouts.CModelRxObject* QueryPhaseRxObject(NativeLayouts.CModelPhase* phase, NativeLayouts.CModelRxClass* protocolClass)
     {
-        return QueryPhaseBaseRxObject(phase, protocolClass);
+        return QueryRxObject(phase, protocolClass);
     }
 
     internal static unsafe int GetPhaseNumber(NativeLayouts.CModelPhase* phase)
     {
-        return GetPhaseImpl((TextureSlot*)GetObjectImplHandle((NativeLayouts.CModelObject*)phase)).m_TPhase.PhaseNumber;
+        return GetPhaseImpl((TextureSlot*)GetImplementationHandle((NativeLayouts.CModelObject*)phase)).m_TPhase.PhaseNumber;
     }
 
     internal static unsafe void SetPhaseNumber(NativeLayouts.CModelPhase* phase, int value)
     {
-        GetPhaseImpl((TextureSlot*)GetObjectImplHandle((NativeLayouts.CModelObject*)phase)).m_TPhase.PhaseNumber = value;
+        GetPhaseImpl((TextureSlot*)GetImplementationHandle((NativeLayouts.CModelObject*)phase)).m_TPhase.PhaseNumber = value;
     }
 
     internal static unsafe int GetIsCurrentPhase(NativeLayouts.CModelPhase* phase)
     {
-        return GetPhaseImpl((TextureSlot*)GetObjectImplHandle((NativeLayouts.CModelObject*)phase)).m_TPhase.IsCurrentPhase;
+        return GetPhaseImpl((TextureSlot*)GetImplementationHandle((NativeLayouts.CModelObject*)phase)).m_TPhase.IsCurrentPhase;
     }
 
     internal static unsafe void SetIsCurrentPhase(NativeLayouts.CModelPhase* phase, int value)
     {
-        GetPhaseImpl((TextureSlot*)GetObjectImplHandle((NativeLayouts.CModelObject*)phase)).m_TPhase.IsCurrentPhase = value;
+        GetPhaseImpl((TextureSlot*)GetImplementationHandle((NativeLayouts.CModelObject*)phase)).m_TPhase.IsCurrentPhase = value;
     }
 
     internal static unsafe void SetPhase(NativeLayouts.CModelPhase* phase, void* value)
     {
         Dynamic.Tekla.Structures.Model.Phase managedPhase = ResolvePhaseHandle((ItemSlot*)value);
-        GetPhaseImpl((TextureSlot*)GetObjectImplHandle((NativeLayouts.CModelObject*)phase)).m_TPhase = managedPhase;
+        GetPhaseImpl((TextureSlot*)GetImplementationHandle((NativeLayouts.CModelObject*)phase)).m_TPhase = managedPhase;
     }
 
     [SecuritySafeCritical]
@@ -630,7 +626,7 @@ internal partial class Module1
 
     internal static unsafe NativeLayouts.CModelRxObject* QueryPolyBeamRxObject(NativeLayouts.CModelPolyBeam* beam, NativeLayouts.CModelRxClass* protocolClass)
     {
-        return QueryPolyBeamBaseRxObject(beam, protocolClass);
+        return GetRxObject((NativeLayouts.CModelPart*)beam, protocolClass);
     }
 
     [SecuritySafeCritical]
@@ -648,7 +644,7 @@ internal partial class Module1
 
     internal static unsafe void StorePoint3d(Std.NativeBlock24D* self, CGEO.CGeoPoint3d* value)
     {
-        StorePoint3dCore(self, value);
+        Point3dVectorSwapCore(self, value);
     }
 
     #endregion
@@ -667,7 +663,7 @@ internal partial class Module1
 
     internal static unsafe NativeLayouts.CModelRxObject* QueryPolygonWeldRxObject(NativeLayouts.CModelPolygonWeld* weld, NativeLayouts.CModelRxClass* protocolClass)
     {
-        return QueryPolygonWeldBaseRxObject(weld, protocolClass);
+        return GetBaseWeldObject((NativeLayouts.CModelBaseWeld*)weld, protocolClass);
     }
 
     internal static unsafe LevelSlot* SetLogicalWeldHandle(LevelSlot* slot, Dynamic.Tekla.Structures.Model.LogicalWeld weld)
@@ -697,7 +693,7 @@ internal partial class Module1
     internal static unsafe NativeLayouts.NativeBlob18* AssignLogicalWeld(NativeLayouts.NativeBlob18* self, NativeLayouts.NativeBlob18* source)
     {
         NativeLayouts.CModelLogicalWeld* weld = *(NativeLayouts.CModelLogicalWeld**)source;
-        AttachLogicalWeld(self, weld);
+        fxv(self, weld);
         return self;
     }
 
@@ -722,73 +718,73 @@ internal partial class Module1
 
     internal static unsafe NativeLayouts.CModelRxObject* QueryPositionRxObject(NativeLayouts.CModelPosition* position, NativeLayouts.CModelRxClass* protocolClass)
     {
-        return QueryPositionBaseRxObject(position, protocolClass);
+        return QueryRxObject(position, protocolClass);
     }
 
     internal static unsafe double GetPlaneOffset(NativeLayouts.CModelPosition* position)
     {
-        return GetPositionImpl((SkinSlot*)GetObjectImplHandle((NativeLayouts.CModelObject*)position)).m_TPosition.PlaneOffset;
+        return GetPositionImpl((SkinSlot*)GetImplementationHandle((NativeLayouts.CModelObject*)position)).m_TPosition.PlaneOffset;
     }
 
     internal static unsafe void SetPlaneOffset(NativeLayouts.CModelPosition* position, double value)
     {
-        GetPositionImpl((SkinSlot*)GetObjectImplHandle((NativeLayouts.CModelObject*)position)).m_TPosition.PlaneOffset = value;
+        GetPositionImpl((SkinSlot*)GetImplementationHandle((NativeLayouts.CModelObject*)position)).m_TPosition.PlaneOffset = value;
     }
 
     internal static unsafe double GetDepthOffset(NativeLayouts.CModelPosition* position)
     {
-        return GetPositionImpl((SkinSlot*)GetObjectImplHandle((NativeLayouts.CModelObject*)position)).m_TPosition.DepthOffset;
+        return GetPositionImpl((SkinSlot*)GetImplementationHandle((NativeLayouts.CModelObject*)position)).m_TPosition.DepthOffset;
     }
 
     internal static unsafe void SetDepthOffset(NativeLayouts.CModelPosition* position, double value)
     {
-        GetPositionImpl((SkinSlot*)GetObjectImplHandle((NativeLayouts.CModelObject*)position)).m_TPosition.DepthOffset = value;
+        GetPositionImpl((SkinSlot*)GetImplementationHandle((NativeLayouts.CModelObject*)position)).m_TPosition.DepthOffset = value;
     }
 
     internal static unsafe double GetRotationOffset(NativeLayouts.CModelPosition* position)
     {
-        return GetPositionImpl((SkinSlot*)GetObjectImplHandle((NativeLayouts.CModelObject*)position)).m_TPosition.RotationOffset;
+        return GetPositionImpl((SkinSlot*)GetImplementationHandle((NativeLayouts.CModelObject*)position)).m_TPosition.RotationOffset;
     }
 
     internal static unsafe void SetRotationOffset(NativeLayouts.CModelPosition* position, double value)
     {
-        GetPositionImpl((SkinSlot*)GetObjectImplHandle((NativeLayouts.CModelObject*)position)).m_TPosition.RotationOffset = value;
+        GetPositionImpl((SkinSlot*)GetImplementationHandle((NativeLayouts.CModelObject*)position)).m_TPosition.RotationOffset = value;
     }
 
     internal static unsafe NativeLayouts.CModelPosition.PlaneEnum GetPlane(NativeLayouts.CModelPosition* position)
     {
-        return (NativeLayouts.CModelPosition.PlaneEnum)GetPositionImpl((SkinSlot*)GetObjectImplHandle((NativeLayouts.CModelObject*)position)).m_TPosition.Plane;
+        return (NativeLayouts.CModelPosition.PlaneEnum)GetPositionImpl((SkinSlot*)GetImplementationHandle((NativeLayouts.CModelObject*)position)).m_TPosition.Plane;
     }
 
     internal static unsafe void SetPlane(NativeLayouts.CModelPosition* position, NativeLayouts.CModelPosition.PlaneEnum value)
     {
-        GetPositionImpl((SkinSlot*)GetObjectImplHandle((NativeLayouts.CModelObject*)position)).m_TPosition.Plane = (Dynamic.Tekla.Structures.Model.Position.PlaneEnum)value;
+        GetPositionImpl((SkinSlot*)GetImplementationHandle((NativeLayouts.CModelObject*)position)).m_TPosition.Plane = (Dynamic.Tekla.Structures.Model.Position.PlaneEnum)value;
     }
 
     internal static unsafe NativeLayouts.CModelPosition.DepthEnum GetDepth(NativeLayouts.CModelPosition* position)
     {
-        return (NativeLayouts.CModelPosition.DepthEnum)GetPositionImpl((SkinSlot*)GetObjectImplHandle((NativeLayouts.CModelObject*)position)).m_TPosition.Depth;
+        return (NativeLayouts.CModelPosition.DepthEnum)GetPositionImpl((SkinSlot*)GetImplementationHandle((NativeLayouts.CModelObject*)position)).m_TPosition.Depth;
     }
 
     internal static unsafe void SetDepth(NativeLayouts.CModelPosition* position, NativeLayouts.CModelPosition.DepthEnum value)
     {
-        GetPositionImpl((SkinSlot*)GetObjectImplHandle((NativeLayouts.CModelObject*)position)).m_TPosition.Depth = (Dynamic.Tekla.Structures.Model.Position.DepthEnum)value;
+        GetPositionImpl((SkinSlot*)GetImplementationHandle((NativeLayouts.CModelObject*)position)).m_TPosition.Depth = (Dynamic.Tekla.Structures.Model.Position.DepthEnum)value;
     }
 
     internal static unsafe NativeLayouts.CModelPosition.RotationEnum GetRotation(NativeLayouts.CModelPosition* position)
     {
-        return (NativeLayouts.CModelPosition.RotationEnum)GetPositionImpl((SkinSlot*)GetObjectImplHandle((NativeLayouts.CModelObject*)position)).m_TPosition.Rotation;
+        return (NativeLayouts.CModelPosition.RotationEnum)GetPositionImpl((SkinSlot*)GetImplementationHandle((NativeLayouts.CModelObject*)position)).m_TPosition.Rotation;
     }
 
     internal static unsafe void SetRotation(NativeLayouts.CModelPosition* position, NativeLayouts.CModelPosition.RotationEnum value)
     {
-        GetPositionImpl((SkinSlot*)GetObjectImplHandle((NativeLayouts.CModelObject*)position)).m_TPosition.Rotation = (Dynamic.Tekla.Structures.Model.Position.RotationEnum)value;
+        GetPositionImpl((SkinSlot*)GetImplementationHandle((NativeLayouts.CModelObject*)position)).m_TPosition.Rotation = (Dynamic.Tekla.Structures.Model.Position.RotationEnum)value;
     }
 
     internal static unsafe void SetPositionStruct(NativeLayouts.CModelPosition* position, void* value)
     {
-        Dynamic.Tekla.Structures.Model.Position managedPosition = ResolvePositionHandle((CardSlot*)value);
-        GetPositionImpl((SkinSlot*)GetObjectImplHandle((NativeLayouts.CModelObject*)position)).m_TPosition = managedPosition;
+        Dynamic.Tekla.Structures.Model.Position managedPosition = GetPositionNative((CardSlot*)value);
+        GetPositionImpl((SkinSlot*)GetImplementationHandle((NativeLayouts.CModelObject*)position)).m_TPosition = managedPosition;
     }
 
     [SecuritySafeCritical]
@@ -825,13 +821,13 @@ internal partial class Module1
 
     internal static unsafe NativeLayouts.CModelRxObject* QueryProfileRxObject(NativeLayouts.CModelProfile* profile, NativeLayouts.CModelRxClass* protocolClass)
     {
-        return QueryProfileBaseRxObject(profile, protocolClass);
+        return QueryRxObject(profile, protocolClass);
     }
 
     internal static unsafe void SetProfileStruct(NativeLayouts.CModelProfile* profile, void* value)
     {
         Dynamic.Tekla.Structures.Model.Profile managedProfile = ResolveProfileHandle((PlaySlot*)value);
-        GetProfileImpl((RigSlot*)GetObjectImplHandle((NativeLayouts.CModelObject*)profile)).m_TProfile = managedProfile;
+        GetProfileImpl((RigSlot*)GetImplementationHandle((NativeLayouts.CModelObject*)profile)).m_TProfile = managedProfile;
     }
 
     [SecuritySafeCritical]
@@ -878,7 +874,7 @@ internal partial class Module1
 
     internal static unsafe NativeLayouts.CModelRxObject* QueryHudRxObject(NativeLayouts.CModelRxClass* rxClass, NativeLayouts.CModelRxClass* protocolClass)
     {
-        return QueryRxClassBaseRxObject(rxClass, protocolClass);
+        return QueryRxObject(rxClass, protocolClass);
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
@@ -906,7 +902,7 @@ internal partial class Module1
 
     internal static unsafe void ClearListHead(Std.NativeBlock24E* list)
     {
-        ReleaseListHead(list);
+        OrphanAllPoint3dIteratorsCore(list);
     }
 
     internal static unsafe NativeLayouts.CModelRxClass* GetRxClassFromPointer(NativeLayouts.NativeBlob30* pointer)
@@ -961,7 +957,7 @@ internal partial class Module1
     {
         if (count > 256204778801521550ul)
         {
-            ThrowLengthError();
+            ThrowBadArrayNewLength();
         }
         ulong bytes = count * 72ul;
         void* memory;
@@ -1025,7 +1021,7 @@ internal partial class Module1
     internal static unsafe NativeLayouts.CModelRxObjectPtr* CopyRxObjectPtr(NativeLayouts.CModelRxObjectPtr* self, NativeLayouts.CModelRxObjectPtr* source)
     {
         *(NativeLayouts.CModelRxObject**)self = *(NativeLayouts.CModelRxObject**)source;
-        AddRefRxObjectPtr(self);
+        AddReference(self);
         return self;
     }
 

@@ -16,3 +16,24 @@ internal struct CursorHandle { }
 internal struct FlagSlot { }
 internal struct ModuleHandle { }
 internal struct PoolHandle { }
+internal struct NodeSlot { }
+internal struct StageSlot { }
+internal struct gxMiContext
+{
+    internal struct MultiBoxInfo { }
+    internal struct MultiHInfo { }
+}
+internal struct SquadSlot { }
+internal struct aw
+{
+    internal struct __clr_placement_new_t { }
+}
+internal struct LayerSlot { }
+internal struct TileSlot { }
+internal struct PathSlot { }
+internal struct EdgeSlot { }
+internal struct ColorSlot { }
+internal struct FrameSlot { }
+internal struct GroupSlot { }
+internal struct ItemSlot { }
+internal struct RoundSlot { }

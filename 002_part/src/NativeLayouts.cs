@@ -34,6 +34,33 @@ namespace NativeLayouts
             PANEL = 2,
         }
     }
+    internal struct CModelPosition
+    {
+        /// <summary>The position in the work plane, with the host's values.</summary>
+        internal enum PlaneEnum
+        {
+            MIDDLE = 0,
+            LEFT = 1,
+            RIGHT = 2,
+        }
+
+        /// <summary>The rotation, with the host's values.</summary>
+        internal enum RotationEnum
+        {
+            FRONT = 0,
+            TOP = 1,
+            BACK = 2,
+            BELOW = 3,
+        }
+
+        /// <summary>The position in depth, with the host's values.</summary>
+        internal enum DepthEnum
+        {
+            MIDDLE = 0,
+            FRONT = 1,
+            BEHIND = 2,
+        }
+    }
     internal struct AssemblyHandle { }
     internal struct BaseComponentHandle { }
     internal struct BaseWeldHandle { }
@@ -65,7 +92,6 @@ namespace NativeLayouts
     internal struct CModelPart { }
     internal struct CModelPolyBeam { }
     internal struct CModelPolygonWeld { }
-    internal struct CModelPosition { }
     internal struct CModelRxClass { }
     internal struct CModelRxObject { }
     internal struct CModelRxObjectPtr { }
@@ -103,4 +129,12 @@ namespace NativeLayouts
     internal struct NativeBlob30 { }
     internal struct NativeBlob31 { }
     internal struct NativeBlob35 { }
+    internal struct CModelMaterial { }
+    internal struct NativeBlob32 { }
+    internal struct CModelLoop { }
+    internal struct CModelView { }
+    internal struct CModelPhase { }
+    internal struct NativeBlob34 { }
+    internal struct CModelProfile { }
+    internal struct hj { }
 }

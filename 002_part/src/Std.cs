@@ -2,6 +2,17 @@
 // iterators. Opaque: the functions reach them through raw offsets.
 namespace Std
 {
+    /// <summary>A vector&lt;bool&gt; iterator: the 32-bit word and the bit within it.</summary>
+    internal struct Native16Block42
+    {
+        internal unsafe uint* Word;
+        internal ulong Bit;
+    }
+    internal struct Native16Block44
+    {
+        internal unsafe uint* Word;
+        internal ulong Bit;
+    }
     internal struct StringValue
     {
         internal struct _Bxty { }
@@ -62,7 +73,6 @@ namespace Std
     internal struct PortHandle { }
     internal struct QueueHandle { }
     internal struct RegionHandle { }
-    internal struct RoundSlot { }
     internal struct RouteSlot { }
     internal struct SocketHandle { }
     internal struct StateSlot { }
@@ -84,4 +94,148 @@ namespace Std
     internal struct TurnSlot { }
     internal struct Native24Block32 { }
     internal struct StdBlob09 { }
+    internal struct ValueRef { }
+    internal struct BoxInfoRange { }
+    internal struct StdBlob78 { }
+    internal struct TreeNodeRef { }
+    internal struct Native72Block01 { }
+    internal struct AllocatorRefI { }
+    internal struct Native16Block37 { }
+    internal struct Native16Block27 { }
+    internal struct NativeBlock24Q { }
+    internal struct SetHandle { }
+    internal struct AguRef { }
+    internal struct StdBlob26 { }
+    internal struct Loop3DAllocatorRef { }
+    internal struct AllocatorRefM { }
+    internal struct sp { }
+    internal struct Native24Block13 { }
+    internal struct StdBlob33 { }
+    internal struct NativeBlock24L { }
+    internal struct _One_then_variadic_args_t { }
+    internal struct AgtRef { }
+    internal struct StdBlob34 { }
+    internal struct _Iterator_base0 { }
+    internal struct StdBlob87 { }
+    internal struct ReturnRefYz { }
+    internal struct IntAllocator { }
+    internal struct EntryRef { }
+    internal struct ReturnRefZa { }
+    internal struct AllocatorRefJ { }
+    internal struct Native16Block40 { }
+    internal struct Loop3DAllocator { }
+    internal struct NativeBlock24U { }
+    internal struct EntryAllocator { }
+    internal struct IteratorRef { }
+    internal struct CastRange { }
+    internal struct BoltAllocator { }
+    internal struct StdBlob19 { }
+    internal struct Native8Block15 { }
+    internal struct Native16Block32 { }
+    internal struct StdBlob36 { }
+    internal struct NativeBlock24S { }
+    internal struct ListHandle2 { }
+    internal struct NativeBlock24P { }
+    internal struct ListBase2 { }
+    internal struct NativeBlock40C { }
+    internal struct PairHeadRef { }
+    internal struct VectorRef { }
+    internal struct ListBase { }
+    internal struct HInfoRange { }
+    internal struct AllocatorRefO { }
+    internal struct Native72Block02 { }
+    internal struct StdBlob59 { }
+    internal struct BufferHandle { }
+    internal struct NativeBlock24AI { }
+    internal struct NodeHandle { }
+    internal struct ContainerRef { }
+    internal struct ListNodeAgm { }
+    internal struct NativeBlock40A { }
+    internal struct VectorBase { }
+    internal struct IntRange { }
+    internal struct ElementRefUm { }
+    internal struct NativeBlock24E { }
+    internal struct AgpRef { }
+    internal struct TreeBase
+    {
+        internal struct _Copy_tag { }
+    }
+    internal struct NativeBlock40D { }
+    internal struct NativeBlock32C { }
+    internal struct st_GeoPoint3d { }
+    internal struct CModelFace { }
+    internal struct ArrayAllocator { }
+    internal struct st_typicalLine { }
+    internal struct ContourDataAllocator { }
+    internal struct NodeList2 { }
+    internal struct Native16Block31 { }
+    internal struct TypicalLineAllocator { }
+    internal struct MeshSlot { }
+    internal struct PlacementTagOwnerA
+    {
+        internal struct __clr_placement_new_t { }
+    }
+    internal struct DeckSlot { }
+    internal struct NativeBlock24X { }
+    internal struct IteratorPair4 { }
+    internal struct NativeList3 { }
+    internal struct RigSlot { }
+    internal struct CModelTransformationPlane { }
+    internal struct NativeBlock24C { }
+    internal struct StdBlob38 { }
+    internal struct st_RData_Loop3D { }
+    internal struct NativeOwnerPtr { }
+    internal struct StdBlob39 { }
+    internal struct StdBlob53 { }
+    internal struct ShaderSlot { }
+    internal struct TextureSlot { }
+    internal struct NativeBlock24AG { }
+    internal struct PlacementTagOwnerB
+    {
+        internal struct __clr_placement_new_t { }
+    }
+    internal struct NativeBlock24J { }
+    internal struct StdBlob23 { }
+    internal struct em_view_vector { }
+    internal struct st_RBoltData { }
+    internal struct NodeList1 { }
+    internal struct PlaySlot { }
+    internal struct Native8Block07 { }
+    internal struct IteratorPair1 { }
+    internal struct AllocatorRefS { }
+    internal struct LevelSlot { }
+    internal struct NativeBlock24AC { }
+    internal struct CModelSolid { }
+    internal struct NativeList1 { }
+    internal struct StdBlob69 { }
+    internal struct NativeBlock24W { }
+    internal struct NativeList2 { }
+    internal struct st_RData_Face3D { }
+    internal struct StdBlob41 { }
+    internal struct NativeBlock24Y { }
+    internal struct StdBlob62 { }
+    internal struct st_RContourPointData { }
+    internal struct StdBlob54 { }
+    internal struct Face3DAllocator { }
+    internal struct IteratorPair3 { }
+    internal struct SkinSlot { }
+    internal struct StdBlob61 { }
+    internal struct StdBlob42 { }
+    internal struct ElementValue { }
+    internal struct IteratorPair2 { }
+    internal struct MaterialSlot { }
+    internal struct NativeList4 { }
+    internal struct CModelDeformingData { }
+    internal struct NativeBlock24V { }
+    internal struct StdBlob67 { }
+    internal struct Native32Block01 { }
+    internal struct st_RPartData_3D { }
+    internal struct StdBlob49 { }
+    internal struct StdBlob17 { }
+    internal struct StdBlob40 { }
+    internal struct StdBlob44 { }
+    internal struct CModelTransfPlaneOperator { }
+    internal struct Native16Block39 { }
+    internal struct NativeBlock24I { }
+    internal struct Native8Block14 { }
 }

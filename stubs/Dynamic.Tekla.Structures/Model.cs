@@ -26,6 +26,7 @@ namespace Dynamic.Tekla.Structures.Model
 
     public abstract class Object
     {
+        public Identifier Identifier { get; set; } = new Identifier();
     }
 
     public abstract class ModelObject : Object
@@ -156,13 +157,71 @@ namespace Dynamic.Tekla.Structures.Model
 
     public class Position
     {
+        public enum PlaneEnum
+        {
+            MIDDLE = 0,
+            LEFT = 1,
+            RIGHT = 2,
+        }
+
+        public enum RotationEnum
+        {
+            FRONT = 0,
+            TOP = 1,
+            BACK = 2,
+            BELOW = 3,
+        }
+
+        public enum DepthEnum
+        {
+            MIDDLE = 0,
+            FRONT = 1,
+            BEHIND = 2,
+        }
+
+        public PlaneEnum Plane { get; set; }
+
+        public double PlaneOffset { get; set; }
+
+        public DepthEnum Depth { get; set; }
+
+        public double DepthOffset { get; set; }
+
+        public RotationEnum Rotation { get; set; }
+
+        public double RotationOffset { get; set; }
     }
 
     public class Offset
     {
+        public double Dx { get; set; }
+
+        public double Dy { get; set; }
+
+        public double Dz { get; set; }
     }
 
     public class NumberingSeries
+    {
+        public int StartNumber { get; set; }
+    }
+
+    public class Phase
+    {
+        public int PhaseNumber { get; set; }
+
+        public int IsCurrentPhase { get; set; }
+    }
+
+    public class Material
+    {
+    }
+
+    public class Profile
+    {
+    }
+
+    public class Solid
     {
     }
 }
