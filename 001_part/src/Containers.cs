@@ -247,3 +247,18 @@ internal partial class Module1
         memset(vector, 0, 24);
     }
 }
+
+internal partial class Module1
+{
+    /// <summary>The aligned allocation path for large blocks: the same allocator, no alignment header.</summary>
+    internal static unsafe void* AllocateAligned(ulong bytes)
+    {
+        return @new(bytes);
+    }
+
+    /// <summary>Thrown when an element count is too large for a container's storage.</summary>
+    internal static void ThrowBadArrayNewLength()
+    {
+        throw new OverflowException("bad array new length: the element count is too large for the container");
+    }
+}

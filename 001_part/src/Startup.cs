@@ -7,5 +7,7 @@ internal partial class Module1
     [ModuleInitializer]
     internal static void Start()
     {
+        CDrawing.Module1.InitializeModules();
+        CreateDrawingHandler();
     }
 }

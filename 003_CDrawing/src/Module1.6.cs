@@ -43,7 +43,7 @@ partial class Module1
 
     internal static unsafe CTMD.CDrawingRxObject* StraightDimensionSetQueryX(CTMD.CDrawingStraightDimensionSet* h, CTMD.CDrawingRxClass* protocolClass)
     {
-        return qtf(h, protocolClass);
+        return QueryDrawingRxObject(h, protocolClass);
     }
 
     internal static unsafe void SetStraightDimensionSetFreePlacing(CTMD.CDrawingStraightDimensionSet* h)
@@ -93,7 +93,7 @@ partial class Module1
 
     internal static unsafe CTMD.CDrawingRxObject* TextQueryX(CTMD.CDrawingText* h, CTMD.CDrawingRxClass* protocolClass)
     {
-        return qwp(h, protocolClass);
+        return QueryDrawingRxObject(h, protocolClass);
     }
 
     internal static unsafe CGEO.CGeoPoint2d* GetTextMarkPosition(CTMD.CDrawingText* h, CGEO.CGeoPoint2d* result)
@@ -132,7 +132,7 @@ partial class Module1
 
     internal static unsafe CTMD.CDrawingRxObject* ViewQueryX(CTMD.CDrawingView* h, CTMD.CDrawingRxClass* protocolClass)
     {
-        return rfc(h, protocolClass);
+        return CDrawing.Module1.rrn((CTMD.CDrawingViewBase*)h, protocolClass);
     }
 
     internal static unsafe void SetViewTags(CTMD.CDrawingView* h, [MarshalAs(UnmanagedType.U1)] bool bIsSectionView)

@@ -1,23 +1,291 @@
-// Stand-in for the Tekla Structures host: the drawing objects (Dynamic.Tekla.Structures.Drawing).
+// Stand-in for the Tekla Structures host: the drawing objects (Dynamic.Tekla.Structures.Drawing) and
+// the drawing handler (Dynamic.Tekla.Structures.Drawing.UI for its object selector). The classes
+// follow the host's drawing class hierarchy; ElementBase and Frame derive from DatabaseObject here,
+// as the library holds every drawing object as one. Objects keep their state in memory;
+// Insert/Modify/Select/Delete work on an in-memory store of inserted objects.
+using System.Collections.Generic;
+using Dynamic.Tekla.Structures.Geometry3d;
+
 namespace Dynamic.Tekla.Structures.Drawing
 {
     public abstract class DatabaseObject
     {
+        private static readonly Dictionary<DatabaseObject, int> Store = new Dictionary<DatabaseObject, int>();
+
+        /// <summary>How often the stored object was modified; -1 when it is not in the store.</summary>
+        public int Revision => Store.TryGetValue(this, out int revision) ? revision : -1;
+
+        public bool Insert() => Store.TryAdd(this, 0);
+
+        public bool Modify()
+        {
+            if (!Store.ContainsKey(this))
+            {
+                return false;
+            }
+            Store[this]++;
+            return true;
+        }
+
+        public bool Select() => Store.ContainsKey(this);
+
+        public bool Delete() => Store.Remove(this);
     }
 
     public abstract class DrawingObject : DatabaseObject
     {
     }
 
+    public class ModelObject : DrawingObject
+    {
+    }
+
     public abstract class MarkBase : DrawingObject
     {
+        private readonly int modelObjectId;
+
+        protected MarkBase(int modelObjectId)
+        {
+            this.modelObjectId = modelObjectId;
+        }
+
+        public Point InsertionPoint { get; set; } = new Point();
+
+        public bool FixedPlacing { get; private set; }
+
+        public int PlacingType { get; private set; }
+
+        public int FrameType { get; private set; }
+
+        public int FrameColor { get; private set; }
+
+        private int preferredPlacingType;
+
+        public int GetModelObjId() => modelObjectId;
+
+        public void SetFixedPlacing(bool isFixed) => FixedPlacing = isFixed;
+
+        public void SetPlacingType(int placingType) => PlacingType = placingType;
+
+        public void SetPreferredPlacingType(int placingType) => preferredPlacingType = placingType;
+
+        public int GetPreferredPlacingType() => preferredPlacingType;
+
+        public void GetMarkPositon(ref Point position) => position = new Point(InsertionPoint.X, InsertionPoint.Y, InsertionPoint.Z);
+
+        public int GetFrameType() => FrameType;
+
+        public int GetFrameColor() => FrameColor;
+
+        public void SetFrameType(int frameType) => FrameType = frameType;
+
+        public void SetFrameColor(int frameColor) => FrameColor = frameColor;
     }
 
     public class Mark : MarkBase
     {
+        public Mark()
+            : this(0)
+        {
+        }
+
+        public Mark(int modelObjectId)
+            : base(modelObjectId)
+        {
+        }
+
+        /// <summary>The mark's content: its property elements.</summary>
+        public List<string> Content { get; } = new List<string>();
+
+        public int ArrowheadType { get; private set; }
+
+        public void ClearContext() => Content.Clear();
+
+        public void SetArrowHeadType(int arrowheadType) => ArrowheadType = arrowheadType;
     }
 
-    public class ModelObject : DrawingObject
+    public class MarkSet : MarkBase
+    {
+        public MarkSet(int modelObjectId)
+            : base(modelObjectId)
+        {
+        }
+    }
+
+    public class LevelMark : DrawingObject
+    {
+    }
+
+    public class Text : DrawingObject
+    {
+        public Point InsertionPoint { get; set; } = new Point();
+
+        private int frameType;
+
+        public void GetMarkPostion(ref Point position) => position = new Point(InsertionPoint.X, InsertionPoint.Y, InsertionPoint.Z);
+
+        public int GetFrameType() => frameType;
+
+        public void SetFrameType(int type) => frameType = type;
+    }
+
+    public abstract class ViewBase : DrawingObject
+    {
+        protected ViewBase(double width, double height)
+        {
+            Width = width;
+            Height = height;
+        }
+
+        public double Width { get; protected set; }
+
+        public double Height { get; protected set; }
+
+        /// <summary>The lines and texts drawn in the view.</summary>
+        public List<string> Lines { get; } = new List<string>();
+
+        public List<string> Texts { get; } = new List<string>();
+
+        public void ClearViewLineAndText()
+        {
+            Lines.Clear();
+            Texts.Clear();
+        }
+    }
+
+    public class View : ViewBase
+    {
+        public View(double width, double height)
+            : base(width, height)
+        {
+        }
+
+        public double Scale { get; set; } = 1;
+
+        public bool ViewTags { get; private set; }
+
+        public bool CutParts { get; private set; } = true;
+
+        public bool FixedPlacing { get; private set; }
+
+        public bool PartOutline { get; private set; }
+
+        /// <summary>The parts drawn in the view, each with its extent (width and height).</summary>
+        public List<Size> Parts { get; } = new List<Size>();
+
+        public void SetViewTags(bool isSectionView) => ViewTags = isSectionView;
+
+        public void CancelCutParts() => CutParts = false;
+
+        /// <summary>Fits the view's frame around its parts.</summary>
+        public void FrameFitting()
+        {
+            Width = 0;
+            Height = 0;
+            foreach (Size part in Parts)
+            {
+                Width = System.Math.Max(Width, part.Width);
+                Height = System.Math.Max(Height, part.Height);
+            }
+        }
+
+        public void SetFixedViewPlacing(bool isFixed) => FixedPlacing = isFixed;
+
+        public void DeleteLines() => Lines.Clear();
+
+        public void ClearView()
+        {
+            ClearViewLineAndText();
+            Parts.Clear();
+        }
+
+        public void SetPartOutLine() => PartOutline = true;
+    }
+
+    public class ContainerView : ViewBase
+    {
+        public ContainerView(double width, double height)
+            : base(width, height)
+        {
+        }
+    }
+
+    public abstract class DimensionBase : DrawingObject
+    {
+    }
+
+    public class StraightDimension : DimensionBase
+    {
+    }
+
+    public class RadiusDimension : DimensionBase
+    {
+    }
+
+    public abstract class DimensionSetBase : DrawingObject
+    {
+    }
+
+    public class DimensionSetBaseAttributes
+    {
+        public enum Placings
+        {
+            Fixed,
+            Free,
+        }
+
+        public class PlacingAttributes
+        {
+            public Placings Placing { get; set; } = Placings.Fixed;
+        }
+
+        public PlacingAttributes Placing { get; } = new PlacingAttributes();
+    }
+
+    public class StraightDimensionSet : DimensionSetBase
+    {
+        public DimensionSetBaseAttributes Attributes { get; } = new DimensionSetBaseAttributes();
+
+        public double Distance { get; set; }
+    }
+
+    public abstract class SectionMarkBase : DrawingObject
+    {
+    }
+
+    public class SectionMark : SectionMarkBase
+    {
+    }
+
+    public abstract class ElementBase : DatabaseObject
+    {
+    }
+
+    public class ContainerElement : ElementBase
+    {
+    }
+
+    public class Size
+    {
+        public Size(double width, double height)
+        {
+            Width = width;
+            Height = height;
+        }
+
+        public double Width { get; set; }
+
+        public double Height { get; set; }
+    }
+
+    public class DrawingHandler
+    {
+    }
+}
+
+namespace Dynamic.Tekla.Structures.Drawing.UI
+{
+    public class DrawingObjectSelector
     {
     }
 }

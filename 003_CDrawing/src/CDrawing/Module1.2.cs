@@ -1,16 +1,13 @@
 using System.Runtime.CompilerServices;
 using System.Security;
 using Dynamic.Tekla.Structures.Drawing;
+using static global::Module1;
 
 namespace CDrawing {
     internal partial class Module1 {
-        [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
-        [SuppressUnmanagedCodeSecurity]
-        internal static extern unsafe void delete(void* p0, ulong p1);
-
         internal static unsafe CTMD.gw* ozg(CTMD.gw* h, CTMD.CDrawingView* pObject) {
             CTMD.gw* k;
-            pau(h, pObject);
+            InitSmartPointer(h, pObject);
             k = h;
             return k;
         }
@@ -25,7 +22,7 @@ namespace CDrawing {
             *(long*)h = 0L;
             CTMD.CDrawingRxObject* k;
             k = (CTMD.CDrawingRxObject*)*(long*)pObject;
-            mxf(h, k);
+            CastInto(h, k, hyo);
 
             return h;
         }
@@ -58,7 +55,7 @@ namespace CDrawing {
             CTMD.fx* k;
             CTMD.CDrawingModelObject* t;
             t = (CTMD.CDrawingModelObject*)*(long*)pObject;
-            reb(h, t);
+            InitSmartPointer(h, t);
             k = h;
             return k;
         }
@@ -393,14 +390,14 @@ namespace CDrawing {
             void* t;
             std.abb* v;
             if (_Count > 384307168202282325ul) {
-                moc();
+                ThrowBadArrayNewLength();
             }
 
             k = _Count * 48ul;
             if (k >= 4096ul) {
-                t = mod(k);
+                t = AllocateAligned(k);
             } else if (k != 0ul) {
-                t = @new(k);
+                t = global::Module1.@new(k);
             } else {
                 t = null;
             }
@@ -411,7 +408,7 @@ namespace CDrawing {
 
         internal static unsafe CTMD.gv* rhz(std.zt* h, CTMD.gv* _First, CTMD.gv* _Last, CTMD.gv* _Dest) {
             CTMD.gv* k;
-            k = rmp(_First, _Last, _Dest, (std.aag*)h);
+            k = (CTMD.gv*)ConstructRange(_First, _Last, _Dest, 8, &MoveReference);
             return k;
         }
 
@@ -420,14 +417,14 @@ namespace CDrawing {
             void* t;
             CTMD.gv* v;
             if (_Count > 2305843009213693951ul) {
-                moc();
+                ThrowBadArrayNewLength();
             }
 
             k = _Count * 8ul;
             if (k >= 4096ul) {
-                t = mod(k);
+                t = AllocateAligned(k);
             } else if (k != 0ul) {
-                t = @new(k);
+                t = global::Module1.@new(k);
             } else {
                 t = null;
             }
@@ -442,7 +439,7 @@ namespace CDrawing {
 
         internal static unsafe CTMD.gr* rii(std.zs* h, CTMD.gr* _First, CTMD.gr* _Last, CTMD.gr* _Dest) {
             CTMD.gr* k;
-            k = rmr(_First, _Last, _Dest, (std.aah*)h);
+            k = (CTMD.gr*)ConstructRange(_First, _Last, _Dest, 8, &MoveReference);
             return k;
         }
 
@@ -451,14 +448,14 @@ namespace CDrawing {
             void* t;
             CTMD.gr* v;
             if (_Count > 2305843009213693951ul) {
-                moc();
+                ThrowBadArrayNewLength();
             }
 
             k = _Count * 8ul;
             if (k >= 4096ul) {
-                t = mod(k);
+                t = AllocateAligned(k);
             } else if (k != 0ul) {
-                t = @new(k);
+                t = global::Module1.@new(k);
             } else {
                 t = null;
             }
@@ -473,7 +470,7 @@ namespace CDrawing {
 
         internal static unsafe CTMD.gl* rir(std.zr* h, CTMD.gl* _First, CTMD.gl* _Last, CTMD.gl* _Dest) {
             CTMD.gl* k;
-            k = rmt(_First, _Last, _Dest, (std.aai*)h);
+            k = (CTMD.gl*)ConstructRange(_First, _Last, _Dest, 8, &MoveReference);
             return k;
         }
 
@@ -482,14 +479,14 @@ namespace CDrawing {
             void* t;
             CTMD.gl* v;
             if (_Count > 2305843009213693951ul) {
-                moc();
+                ThrowBadArrayNewLength();
             }
 
             k = _Count * 8ul;
             if (k >= 4096ul) {
-                t = mod(k);
+                t = AllocateAligned(k);
             } else if (k != 0ul) {
-                t = @new(k);
+                t = global::Module1.@new(k);
             } else {
                 t = null;
             }
@@ -504,7 +501,7 @@ namespace CDrawing {
 
         internal static unsafe CTMD.dc* rja(std.zq* h, CTMD.dc* _First, CTMD.dc* _Last, CTMD.dc* _Dest) {
             CTMD.dc* k;
-            k = rmv(_First, _Last, _Dest, (std.aaj*)h);
+            k = (CTMD.dc*)ConstructRange(_First, _Last, _Dest, 8, &MoveReference);
             return k;
         }
 
@@ -513,14 +510,14 @@ namespace CDrawing {
             void* t;
             CTMD.dc* v;
             if (_Count > 2305843009213693951ul) {
-                moc();
+                ThrowBadArrayNewLength();
             }
 
             k = _Count * 8ul;
             if (k >= 4096ul) {
-                t = mod(k);
+                t = AllocateAligned(k);
             } else if (k != 0ul) {
-                t = @new(k);
+                t = global::Module1.@new(k);
             } else {
                 t = null;
             }
@@ -535,7 +532,7 @@ namespace CDrawing {
 
         internal static unsafe CTMD.gt* rjj(std.zp* h, CTMD.gt* _First, CTMD.gt* _Last, CTMD.gt* _Dest) {
             CTMD.gt* k;
-            k = rmx(_First, _Last, _Dest, (std.aak*)h);
+            k = (CTMD.gt*)ConstructRange(_First, _Last, _Dest, 8, &MoveReference);
             return k;
         }
 
@@ -544,14 +541,14 @@ namespace CDrawing {
             void* t;
             CTMD.gt* v;
             if (_Count > 2305843009213693951ul) {
-                moc();
+                ThrowBadArrayNewLength();
             }
 
             k = _Count * 8ul;
             if (k >= 4096ul) {
-                t = mod(k);
+                t = AllocateAligned(k);
             } else if (k != 0ul) {
-                t = @new(k);
+                t = global::Module1.@new(k);
             } else {
                 t = null;
             }
@@ -566,7 +563,7 @@ namespace CDrawing {
 
         internal static unsafe CTMD.gu* rjs(std.zo* h, CTMD.gu* _First, CTMD.gu* _Last, CTMD.gu* _Dest) {
             CTMD.gu* k;
-            k = rmz(_First, _Last, _Dest, (std.aal*)h);
+            k = (CTMD.gu*)ConstructRange(_First, _Last, _Dest, 8, &MoveReference);
             return k;
         }
 
@@ -575,14 +572,14 @@ namespace CDrawing {
             void* t;
             CTMD.gu* v;
             if (_Count > 2305843009213693951ul) {
-                moc();
+                ThrowBadArrayNewLength();
             }
 
             k = _Count * 8ul;
             if (k >= 4096ul) {
-                t = mod(k);
+                t = AllocateAligned(k);
             } else if (k != 0ul) {
-                t = @new(k);
+                t = global::Module1.@new(k);
             } else {
                 t = null;
             }
@@ -596,7 +593,7 @@ namespace CDrawing {
         }
 
         internal static unsafe void rjw(std.abk* h) {
-            rjx((std.abd*)h);
+            DestroyTree(h, &ReleaseNodeReference);
         }
 
         internal static unsafe std.aag* tha(std.zt* h) {
@@ -606,7 +603,7 @@ namespace CDrawing {
         }
 
         internal static unsafe void rkb(std.zt* h, CTMD.gv* _First, CTMD.gv* _Last, CTMD.gv* _Dest, std.cl __unnamed003) {
-            rnb(_First, _Last, _Dest, (std.aag*)h);
+            ConstructRange(_First, _Last, _Dest, 8, &CopyReference);
         }
 
         internal static unsafe ulong rkd(std.aag* A_0) {
@@ -622,7 +619,7 @@ namespace CDrawing {
         }
 
         internal static unsafe void rke(std.zs* h, CTMD.gr* _First, CTMD.gr* _Last, CTMD.gr* _Dest, std.cl __unnamed003) {
-            rnc(_First, _Last, _Dest, (std.aah*)h);
+            ConstructRange(_First, _Last, _Dest, 8, &CopyReference);
         }
 
         internal static unsafe ulong rkg(std.aah* A_0) {
@@ -638,7 +635,7 @@ namespace CDrawing {
         }
 
         internal static unsafe void rkh(std.zr* h, CTMD.gl* _First, CTMD.gl* _Last, CTMD.gl* _Dest, std.cl __unnamed003) {
-            rnd(_First, _Last, _Dest, (std.aai*)h);
+            ConstructRange(_First, _Last, _Dest, 8, &CopyReference);
         }
 
         internal static unsafe ulong rkj(std.aai* A_0) {
@@ -654,7 +651,7 @@ namespace CDrawing {
         }
 
         internal static unsafe void rkk(std.zq* h, CTMD.dc* _First, CTMD.dc* _Last, CTMD.dc* _Dest, std.cl __unnamed003) {
-            rne(_First, _Last, _Dest, (std.aaj*)h);
+            ConstructRange(_First, _Last, _Dest, 8, &CopyReference);
         }
 
         internal static unsafe ulong rkm(std.aaj* A_0) {
@@ -670,7 +667,7 @@ namespace CDrawing {
         }
 
         internal static unsafe void rkn(std.zp* h, CTMD.gt* _First, CTMD.gt* _Last, CTMD.gt* _Dest, std.cl __unnamed003) {
-            rnf(_First, _Last, _Dest, (std.aak*)h);
+            ConstructRange(_First, _Last, _Dest, 8, &CopyReference);
         }
 
         internal static unsafe ulong rkp(std.aak* A_0) {
@@ -686,7 +683,7 @@ namespace CDrawing {
         }
 
         internal static unsafe void rkq(std.zo* h, CTMD.gu* _First, CTMD.gu* _Last, CTMD.gu* _Dest, std.cl __unnamed003) {
-            rng(_First, _Last, _Dest, (std.aal*)h);
+            ConstructRange(_First, _Last, _Dest, 8, &CopyReference);
         }
 
         internal static unsafe ulong rks(std.aal* A_0) {
@@ -923,7 +920,7 @@ namespace CDrawing {
         }
 
         internal static unsafe void rmn(std.aaf* __unnamed000, std.abo* _Ptr) {
-            rnn(_Ptr, 0u);
+            pmo(_Ptr, 0u);
         }
 
         internal static unsafe std.abb* rmo(std.abb** _Val, void** _New_val) {
@@ -1216,7 +1213,7 @@ namespace CDrawing {
 
         internal static unsafe CTMD.CDrawingRxObject* rrn(CTMD.CDrawingViewBase* h, CTMD.CDrawingRxClass* protocolClass) {
             CTMD.CDrawingRxObject* k;
-            k = rtb(h, protocolClass);
+            k = QueryDrawingRxObject(h, protocolClass);
             return k;
         }
 
@@ -1237,19 +1234,19 @@ namespace CDrawing {
         }
 
         internal static unsafe void rse(std.aby* h, CTMD.sl* _Val) {
-            rsf(h, _Val);
+            PushBackReference(h, _Val);
         }
 
         internal static unsafe void rsh(std.aby* h) {
-            rsr(h);
+            ClearReferences(h);
         }
 
         internal static unsafe void rsj(std.zv* h, CGEO.CGeoLineSeg2d* _Val) {
-            rsk(h, _Val);
+            PushBackCopy(h, _Val, 32);
         }
 
         internal static unsafe void rsm(std.zv* h) {
-            rsu(h);
+            ClearElements(h);
         }
     }
 }

@@ -1,16 +1,15 @@
 using System;
+using static global::Module1;
 
 namespace CDrawing
 {
     internal unsafe partial class Module1
     {
-        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
-        [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-        internal static extern void delete(void* _Ptr, ulong _Size);
+        internal static void delete(void* _Ptr, ulong _Size) => global::Module1.delete(_Ptr, _Size);
 
         internal static std.tr* UninitMoveTr(std.tq* self, std.tr* _First, std.tr* _Last, std.tr* _Dest)
         {
-            std.tr* result = piq(_First, _Last, _Dest, (std.tu*)self);
+            std.tr* result = (std.tr*)ConstructRange(_First, _Last, _Dest, 40, &pmq);
             return result;
         }
 
@@ -21,16 +20,16 @@ namespace CDrawing
             std.tr* result;
             if (_Count > 461168601842738790UL)
             {
-                moc();
+                ThrowBadArrayNewLength();
             }
             byteCount = _Count * 40UL;
             if (byteCount >= 4096UL)
             {
-                memory = mod(byteCount);
+                memory = AllocateAligned(byteCount);
             }
             else if (byteCount != 0UL)
             {
-                memory = @new(byteCount);
+                memory = global::Module1.@new(byteCount);
             }
             else
             {
@@ -52,16 +51,16 @@ namespace CDrawing
             std.ua* result;
             if (_Count > 384307168202282325UL)
             {
-                moc();
+                ThrowBadArrayNewLength();
             }
             byteCount = _Count * 48UL;
             if (byteCount >= 4096UL)
             {
-                memory = mod(byteCount);
+                memory = AllocateAligned(byteCount);
             }
             else if (byteCount != 0UL)
             {
-                memory = @new(byteCount);
+                memory = global::Module1.@new(byteCount);
             }
             else
             {
@@ -73,7 +72,7 @@ namespace CDrawing
 
         internal static global::CTMD.gx* UninitMoveGx(std.tl* self, global::CTMD.gx* _First, global::CTMD.gx* _Last, global::CTMD.gx* _Dest)
         {
-            global::CTMD.gx* result = piu(_First, _Last, _Dest, (std.ty*)self);
+            global::CTMD.gx* result = (global::CTMD.gx*)ConstructRange(_First, _Last, _Dest, 8, &MoveReference);
             return result;
         }
 
@@ -100,14 +99,14 @@ namespace CDrawing
 
         internal static void DestroyVb(std.vb* self)
         {
-            pgd((std.ux*)self);
+            FreeTemporaryNode(self, &ReleaseNodeReference);
         }
 
         internal static void ReleaseVd(std.vd* self)
         {
             if (*(long*)self != default)
             {
-                pae(*(long*)self);
+                fwk((void*)*(long*)self);
             }
         }
 
@@ -119,7 +118,7 @@ namespace CDrawing
 
         internal static void UninitCopyTr(std.tq* self, std.tr* _First, std.tr* _Last, std.tr* _Dest, std.cl tag)
         {
-            pix(_First, _Last, _Dest, (std.tu*)self);
+            ConstructRange(_First, _Last, _Dest, 40, &tgj);
         }
 
         internal static ulong MaxSizeTu(std.tu* allocator)
@@ -344,7 +343,7 @@ namespace CDrawing
             ulong byteCount;
             if (_Count > 288230376151711743UL)
             {
-                moc();
+                ThrowBadArrayNewLength();
             }
             byteCount = _Count * 64UL;
             return byteCount;
@@ -361,7 +360,7 @@ namespace CDrawing
             ulong byteCount;
             if (_Count > 461168601842738790UL)
             {
-                moc();
+                ThrowBadArrayNewLength();
             }
             byteCount = _Count * 40UL;
             return byteCount;
@@ -372,7 +371,7 @@ namespace CDrawing
             ulong byteCount;
             if (_Count > 384307168202282325UL)
             {
-                moc();
+                ThrowBadArrayNewLength();
             }
             byteCount = _Count * 48UL;
             return byteCount;
@@ -380,7 +379,7 @@ namespace CDrawing
 
         internal static global::CTMD.gx* MoveGxRange(std.tl* self, global::CTMD.gx* _First, global::CTMD.gx* _Last, global::CTMD.gx* _Dest)
         {
-            global::CTMD.gx* result = pet(_First, _Last, _Dest, (std.ty*)self);
+            global::CTMD.gx* result = (global::CTMD.gx*)ConstructRange(_First, _Last, _Dest, 8, &CopyReference);
             return result;
         }
 
@@ -601,7 +600,7 @@ namespace CDrawing
 
         internal static void DestroyVu(std.vu* self)
         {
-            pln((std.vr*)self);
+            FreeTemporaryNode(self, &DestroyNodeVector);
         }
 
         internal static std.uh* GetAllocatorUhFromTx(std.tx* self)
@@ -810,7 +809,7 @@ namespace CDrawing
         {
             *(long*)self = default;
             global::CTMD.CDrawingRxObject* rxObject = *(global::CTMD.CDrawingRxObject**)pObject;
-            ppq(self, rxObject);
+            CastInto(self, rxObject, ibm);
             return self;
         }
 
@@ -818,7 +817,7 @@ namespace CDrawing
         {
             *(long*)self = default;
             global::CTMD.CDrawingRxObject* rxObject = *(global::CTMD.CDrawingRxObject**)pObject;
-            ppt(self, rxObject);
+            CastInto(self, rxObject, huh);
             return self;
         }
 
@@ -826,7 +825,7 @@ namespace CDrawing
         {
             *(long*)self = default;
             global::CTMD.CDrawingRxObject* rxObject = *(global::CTMD.CDrawingRxObject**)pObject;
-            ppw(self, rxObject);
+            CastInto(self, rxObject, iyb);
             return self;
         }
 
@@ -854,7 +853,7 @@ namespace CDrawing
 
         internal static global::CTMD.CDrawingRxObject* LevelMarkQueryX(global::CTMD.CDrawingLevelMark* self, global::CTMD.CDrawingRxClass* protocolClass)
         {
-            global::CTMD.CDrawingRxObject* result = pqo(self, protocolClass);
+            global::CTMD.CDrawingRxObject* result = QueryDrawingRxObject(self, protocolClass);
             return result;
         }
 
@@ -897,7 +896,7 @@ namespace CDrawing
 
         internal static global::CTMD.CDrawingRxObject* MarkQueryX(global::CTMD.CDrawingMark* self, global::CTMD.CDrawingRxClass* protocolClass)
         {
-            global::CTMD.CDrawingRxObject* result = psc(self, protocolClass);
+            global::CTMD.CDrawingRxObject* result = MarkBaseQueryX((global::CTMD.CDrawingMarkBase*)self, protocolClass);
             return result;
         }
 
@@ -993,7 +992,7 @@ namespace CDrawing
 
         internal static global::CTMD.CDrawingRxObject* MarkBaseQueryX(global::CTMD.CDrawingMarkBase* self, global::CTMD.CDrawingRxClass* protocolClass)
         {
-            global::CTMD.CDrawingRxObject* result = ptz(self, protocolClass);
+            global::CTMD.CDrawingRxObject* result = QueryDrawingRxObject(self, protocolClass);
             return result;
         }
 
@@ -1027,14 +1026,14 @@ namespace CDrawing
             double x;
             double y = position.Y;
             x = position.X;
-            global::CDrawing.Module1.sal(point, x, y);
+            sal(point, x, y);
             result = point;
             return result;
         }
 
         internal static global::DrawingObjectHandler.EnumPreferredPlacingType GetMarkPreferredPlacingType(global::CTMD.CDrawingMarkBase* self)
         {
-            global::DrawingObjectHandler.EnumPreferredPlacingType result = ((global::Dynamic.Tekla.Structures.Drawing.MarkBase)global::CDrawing.Module1.GetMarkBaseImpl((wg*)qaz((global::CTMD.CDrawingObject*)self)).m_TObject).GetPreferredPlacingType();
+            global::DrawingObjectHandler.EnumPreferredPlacingType result = (global::DrawingObjectHandler.EnumPreferredPlacingType)((global::Dynamic.Tekla.Structures.Drawing.MarkBase)global::CDrawing.Module1.GetMarkBaseImpl((wg*)qaz((global::CTMD.CDrawingObject*)self)).m_TObject).GetPreferredPlacingType();
             return result;
         }
 
@@ -1090,7 +1089,7 @@ namespace CDrawing
 
         internal static global::CTMD.CDrawingRxObject* MarkSetQueryX(global::CTMD.CDrawingMarkSet* self, global::CTMD.CDrawingRxClass* protocolClass)
         {
-            global::CTMD.CDrawingRxObject* result = pvz(self, protocolClass);
+            global::CTMD.CDrawingRxObject* result = MarkBaseQueryX((global::CTMD.CDrawingMarkBase*)self, protocolClass);
             return result;
         }
 
@@ -1109,12 +1108,12 @@ namespace CDrawing
 
         internal static void PushBackTi(std.wi* self, global::CTMD.ti* _Val)
         {
-            pvi(self, _Val);
+            PushBackReference(self, _Val);
         }
 
         internal static void ClearWi(std.wi* self)
         {
-            pvv(self);
+            ClearReferences(self);
         }
 
         [global::System.Security.SecuritySafeCritical()]
@@ -1150,7 +1149,7 @@ namespace CDrawing
 
         internal static void PushBackInt(std.dj* self, int* _Val)
         {
-            pvr(self, _Val);
+            PushBackCopy(self, _Val, 4);
         }
 
         internal static std.wl* GetAllocatorWl(std.wi* self)

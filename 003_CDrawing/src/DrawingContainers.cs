@@ -1,0 +1,179 @@
+// The drawing part's native containers, in the native layouts:
+//   vector:            +0 first, +8 last, +16 end of storage.
+//   smart pointer:     8 bytes holding a wrapper (see NativeObjects.cs).
+//   pair<string, ptr>: 40 bytes, a std::string then a smart pointer.
+//   map node:          the tree node of Containers.cs; int-keyed maps hold a smart pointer at +40
+//                      (48-byte nodes), em_DrawingType-keyed maps a vector of smart pointers at +40
+//                      (64-byte nodes).
+//   temporary node:    +0 the allocator, +8 the node (null when none).
+using System.Runtime.InteropServices;
+
+internal partial class Module1
+{
+    /// <summary>Makes room for one more element at a vector's end, doubling the storage when full, and returns its place.</summary>
+    internal static unsafe byte* AppendElement(void* vector, ulong size)
+    {
+        byte** ends = (byte**)vector;
+        if (ends[1] == ends[2])
+        {
+            ulong used = (ulong)(ends[1] - ends[0]);
+            ulong capacity = used == 0 ? size : 2 * used;
+            byte* storage = (byte*)@new(capacity);
+            if (ends[0] != null)
+            {
+                memcpy(storage, ends[0], used);
+                delete(ends[0], (ulong)(ends[2] - ends[0]));
+            }
+            ends[0] = storage;
+            ends[1] = storage + used;
+            ends[2] = storage + capacity;
+        }
+        byte* element = ends[1];
+        ends[1] += size;
+        return element;
+    }
+
+    /// <summary>Appends a copy of a smart pointer to a vector of smart pointers, adding a reference.</summary>
+    internal static unsafe void PushBackReference(void* vector, void* smartPtr)
+    {
+        void** element = (void**)AppendElement(vector, 8);
+        *element = *(void**)smartPtr;
+        AddReference(element);
+    }
+
+    /// <summary>Appends a copy of a fixed-size element to a vector.</summary>
+    internal static unsafe void PushBackCopy(void* vector, void* value, ulong size)
+    {
+        memcpy(AppendElement(vector, size), value, size);
+    }
+
+    /// <summary>Empties a vector, keeping its storage.</summary>
+    internal static unsafe void ClearElements(void* vector)
+    {
+        ((byte**)vector)[1] = ((byte**)vector)[0];
+    }
+
+    /// <summary>Empties a vector of smart pointers, releasing each, keeping the storage.</summary>
+    internal static unsafe void ClearReferences(void* vector)
+    {
+        for (void** element = *(void***)vector; element != ((void***)vector)[1]; element++)
+        {
+            ReleaseReference(element);
+        }
+        ClearElements(vector);
+    }
+
+    /// <summary>Constructs each element of [first, last) into the uninitialized range at dest; returns the end of the new range.</summary>
+    internal static unsafe byte* ConstructRange(void* first, void* last, void* dest, ulong size, delegate*<void*, void*, void> construct)
+    {
+        byte* target = (byte*)dest;
+        for (byte* source = (byte*)first; source != last; source += size, target += size)
+        {
+            construct(target, source);
+        }
+        return target;
+    }
+
+    /// <summary>Moves a smart pointer into an uninitialized one, leaving the source null.</summary>
+    internal static unsafe void MoveReference(void* target, void* source)
+    {
+        *(void**)target = *(void**)source;
+        *(void**)source = null;
+    }
+
+    /// <summary>Copies a smart pointer into an uninitialized one, adding a reference.</summary>
+    internal static unsafe void CopyReference(void* target, void* source)
+    {
+        *(void**)target = *(void**)source;
+        AddReference(target);
+    }
+
+    /// <summary>Copies a std::string into an uninitialized one.</summary>
+    internal static unsafe void CopyString(void* text, void* source)
+    {
+        ulong length = *(ulong*)((byte*)source + 16);
+        memcpy(text, source, 32);
+        if (length > 15)
+        {
+            byte* data = (byte*)@new(length + 1);
+            memcpy(data, *(void**)source, length + 1);
+            *(byte**)text = data;
+            *(ulong*)((byte*)text + 24) = length;
+        }
+    }
+
+    /// <summary>Moves a pair of a std::string and a smart pointer into an uninitialized one.</summary>
+    internal static unsafe void pmq(void* pair, void* source)
+    {
+        TakeContents(pair, source);
+        MoveReference((byte*)pair + 32, (byte*)source + 32);
+    }
+
+    /// <summary>Copies a pair of a std::string and a smart pointer into an uninitialized one.</summary>
+    internal static unsafe void tgj(void* pair, void* source)
+    {
+        CopyString(pair, source);
+        CopyReference((byte*)pair + 32, (byte*)source + 32);
+    }
+
+    /// <summary>Destroys a pair of a std::string and a smart pointer.</summary>
+    internal static unsafe void pjf(void* pair)
+    {
+        ReleaseElement(pair);
+        ReleaseReference((byte*)pair + 32);
+    }
+
+    /// <summary>Destroys a pair of an int key and a smart pointer; flag 1 also frees it.</summary>
+    internal static unsafe void pmo(void* pair, uint flags)
+    {
+        ReleaseReference((byte*)pair + 8);
+        if ((flags & 1u) != 0u)
+        {
+            delete(pair, 16);
+        }
+    }
+
+    /// <summary>Releases the smart pointer a node of an int-keyed map holds.</summary>
+    internal static unsafe void ReleaseNodeReference(byte* node)
+    {
+        ReleaseReference(node + 40);
+    }
+
+    /// <summary>Destroys the vector of smart pointers a node of an em_DrawingType-keyed map holds.</summary>
+    internal static unsafe void DestroyNodeVector(byte* node)
+    {
+        fwk(node + 40);
+    }
+
+    /// <summary>Frees a temporary node, destroying its value first, if it holds one.</summary>
+    internal static unsafe void FreeTemporaryNode(void* holder, delegate*<byte*, void> destroyValue)
+    {
+        byte* node = *(byte**)((byte*)holder + 8);
+        if (node != null)
+        {
+            destroyValue(node);
+            NativeMemory.Free(node);
+            *(byte**)((byte*)holder + 8) = null;
+        }
+    }
+
+    private static unsafe void EraseTree(byte* node, delegate*<byte*, void> destroyValue)
+    {
+        while (!IsNil(node))
+        {
+            EraseTree(*(byte**)(node + 16), destroyValue);
+            byte* left = *(byte**)node;
+            destroyValue(node);
+            NativeMemory.Free(node);
+            node = left;
+        }
+    }
+
+    /// <summary>Destroys a map: destroys every node's value and frees the nodes, then frees the head.</summary>
+    internal static unsafe void DestroyTree(void* tree, delegate*<byte*, void> destroyValue)
+    {
+        byte* head = *(byte**)tree;
+        EraseTree(*(byte**)(head + 8), destroyValue);
+        NativeMemory.Free(head);
+    }
+}

@@ -1,0 +1,109 @@
+// Native layouts of the drawing part (003) that live in the global namespace: the handle slots of
+// the wrappers' managed objects and the placement-new tags. Opaque: the functions reach them through
+// raw offsets. Also the drawing side's enums.
+global using EnumFrameTypes = DrawingObjectHandler.EnumFrameTypes;
+
+internal struct aaa { }
+internal struct aab { }
+internal struct aac { }
+internal struct aad { }
+internal struct abz { }
+internal struct dh { }
+internal struct em_DrawingType { }
+internal struct pj { }
+internal struct pk { }
+internal struct STRUCT_ContentCfg { }
+internal struct wc { }
+internal struct we { }
+internal struct wg { }
+internal struct wj { }
+internal struct wk { }
+internal struct yj { }
+internal struct yk { }
+internal struct yl { }
+internal struct yx { }
+internal struct yy { }
+internal struct zh { }
+internal struct zx { }
+internal struct zy { }
+internal struct zz { }
+
+internal struct ad
+{
+    internal struct __clr_placement_new_t { }
+}
+
+internal struct au
+{
+    internal struct __clr_placement_new_t { }
+}
+
+internal struct g
+{
+    internal struct __clr_placement_new_t { }
+}
+
+/// <summary>The drawing side's enums for marks, frames and colours.</summary>
+internal static class DrawingObjectHandler
+{
+    /// <summary>Whether a mark is tied to a model object (online) or not.</summary>
+    internal enum EnumMarkType
+    {
+        MarkTypeOffline,
+        MarkTypeOnline,
+    }
+
+    internal enum EnumArrowheadTypes
+    {
+        NoArrow,
+        LineArrow,
+        TriangleArrow,
+        FilledArrow,
+        CircleArrow,
+        FilledCircleArrow,
+    }
+
+    internal enum EnumPlacingType
+    {
+        PointPlacing,
+        LeaderLinePlacing,
+        BaseLinePlacing,
+        AlongLinePlacing,
+    }
+
+    internal enum EnumPreferredPlacingType
+    {
+        PointPlacing,
+        LinePlacing,
+        AlongLinePlacing,
+        OutsideObjectPlacing,
+        InsideObjectPlacing,
+    }
+
+    /// <summary>Frame shapes, numbered as the host numbers them.</summary>
+    internal enum EnumFrameTypes
+    {
+        None,
+        Rectangular,
+        Circle,
+        Triangle,
+        Diamond,
+        Hexagon,
+        Line,
+        Sharpened,
+        Rounded,
+    }
+
+    /// <summary>Colours, numbered from 153 on; the host numbers the same colours from 0.</summary>
+    internal enum EnumColorType
+    {
+        ColorInvisible = 153,
+        ColorBlack,
+        ColorRed,
+        ColorGreen,
+        ColorBlue,
+        ColorCyan,
+        ColorYellow,
+        ColorMagenta,
+    }
+}
