@@ -41,12 +41,6 @@ internal partial class Module1
 		return self;
 	}
 
-	internal static unsafe void* AllocateBytes(ulong _Bytes)
-	{
-		void* result = @new(_Bytes);
-		return result;
-	}
-
 	internal static unsafe void InitContainerBase(_Container_base0* self)
 	{
 	}

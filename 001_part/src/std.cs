@@ -126,4 +126,79 @@ namespace std
     internal struct zu { }
     internal struct zv { }
     internal struct zw { }
+    internal struct _Equal_allocators { }
+    internal struct _Zero_then_variadic_args_t { }
+    internal struct cm { }
+    internal struct cy { }
+    internal struct dk { }
+    internal struct dl { }
+    internal struct dm { }
+    internal struct dp { }
+    internal struct dr { }
+    internal struct fh { }
+    internal struct fi { }
+    internal struct fj { }
+    internal struct fk { }
+    internal struct fl { }
+    internal struct fm { }
+    internal struct fn { }
+    internal struct fo { }
+    internal struct gb { }
+    internal struct gc { }
+    internal struct gd { }
+    internal struct ge { }
+    internal struct hn { }
+    internal struct ho { }
+    internal struct hp { }
+    internal struct hz { }
+    internal struct ig { }
+    internal struct ii { }
+    internal struct ij { }
+    internal struct il { }
+    internal struct im { }
+    internal struct iy { }
+    internal struct iz { }
+    internal struct ja { }
+    internal struct jb { }
+    internal struct jc { }
+    internal struct jh { }
+    internal struct jx { }
+    internal struct kw { }
+    internal struct kx { }
+    internal struct ky { }
+    internal struct lb { }
+    internal struct ms { }
+    internal struct mt { }
+    internal struct mu { }
+    internal struct mv { }
+    internal struct nk { }
+    internal struct nl { }
+    internal struct ow { }
+    internal struct oy { }
+    internal struct oz { }
+    internal struct pa { }
+    internal struct pb { }
+    internal struct pc { }
+    internal struct pd { }
+    internal struct pf { }
+    internal struct pi { }
+    internal struct pm { }
+    internal struct pn { }
+    internal struct po { }
+    internal struct pp { }
+    internal struct pu { }
+    internal struct qc { }
+    internal struct se { }
+
+    internal struct es
+    {
+        internal struct _Bxty { }
+    }
+}
+
+namespace std.chrono
+{
+    internal struct hu { }
+    internal struct hx { }
+    internal struct kh { }
 }

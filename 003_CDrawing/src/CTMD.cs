@@ -5,7 +5,29 @@ global using NORREZA = CTMD;
 
 namespace CTMD
 {
+    internal struct cx { }
+    internal struct cz { }
+    internal struct da { }
+    internal struct db { }
+    internal struct dc { }
+    internal struct dd { }
+    internal struct df { }
     internal struct ei { }
+    internal struct fx { }
+    internal struct fy { }
+    internal struct gl { }
+    internal struct gm { }
+    internal struct go { }
+    internal struct gp { }
+    internal struct gq { }
+    internal struct gr { }
+    internal struct gs { }
+    internal struct gt { }
+    internal struct gu { }
+    internal struct gv { }
+    internal struct gw { }
+    internal struct gx { }
+    internal struct gy { }
     internal struct ic { }
     internal struct ie { }
     internal struct ig { }
@@ -22,10 +44,22 @@ namespace CTMD
     internal struct kd { }
     internal struct kw { }
     internal struct la { }
+    internal struct sl { }
+    internal struct ti { }
+    internal struct vz { }
+    internal struct wa { }
+    internal struct wb { }
+    internal struct CDrawingAngle3PDimension { }
+    internal struct CDrawingAssemblyDrawing { }
     internal struct CDrawingBaseObjectPtr { }
+    internal struct CDrawingContainerElement { }
+    internal struct CDrawingContainerView { }
+    internal struct CDrawingDatabaseObject { }
     internal struct CDrawingDimensionBase { }
     internal struct CDrawingDimensionSetBase { }
     internal struct CDrawingDrawing { }
+    internal struct CDrawingDrawingObject { }
+    internal struct CDrawingFrame { }
     internal struct CDrawingHandler { }
     internal struct CDrawingInterface { }
     internal struct CDrawingLevelMark { }
@@ -42,21 +76,23 @@ namespace CTMD
     internal struct CDrawingText { }
     internal struct CDrawingView { }
     internal struct CDrawingViewBase { }
-    internal struct db { }
-    internal struct dc { }
-    internal struct fx { }
-    internal struct gl { }
-    internal struct gr { }
-    internal struct gt { }
-    internal struct gu { }
-    internal struct gv { }
-    internal struct gw { }
-    internal struct gx { }
-    internal struct sl { }
-    internal struct ti { }
-    internal struct vz { }
-    internal struct wa { }
-    internal struct wb { }
+    internal struct ContainerViewInfo { }
+
+    internal struct az
+    {
+        internal struct __l18
+        {
+            internal struct ov { }
+        }
+    }
+
+    internal struct ba
+    {
+        internal struct __l19
+        {
+            internal struct ox { }
+        }
+    }
 
     internal struct p
     {
@@ -64,5 +100,14 @@ namespace CTMD
         {
             internal struct jz { }
         }
+    }
+
+    /// <summary>Whether a drawing is up to date with the model, numbered as the host numbers it.</summary>
+    internal enum DrawingUpToDateStatus
+    {
+        DrawingIsUpToDate,
+        PartsWereModified,
+        PartsWereDeleted,
+        NumberOfPartsInNumberingSetChanged,
     }
 }

@@ -177,3 +177,93 @@ internal partial class Module1
         NativeMemory.Free(head);
     }
 }
+
+// More of the drawing part's containers:
+//   map with 72-byte nodes: std::string keys with an 8-byte value at +64, or 8-byte (enum) keys
+//                      with a std::string value at +40.
+//   ContainerViewInfo: 176 bytes: +0 the container view (smart pointer), +8 its name (std::string),
+//                      +40 its views (vector of smart pointers), +64 plain data (112 bytes).
+internal partial class Module1
+{
+    /// <summary>Destroys a vector: destroys each element (when there is a destroyer), frees the storage and zeroes it.</summary>
+    internal static unsafe void DestroyVector(void* vector, ulong size, delegate*<void*, void> destroy)
+    {
+        byte** ends = (byte**)vector;
+        if (ends[0] == null)
+        {
+            return;
+        }
+        for (byte* element = ends[0]; destroy != null && element != ends[1]; element += size)
+        {
+            destroy(element);
+        }
+        delete(ends[0], (ulong)(ends[2] - ends[0]));
+        memset(vector, 0, 24);
+    }
+
+    /// <summary>Moves ints into an uninitialized range; returns the end of the new range.</summary>
+    internal static unsafe int* njv(int* first, int* last, int* dest)
+    {
+        memmove(dest, first, (ulong)((byte*)last - (byte*)first));
+        return dest + (last - first);
+    }
+
+    /// <summary>Frees the std::string key of a map node.</summary>
+    internal static unsafe void ReleaseNodeKey(byte* node)
+    {
+        ReleaseElement(node + 32);
+    }
+
+    /// <summary>Frees the std::string value of a map node with an 8-byte key.</summary>
+    internal static unsafe void ReleaseNodeString(byte* node)
+    {
+        ReleaseElement(node + 40);
+    }
+
+    /// <summary>Copies a pair of a std::string key and an 8-byte value into an uninitialized one.</summary>
+    internal static unsafe void nny(void* pair, void* source)
+    {
+        CopyString(pair, source);
+        *(long*)((byte*)pair + 32) = *(long*)((byte*)source + 32);
+    }
+
+    /// <summary>Copies a pair of an 8-byte key and a std::string value into an uninitialized one.</summary>
+    internal static unsafe void nnz(void* pair, void* source)
+    {
+        *(long*)pair = *(long*)source;
+        CopyString((byte*)pair + 8, (byte*)source + 8);
+    }
+
+    /// <summary>Destroys a ContainerViewInfo.</summary>
+    internal static unsafe void mps(void* info)
+    {
+        ReleaseReference(info);
+        ReleaseElement((byte*)info + 8);
+        fwk((byte*)info + 40);
+    }
+
+    /// <summary>Copies a ContainerViewInfo into an uninitialized one.</summary>
+    internal static unsafe void mpr(void* info, void* source)
+    {
+        memcpy(info, source, 176);
+        CopyReference(info, source);
+        CopyString((byte*)info + 8, (byte*)source + 8);
+        byte** views = (byte**)((byte*)info + 40);
+        byte** sourceViews = (byte**)((byte*)source + 40);
+        if (sourceViews[0] != null)
+        {
+            views[0] = (byte*)@new((ulong)(sourceViews[2] - sourceViews[0]));
+            views[1] = ConstructRange(sourceViews[0], sourceViews[1], views[0], 8, &CopyReference);
+            views[2] = views[0] + (sourceViews[2] - sourceViews[0]);
+        }
+    }
+
+    /// <summary>Moves a ContainerViewInfo into an uninitialized one, leaving the source empty.</summary>
+    internal static unsafe void MoveContainerViewInfo(void* info, void* source)
+    {
+        memcpy(info, source, 176);
+        *(void**)source = null;
+        MakeEmpty((byte*)source + 8);
+        memset((byte*)source + 40, 0, 24);
+    }
+}

@@ -30,11 +30,4 @@ internal partial class Module1
     internal static unsafe void ove(CDrawingHandler* h)
     {
     }
-
-    /// <summary>Holds a raw wrapper pointer in an uninitialized smart pointer, adding a reference.</summary>
-    internal static unsafe void InitSmartPointer(void* smartPtr, void* wrapper)
-    {
-        *(void**)smartPtr = wrapper;
-        AddReference(smartPtr);
-    }
 }

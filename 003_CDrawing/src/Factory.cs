@@ -9,6 +9,8 @@ internal partial class Module1
     {
         switch (teklaObject)
         {
+            case AssemblyDrawing drawing: return CreateWrapper(bfe, new CDrawingAssemblyDrawingImpl { m_TObject = drawing });
+            case Drawing drawing: return CreateWrapper(eeo, new CDrawingDrawingImpl { m_TObject = drawing });
             case Mark mark: return CreateWrapper(hwc, new CDrawingMarkImpl { m_TObject = mark });
             case MarkSet markSet: return CreateWrapper(ibm, new CDrawingMarkSetImpl { m_TObject = markSet });
             case LevelMark levelMark: return CreateWrapper(huh, new CDrawingDrawingObjectImpl { m_TObject = levelMark });
@@ -17,10 +19,12 @@ internal partial class Module1
             case ContainerView view: return CreateWrapper(czh, new CDrawingContainerViewImpl { m_TObject = view });
             case StraightDimension dimension: return CreateWrapper(kah, new CDrawingStraightDimensionImpl { m_TObject = dimension });
             case RadiusDimension dimension: return CreateWrapper(iyb, new CDrawingRadiusDimensionImpl { m_TObject = dimension });
+            case Angle3PDimension dimension: return CreateWrapper(ajk, new CDrawingAngle3PDimensionImpl { m_TObject = dimension });
             case StraightDimensionSet dimensionSet: return CreateWrapper(kek, new CDrawingStraightDimensionSetImpl { m_TObject = dimensionSet });
             case SectionMark sectionMark: return CreateWrapper(jim, new CDrawingSectionMarkImpl { m_TObject = sectionMark });
             case ModelObject modelObject: return CreateWrapper(igm, new CDrawingModelObjectImpl { m_TObject = modelObject });
             case ContainerElement element: return CreateWrapper(cho, new CDrawingContainerElementImpl { m_TObject = element });
+            case Frame frame: return CreateWrapper(ffg, new CDrawingFrameImpl { m_TObject = frame });
             case DrawingObject drawingObject: return CreateWrapper(ext, new CDrawingDrawingObjectImpl { m_TObject = drawingObject });
             case DatabaseObject databaseObject: return CreateWrapper(dob, new CDrawingDatabaseObjectImpl { m_TObject = databaseObject });
             default: throw new ArgumentException("not a host drawing object: " + teklaObject, nameof(teklaObject));

@@ -2,10 +2,6 @@ using System;
 using System.Runtime.InteropServices;
 using System.Security;
 internal unsafe partial class Module1 {
-    [DllImport("msvcrt.dll", CallingConvention = CallingConvention.Cdecl, SetLastError = true, EntryPoint = "_")]
-    [SuppressUnmanagedCodeSecurity]
-    [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
-    internal extern static void* memcpy(void* destination, void* source, ulong count);
     internal static std.jb* nfo(std.jb* _Arg0) {
         std.jb* _Result = _Arg0;
         return _Result;
@@ -37,7 +33,7 @@ internal unsafe partial class Module1 {
     }
     internal static ulong ngg(ulong _Count) {
         if (_Count > 256204778801521550ul) {
-            moc();
+            ThrowBadArrayNewLength();
         }
         return ((_Count * (ulong)(72)));
     }
@@ -87,16 +83,16 @@ internal unsafe partial class Module1 {
         return x;
     }
     internal static void nic(std.ms* x) {
-        nig(((std.lv*)x));
+        FreeTemporaryNode(x, &ReleaseNodeKey);
     }
     internal static void nid(std.mt* x) {
-        nih(((std.ly*)x));
+        FreeTemporaryNode(x, &ReleaseNodeString);
     }
     internal static void nie(std.mu* x) {
-        nii(((std.mb*)x));
+        FreeTemporaryNode(x, &ReleaseNodeKey);
     }
     internal static void nif(std.mv* x) {
-        nij(((std.me*)x));
+        FreeTemporaryNode(x, &ReleaseNodeString);
     }
     internal static std.jb* nik(std.kv* x) {
         std.jb* _Result = (std.jb*)x;
@@ -362,7 +358,7 @@ internal unsafe partial class Module1 {
         return _Result;
     }
     internal static void nnn(std.jf* allocator, std.fk* _Ptr, std.fk* value) {
-        noa(_Ptr, value);
+        nny(_Ptr, value);
     }
     internal static void nno(std.lb** _Obj, std.lb** value) {
         *((long*)_Obj) = *((long*)value);
@@ -372,7 +368,7 @@ internal unsafe partial class Module1 {
         return _Result;
     }
     internal static void nns(std.jh* allocator, std.fi* _Ptr, std.fi* value) {
-        nob(_Ptr, value);
+        nnz(_Ptr, value);
     }
     internal static void nnt(std.lc** _Obj, std.lc** value) {
         *((long*)_Obj) = *((long*)value);
@@ -425,7 +421,7 @@ internal unsafe partial class Module1 {
     }
     internal static ulong non(ulong _Count) {
         if (_Count > 4611686018427387903ul) {
-            moc();
+            ThrowBadArrayNewLength();
         }
         return ((_Count * (ulong)(4)));
     }
@@ -436,8 +432,8 @@ internal unsafe partial class Module1 {
     }
     internal static void noq(std.dm* _Left, std.dm* _Right) {}
     internal static void nor(std.cy* self, std.cy* _Right, std._Equal_allocators tag) {
-        mpk(self);
-        npb(self, _Right);
+        ReleaseElement(self);
+        TakeContents(self, _Right);
     }
     internal static std.dm* nos(std.dm* _Arg0) {
         std.dm* _Result = _Arg0;
@@ -481,7 +477,7 @@ internal unsafe partial class Module1 {
         return _Result;
     }
     internal static NORREZA.CDrawingRxObject* npn(NORREZA.CDrawingContainerElement* x, NORREZA.CDrawingRxClass* protocolClass) {
-        NORREZA.CDrawingRxObject* _Result = nqa(x, protocolClass);
+        NORREZA.CDrawingRxObject* _Result = QueryDrawingRxObject(x, protocolClass);
         return _Result;
     }
     internal static int npu(NORREZA.CDrawingContainerElement* x) {
@@ -520,7 +516,7 @@ internal unsafe partial class Module1 {
         return _Result;
     }
     internal static NORREZA.CDrawingRxObject* nrk(NORREZA.CDrawingContainerView* x, NORREZA.CDrawingRxClass* protocolClass) {
-        NORREZA.CDrawingRxObject* _Result = nvg(x, protocolClass);
+        NORREZA.CDrawingRxObject* _Result = CDrawing.Module1.rrn((NORREZA.CDrawingViewBase*)x, protocolClass);
         return _Result;
     }
     internal static NORREZA.az.__l18.ov* nsh(NORREZA.az.__l18.ov* self, int* value) {
@@ -553,7 +549,7 @@ internal unsafe partial class Module1 {
         return _Result;
     }
     internal static void ntg(std.pb* self) {
-        nur(self);
+        DestroyVector(self, 176, &mps);
     }
     internal static pg* nti(pg* self, Dynamic.Tekla.Structures.Drawing.Part _Target) {
         (*((long*)self)) = (long)((((System.IntPtr)(System.Runtime.InteropServices.GCHandle.Alloc(_Target)))).ToPointer());
@@ -569,10 +565,10 @@ internal unsafe partial class Module1 {
     }
     internal static void ntl(std.pa* self, NORREZA.fx* first, NORREZA.fx* last) {}
     internal static void ntm(std.pa* self, NORREZA.fx* _Val) {
-        ntn(self, _Val);
+        PushBackReference(self, _Val);
     }
     internal static void ntp(std.pa* self) {
-        nut(self);
+        fwk(self);
     }
     internal static pj* ntr(pj* self, Dynamic.Tekla.Structures.Drawing.ContainerView _Target) {
         (*((long*)self)) = (long)((((System.IntPtr)(System.Runtime.InteropServices.GCHandle.Alloc(_Target)))).ToPointer());
@@ -590,10 +586,10 @@ internal unsafe partial class Module1 {
         return _Result;
     }
     internal static void ntv(std.oz* self, NORREZA.dd* _Val) {
-        ntw(self, _Val);
+        PushBackReference(self, _Val);
     }
     internal static void nty(std.oz* self) {
-        nuw(self);
+        fwk(self);
     }
     internal static NORREZA.CDrawingView* nua(NORREZA.gw* x) {
         NORREZA.CDrawingView* _Result = (NORREZA.CDrawingView*)((*((long*)x)));
@@ -620,7 +616,7 @@ internal unsafe partial class Module1 {
     internal static NORREZA.dd* mll(NORREZA.dd* self, NORREZA.CDrawingBaseObjectPtr* pObject) {
         (*((long*)self)) = 0;
         NORREZA.CDrawingRxObject* rxObject = (NORREZA.CDrawingRxObject*)(*((long*)pObject));
-        mmb(self, rxObject);
+        CastInto(self, rxObject, lxr);
         return self;
     }
     internal static std.oy* nuk(std.oy* self, NORREZA.ContainerViewInfo* _Parg, std._Container_base0* _Pvector) {
@@ -668,7 +664,7 @@ internal unsafe partial class Module1 {
     }
     [return: MarshalAs(UnmanagedType.U1)]
     internal static bool nvh(std.cy* _Left, sbyte* _Right) {
-        return (!(nyk(_Left, _Right)));
+        return (!(EqualsCString(_Left, _Right)));
     }
     internal static NORREZA.fx* nvk(NORREZA.fx* _Arg0) {
         NORREZA.fx* _Result = _Arg0;
@@ -707,7 +703,7 @@ internal unsafe partial class Module1 {
     }
     [return: MarshalAs(UnmanagedType.U1)]
     internal static bool nvz(std.cy* _Left, sbyte* _Right) {
-        return (nyk(_Left, _Right));
+        return (EqualsCString(_Left, _Right));
     }
     internal static std.pu* nwa(std.pu* _Val) {
         std.pu* _Result = _Val;

@@ -24,7 +24,7 @@ internal partial class Module1
 
 	internal static unsafe NORREZA.ContainerViewInfo* nxi(std.pb* h, NORREZA.ContainerViewInfo* _First, NORREZA.ContainerViewInfo* _Last, NORREZA.ContainerViewInfo* _Dest)
 	{
-		NORREZA.ContainerViewInfo* result = nzp(_First, _Last, _Dest, (std.pf*)h);
+		NORREZA.ContainerViewInfo* result = (NORREZA.ContainerViewInfo*)ConstructRange(_First, _Last, _Dest, 176, &MoveContainerViewInfo);
 		return result;
 	}
 
@@ -32,13 +32,13 @@ internal partial class Module1
 	{
 		if (_Count > 104811045873349725uL)
 		{
-			moc();
+			ThrowBadArrayNewLength();
 		}
 		ulong num2 = _Count * 176uL;
 		void* ptr;
 		if (num2 >= 4096uL)
 		{
-			ptr = mod(num2);
+			ptr = AllocateAligned(num2);
 		}
 		else
 		{
@@ -62,7 +62,7 @@ internal partial class Module1
 
 	internal static unsafe NORREZA.fx* nxr(std.pa* h, NORREZA.fx* _First, NORREZA.fx* _Last, NORREZA.fx* _Dest)
 	{
-		NORREZA.fx* result = nzs(_First, _Last, _Dest, (std.pi*)h);
+		NORREZA.fx* result = (NORREZA.fx*)ConstructRange(_First, _Last, _Dest, 8, &MoveReference);
 		return result;
 	}
 
@@ -70,13 +70,13 @@ internal partial class Module1
 	{
 		if (_Count > 2305843009213693951uL)
 		{
-			moc();
+			ThrowBadArrayNewLength();
 		}
 		ulong num2 = _Count * 8uL;
 		void* ptr;
 		if (num2 >= 4096uL)
 		{
-			ptr = mod(num2);
+			ptr = AllocateAligned(num2);
 		}
 		else
 		{
@@ -100,7 +100,7 @@ internal partial class Module1
 
 	internal static unsafe NORREZA.dd* nya(std.oz* h, NORREZA.dd* _First, NORREZA.dd* _Last, NORREZA.dd* _Dest)
 	{
-		NORREZA.dd* result = nzv(_First, _Last, _Dest, (std.po*)h);
+		NORREZA.dd* result = (NORREZA.dd*)ConstructRange(_First, _Last, _Dest, 8, &MoveReference);
 		return result;
 	}
 
@@ -108,13 +108,13 @@ internal partial class Module1
 	{
 		if (_Count > 2305843009213693951uL)
 		{
-			moc();
+			ThrowBadArrayNewLength();
 		}
 		ulong num2 = _Count * 8uL;
 		void* ptr;
 		if (num2 >= 4096uL)
 		{
-			ptr = mod(num2);
+			ptr = AllocateAligned(num2);
 		}
 		else
 		{
@@ -138,13 +138,13 @@ internal partial class Module1
 
 	internal static unsafe std.cy* nyg(std.hz* h, std.cy* _First, std.cy* _Last, std.cy* _Dest)
 	{
-		std.cy* result = nzx(_First, _Last, _Dest, (std.jo*)h);
+		std.cy* result = (std.cy*)ConstructRange(_First, _Last, _Dest, 32, &TakeContents);
 		return result;
 	}
 
 	internal static unsafe int* nyj(std.dj* h, int* _First, int* _Last, int* _Dest)
 	{
-		int* result = nzy(_First, _Last, _Dest, (std.dk*)h);
+		int* result = njv(_First, _Last, _Dest);
 		return result;
 	}
 
@@ -155,7 +155,7 @@ internal partial class Module1
 
 	internal static unsafe void nyl(std.pb* h, NORREZA.ContainerViewInfo* _First, NORREZA.ContainerViewInfo* _Last, NORREZA.ContainerViewInfo* _Dest, std.cm _)
 	{
-		nzp(_First, _Last, _Dest, (std.pf*)h);
+		ConstructRange(_First, _Last, _Dest, 176, &MoveContainerViewInfo);
 	}
 
 	internal static unsafe ulong nyn(std.pf* _)
@@ -170,7 +170,7 @@ internal partial class Module1
 
 	internal static unsafe void nyo(std.pa* h, NORREZA.fx* _First, NORREZA.fx* _Last, NORREZA.fx* _Dest, std.cl _)
 	{
-		oaa(_First, _Last, _Dest, (std.pi*)h);
+		ConstructRange(_First, _Last, _Dest, 8, &CopyReference);
 	}
 
 	internal static unsafe ulong nyq(std.pi* _)
@@ -185,7 +185,7 @@ internal partial class Module1
 
 	internal static unsafe void nyr(std.oz* h, NORREZA.dd* _First, NORREZA.dd* _Last, NORREZA.dd* _Dest, std.cl _)
 	{
-		oab(_First, _Last, _Dest, (std.po*)h);
+		ConstructRange(_First, _Last, _Dest, 8, &CopyReference);
 	}
 
 	internal static unsafe ulong nyt(std.po* _)
@@ -195,12 +195,12 @@ internal partial class Module1
 
 	internal static unsafe void nyu(std.hz* h, std.cy* _First, std.cy* _Last, std.cy* _Dest, std.cm _)
 	{
-		nzx(_First, _Last, _Dest, (std.jo*)h);
+		ConstructRange(_First, _Last, _Dest, 32, &TakeContents);
 	}
 
 	internal static unsafe void nyv(std.dj* h, int* _First, int* _Last, int* _Dest, std.cm _)
 	{
-		nzy(_First, _Last, _Dest, (std.dk*)h);
+		njv(_First, _Last, _Dest);
 	}
 
 	internal static unsafe NORREZA.CDrawingModelObject* nyw(NORREZA.fx* h)
@@ -310,7 +310,7 @@ internal partial class Module1
 	{
 		if (_Count > 104811045873349725uL)
 		{
-			moc();
+			ThrowBadArrayNewLength();
 		}
 		return _Count * 176uL;
 	}
@@ -325,7 +325,7 @@ internal partial class Module1
 	{
 		if (_Count > 2305843009213693951uL)
 		{
-			moc();
+			ThrowBadArrayNewLength();
 		}
 		return _Count * 8uL;
 	}
@@ -441,7 +441,7 @@ internal partial class Module1
 
 	internal static unsafe void ocm(std.pf* _, NORREZA.ContainerViewInfo* _Ptr, NORREZA.ContainerViewInfo* _Src)
 	{
-		tep(_Ptr, _Src);
+		mpr(_Ptr, _Src);
 	}
 
 	internal static unsafe NORREZA.fx* ocn(NORREZA.fx* _Arg)
@@ -513,7 +513,7 @@ internal partial class Module1
 
 	internal static unsafe NORREZA.CDrawingRxObject* odz(NORREZA.CDrawingDatabaseObject* h, NORREZA.CDrawingRxClass* protocolClass)
 	{
-		return oer(h, protocolClass);
+		return QueryDrawingRxObject(h, protocolClass);
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
@@ -585,7 +585,7 @@ internal partial class Module1
 
 	internal static unsafe NORREZA.CDrawingRxObject* oew(NORREZA.CDrawingDimensionBase* h, NORREZA.CDrawingRxClass* protocolClass)
 	{
-		return ofc(h, protocolClass);
+		return QueryDrawingRxObject(h, protocolClass);
 	}
 
 	internal static unsafe NORREZA.CDrawingDimensionBase* ofb(NORREZA.dc* h)
@@ -606,7 +606,7 @@ internal partial class Module1
 
 	internal static unsafe NORREZA.CDrawingRxObject* ofh(NORREZA.CDrawingDimensionSetBase* h, NORREZA.CDrawingRxClass* protocolClass)
 	{
-		return ofn(h, protocolClass);
+		return QueryDrawingRxObject(h, protocolClass);
 	}
 
 	internal static unsafe NORREZA.CDrawingDimensionSetBase* ofm(NORREZA.gl* h)
@@ -627,7 +627,7 @@ internal partial class Module1
 
 	internal static unsafe NORREZA.CDrawingRxObject* ogy(NORREZA.CDrawingDrawing* h, NORREZA.CDrawingRxClass* protocolClass)
 	{
-		return ojx(h, protocolClass);
+		return odz((NORREZA.CDrawingDatabaseObject*)h, protocolClass);
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
@@ -730,12 +730,12 @@ internal partial class Module1
 
 	internal static unsafe void oiy(std.rz* h, NORREZA.gw* _New_val)
 	{
-		oiz(h, _New_val);
+		PushBackReference(h, _New_val);
 	}
 
 	internal static unsafe void ojb(std.rz* h)
 	{
-		ojm(h);
+		fwk(h);
 	}
 
 	[SecuritySafeCritical]
@@ -837,7 +837,7 @@ internal partial class Module1
 
 	internal static unsafe NORREZA.gw* okm(std.rz* h, NORREZA.gw* _First, NORREZA.gw* _Last, NORREZA.gw* _Dest)
 	{
-		NORREZA.gw* result = olb(_First, _Last, _Dest, (std.sd*)h);
+		NORREZA.gw* result = (NORREZA.gw*)ConstructRange(_First, _Last, _Dest, 8, &MoveReference);
 		return result;
 	}
 
@@ -845,13 +845,13 @@ internal partial class Module1
 	{
 		if (_Count > 2305843009213693951uL)
 		{
-			moc();
+			ThrowBadArrayNewLength();
 		}
 		ulong num2 = _Count * 8uL;
 		void* ptr;
 		if (num2 >= 4096uL)
 		{
-			ptr = mod(num2);
+			ptr = AllocateAligned(num2);
 		}
 		else
 		{
@@ -886,7 +886,7 @@ internal partial class Module1
 
 	internal static unsafe void okr(std.rz* h, NORREZA.gw* _First, NORREZA.gw* _Last, NORREZA.gw* _Dest, std.cl _)
 	{
-		old(_First, _Last, _Dest, (std.sd*)h);
+		ConstructRange(_First, _Last, _Dest, 8, &CopyReference);
 	}
 
 	internal static unsafe ulong okt(std.sd* _)

@@ -43,7 +43,7 @@ partial class Module1
 
     internal static unsafe CTMD.CDrawingRxObject* StraightDimensionSetQueryX(CTMD.CDrawingStraightDimensionSet* h, CTMD.CDrawingRxClass* protocolClass)
     {
-        return QueryDrawingRxObject(h, protocolClass);
+        return ofh((CTMD.CDrawingDimensionSetBase*)h, protocolClass);
     }
 
     internal static unsafe void SetStraightDimensionSetFreePlacing(CTMD.CDrawingStraightDimensionSet* h)

@@ -17,7 +17,7 @@ internal partial class Module1
 
     internal static unsafe CDrawingRxObject* Angle3PDimensionQueryX(CDrawingAngle3PDimension* dimension, CDrawingRxClass* protocolClass)
     {
-        return mmt(dimension, protocolClass);
+        return oew((CDrawingDimensionBase*)dimension, protocolClass);
     }
 
     internal static unsafe dg* InitAngleDimensionHandle(dg* handle, Dynamic.Tekla.Structures.Drawing.AngleDimension dimension)
@@ -54,7 +54,7 @@ internal partial class Module1
     {
         *(long*)smartPtr = 0L;
         CDrawingRxObject* pObject2 = *(CDrawingRxObject**)pObject;
-        mlx(smartPtr, pObject2);
+        CastInto(smartPtr, pObject2, ajk);
         return smartPtr;
     }
 
@@ -67,7 +67,7 @@ internal partial class Module1
     {
         *(long*)smartPtr = 0L;
         CDrawingRxObject* pObject2 = *(CDrawingRxObject**)pObject;
-        mmb(smartPtr, pObject2);
+        CastInto(smartPtr, pObject2, lxr);
         return smartPtr;
     }
 
@@ -75,7 +75,7 @@ internal partial class Module1
     {
         *(long*)smartPtr = 0L;
         CDrawingRxObject* pObject2 = *(CDrawingRxObject**)pObject;
-        mme(smartPtr, pObject2);
+        CastInto(smartPtr, pObject2, dpq);
         return smartPtr;
     }
 
@@ -83,7 +83,7 @@ internal partial class Module1
     {
         *(long*)smartPtr = 0L;
         CDrawingRxObject* pObject2 = *(CDrawingRxObject**)pObject;
-        mmh(smartPtr, pObject2);
+        CastInto(smartPtr, pObject2, ext);
         return smartPtr;
     }
 
@@ -91,7 +91,7 @@ internal partial class Module1
     {
         *(long*)smartPtr = 0L;
         CDrawingRxObject* pObject2 = *(CDrawingRxObject**)pObject;
-        mmk(smartPtr, pObject2);
+        CastInto(smartPtr, pObject2, dob);
         return smartPtr;
     }
 
@@ -99,7 +99,7 @@ internal partial class Module1
     {
         *(long*)smartPtr = 0L;
         CDrawingRxObject* pObject2 = *(CDrawingRxObject**)pObject;
-        mmn(smartPtr, pObject2);
+        CastInto(smartPtr, pObject2, iwt);
         return smartPtr;
     }
 
@@ -107,7 +107,7 @@ internal partial class Module1
     {
         *(long*)smartPtr = 0L;
         CDrawingRxObject* pObject2 = *(CDrawingRxObject**)pObject;
-        mmq(smartPtr, pObject2);
+        *(CDrawingRxObject**)smartPtr = QueryDrawingRxObject(pObject2, izs);
         return smartPtr;
     }
 
@@ -141,7 +141,7 @@ internal partial class Module1
     internal static unsafe CDrawingRxObjectPtr* InitRxObjectPtr(CDrawingRxObjectPtr* smartPtr, CDrawingRxObject* pSource)
     {
         *(CDrawingRxObject**)smartPtr = pSource;
-        qfi(smartPtr);
+        AddReference(smartPtr);
         return smartPtr;
     }
 
@@ -217,7 +217,7 @@ internal partial class Module1
     internal static unsafe void* AllocateBytes(ulong bytes)
     {
         if (bytes >= 4096ul)
-            return mod(bytes);
+            return AllocateAligned(bytes);
         if (bytes != 0ul)
             return @new(bytes);
         return null;
@@ -233,7 +233,7 @@ internal partial class Module1
         void* block;
 
         if (count >= 4096ul)
-            block = mod(count);
+            block = AllocateAligned(count);
         else if (count != 0ul)
             block = @new(count);
         else
@@ -296,7 +296,7 @@ internal partial class Module1
 
     internal static unsafe void ReleaseRxObjectPtr(CDrawingRxObjectPtr* smartPtr)
     {
-        qfj(smartPtr);
+        ReleaseReference(smartPtr);
     }
 
     internal static unsafe void Destruct(std.es._Bxty* buffer)
@@ -336,22 +336,22 @@ internal partial class Module1
 
     internal static unsafe void Tidy(std.gb* list)
     {
-        nbh((std.jg*)list, (std.jh*)list);
+        DestroyTree(list, &ReleaseNodeString);
     }
 
     internal static unsafe void Tidy(std.gc* list)
     {
-        nbg((std.je*)list, (std.jf*)list);
+        gio(list, null);
     }
 
     internal static unsafe void Tidy(std.gd* list)
     {
-        nbf((std.ij*)list, (std.jc*)list);
+        DestroyTree(list, &ReleaseNodeString);
     }
 
     internal static unsafe void Tidy(std.ge* list)
     {
-        nbe((std.ih*)list, (std.ja*)list);
+        gio(list, null);
     }
 
     internal static unsafe CDrawingRxClass* GetAssemblyDrawingRxClass()
@@ -366,7 +366,7 @@ internal partial class Module1
 
     internal static unsafe CDrawingRxObject* AssemblyDrawingQueryX(CDrawingAssemblyDrawing* drawing, CDrawingRxClass* protocolClass)
     {
-        return nbd(drawing, protocolClass);
+        return ogy((CDrawingDrawing*)drawing, protocolClass);
     }
 
     internal static unsafe int GetAssemblyId(CDrawingAssemblyDrawing* drawing)
@@ -408,7 +408,7 @@ internal partial class Module1
     {
         *(long*)smartPtr = 0L;
         CDrawingRxObject* pObject2 = *(CDrawingRxObject**)pObject;
-        mws(smartPtr, pObject2);
+        CastInto(smartPtr, pObject2, bfe);
         return smartPtr;
     }
 
@@ -416,7 +416,7 @@ internal partial class Module1
     {
         *(long*)smartPtr = 0L;
         CDrawingRxObject* pObject2 = *(CDrawingRxObject**)pObject;
-        mww(smartPtr, pObject2);
+        CastInto(smartPtr, pObject2, eeo);
         return smartPtr;
     }
 
@@ -424,7 +424,7 @@ internal partial class Module1
     {
         *(long*)smartPtr = 0L;
         CDrawingRxObject* pObject2 = *(CDrawingRxObject**)pObject;
-        mwz(smartPtr, pObject2);
+        CastInto(smartPtr, pObject2, lak);
         return smartPtr;
     }
 
@@ -432,7 +432,7 @@ internal partial class Module1
     {
         *(long*)smartPtr = 0L;
         CDrawingRxObject* pObject2 = *(CDrawingRxObject**)pObject;
-        mxc(smartPtr, pObject2);
+        CastInto(smartPtr, pObject2, klk);
         return smartPtr;
     }
 
@@ -440,7 +440,7 @@ internal partial class Module1
     {
         *(long*)smartPtr = 0L;
         CDrawingRxObject* pObject2 = *(CDrawingRxObject**)pObject;
-        mxf(smartPtr, pObject2);
+        CastInto(smartPtr, pObject2, hyo);
         return smartPtr;
     }
 
@@ -448,7 +448,7 @@ internal partial class Module1
     {
         *(long*)smartPtr = 0L;
         CDrawingRxObject* pObject2 = *(CDrawingRxObject**)pObject;
-        mxi(smartPtr, pObject2);
+        CastInto(smartPtr, pObject2, jim);
         return smartPtr;
     }
 
@@ -456,7 +456,7 @@ internal partial class Module1
     {
         *(long*)smartPtr = 0L;
         CDrawingRxObject* pObject2 = *(CDrawingRxObject**)pObject;
-        mxl(smartPtr, pObject2);
+        CastInto(smartPtr, pObject2, jkd);
         return smartPtr;
     }
 
@@ -464,7 +464,7 @@ internal partial class Module1
     {
         *(long*)smartPtr = 0L;
         CDrawingRxObject* pObject2 = *(CDrawingRxObject**)pObject;
-        mxo(smartPtr, pObject2);
+        CastInto(smartPtr, pObject2, kek);
         return smartPtr;
     }
 
@@ -472,7 +472,7 @@ internal partial class Module1
     {
         *(long*)smartPtr = 0L;
         CDrawingRxObject* pObject2 = *(CDrawingRxObject**)pObject;
-        mxr(smartPtr, pObject2);
+        CastInto(smartPtr, pObject2, kah);
         return smartPtr;
     }
 
@@ -480,7 +480,7 @@ internal partial class Module1
     {
         *(long*)smartPtr = 0L;
         CDrawingRxObject* pObject2 = *(CDrawingRxObject**)pObject;
-        mxu(smartPtr, pObject2);
+        CastInto(smartPtr, pObject2, cho);
         return smartPtr;
     }
 
@@ -488,7 +488,7 @@ internal partial class Module1
     {
         *(long*)smartPtr = 0L;
         CDrawingRxObject* pObject2 = *(CDrawingRxObject**)pObject;
-        mxx(smartPtr, pObject2);
+        CastInto(smartPtr, pObject2, ffg);
         return smartPtr;
     }
 
@@ -496,7 +496,7 @@ internal partial class Module1
     {
         *(long*)smartPtr = 0L;
         CDrawingRxObject* pObject2 = *(CDrawingRxObject**)pObject;
-        mya(smartPtr, pObject2);
+        CastInto(smartPtr, pObject2, ElementBaseRxClass);
         return smartPtr;
     }
 
@@ -504,66 +504,66 @@ internal partial class Module1
     {
         *(long*)smartPtr = 0L;
         CDrawingRxObject* pObject2 = *(CDrawingRxObject**)pObject;
-        myd(smartPtr, pObject2);
+        CastInto(smartPtr, pObject2, dqs);
         return smartPtr;
     }
 
     internal static unsafe void Tidy(std.hn* list)
     {
-        nbe((std.ih*)list, (std.ja*)list);
+        gio(list, null);
     }
 
     internal static unsafe void Tidy(std.ho* list)
     {
-        nbf((std.ij*)list, (std.jc*)list);
+        DestroyTree(list, &ReleaseNodeString);
     }
 
     internal static unsafe void Tidy(std.hp* list)
     {
-        nbg((std.je*)list, (std.jf*)list);
+        gio(list, null);
     }
 
     internal static unsafe void Tidy(std.hq* list)
     {
-        nbh((std.jg*)list, (std.jh*)list);
+        DestroyTree(list, &ReleaseNodeString);
     }
 
     internal static unsafe CTMD.fy* InitFromRxObject(CTMD.fy* smartPtr, CDrawingRxObjectPtr* pObject)
     {
         *(long*)smartPtr = 0L;
         CDrawingRxObject* pObject2 = *(CDrawingRxObject**)pObject;
-        myy(smartPtr, pObject2);
+        CastInto(smartPtr, pObject2, czh);
         return smartPtr;
     }
 
     internal static unsafe void Tidy(std.hz* vector)
     {
-        mzc(vector);
+        DestroyVector(vector, 32, &ReleaseElement);
     }
 
     internal static unsafe void Tidy(std.dj* vector)
     {
-        mzi(vector);
+        DestroyVector(vector, 4, null);
     }
 
     internal static unsafe CTMD.fx* InitFromRxObject(CTMD.fx* smartPtr, CDrawingRxObjectPtr* pObject)
     {
         *(long*)smartPtr = 0L;
         CDrawingRxObject* pObject2 = *(CDrawingRxObject**)pObject;
-        mzn(smartPtr, pObject2);
+        CastInto(smartPtr, pObject2, igm);
         return smartPtr;
     }
 
     internal static unsafe void ReleaseOwned(std.il* owner)
     {
         if (*(long*)owner != 0L)
-            mzi(*(std.dj**)owner);
+            DestroyVector(*(std.dj**)owner, 4, null);
     }
 
     internal static unsafe void ReleaseOwned(std.im* owner)
     {
         if (*(long*)owner != 0L)
-            mzc(*(std.hz**)owner);
+            DestroyVector(*(std.hz**)owner, 32, &ReleaseElement);
     }
 
     internal static unsafe CDrawingAssemblyDrawing* GetTarget(CTMD.gy* smartPtr)
@@ -719,10 +719,10 @@ internal partial class Module1
         void* block;
 
         if (count > 576460752303423487ul)
-            moc();
+            ThrowBadArrayNewLength();
         bytes = count * 32ul;
         if (bytes >= 4096ul)
-            block = mod(bytes);
+            block = AllocateAligned(bytes);
         else if (bytes != 0ul)
             block = @new(bytes);
         else
@@ -750,10 +750,10 @@ internal partial class Module1
         void* block;
 
         if (count > 4611686018427387903ul)
-            moc();
+            ThrowBadArrayNewLength();
         bytes = count * 4ul;
         if (bytes >= 4096ul)
-            block = mod(bytes);
+            block = AllocateAligned(bytes);
         else if (bytes != 0ul)
             block = @new(bytes);
         else
@@ -790,7 +790,7 @@ internal partial class Module1
 
     internal static unsafe std.cy* MoveRange(std.hz* vector, std.cy* first, std.cy* last, std.cy* dest)
     {
-        return nfe(first, last, dest, (std.jo*)vector);
+        return (std.cy*)ConstructRange(first, last, dest, 32, &TakeContents);
     }
 
     internal static unsafe std.dj* Move(std.dj* value)
@@ -822,7 +822,7 @@ internal partial class Module1
 
     internal static unsafe int* MoveRange(std.dj* vector, int* first, int* last, int* dest)
     {
-        return nfj(first, last, dest, (std.dk*)vector);
+        return njv(first, last, dest);
     }
 
     internal static unsafe std.cy* Move(std.cy* value)
@@ -913,7 +913,7 @@ internal partial class Module1
     internal static ulong GetAllocationSize(ulong count)
     {
         if (count > 576460752303423487ul)
-            moc();
+            ThrowBadArrayNewLength();
         return count * 32ul;
     }
 
@@ -927,10 +927,10 @@ internal partial class Module1
         void* block;
 
         if (count > 256204778801521550ul)
-            moc();
+            ThrowBadArrayNewLength();
         bytes = count * 72ul;
         if (bytes >= 4096ul)
-            block = mod(bytes);
+            block = AllocateAligned(bytes);
         else if (bytes != 0ul)
             block = @new(bytes);
         else
@@ -944,10 +944,10 @@ internal partial class Module1
         void* block;
 
         if (count > 256204778801521550ul)
-            moc();
+            ThrowBadArrayNewLength();
         bytes = count * 72ul;
         if (bytes >= 4096ul)
-            block = mod(bytes);
+            block = AllocateAligned(bytes);
         else if (bytes != 0ul)
             block = @new(bytes);
         else
@@ -961,10 +961,10 @@ internal partial class Module1
         void* block;
 
         if (count > 256204778801521550ul)
-            moc();
+            ThrowBadArrayNewLength();
         bytes = count * 72ul;
         if (bytes >= 4096ul)
-            block = mod(bytes);
+            block = AllocateAligned(bytes);
         else if (bytes != 0ul)
             block = @new(bytes);
         else
@@ -978,10 +978,10 @@ internal partial class Module1
         void* block;
 
         if (count > 256204778801521550ul)
-            moc();
+            ThrowBadArrayNewLength();
         bytes = count * 72ul;
         if (bytes >= 4096ul)
-            block = mod(bytes);
+            block = AllocateAligned(bytes);
         else if (bytes != 0ul)
             block = @new(bytes);
         else

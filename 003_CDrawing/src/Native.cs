@@ -8,10 +8,25 @@ internal struct aab { }
 internal struct aac { }
 internal struct aad { }
 internal struct abz { }
+internal struct dg { }
+internal struct di { }
 internal struct dh { }
+internal struct ECode { }
 internal struct em_DrawingType { }
+internal struct em_view_vector { }
+internal struct gz { }
+internal struct ha { }
+internal struct oo { }
+internal struct op { }
+internal struct pg { }
+internal struct ph { }
 internal struct pj { }
 internal struct pk { }
+internal struct pl { }
+internal struct rp { }
+internal struct rq { }
+internal struct sb { }
+internal struct sc { }
 internal struct STRUCT_ContentCfg { }
 internal struct wc { }
 internal struct we { }
@@ -27,6 +42,16 @@ internal struct zh { }
 internal struct zx { }
 internal struct zy { }
 internal struct zz { }
+
+internal struct a
+{
+    internal struct bs { }
+    internal struct cr { }
+    internal struct cs { }
+    internal struct cv { }
+    internal struct dy { }
+    internal struct dz { }
+}
 
 internal struct ad
 {

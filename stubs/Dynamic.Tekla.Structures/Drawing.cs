@@ -32,11 +32,67 @@ namespace Dynamic.Tekla.Structures.Drawing
         public bool Delete() => Store.Remove(this);
     }
 
+    public enum DrawingUpToDateStatus
+    {
+        DrawingIsUpToDate,
+        PartsWereModified,
+        PartsWereDeleted,
+        NumberOfPartsInNumberingSetChanged,
+    }
+
+    public abstract class Drawing : DatabaseObject
+    {
+        public bool IsFrozen { get; set; }
+
+        public bool IsLocked { get; set; }
+
+        public DrawingUpToDateStatus UpToDateStatus { get; set; }
+
+        public List<ViewBase> Views { get; } = new List<ViewBase>();
+
+        /// <summary>Whether the views were placed since the last change of the view list.</summary>
+        public bool ViewsPlaced { get; private set; }
+
+        public bool ExportDialogOpen { get; set; }
+
+        internal UI.DrawingObjectSelector Selector { get; } = new UI.DrawingObjectSelector();
+
+        /// <summary>Writes the drawing's changes to the store.</summary>
+        public bool CommitChanges() => Modify();
+
+        /// <summary>Places the drawing's views; false when it has none.</summary>
+        public bool PlaceViews() => ViewsPlaced = Views.Count > 0;
+
+        public void DeleteViews()
+        {
+            Views.Clear();
+            ViewsPlaced = false;
+        }
+
+        public void closeExportDialog() => ExportDialogOpen = false;
+    }
+
+    public class AssemblyDrawing : Drawing
+    {
+        private readonly int assemblyId;
+
+        public AssemblyDrawing(int assemblyId)
+        {
+            this.assemblyId = assemblyId;
+        }
+
+        public int AssemblyIdentifierID() => assemblyId;
+    }
+
     public abstract class DrawingObject : DatabaseObject
     {
     }
 
     public class ModelObject : DrawingObject
+    {
+    }
+
+    public class Part : ModelObject
     {
     }
 
@@ -222,6 +278,14 @@ namespace Dynamic.Tekla.Structures.Drawing
     {
     }
 
+    public class AngleDimension : DimensionBase
+    {
+    }
+
+    public class Angle3PDimension : DimensionBase
+    {
+    }
+
     public abstract class DimensionSetBase : DrawingObject
     {
     }
@@ -263,6 +327,15 @@ namespace Dynamic.Tekla.Structures.Drawing
 
     public class ContainerElement : ElementBase
     {
+        private readonly List<ElementBase> elements = new List<ElementBase>();
+
+        public int Count => elements.Count;
+
+        public void Add(ElementBase element) => elements.Add(element);
+    }
+
+    public class Frame : DatabaseObject
+    {
     }
 
     public class Size
@@ -278,14 +351,41 @@ namespace Dynamic.Tekla.Structures.Drawing
         public double Height { get; set; }
     }
 
+    /// <summary>The host's drawing handler: the one active drawing of the host, kept across handlers.</summary>
     public class DrawingHandler
     {
+        private static Drawing activeDrawing;
+
+        public Drawing GetActiveDrawing() => activeDrawing;
+
+        public bool SetActiveDrawing(Drawing drawing)
+        {
+            activeDrawing = drawing;
+            return true;
+        }
+
+        /// <summary>The active drawing's object selector; null when no drawing is open.</summary>
+        public UI.DrawingObjectSelector GetDrawingObjectSelector() => activeDrawing?.Selector;
     }
 }
 
 namespace Dynamic.Tekla.Structures.Drawing.UI
 {
+    /// <summary>The objects selected in a drawing.</summary>
     public class DrawingObjectSelector
     {
+        public List<DrawingObject> Selected { get; } = new List<DrawingObject>();
+
+        public bool SelectObject(DrawingObject drawingObject)
+        {
+            Selected.Add(drawingObject);
+            return true;
+        }
+
+        public bool UnselectAllObjects()
+        {
+            Selected.Clear();
+            return true;
+        }
     }
 }

@@ -165,14 +165,6 @@ namespace Program.Tests
             Assert.IsType<DrawingHandler>(((CCDrawingHandlerImpl)Target(*(void**)handler)).m_DHandler);
         }
 
-        private static void Identity(void* wrapper, void* desc, void* isA, Func<IntPtr, IntPtr> queryX, void* baseClass, void* otherClass)
-        {
-            Assert.True(desc != null && desc == isA && desc == *(void**)wrapper);
-            Assert.Equal((IntPtr)wrapper, queryX((IntPtr)desc));
-            Assert.Equal((IntPtr)wrapper, queryX((IntPtr)baseClass));
-            Assert.Equal(IntPtr.Zero, queryX((IntPtr)otherClass));
-        }
-
         [Fact]
         public void TypeIdentityAnswersByTheObjectsClassAndItsBases()
         {

@@ -7,7 +7,7 @@ namespace CDrawing {
     internal partial class Module1 {
         internal static unsafe CTMD.gw* ozg(CTMD.gw* h, CTMD.CDrawingView* pObject) {
             CTMD.gw* k;
-            InitSmartPointer(h, pObject);
+            InitRxObjectPtr((CTMD.CDrawingRxObjectPtr*)h, (CTMD.CDrawingRxObject*)pObject);
             k = h;
             return k;
         }
@@ -55,7 +55,7 @@ namespace CDrawing {
             CTMD.fx* k;
             CTMD.CDrawingModelObject* t;
             t = (CTMD.CDrawingModelObject*)*(long*)pObject;
-            InitSmartPointer(h, t);
+            InitRxObjectPtr((CTMD.CDrawingRxObjectPtr*)h, (CTMD.CDrawingRxObject*)t);
             k = h;
             return k;
         }

@@ -1,0 +1,271 @@
+using System;
+using CTMD;
+using Dynamic.Tekla.Structures.Drawing;
+using Xunit;
+using static Program.Tests.DrawingNative;
+using M = Module1;
+
+namespace Program.Tests
+{
+    /// <summary>The drawing wrappers, part 2: database and whole-drawing operations, casts, strings, maps and vectors.</summary>
+    public unsafe class DrawingDatabaseTests
+    {
+        [Fact]
+        public void DatabaseOperationsAnswerFromTheStore()
+        {
+            var text = new Text();
+            var wrapper = (CDrawingDatabaseObject*)Wrap<CDrawingText>(text);
+            Assert.False(M.oeh(wrapper) || M.oeg(wrapper) || M.oee(wrapper));
+            Assert.True(M.oef(wrapper));
+            Assert.False(M.oef(wrapper));
+            Assert.True(M.oeh(wrapper) && M.oeg(wrapper));
+            Assert.Equal(1, text.Revision);
+            Assert.True(M.oee(wrapper));
+            Assert.False(M.oeh(wrapper));
+
+            var other = new Mark();
+            other.Insert();
+            void* slot = Native.Block(8);
+            M.oeo((rp*)slot, other);
+            M.oei(wrapper, slot);
+            Assert.True(M.oeg(wrapper));
+            Assert.Equal(1, other.Revision);
+        }
+
+        [Fact]
+        public void WholeDrawingOperationsWorkOnTheHostDrawing()
+        {
+            var host = new AssemblyDrawing(3) { UpToDateStatus = Dynamic.Tekla.Structures.Drawing.DrawingUpToDateStatus.PartsWereDeleted, ExportDialogOpen = true };
+            var drawing = (CDrawingDrawing*)Wrap<CDrawingAssemblyDrawing>(host);
+            Assert.False(M.ohi(drawing));
+            host.Insert();
+            Assert.True(M.ohi(drawing));
+            Assert.Equal(1, host.Revision);
+            Assert.False(M.ohj(drawing));
+            host.Views.Add(new View(1, 1));
+            Assert.True(M.ohj(drawing) && host.ViewsPlaced);
+            M.oif(drawing);
+            Assert.Empty(host.Views);
+            M.ohv(drawing, true);
+            M.ohw(drawing, true);
+            Assert.True(host.IsFrozen && host.IsLocked);
+            Assert.Equal(CTMD.DrawingUpToDateStatus.PartsWereDeleted, M.oie(drawing));
+            M.oih(drawing);
+            Assert.False(host.ExportDialogOpen);
+            Assert.True(M.ohe(drawing));
+            Assert.Equal(-1, host.Revision);
+            M.ojd((sc*)M.qaz((CDrawingObject*)drawing)).m_TObject = null;
+            Assert.False(M.ohe(drawing));
+        }
+
+        [Fact]
+        public void AssemblyDrawingTellsItsAssemblyId()
+        {
+            void* slot = Native.Block(8);
+            M.InitAssemblyDrawingHandle((gz*)slot, new AssemblyDrawing(77));
+            var drawing = Wrap<CDrawingAssemblyDrawing>(new AssemblyDrawing(1));
+            Assert.Equal(1, M.GetAssemblyId(drawing));
+            M.InitAssemblyDrawingImplHandle((ha*)M.qaz((CDrawingObject*)drawing), new CDrawingAssemblyDrawingImpl { m_TObject = (AssemblyDrawing)Target(slot) });
+            Assert.Equal(77, M.GetAssemblyId(drawing));
+        }
+
+        [Fact]
+        public void ContainerElementCountsItsItems()
+        {
+            var element = new ContainerElement();
+            element.Add(new ContainerElement());
+            element.Add(new ContainerElement());
+            Assert.Equal(2, M.npu(Wrap<CDrawingContainerElement>(element)));
+        }
+
+        [Fact]
+        public void ClearingTheSelectionUnselectsTheActiveDrawingsObjects()
+        {
+            var handler = new DrawingHandler();
+            handler.SetActiveDrawing(null);
+            M.oin();
+            handler.SetActiveDrawing(new AssemblyDrawing(1));
+            handler.GetDrawingObjectSelector().SelectObject(new Text());
+            handler.GetDrawingObjectSelector().SelectObject(new Mark());
+            M.oin();
+            Assert.Empty(handler.GetDrawingObjectSelector().Selected);
+            handler.SetActiveDrawing(null);
+        }
+
+        [Fact]
+        public void TypeIdentityAnswersByTheObjectsClassAndItsBases()
+        {
+            var angle = Wrap<CDrawingAngle3PDimension>(new Angle3PDimension());
+            Identity(angle, M.GetAngle3PDimensionRxClass(), M.Angle3PDimensionIsA(angle), c => (IntPtr)M.Angle3PDimensionQueryX(angle, (CDrawingRxClass*)c), M.oeu(), M.kah);
+            var dimension = (CDrawingDimensionBase*)angle;
+            Assert.True(M.oev(dimension) == M.oeu() && M.oew(dimension, M.ext) == angle && M.oew(dimension, M.dqs) == null);
+            var drawing = Wrap<CDrawingAssemblyDrawing>(new AssemblyDrawing(1));
+            Identity(drawing, M.GetAssemblyDrawingRxClass(), M.AssemblyDrawingIsA(drawing), c => (IntPtr)M.AssemblyDrawingQueryX(drawing, (CDrawingRxClass*)c), M.ogw(), M.ext);
+            Assert.True(M.ogx((CDrawingDrawing*)drawing) == M.ogw() && M.ody((CDrawingDatabaseObject*)drawing) == M.odx());
+            Assert.True(M.odz((CDrawingDatabaseObject*)drawing, M.iwt) == drawing && M.ogy((CDrawingDrawing*)drawing, M.fsq) == null);
+            var element = Wrap<CDrawingContainerElement>(new ContainerElement());
+            Identity(element, M.npl(), M.npm(element), c => (IntPtr)M.npn(element, (CDrawingRxClass*)c), M.ElementBaseRxClass, M.dob);
+            var view = Wrap<CDrawingContainerView>(new ContainerView(1, 1));
+            Identity(view, M.nri(), M.nrj(view), c => (IntPtr)M.nrk(view, (CDrawingRxClass*)c), M.lxr, M.lak);
+            var set = (CDrawingDimensionSetBase*)Wrap<CDrawingStraightDimensionSet>(new StraightDimensionSet());
+            Assert.True(M.ofg(set) == M.off() && M.ofh(set, M.off()) == set && M.ofh(set, M.dpq) == null);
+            Assert.True(M.omy() == M.ext && M.omz((CDrawingDrawingObject*)set) == M.ext);
+        }
+
+        private static void Casts(Func<IntPtr, IntPtr, IntPtr> init, object member, object other)
+        {
+            void* target = Native.Block(8);
+            void* yes = M.NewDrawingObject(member), no = M.NewDrawingObject(other);
+            Assert.Equal((IntPtr)target, init((IntPtr)target, (IntPtr)(&yes)));
+            Assert.True(*(void**)target == yes && Native.Count(yes) == 2);
+            init((IntPtr)target, (IntPtr)(&no));
+            Assert.True(*(void**)target == null && Native.Count(no) == 1);
+        }
+
+        [Fact]
+        public void CastsGiveATypedPointerOrNull()
+        {
+            Casts((t, o) => (IntPtr)M.InitFromRxObject((df*)t, (CDrawingRxObjectPtr*)o), new Angle3PDimension(), new StraightDimension());
+            Casts((t, o) => (IntPtr)M.InitFromRxObject((dd*)t, (CDrawingRxObjectPtr*)o), new View(1, 1), new Text());
+            Casts((t, o) => (IntPtr)M.mll((dd*)t, (CDrawingBaseObjectPtr*)o), new ContainerView(1, 1), new Text());
+            Casts((t, o) => (IntPtr)M.InitFromRxObject((dc*)t, (CDrawingRxObjectPtr*)o), new StraightDimension(), new StraightDimensionSet());
+            Casts((t, o) => (IntPtr)M.InitFromRxObject((db*)t, (CDrawingRxObjectPtr*)o), new Text(), new AssemblyDrawing(1));
+            Casts((t, o) => (IntPtr)M.InitFromRxObject((da*)t, (CDrawingRxObjectPtr*)o), new AssemblyDrawing(1), new Frame());
+            Casts((t, o) => (IntPtr)M.InitFromRxObject((gy*)t, (CDrawingRxObjectPtr*)o), new AssemblyDrawing(1), new Text());
+            Casts((t, o) => (IntPtr)M.InitFromRxObject((gx*)t, (CDrawingRxObjectPtr*)o), new AssemblyDrawing(1), new Text());
+            Casts((t, o) => (IntPtr)M.InitFromRxObject((gw*)t, (CDrawingRxObjectPtr*)o), new View(1, 1), new ContainerView(1, 1));
+            Casts((t, o) => (IntPtr)M.InitFromRxObject((gv*)t, (CDrawingRxObjectPtr*)o), new Text(), new Mark());
+            Casts((t, o) => (IntPtr)M.InitFromRxObject((gu*)t, (CDrawingRxObjectPtr*)o), new MarkSet(1), new LevelMark());
+            Casts((t, o) => (IntPtr)M.InitFromRxObject((gt*)t, (CDrawingRxObjectPtr*)o), new SectionMark(), new Text());
+            Casts((t, o) => (IntPtr)M.InitFromRxObject((gs*)t, (CDrawingRxObjectPtr*)o), new SectionMark(), new Mark());
+            Casts((t, o) => (IntPtr)M.InitFromRxObject((gr*)t, (CDrawingRxObjectPtr*)o), new StraightDimensionSet(), new StraightDimension());
+            Casts((t, o) => (IntPtr)M.InitFromRxObject((gq*)t, (CDrawingRxObjectPtr*)o), new StraightDimension(), new RadiusDimension());
+            Casts((t, o) => (IntPtr)M.InitFromRxObject((gp*)t, (CDrawingRxObjectPtr*)o), new ContainerElement(), new Frame());
+            Casts((t, o) => (IntPtr)M.InitFromRxObject((go*)t, (CDrawingRxObjectPtr*)o), new Frame(), new ContainerElement());
+            Casts((t, o) => (IntPtr)M.InitFromRxObject((gm*)t, (CDrawingRxObjectPtr*)o), new ContainerElement(), new Frame());
+            Casts((t, o) => (IntPtr)M.InitFromRxObject((gl*)t, (CDrawingRxObjectPtr*)o), new StraightDimensionSet(), new StraightDimension());
+            Casts((t, o) => (IntPtr)M.InitFromRxObject((fy*)t, (CDrawingRxObjectPtr*)o), new ContainerView(1, 1), new View(1, 1));
+            Casts((t, o) => (IntPtr)M.InitFromRxObject((fx*)t, (CDrawingRxObjectPtr*)o), new Part(), new Text());
+
+            void* target = Native.Block(8), frame = M.NewDrawingObject(new Frame()), rxClass = M.hwc;
+            Assert.True(*(void**)M.InitFromRxObject((cz*)target, (CDrawingRxObjectPtr*)&frame) == frame);
+            Assert.True(*(void**)M.InitFromRxObject((cz*)target, (CDrawingRxObjectPtr*)&rxClass) == null);
+            Assert.True(*(void**)M.InitFromRxObject((cx*)target, (CDrawingRxObjectPtr*)&rxClass) == M.hwc && ((void**)M.hwc)[1] == M.hyo);
+            Assert.True(*(void**)M.InitFromRxObject((cx*)target, (CDrawingRxObjectPtr*)&frame) == null);
+        }
+
+        [Fact]
+        public void StringsCompareAndMove()
+        {
+            byte* alpha = (byte*)Native.Block(32), beta = (byte*)Native.Block(32);
+            Native.WriteString(alpha, "alpha, a longer text");
+            Native.WriteString(beta, "beta");
+            Assert.True(M.ngh((std.cy*)alpha, (std.cy*)beta) && !M.ngh((std.cy*)beta, (std.cy*)alpha));
+            fixed (byte* text = "beta\0"u8)
+            {
+                Assert.True(M.nvz((std.cy*)beta, (sbyte*)text) && M.nvh((std.cy*)alpha, (sbyte*)text));
+            }
+            M.nor((std.cy*)beta, (std.cy*)alpha, default);
+            Assert.Equal(("alpha, a longer text", ""), (Native.ReadString(beta), Native.ReadString(alpha)));
+        }
+
+        private static byte* EnumKeyedMap(params (int Key, string Value)[] entries)
+        {
+            byte* map = Native.NewMap(72);
+            foreach (var (key, value) in entries)
+            {
+                Native.Insert(map, 72, (a, b) => (*(int*)a).CompareTo(*(int*)b), at => { *(int*)at = key; Native.WriteString((byte*)at + 8, value); });
+            }
+            return map;
+        }
+
+        [Fact]
+        public void MapPairsCopyAndMapsAndTemporaryNodesAreTornDown()
+        {
+            byte* names = Native.NewMap(72);
+            byte* node = Native.InsertString(names, "a name longer than fifteen", 4);
+            byte* copy = (byte*)Native.Block(40);
+            M.nng(null, (std.fo*)copy, (std.fo*)(node + 32));
+            Assert.Equal(("a name longer than fifteen", 4L), (Native.ReadString(copy), *(long*)(copy + 32)));
+            Assert.True(*(byte**)copy != *(byte**)(node + 32));
+            M.Tidy((std.ge*)names);
+
+            byte* codes = EnumKeyedMap((2, "two"), (1, "one, longer than fifteen"));
+            node = *(byte**)*(byte**)codes;
+            M.nni(null, (std.fm*)copy, (std.fm*)(node + 32));
+            Assert.Equal((1, "one, longer than fifteen"), (*(int*)copy, Native.ReadString(copy + 8)));
+            M.Tidy((std.gb*)codes);
+
+            byte* holder = (byte*)Native.Block(16);
+            *(byte**)(holder + 8) = node = (byte*)Native.Block(72);
+            Native.WriteString(node + 32, "a key longer than fifteen");
+            M.nic((std.ms*)holder);
+            *(byte**)(holder + 8) = node = (byte*)Native.Block(72);
+            Native.WriteString(node + 40, "a value longer than fifteen");
+            M.nid((std.mt*)holder);
+            Assert.True(*(byte**)(holder + 8) == null);
+        }
+
+        [Fact]
+        public void VectorsAppendCopyMoveAndTidy()
+        {
+            void* part = Wrap<CDrawingModelObject>(new Part()), view = Wrap<CDrawingView>(new View(1, 1));
+            void* parts = Vector(), views = Vector(), bases = Vector();
+            M.ntm((std.pa*)parts, (fx*)&part);
+            M.ntm((std.pa*)parts, (fx*)&part);
+            M.oiy((std.rz*)views, (gw*)&view);
+            M.ntv((std.oz*)bases, (dd*)&view);
+            Assert.Equal((3L, 3L), (Native.Count(part), Native.Count(view)));
+            void** copy = (void**)Native.Block(16), moved = (void**)Native.Block(16);
+            M.nyo((std.pa*)parts, *(fx**)parts, ((fx**)parts)[1], (fx*)copy, default);
+            Assert.True(M.nxr(null, (fx*)copy, (fx*)(copy + 2), (fx*)moved) == moved + 2 && copy[0] == null && moved[1] == part);
+            Assert.Equal(5, Native.Count(part));
+            M.ntp((std.pa*)parts);
+            M.ojb((std.rz*)views);
+            M.nty((std.oz*)bases);
+            Assert.Equal((3L, 1L), (Native.Count(part), Native.Count(view)));
+
+            int* numbers = stackalloc int[] { 7, 8, 9 };
+            int* ints = (int*)Native.Block(12);
+            Assert.True(M.nyj(null, numbers, numbers + 3, ints) == ints + 3 && ints[2] == 9);
+            void* strings = Vector();
+            byte* text = (byte*)M.AppendElement(strings, 32);
+            Native.WriteString(text, "a text longer than fifteen");
+            byte* target = (byte*)Native.Block(32);
+            M.nyg(null, (std.cy*)text, (std.cy*)(text + 32), (std.cy*)target);
+            Assert.Equal(("", "a text longer than fifteen"), (Native.ReadString(text), Native.ReadString(target)));
+            M.Tidy((std.hz*)strings);
+            Assert.True(*(void**)strings == null);
+        }
+
+        [Fact]
+        public void ContainerViewInfosCopyMoveAndDestroy()
+        {
+            void* container = Wrap<CDrawingContainerView>(new ContainerView(1, 1)), view = Wrap<CDrawingView>(new View(1, 1));
+            byte* info = (byte*)Native.Block(176), copy = (byte*)Native.Block(176), moved = (byte*)Native.Block(176);
+            *(void**)info = container;
+            Native.WriteString(info + 8, "a container longer than fifteen");
+            M.PushBackReference(info + 40, &view);
+            *(double*)(info + 64) = 2.5;
+            M.ocm(null, (ContainerViewInfo*)copy, (ContainerViewInfo*)info);
+            Assert.Equal(("a container longer than fifteen", 2.5), (Native.ReadString(copy + 8), *(double*)(copy + 64)));
+            Assert.True(**(void***)(copy + 40) == view && *(void**)(copy + 40) != *(void**)(info + 40));
+            Assert.Equal((2L, 3L), (Native.Count(container), Native.Count(view)));
+            M.nxi(null, (ContainerViewInfo*)copy, (ContainerViewInfo*)(copy + 176), (ContainerViewInfo*)moved);
+            Assert.True(*(void**)copy == null && *(void**)(copy + 40) == null && *(void**)moved == container);
+            M.nzm(null, (ContainerViewInfo*)moved);
+            M.oae((ContainerViewInfo*)copy, 0);
+            Assert.Equal((1L, 2L), (Native.Count(container), Native.Count(view)));
+        }
+
+        [Fact]
+        public void DurationsConvertToTicks()
+        {
+            long seconds = 3, milliseconds = 7, ticks;
+            M.okv((std.chrono.hu*)&ticks, (std.chrono.hx*)&seconds);
+            Assert.Equal(30_000_000, M.okq((std.chrono.hu*)&ticks));
+            M.oln((std.chrono.hu*)&ticks, (std.chrono.kh*)&milliseconds);
+            Assert.Equal(70_000, ticks);
+        }
+    }
+}
