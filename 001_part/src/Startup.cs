@@ -8,5 +8,7 @@ internal partial class Module1
     internal static void Start()
     {
         InitializeModelClasses();
+        CDrawing.Module1.InitializeModules();
+        CreateDrawingHandler();
     }
 }

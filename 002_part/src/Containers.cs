@@ -202,7 +202,7 @@ internal partial class Module1
     }
 
     /// <summary>Copy-constructs a std::string: a long text gets a heap buffer of its own.</summary>
-    private static unsafe void CopyString(void* text, void* source)
+    internal static unsafe void CopyString(void* text, void* source)
     {
         memcpy(text, source, 32);
         ulong length = *(ulong*)((byte*)source + 16);
