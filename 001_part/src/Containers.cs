@@ -148,7 +148,7 @@ internal partial class Module1
     }
 
     /// <summary>Destroys a map with std::string keys: frees the keys, all nodes, then the head.</summary>
-    internal static unsafe void gio(void* tree, void* allocator)
+    internal static unsafe void gio(void* tree, void* allocator = null)
     {
         byte* head = *(byte**)tree;
         EraseNodes(*(byte**)(head + 8), true);
@@ -233,32 +233,28 @@ internal partial class Module1
     /// <summary>Destroys a vector of smart pointers: releases each element, then frees the storage.</summary>
     internal static unsafe void fwk(void* vector)
     {
-        void** first = *(void***)vector;
-        void** last = ((void***)vector)[1];
-        if (first == null)
-        {
-            return;
-        }
-        for (void** element = first; element != last; element++)
+        for (void** element = *(void***)vector; element != ((void***)vector)[1]; element++)
         {
             ReleaseReference(element);
         }
-        NativeMemory.Free(first);
+        OrphanAllPoint3dIteratorsCore(vector);
+    }
+
+    /// <summary>Destroys a vector of plain values: frees its storage and leaves it empty.</summary>
+    internal static unsafe void OrphanAllPoint3dIteratorsCore(void* vector)
+    {
+        NativeMemory.Free(*(void**)vector);
         memset(vector, 0, 24);
     }
-}
 
-internal partial class Module1
-{
-    /// <summary>The aligned allocation path for large blocks: the same allocator, no alignment header.</summary>
+    /// <summary>The aligned allocation path: the same allocator serves large blocks.</summary>
     internal static unsafe void* AllocateAligned(ulong bytes)
     {
         return @new(bytes);
     }
 
-    /// <summary>Thrown when an element count is too large for a container's storage.</summary>
     internal static void ThrowBadArrayNewLength()
     {
-        throw new OverflowException("bad array new length: the element count is too large for the container");
+        throw new OverflowException("bad array new length: the element count exceeds what a native array can hold");
     }
 }

@@ -190,6 +190,34 @@ namespace std
     internal struct qc { }
     internal struct se { }
 
+    internal struct wz { }
+    internal struct xa { }
+    internal struct xb { }
+    internal struct xc { }
+    internal struct xd { }
+    internal struct xe { }
+    internal struct xf { }
+    internal struct xg { }
+    internal struct xi { }
+    internal struct xj { }
+    internal struct xk { }
+    internal struct xl { }
+    internal struct xm { }
+    internal struct xp { }
+    internal struct xt { }
+    internal struct xy { }
+    internal struct ta { }
+    internal struct tn { }
+    internal struct to { }
+    internal struct ts { }
+    internal struct tw { }
+    internal struct ui { }
+    internal struct uj { }
+    internal struct uo { }
+    internal struct up { }
+    internal struct xq { }
+    internal struct xv { }
+
     internal struct es
     {
         internal struct _Bxty { }

@@ -44,8 +44,12 @@ namespace CTMD
     internal struct kd { }
     internal struct kw { }
     internal struct la { }
+    internal struct sk { }
     internal struct sl { }
+    internal struct st { }
     internal struct ti { }
+    internal struct tj { }
+    internal struct tk { }
     internal struct vz { }
     internal struct wa { }
     internal struct wb { }
@@ -59,7 +63,11 @@ namespace CTMD
     internal struct CDrawingDimensionSetBase { }
     internal struct CDrawingDrawing { }
     internal struct CDrawingDrawingObject { }
+    internal struct CDrawingDwgObject { }
+    internal struct CDrawingElementBase { }
+    internal struct CDrawingEmbeddedObjectBase { }
     internal struct CDrawingFrame { }
+    internal struct CDrawingGADrawing { }
     internal struct CDrawingHandler { }
     internal struct CDrawingInterface { }
     internal struct CDrawingLevelMark { }
@@ -67,16 +75,22 @@ namespace CTMD
     internal struct CDrawingMarkBase { }
     internal struct CDrawingMarkSet { }
     internal struct CDrawingModelObject { }
+    internal struct CDrawingMultiDrawing { }
     internal struct CDrawingObject { }
+    internal struct CDrawingRadiusDimension { }
     internal struct CDrawingRxClass { }
     internal struct CDrawingRxObject { }
     internal struct CDrawingRxObjectPtr { }
     internal struct CDrawingSectionMark { }
+    internal struct CDrawingSectionMarkBase { }
+    internal struct CDrawingSinglePartDrawing { }
+    internal struct CDrawingStraightDimension { }
     internal struct CDrawingStraightDimensionSet { }
     internal struct CDrawingText { }
     internal struct CDrawingView { }
     internal struct CDrawingViewBase { }
     internal struct ContainerViewInfo { }
+    internal struct SectionMarkSymbol { }
 
     internal struct az
     {

@@ -2,7 +2,6 @@
 // drawing class hierarchy. InitializeModules' per-class initialisers make them at the library's
 // start; each makes its parent's first, so their order does not matter. Also the root queryX, the
 // checked cast into a smart pointer, the impl-slot fetch and the drawing-handler singleton.
-using System.Runtime.InteropServices;
 using CTMD;
 using Dynamic.Tekla.Structures.Drawing;
 
@@ -122,7 +121,7 @@ internal partial class Module1
     {
         void** handler = (void**)@new(16);
         handler[0] = handler + 1;
-        handler[1] = (void*)GCHandle.ToIntPtr(GCHandle.Alloc(new CCDrawingHandlerImpl { m_DHandler = new DrawingHandler() }));
+        oyu((tz*)(handler + 1), new CCDrawingHandlerImpl { m_DHandler = new DrawingHandler() });
         hqv = (CDrawingHandler*)handler;
     }
 

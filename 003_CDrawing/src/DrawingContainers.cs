@@ -189,16 +189,11 @@ internal partial class Module1
     internal static unsafe void DestroyVector(void* vector, ulong size, delegate*<void*, void> destroy)
     {
         byte** ends = (byte**)vector;
-        if (ends[0] == null)
-        {
-            return;
-        }
         for (byte* element = ends[0]; destroy != null && element != ends[1]; element += size)
         {
             destroy(element);
         }
-        delete(ends[0], (ulong)(ends[2] - ends[0]));
-        memset(vector, 0, 24);
+        OrphanAllPoint3dIteratorsCore(vector);
     }
 
     /// <summary>Moves ints into an uninitialized range; returns the end of the new range.</summary>
@@ -265,5 +260,87 @@ internal partial class Module1
         *(void**)source = null;
         MakeEmpty((byte*)source + 8);
         memset((byte*)source + 40, 0, 24);
+    }
+}
+
+// Copies of the drawing part's maps and the rest of its vectors.
+internal partial class Module1
+{
+    /// <summary>Appends a smart pointer to a vector of smart pointers, moving it (the source becomes null).</summary>
+    internal static unsafe void PushBackMoved(void* vector, void* smartPtr)
+    {
+        MoveReference(AppendElement(vector, 8), smartPtr);
+    }
+
+    /// <summary>Copies a raw pointer into an uninitialized one.</summary>
+    internal static unsafe void CopyPointer(void* target, void* source)
+    {
+        *(void**)target = *(void**)source;
+    }
+
+    /// <summary>Makes the copied smart pointer of an int-keyed map's node hold its own reference.</summary>
+    internal static unsafe void AddNodeReference(byte* node)
+    {
+        AddReference(node + 40);
+    }
+
+    /// <summary>Gives the copied vector of an em_DrawingType-keyed map's node storage of its own, adding a reference to each element.</summary>
+    internal static unsafe void CopyNodeVector(byte* node)
+    {
+        byte** vector = (byte**)(node + 40);
+        if (vector[0] != null)
+        {
+            byte* storage = (byte*)@new((ulong)(vector[2] - vector[0]));
+            byte* last = ConstructRange(vector[0], vector[1], storage, 8, &CopyReference);
+            vector[2] = storage + (vector[2] - vector[0]);
+            vector[0] = storage;
+            vector[1] = last;
+        }
+    }
+
+    private static unsafe void ForEachNode(byte* node, delegate*<byte*, void> action)
+    {
+        for (; !IsNil(node); node = *(byte**)(node + 16))
+        {
+            ForEachNode(*(byte**)node, action);
+            action(node);
+        }
+    }
+
+    /// <summary>
+    /// Copy-assigns a map: destroys its nodes' values and frees the nodes, then copies the source's
+    /// nodes in the same shape and makes each copied value a copy of its own.
+    /// </summary>
+    internal static unsafe void CopyTree(void* tree, void* source, ulong nodeSize, delegate*<byte*, void> destroyValue, delegate*<byte*, void> copyValue)
+    {
+        if (tree == source)
+        {
+            return;
+        }
+        byte* head = *(byte**)tree;
+        EraseTree(*(byte**)(head + 8), destroyValue);
+        byte* root = CopyNodes(*(byte**)(*(byte**)source + 8), head, head, nodeSize);
+        ForEachNode(root, copyValue);
+        byte* leftmost = root;
+        byte* rightmost = root;
+        while (!IsNil(leftmost) && !IsNil(*(byte**)leftmost))
+        {
+            leftmost = *(byte**)leftmost;
+        }
+        while (!IsNil(rightmost) && !IsNil(*(byte**)(rightmost + 16)))
+        {
+            rightmost = *(byte**)(rightmost + 16);
+        }
+        *(byte**)head = leftmost;
+        *(byte**)(head + 8) = root;
+        *(byte**)(head + 16) = rightmost;
+        *(ulong*)((byte*)tree + 8) = *(ulong*)((byte*)source + 8);
+    }
+
+    /// <summary>Constructs a pair of a std::string and a smart pointer from copies of both.</summary>
+    internal static unsafe void pgz(void* pair, void* text, void* smartPtr)
+    {
+        CopyString(pair, text);
+        CopyReference((byte*)pair + 32, smartPtr);
     }
 }

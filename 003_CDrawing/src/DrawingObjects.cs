@@ -25,9 +25,37 @@ internal partial class Module1
     {
         return modelObjectId != 0 ? DrawingObjectHandler.EnumMarkType.MarkTypeOnline : DrawingObjectHandler.EnumMarkType.MarkTypeOffline;
     }
+}
 
-    /// <summary>The drawing handler's destructor: it holds nothing to release.</summary>
-    internal static unsafe void ove(CDrawingHandler* h)
+// Points and symbols of section marks, and the class descriptors themselves.
+//   SectionMarkSymbol: +0 its point (CGeoPoint2d), +16 its shape (int), +24 its height (double).
+internal partial class Module1
+{
+    /// <summary>Builds a 2-D point at the origin.</summary>
+    internal static unsafe CGEO.CGeoPoint2d* sal(CGEO.CGeoPoint2d* point)
+    {
+        return sal(point, 0, 0);
+    }
+
+    /// <summary>Fills a SectionMarkSymbol from the section mark's left or right symbol.</summary>
+    internal static unsafe void qkt(CDrawingSectionMarkBase* mark, SectionMarkSymbol* symbol, bool left)
+    {
+        var host = (Dynamic.Tekla.Structures.Drawing.SectionMarkBase)qla((yf*)qaz((CDrawingObject*)mark)).m_TObject;
+        Dynamic.Tekla.Structures.Geometry3d.Point point = left ? host.LeftSymPoint() : host.RightSymPoint();
+        var attributes = left ? host.Attributes.LeftSymbol : host.Attributes.RightSymbol;
+        sal((CGEO.CGeoPoint2d*)symbol, point.X, point.Y);
+        *(int*)((byte*)symbol + 16) = attributes.Shape;
+        *(double*)((byte*)symbol + 24) = attributes.Height;
+    }
+
+    /// <summary>A descriptor's parent; null at a root of the class hierarchy.</summary>
+    internal static unsafe CDrawingRxClass* qcv(CDrawingRxClass* rxClass)
+    {
+        return ((CDrawingRxClass**)rxClass)[1];
+    }
+
+    /// <summary>A descriptor's destructor: a descriptor owns nothing, its class and parent live on their own.</summary>
+    internal static unsafe void qcl(CDrawingRxClass* rxClass)
     {
     }
 }

@@ -10,6 +10,9 @@ internal partial class Module1
         switch (teklaObject)
         {
             case AssemblyDrawing drawing: return CreateWrapper(bfe, new CDrawingAssemblyDrawingImpl { m_TObject = drawing });
+            case GADrawing drawing: return CreateWrapper(fsq, new CDrawingGADrawingImpl { m_TObject = drawing });
+            case MultiDrawing drawing: return CreateWrapper(ius, new CDrawingMultiDrawingImpl { m_TObject = drawing });
+            case SinglePartDrawing drawing: return CreateWrapper(jxx, new CDrawingSinglePartDrawingImpl { m_TObject = drawing });
             case Drawing drawing: return CreateWrapper(eeo, new CDrawingDrawingImpl { m_TObject = drawing });
             case Mark mark: return CreateWrapper(hwc, new CDrawingMarkImpl { m_TObject = mark });
             case MarkSet markSet: return CreateWrapper(ibm, new CDrawingMarkSetImpl { m_TObject = markSet });
@@ -22,6 +25,7 @@ internal partial class Module1
             case Angle3PDimension dimension: return CreateWrapper(ajk, new CDrawingAngle3PDimensionImpl { m_TObject = dimension });
             case StraightDimensionSet dimensionSet: return CreateWrapper(kek, new CDrawingStraightDimensionSetImpl { m_TObject = dimensionSet });
             case SectionMark sectionMark: return CreateWrapper(jim, new CDrawingSectionMarkImpl { m_TObject = sectionMark });
+            case DwgObject dwgObject: return CreateWrapper(fan, new CDrawingDwgObjectImpl { m_TObject = dwgObject });
             case ModelObject modelObject: return CreateWrapper(igm, new CDrawingModelObjectImpl { m_TObject = modelObject });
             case ContainerElement element: return CreateWrapper(cho, new CDrawingContainerElementImpl { m_TObject = element });
             case Frame frame: return CreateWrapper(ffg, new CDrawingFrameImpl { m_TObject = frame });

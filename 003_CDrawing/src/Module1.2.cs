@@ -477,7 +477,7 @@ internal unsafe partial class Module1 {
         return _Result;
     }
     internal static NORREZA.CDrawingRxObject* npn(NORREZA.CDrawingContainerElement* x, NORREZA.CDrawingRxClass* protocolClass) {
-        NORREZA.CDrawingRxObject* _Result = QueryDrawingRxObject(x, protocolClass);
+        NORREZA.CDrawingRxObject* _Result = opj((NORREZA.CDrawingElementBase*)x, protocolClass);
         return _Result;
     }
     internal static int npu(NORREZA.CDrawingContainerElement* x) {

@@ -513,7 +513,7 @@ internal partial class Module1
 
 	internal static unsafe NORREZA.CDrawingRxObject* odz(NORREZA.CDrawingDatabaseObject* h, NORREZA.CDrawingRxClass* protocolClass)
 	{
-		return QueryDrawingRxObject(h, protocolClass);
+		return qau((NORREZA.CDrawingObject*)h, protocolClass);
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
@@ -585,7 +585,7 @@ internal partial class Module1
 
 	internal static unsafe NORREZA.CDrawingRxObject* oew(NORREZA.CDrawingDimensionBase* h, NORREZA.CDrawingRxClass* protocolClass)
 	{
-		return QueryDrawingRxObject(h, protocolClass);
+		return ona((NORREZA.CDrawingDrawingObject*)h, protocolClass);
 	}
 
 	internal static unsafe NORREZA.CDrawingDimensionBase* ofb(NORREZA.dc* h)
@@ -606,7 +606,7 @@ internal partial class Module1
 
 	internal static unsafe NORREZA.CDrawingRxObject* ofh(NORREZA.CDrawingDimensionSetBase* h, NORREZA.CDrawingRxClass* protocolClass)
 	{
-		return QueryDrawingRxObject(h, protocolClass);
+		return ona((NORREZA.CDrawingDrawingObject*)h, protocolClass);
 	}
 
 	internal static unsafe NORREZA.CDrawingDimensionSetBase* ofm(NORREZA.gl* h)

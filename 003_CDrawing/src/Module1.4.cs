@@ -1,6 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
-using NORREZA;
+using CTMD;
 using Dynamic.Tekla.Structures;
 using Dynamic.Tekla.Structures.Drawing;
 using std;
@@ -10,7 +10,7 @@ internal partial class Module1
     internal static unsafe CDrawingRxObject* ona(
         CDrawingDrawingObject* h, CDrawingRxClass* protocolClass)
     {
-        CDrawingRxObject* result = onp(h, protocolClass);
+        CDrawingRxObject* result = odz((CDrawingDatabaseObject*)h, protocolClass);
         return result;
     }
 
@@ -93,7 +93,7 @@ internal partial class Module1
         CDrawingDwgObject* h,
         CDrawingRxClass* protocolClass)
     {
-        CDrawingRxObject* result = opc(h, protocolClass);
+        CDrawingRxObject* result = opx((CDrawingEmbeddedObjectBase*)h, protocolClass);
         return result;
     }
 
@@ -127,7 +127,7 @@ internal partial class Module1
     {
         *(long*)h = 0L;
         CDrawingRxObject* ptr = (CDrawingRxObject*)(*(long*)pObject);
-        oov(h, ptr);
+        CastInto(h, ptr, fan);
         return h;
     }
 
@@ -135,7 +135,7 @@ internal partial class Module1
     {
         *(long*)h = 0L;
         CDrawingRxObject* ptr = (CDrawingRxObject*)(*(long*)pObject);
-        ooz(h, ptr);
+        CastInto(h, ptr, fdr);
         return h;
     }
 
@@ -147,12 +147,12 @@ internal partial class Module1
 
     internal static unsafe CDrawingRxClass* oph()
     {
-        CDrawingRxClass* result = (CDrawingRxClass*)fcs;
+        CDrawingRxClass* result = (CDrawingRxClass*)ElementBaseRxClass;
         return result;
     }
     internal static unsafe CDrawingRxClass* opi(CDrawingElementBase* h)
     {
-        CDrawingRxClass* result = (CDrawingRxClass*)fcs;
+        CDrawingRxClass* result = (CDrawingRxClass*)ElementBaseRxClass;
         return result;
     }
 
@@ -160,7 +160,7 @@ internal partial class Module1
         CDrawingElementBase* h,
         CDrawingRxClass* protocolClass)
     {
-        CDrawingRxObject* result = opp(h, protocolClass);
+        CDrawingRxObject* result = qau((CDrawingObject*)h, protocolClass);
         return result;
     }
 
@@ -185,7 +185,7 @@ internal partial class Module1
         CDrawingEmbeddedObjectBase* h,
         CDrawingRxClass* protocolClass)
     {
-        CDrawingRxObject* result = oqn(h, protocolClass);
+        CDrawingRxObject* result = ona((CDrawingDrawingObject*)h, protocolClass);
         return result;
     }
 
@@ -209,7 +209,7 @@ internal partial class Module1
         double num = ((EmbeddedObjectBase)oql
                 ((sr*)qaz((CDrawingObject*)h)).m_TObject)
             .Size.Height;
-        size = new Size(num, width);
+        size = new Size(width, num);
         ((EmbeddedObjectBase)oql
                 ((sr*)qaz((CDrawingObject*)h)).m_TObject)
             .Size = size;
@@ -229,7 +229,7 @@ internal partial class Module1
         double num = ((EmbeddedObjectBase)oql
                 ((sr*)qaz((CDrawingObject*)h)).m_TObject)
             .Size.Width;
-        size = new Size(height, num);
+        size = new Size(num, height);
         ((EmbeddedObjectBase)oql
                 ((sr*)qaz((CDrawingObject*)h)).m_TObject)
             .Size = size;
@@ -265,7 +265,7 @@ internal partial class Module1
         CDrawingFrame* h,
         CDrawingRxClass* protocolClass)
     {
-        CDrawingRxObject* result = ora(h, protocolClass);
+        CDrawingRxObject* result = qau((CDrawingObject*)h, protocolClass);
         return result;
     }
 
@@ -299,7 +299,7 @@ internal partial class Module1
         CDrawingGADrawing* h,
         CDrawingRxClass* protocolClass)
     {
-        CDrawingRxObject* result = otf(h, protocolClass);
+        CDrawingRxObject* result = ogy((CDrawingDrawing*)h, protocolClass);
         return result;
     }
 
@@ -350,7 +350,7 @@ internal partial class Module1
     {
         *(long*)h = 0L;
         CDrawingRxObject* ptr = (CDrawingRxObject*)(*(long*)pObject);
-        otb(h, ptr);
+        CastInto(h, ptr, fsq);
         return h;
     }
 
@@ -389,22 +389,22 @@ internal partial class Module1
     internal static unsafe void ovu(tn* h)
     {
         ub* h2 = (ub*)h;
-        pdn(h2, (uh*)h);
+        DestroyTree(h2, &ReleaseNodeReference);
     }
     internal static unsafe void owr(ts* h)
     {
         ud* h2 = (ud*)h;
-        pdh(h2, (ue*)h);
+        DestroyTree(h2, &DestroyNodeVector);
     }
 
     internal static unsafe void oxn(sa* h, db* _Val)
     {
-        oxo(h, _Val);
+        PushBackReference(h, _Val);
     }
 
     internal static unsafe void oxq(sa* h)
     {
-        ozm(h);
+        fwk(h);
     }
 
     internal static unsafe sb* oxs(sb* h, DrawingObject t)
@@ -416,14 +416,14 @@ internal partial class Module1
 
     internal static unsafe ts* oxu(ts* h, ts* _Right)
     {
-        ozt((tt*)h, (tt*)_Right);
+        CopyTree(h, _Right, 64, &DestroyNodeVector, &CopyNodeVector);
         return h;
     }
 
     internal static unsafe void oxw(tt* h)
     {
         ud* h2 = (ud*)h;
-        pdh(h2, (ue*)h);
+        DestroyTree(h2, &DestroyNodeVector);
     }
 
     internal static unsafe tu* oxx(tq* h)
@@ -437,12 +437,12 @@ internal partial class Module1
     }
     internal static unsafe void oxz(tq* h)
     {
-        ozv(h);
+        DestroyVector(h, 40, &pjf);
     }
 
     internal static unsafe to* oyb(to* h)
     {
-        ozw((tw*)h);
+        fux(h);
         to* result = h;
         return result;
     }
@@ -454,14 +454,14 @@ internal partial class Module1
 
     internal static unsafe tn* oye(tn* h, tn* _Right)
     {
-        pab((tx*)h, (tx*)_Right);
+        CopyTree(h, _Right, 48, &ReleaseNodeReference, &AddNodeReference);
         return h;
     }
 
     internal static unsafe void oyh(tx* h)
     {
         ub* h2 = (ub*)h;
-        pdn(h2, (uh*)h);
+        DestroyTree(h2, &ReleaseNodeReference);
     }
 
     internal static unsafe ty* oyi(tl* h)
@@ -476,17 +476,17 @@ internal partial class Module1
 
     internal static unsafe void oyl(tl* h, gx* _Val)
     {
-        oym(h, _Val);
+        PushBackReference(h, _Val);
     }
 
     internal static unsafe void tfx(tl* h, gx* _Val)
     {
-        oyo(h, _Val);
+        PushBackMoved(h, _Val);
     }
 
     internal static unsafe void oyq(tl* h)
     {
-        pae(h);
+        fwk(h);
     }
 
     [System.Security.SecuritySafeCritical]
@@ -524,7 +524,7 @@ internal partial class Module1
     {
         *(long*)h = 0L;
         CDrawingRxObject* ptr = (CDrawingRxObject*)(*(long*)pObject);
-        pai(h, ptr);
+        CastInto(h, ptr, ius);
         return h;
     }
 
@@ -538,7 +538,7 @@ internal partial class Module1
     {
         *(long*)h = 0L;
         CDrawingRxObject* ptr = (CDrawingRxObject*)(*(long*)pObject);
-        pal(h, ptr);
+        CastInto(h, ptr, jxx);
         return h;
     }
 
@@ -552,7 +552,7 @@ internal partial class Module1
     {
         *(long*)h = 0L;
         CDrawingRxObject* ptr = (CDrawingRxObject*)(*(long*)pObject);
-        pao(h, ptr);
+        CastInto(h, ptr, hwc);
         return h;
     }
 
@@ -566,7 +566,7 @@ internal partial class Module1
     {
         gx* result;
         CDrawingDrawing* ptr = (CDrawingDrawing*)(*(long*)pObject);
-        par(h, ptr);
+        InitRxObjectPtr((CDrawingRxObjectPtr*)h, (CDrawingRxObject*)ptr);
         result = h;
         return result;
     }
@@ -575,7 +575,7 @@ internal partial class Module1
     {
         *(long*)h = 0L;
         CDrawingRxObject* ptr = (CDrawingRxObject*)(*(long*)pObject);
-        mww(h, ptr);
+        CastInto(h, ptr, eeo);
         return h;
     }
 
@@ -589,7 +589,7 @@ internal partial class Module1
     {
         gw* result;
         CDrawingView* ptr = (CDrawingView*)(*(long*)pObject);
-        pau(h, ptr);
+        InitRxObjectPtr((CDrawingRxObjectPtr*)h, (CDrawingRxObject*)ptr);
         result = h;
         return result;
     }
@@ -598,7 +598,7 @@ internal partial class Module1
     {
         *(long*)h = 0L;
         CDrawingRxObject* ptr = (CDrawingRxObject*)(*(long*)pObject);
-        mmh(h, ptr);
+        CastInto(h, ptr, ext);
         return h;
     }
 
@@ -606,7 +606,7 @@ internal partial class Module1
     {
         *(long*)h = 0L;
         CDrawingRxObject* ptr = (CDrawingRxObject*)(*(long*)pObject);
-        mmk(h, ptr);
+        CastInto(h, ptr, dob);
         return h;
     }
 
@@ -716,12 +716,12 @@ internal partial class Module1
         db* result;
         if (_Count > 2305843009213693951uL)
         {
-            moc();
+            ThrowBadArrayNewLength();
         }
         num = _Count * 8uL;
         if (num >= 4096uL)
         {
-            ptr = mod(num);
+            ptr = AllocateAligned(num);
         }
         else if (num != 0L)
         {
@@ -782,12 +782,12 @@ internal partial class Module1
         gx* result;
         if (_Count > 2305843009213693951uL)
         {
-            moc();
+            ThrowBadArrayNewLength();
         }
         num = _Count * 8uL;
         if (num >= 4096uL)
         {
-            ptr = mod(num);
+            ptr = AllocateAligned(num);
         }
         else if (num != 0L)
         {
@@ -810,7 +810,7 @@ internal partial class Module1
     internal static unsafe void pbw(
         sa* h, db* _First, db* _Last, db* _Dest, cl __unnamed003)
     {
-        per(_First, _Last, _Dest, (uc*)h);
+        ConstructRange(_First, _Last, _Dest, 8, &CopyReference);
     }
 
     internal static unsafe uf* pbx(tt* h)
@@ -834,7 +834,7 @@ internal partial class Module1
     internal static unsafe void pbz(
         tl* h, gx* _First, gx* _Last, gx* _Dest, cl __unnamed003)
     {
-        pet(_First, _Last, _Dest, (ty*)h);
+        ConstructRange(_First, _Last, _Dest, 8, &CopyReference);
     }
 
     internal static unsafe uf* pca(uo* h)
@@ -866,7 +866,7 @@ internal partial class Module1
         gx* ptr = _Ptr;
         *(long*)ptr = 0L;
         CDrawingRxObject* ptr2 = (CDrawingRxObject*)(*(long*)h);
-        mww(ptr, ptr2);
+        CastInto(ptr, ptr2, eeo);
     }
 
     internal static unsafe gx* pci(gx* _Arg)
@@ -885,7 +885,7 @@ internal partial class Module1
         gx* ptr = _Ptr;
         *(long*)ptr = 0L;
         CDrawingRxObject* ptr2 = (CDrawingRxObject*)(*(long*)h);
-        mww(ptr, ptr2);
+        CastInto(ptr, ptr2, eeo);
     }
 
     internal static unsafe tr* pco(tr* _Ptr)
@@ -914,7 +914,7 @@ internal partial class Module1
         gx* ptr = _Ptr;
         *(long*)ptr = 0L;
         CDrawingRxObject* ptr2 = (CDrawingRxObject*)(*(long*)h);
-        mww(ptr, ptr2);
+        CastInto(ptr, ptr2, eeo);
     }
 
     internal static unsafe db* pcv(db* _Arg)
@@ -1073,7 +1073,7 @@ internal partial class Module1
 
     internal static unsafe db* pfh(sa* h, db* _First, db* _Last, db* _Dest)
     {
-        db* result = pio(_First, _Last, _Dest, (uc*)h);
+        db* result = (db*)ConstructRange(_First, _Last, _Dest, 8, &MoveReference);
         return result;
     }
 
@@ -1090,12 +1090,12 @@ internal partial class Module1
         ut* result;
         if (_Count > 288230376151711743uL)
         {
-            moc();
+            ThrowBadArrayNewLength();
         }
         num = _Count * 64uL;
         if (num >= 4096uL)
         {
-            ptr = mod(num);
+            ptr = AllocateAligned(num);
         }
         else if (num != 0L)
         {

@@ -34,7 +34,7 @@ internal partial class Module1
 
 	internal static unsafe CTMD.ti* pwr(std.wi* _Al, CTMD.ti* _First, CTMD.ti* _Last, CTMD.ti* _Dest)
 	{
-		CTMD.ti* result=pxd(_First, _Last, _Dest, (std.wl*)_Al);
+		CTMD.ti* result=(CTMD.ti*)ConstructRange(_First, _Last, _Dest, 8, &MoveReference);
 		return result;
 	}
 
@@ -45,13 +45,13 @@ internal partial class Module1
 			CTMD.ti* result;
 			if (_Count>2305843009213693951uL)
 			{
-				moc();
+				ThrowBadArrayNewLength();
 			}
 			ulong _Bytes=_Count*8uL;
 			void* _Ptr;
 			if (_Bytes>=4096uL)
 			{
-				_Ptr=mod(_Bytes);
+				_Ptr=AllocateAligned(_Bytes);
 			}
 			else
 			{
@@ -82,7 +82,7 @@ internal partial class Module1
 
 	internal static unsafe void pwv(std.wi* _Al, CTMD.ti* _First, CTMD.ti* _Last, CTMD.ti* _Dest, std.cl __unnamed003)
 	{
-		pxf(_First, _Last, _Dest, (std.wl*)_Al);
+		ConstructRange(_First, _Last, _Dest, 8, &CopyReference);
 	}
 
 	internal static unsafe ulong pwx(std.wl* A_0)
@@ -159,7 +159,7 @@ internal partial class Module1
 
 	internal static unsafe CTMD.CDrawingRxObject* pyo(CTMD.CDrawingModelObject* A_0, CTMD.CDrawingRxClass* protocolClass)
 	{
-		CTMD.CDrawingRxObject* result=pzb(A_0, protocolClass);
+		CTMD.CDrawingRxObject* result=ona((CTMD.CDrawingDrawingObject*)A_0, protocolClass);
 		return result;
 	}
 
@@ -193,7 +193,7 @@ internal partial class Module1
 	{
 		CTMD.ti* result;
 		CTMD.CDrawingMark* pObject2=*(CTMD.CDrawingMark**)pObject;
-		pyz(_Result, pObject2);
+		InitRxObjectPtr((CTMD.CDrawingRxObjectPtr*)_Result, (CTMD.CDrawingRxObject*)pObject2);
 		result=_Result;
 		return result;
 	}
@@ -224,7 +224,7 @@ internal partial class Module1
 
 	internal static unsafe CTMD.CDrawingRxObject* qai(CTMD.CDrawingMultiDrawing* A_0, CTMD.CDrawingRxClass* protocolClass)
 	{
-		CTMD.CDrawingRxObject* result=qap(A_0, protocolClass);
+		CTMD.CDrawingRxObject* result=ogy((CTMD.CDrawingDrawing*)A_0, protocolClass);
 		return result;
 	}
 
@@ -258,7 +258,7 @@ internal partial class Module1
 
 	internal static unsafe CTMD.CDrawingRxObject* qau(CTMD.CDrawingObject* A_0, CTMD.CDrawingRxClass* protocolClass)
 	{
-		CTMD.CDrawingRxObject* result=qbf(A_0, protocolClass);
+		CTMD.CDrawingRxObject* result=QueryDrawingRxObject(A_0, protocolClass);
 		return result;
 	}
 
@@ -302,7 +302,7 @@ internal partial class Module1
 
 	internal static unsafe CTMD.CDrawingRxObject* qbl(CTMD.CDrawingRadiusDimension* A_0, CTMD.CDrawingRxClass* protocolClass)
 	{
-		CTMD.CDrawingRxObject* result=qbx(A_0, protocolClass);
+		CTMD.CDrawingRxObject* result=oew((CTMD.CDrawingDimensionBase*)A_0, protocolClass);
 		return result;
 	}
 
@@ -373,7 +373,7 @@ internal partial class Module1
 
 	internal static unsafe CTMD.CDrawingRxObject* qcf(CTMD.CDrawingRxClass* A_0, CTMD.CDrawingRxClass* protocolClass)
 	{
-		CTMD.CDrawingRxObject* result=qdw(A_0, protocolClass);
+		CTMD.CDrawingRxObject* result=QueryDrawingRxObject(A_0, protocolClass);
 		return result;
 	}
 
@@ -395,18 +395,18 @@ internal partial class Module1
 	internal static unsafe void qde(std.xc* A_0)
 	{
 		std.xg* node=(std.xg*)A_0;
-		qdy(node, (std.xj*)A_0);
+		gio(node, A_0);
 	}
 
 	internal static unsafe void qdi(std.xe* A_0)
 	{
 		std.xg* node=(std.xg*)A_0;
-		qdy(node, (std.xj*)A_0);
+		gio(node, A_0);
 	}
 
 	internal static unsafe void qdj(std.xb* A_0)
 	{
-		qdq(A_0);
+		DestroyVector(A_0, 8, null);
 	}
 
 	internal static unsafe CTMD.CDrawingRxClass* qdl(CTMD.cx* A_0)
@@ -472,13 +472,13 @@ internal partial class Module1
 			std.xf* result;
 			if (_Count>256204778801521550uL)
 			{
-				moc();
+				ThrowBadArrayNewLength();
 			}
 			ulong _Bytes=_Count*72uL;
 			void* _Ptr;
 			if (_Bytes>=4096uL)
 			{
-				_Ptr=mod(_Bytes);
+				_Ptr=AllocateAligned(_Bytes);
 			}
 			else
 			{
@@ -549,7 +549,7 @@ internal partial class Module1
 		{
 			CTMD.CDrawingRxObject* _Ptr2=*(CTMD.CDrawingRxObject**)_Other;
 			*(CTMD.CDrawingRxObject**)_Ptr=_Ptr2;
-			qfi(_Ptr);
+			AddReference(_Ptr);
 			return _Ptr;
 		}
 	}
@@ -609,7 +609,7 @@ internal partial class Module1
 
 	internal static unsafe void qgd(std.xb* h, CTMD.CDrawingRxClass** _Val)
 	{
-		qge(h, _Val);
+		PushBackCopy(h, _Val, 8);
 	}
 
 	internal static unsafe std.wz* qgg(std.wz* this_, std.xf* A_0, std.xg* A_1)
@@ -665,7 +665,7 @@ internal partial class Module1
 
 	internal static unsafe CTMD.CDrawingRxClass** qgv(std.xb* _Al, CTMD.CDrawingRxClass** _First, CTMD.CDrawingRxClass** _Last, CTMD.CDrawingRxClass** _Dest)
 	{
-		CTMD.CDrawingRxClass** result=qhj(_First, _Last, _Dest, (std.xk*)_Al);
+		CTMD.CDrawingRxClass** result=(CTMD.CDrawingRxClass**)ConstructRange(_First, _Last, _Dest, 8, &CopyPointer);
 		return result;
 	}
 
@@ -676,13 +676,13 @@ internal partial class Module1
 			CTMD.CDrawingRxClass** result;
 			if (_Count>2305843009213693951uL)
 			{
-				moc();
+				ThrowBadArrayNewLength();
 			}
 			ulong _Bytes=_Count*8uL;
 			void* _Ptr;
 			if (_Bytes>=4096uL)
 			{
-				_Ptr=mod(_Bytes);
+				_Ptr=AllocateAligned(_Bytes);
 			}
 			else
 			{
@@ -708,7 +708,7 @@ internal partial class Module1
 
 	internal static unsafe void qgy(std.xb* _Al, CTMD.CDrawingRxClass** _First, CTMD.CDrawingRxClass** _Last, CTMD.CDrawingRxClass** _Dest, std.cm __unnamed003)
 	{
-		qhj(_First, _Last, _Dest, (std.xk*)_Al);
+		ConstructRange(_First, _Last, _Dest, 8, &CopyPointer);
 	}
 
 	internal static unsafe ulong qha(std.xk* A_0)
@@ -771,7 +771,7 @@ internal partial class Module1
 
 	internal static unsafe void qhv(std.xy* _Ptr)
 	{
-		qhw((std.xv*)_Ptr);
+		ReleaseElement(_Ptr);
 	}
 
 	internal static unsafe std.jb* qhx(std.xp* A_0)
@@ -845,7 +845,7 @@ internal partial class Module1
 
 	internal static unsafe void qis(std.xj* __unnamed000, std.xa* _Ptr, std.xa* _Val)
 	{
-		qix(_Ptr, _Val);
+		nny(_Ptr, _Val);
 	}
 
 	internal static unsafe void qit(std.xf** _Obj, std.xf** _Other)
@@ -902,7 +902,7 @@ internal partial class Module1
 
 	internal static unsafe CTMD.CDrawingRxObject* qjw(CTMD.CDrawingSectionMark* A_0, CTMD.CDrawingRxClass* protocolClass)
 	{
-		CTMD.CDrawingRxObject* result=qkd(A_0, protocolClass);
+		CTMD.CDrawingRxObject* result=qki((CTMD.CDrawingSectionMarkBase*)A_0, protocolClass);
 		return result;
 	}
 
@@ -936,7 +936,7 @@ internal partial class Module1
 
 	internal static unsafe CTMD.CDrawingRxObject* qki(CTMD.CDrawingSectionMarkBase* A_0, CTMD.CDrawingRxClass* protocolClass)
 	{
-		CTMD.CDrawingRxObject* result=qlc(A_0, protocolClass);
+		CTMD.CDrawingRxObject* result=ona((CTMD.CDrawingDrawingObject*)A_0, protocolClass);
 		return result;
 	}
 
@@ -1048,7 +1048,7 @@ internal partial class Module1
 
 	internal static unsafe CTMD.CDrawingRxObject* qmj(CTMD.CDrawingSinglePartDrawing* A_0, CTMD.CDrawingRxClass* protocolClass)
 	{
-		CTMD.CDrawingRxObject* result=qmu(A_0, protocolClass);
+		CTMD.CDrawingRxObject* result=ogy((CTMD.CDrawingDrawing*)A_0, protocolClass);
 		return result;
 	}
 
@@ -1106,13 +1106,13 @@ internal partial class Module1
 
 	internal static unsafe CTMD.CDrawingRxObject* qmz(CTMD.CDrawingStraightDimension* A_0, CTMD.CDrawingRxClass* protocolClass)
 	{
-		CTMD.CDrawingRxObject* result=qog(A_0, protocolClass);
+		CTMD.CDrawingRxObject* result=oew((CTMD.CDrawingDimensionBase*)A_0, protocolClass);
 		return result;
 	}
 
 	internal static unsafe double qnj(CTMD.CDrawingStraightDimension* A_0)
 	{
-		double distance=((Dynamic.Tekla.Structures.Drawing.StraightDimension)qno((yl*)qaz((CTMD.CDrawingObject*)A_0)).m_TObject).Distance;
+		double distance=((Dynamic.Tekla.Structures.Drawing.StraightDimension)GetStraightDimensionImpl((yl*)qaz((CTMD.CDrawingObject*)A_0)).m_TObject).Distance;
 		return distance;
 	}
 }

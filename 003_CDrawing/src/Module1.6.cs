@@ -93,7 +93,7 @@ partial class Module1
 
     internal static unsafe CTMD.CDrawingRxObject* TextQueryX(CTMD.CDrawingText* h, CTMD.CDrawingRxClass* protocolClass)
     {
-        return QueryDrawingRxObject(h, protocolClass);
+        return ona((CTMD.CDrawingDrawingObject*)h, protocolClass);
     }
 
     internal static unsafe CGEO.CGeoPoint2d* GetTextMarkPosition(CTMD.CDrawingText* h, CGEO.CGeoPoint2d* result)

@@ -84,16 +84,47 @@ namespace Dynamic.Tekla.Structures.Drawing
         public int AssemblyIdentifierID() => assemblyId;
     }
 
+    public class GADrawing : Drawing
+    {
+    }
+
+    public class MultiDrawing : Drawing
+    {
+    }
+
+    public class SinglePartDrawing : Drawing
+    {
+        public Identifier PartIdentifier { get; } = new Identifier();
+    }
+
     public abstract class DrawingObject : DatabaseObject
     {
     }
 
     public class ModelObject : DrawingObject
     {
+        private readonly int modelId;
+
+        public ModelObject()
+            : this(0)
+        {
+        }
+
+        public ModelObject(int modelId)
+        {
+            this.modelId = modelId;
+        }
+
+        /// <summary>The id of the model object the drawing object shows.</summary>
+        public int ModelID() => modelId;
     }
 
     public class Part : ModelObject
     {
+        public Part(int modelId)
+            : base(modelId)
+        {
+        }
     }
 
     public abstract class MarkBase : DrawingObject
@@ -272,6 +303,7 @@ namespace Dynamic.Tekla.Structures.Drawing
 
     public class StraightDimension : DimensionBase
     {
+        public double Distance { get; set; }
     }
 
     public class RadiusDimension : DimensionBase
@@ -315,9 +347,64 @@ namespace Dynamic.Tekla.Structures.Drawing
 
     public abstract class SectionMarkBase : DrawingObject
     {
+        protected SectionMarkBase(Point leftPoint, Point rightPoint)
+        {
+            LeftPoint = leftPoint;
+            RightPoint = rightPoint;
+        }
+
+        public Point LeftPoint { get; set; }
+
+        public Point RightPoint { get; set; }
+
+        public SectionMarkAttributes Attributes { get; } = new SectionMarkAttributes();
+
+        /// <summary>Where the left symbol stands: at the left end of the section line.</summary>
+        public Point LeftSymPoint() => new Point(LeftPoint.X, LeftPoint.Y, LeftPoint.Z);
+
+        public Point RightSymPoint() => new Point(RightPoint.X, RightPoint.Y, RightPoint.Z);
+
+        public class SectionMarkSymbolAttributes
+        {
+            public int Shape { get; set; }
+
+            public double Height { get; set; }
+        }
+
+        public class SectionMarkAttributes
+        {
+            public double LineLength { get; set; }
+
+            public double LineLengthOffset { get; set; }
+
+            public double LineWidth { get; set; }
+
+            public double LineWidthOffsetLeft { get; set; }
+
+            public double LineWidthOffsetRight { get; set; }
+
+            public SectionMarkSymbolAttributes LeftSymbol { get; } = new SectionMarkSymbolAttributes();
+
+            public SectionMarkSymbolAttributes RightSymbol { get; } = new SectionMarkSymbolAttributes();
+        }
     }
 
     public class SectionMark : SectionMarkBase
+    {
+        public SectionMark(Point leftPoint, Point rightPoint)
+            : base(leftPoint, rightPoint)
+        {
+        }
+    }
+
+    public abstract class EmbeddedObjectBase : DrawingObject
+    {
+        public double Angle { get; set; }
+
+        public Size Size { get; set; } = new Size(0, 0);
+    }
+
+    public class DwgObject : EmbeddedObjectBase
     {
     }
 
@@ -351,10 +438,29 @@ namespace Dynamic.Tekla.Structures.Drawing
         public double Height { get; set; }
     }
 
-    /// <summary>The host's drawing handler: the one active drawing of the host, kept across handlers.</summary>
+    /// <summary>
+    /// The host's drawing handler: the one active drawing of the host, kept across handlers, and
+    /// the connection to the host, from the setting TEKLA_CONNECTED (default true).
+    /// </summary>
     public class DrawingHandler
     {
         private static Drawing activeDrawing;
+
+        public bool GetConnectionStatus() => bool.Parse(TeklaProcess.Setting("TEKLA_CONNECTED", "true"));
+
+        /// <summary>Saves the active drawing into the store; false when no drawing is open.</summary>
+        public bool SaveActiveDrawing() => activeDrawing != null && (activeDrawing.Modify() || activeDrawing.Insert());
+
+        /// <summary>Closes the active drawing, saving it first when asked; false when no drawing is open.</summary>
+        public bool CloseActiveDrawing(bool save)
+        {
+            if (activeDrawing == null || (save && !SaveActiveDrawing()))
+            {
+                return false;
+            }
+            activeDrawing = null;
+            return true;
+        }
 
         public Drawing GetActiveDrawing() => activeDrawing;
 

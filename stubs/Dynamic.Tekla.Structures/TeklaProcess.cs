@@ -8,6 +8,12 @@ using System.Globalization;
 
 namespace Dynamic.Tekla.Structures
 {
+    /// <summary>The identity of a host object.</summary>
+    public class Identifier
+    {
+        public int ID { get; set; }
+    }
+
     public class TeklaFileVersion
     {
         public TeklaFileVersion(int major, int minor)

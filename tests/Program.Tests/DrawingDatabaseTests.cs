@@ -1,6 +1,7 @@
 using System;
 using CTMD;
 using Dynamic.Tekla.Structures.Drawing;
+using Dynamic.Tekla.Structures.Geometry3d;
 using Xunit;
 using static Program.Tests.DrawingNative;
 using M = Module1;
@@ -136,8 +137,8 @@ namespace Program.Tests
             Casts((t, o) => (IntPtr)M.InitFromRxObject((gw*)t, (CDrawingRxObjectPtr*)o), new View(1, 1), new ContainerView(1, 1));
             Casts((t, o) => (IntPtr)M.InitFromRxObject((gv*)t, (CDrawingRxObjectPtr*)o), new Text(), new Mark());
             Casts((t, o) => (IntPtr)M.InitFromRxObject((gu*)t, (CDrawingRxObjectPtr*)o), new MarkSet(1), new LevelMark());
-            Casts((t, o) => (IntPtr)M.InitFromRxObject((gt*)t, (CDrawingRxObjectPtr*)o), new SectionMark(), new Text());
-            Casts((t, o) => (IntPtr)M.InitFromRxObject((gs*)t, (CDrawingRxObjectPtr*)o), new SectionMark(), new Mark());
+            Casts((t, o) => (IntPtr)M.InitFromRxObject((gt*)t, (CDrawingRxObjectPtr*)o), new SectionMark(new Point(), new Point()), new Text());
+            Casts((t, o) => (IntPtr)M.InitFromRxObject((gs*)t, (CDrawingRxObjectPtr*)o), new SectionMark(new Point(), new Point()), new Mark());
             Casts((t, o) => (IntPtr)M.InitFromRxObject((gr*)t, (CDrawingRxObjectPtr*)o), new StraightDimensionSet(), new StraightDimension());
             Casts((t, o) => (IntPtr)M.InitFromRxObject((gq*)t, (CDrawingRxObjectPtr*)o), new StraightDimension(), new RadiusDimension());
             Casts((t, o) => (IntPtr)M.InitFromRxObject((gp*)t, (CDrawingRxObjectPtr*)o), new ContainerElement(), new Frame());
@@ -145,7 +146,7 @@ namespace Program.Tests
             Casts((t, o) => (IntPtr)M.InitFromRxObject((gm*)t, (CDrawingRxObjectPtr*)o), new ContainerElement(), new Frame());
             Casts((t, o) => (IntPtr)M.InitFromRxObject((gl*)t, (CDrawingRxObjectPtr*)o), new StraightDimensionSet(), new StraightDimension());
             Casts((t, o) => (IntPtr)M.InitFromRxObject((fy*)t, (CDrawingRxObjectPtr*)o), new ContainerView(1, 1), new View(1, 1));
-            Casts((t, o) => (IntPtr)M.InitFromRxObject((fx*)t, (CDrawingRxObjectPtr*)o), new Part(), new Text());
+            Casts((t, o) => (IntPtr)M.InitFromRxObject((fx*)t, (CDrawingRxObjectPtr*)o), new Part(1), new Text());
 
             void* target = Native.Block(8), frame = M.NewDrawingObject(new Frame()), rxClass = M.hwc;
             Assert.True(*(void**)M.InitFromRxObject((cz*)target, (CDrawingRxObjectPtr*)&frame) == frame);
@@ -209,7 +210,7 @@ namespace Program.Tests
         [Fact]
         public void VectorsAppendCopyMoveAndTidy()
         {
-            void* part = Wrap<CDrawingModelObject>(new Part()), view = Wrap<CDrawingView>(new View(1, 1));
+            void* part = Wrap<CDrawingModelObject>(new Part(1)), view = Wrap<CDrawingView>(new View(1, 1));
             void* parts = Vector(), views = Vector(), bases = Vector();
             M.ntm((std.pa*)parts, (fx*)&part);
             M.ntm((std.pa*)parts, (fx*)&part);

@@ -1213,7 +1213,7 @@ namespace CDrawing {
 
         internal static unsafe CTMD.CDrawingRxObject* rrn(CTMD.CDrawingViewBase* h, CTMD.CDrawingRxClass* protocolClass) {
             CTMD.CDrawingRxObject* k;
-            k = QueryDrawingRxObject(h, protocolClass);
+            k = ona((CTMD.CDrawingDrawingObject*)h, protocolClass);
             return k;
         }
 

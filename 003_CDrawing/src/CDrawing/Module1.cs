@@ -853,7 +853,7 @@ namespace CDrawing
 
         internal static global::CTMD.CDrawingRxObject* LevelMarkQueryX(global::CTMD.CDrawingLevelMark* self, global::CTMD.CDrawingRxClass* protocolClass)
         {
-            global::CTMD.CDrawingRxObject* result = QueryDrawingRxObject(self, protocolClass);
+            global::CTMD.CDrawingRxObject* result = ona((global::CTMD.CDrawingDrawingObject*)self, protocolClass);
             return result;
         }
 
@@ -992,7 +992,7 @@ namespace CDrawing
 
         internal static global::CTMD.CDrawingRxObject* MarkBaseQueryX(global::CTMD.CDrawingMarkBase* self, global::CTMD.CDrawingRxClass* protocolClass)
         {
-            global::CTMD.CDrawingRxObject* result = QueryDrawingRxObject(self, protocolClass);
+            global::CTMD.CDrawingRxObject* result = ona((global::CTMD.CDrawingDrawingObject*)self, protocolClass);
             return result;
         }
 
