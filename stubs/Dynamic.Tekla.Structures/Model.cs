@@ -11,7 +11,7 @@ namespace Dynamic.Tekla.Structures.Model
     {
         public int Commits { get; private set; }
 
-        public bool GetConnectionStatus() => bool.Parse(TeklaProcess.Setting("TEKLA_CONNECTED", "true"));
+        public bool GetConnectionStatus() => TeklaProcess.Connected;
 
         public bool CommitChanges()
         {

@@ -3,6 +3,7 @@
 //   TEKLA_VERSION          "major.minor" of the running host (default 2021.0)
 //   TEKLA_PROCESS_ID       the host's process id (default: this process)
 //   TEKLA_NORTH_DIRECTION  the model's north direction in degrees (default 0)
+//   TEKLA_CONNECTED        whether the host answers the model and the drawing handler (default true)
 using System;
 using System.Globalization;
 
@@ -43,6 +44,9 @@ namespace Dynamic.Tekla.Structures
 
         public static double GetTeklaModelInfo_NorthDirection() =>
             double.Parse(Setting("TEKLA_NORTH_DIRECTION", "0"), CultureInfo.InvariantCulture);
+
+        /// <summary>Whether the host answers: TEKLA_CONNECTED ("true"/"false", default true).</summary>
+        public static bool Connected => bool.Parse(Setting("TEKLA_CONNECTED", "true"));
 
         public static string Setting(string name, string fallback) => Environment.GetEnvironmentVariable(name) ?? fallback;
     }
