@@ -124,35 +124,45 @@ internal partial class Module1
         *(byte**)iterator = node;
     }
 
-    private static unsafe void EraseNodes(byte* node, bool stringKeys)
+    private static unsafe void EraseTree(byte* node, delegate*<byte*, void> destroyValue)
     {
         while (!IsNil(node))
         {
-            EraseNodes(*(byte**)(node + 16), stringKeys);
+            EraseTree(*(byte**)(node + 16), destroyValue);
             byte* left = *(byte**)node;
-            if (stringKeys)
+            if (destroyValue != null)
             {
-                ReleaseElement(node + 32);
+                destroyValue(node);
             }
             NativeMemory.Free(node);
             node = left;
         }
     }
 
+    /// <summary>Destroys a map: destroys every node's value and frees the nodes, then frees the head.</summary>
+    internal static unsafe void DestroyTree(void* tree, delegate*<byte*, void> destroyValue)
+    {
+        byte* head = *(byte**)tree;
+        EraseTree(*(byte**)(head + 8), destroyValue);
+        NativeMemory.Free(head);
+    }
+
+    /// <summary>Frees the std::string key of a map node.</summary>
+    internal static unsafe void ReleaseNodeKey(byte* node)
+    {
+        ReleaseElement(node + 32);
+    }
+
     /// <summary>Destroys a map: frees all its nodes, then its head.</summary>
     internal static unsafe void glt(void* tree, void* allocator)
     {
-        byte* head = *(byte**)tree;
-        EraseNodes(*(byte**)(head + 8), false);
-        NativeMemory.Free(head);
+        DestroyTree(tree, null);
     }
 
     /// <summary>Destroys a map with std::string keys: frees the keys, all nodes, then the head.</summary>
     internal static unsafe void gio(void* tree, void* allocator = null)
     {
-        byte* head = *(byte**)tree;
-        EraseNodes(*(byte**)(head + 8), true);
-        NativeMemory.Free(head);
+        DestroyTree(tree, &ReleaseNodeKey);
     }
 
     private static unsafe byte* CopyNodes(byte* node, byte* parent, byte* head, ulong nodeSize)
@@ -169,12 +179,33 @@ internal partial class Module1
         return copy;
     }
 
-    /// <summary>Makes a map's nodes a copy of another map's, in the same shape; the map keeps its head.</summary>
-    private static unsafe void CopyTreeNodes(void* tree, void* source, ulong nodeSize)
+    private static unsafe void ForEachNode(byte* node, delegate*<byte*, void> action)
     {
+        for (; !IsNil(node); node = *(byte**)(node + 16))
+        {
+            ForEachNode(*(byte**)node, action);
+            action(node);
+        }
+    }
+
+    /// <summary>
+    /// Copy-assigns a map: destroys its nodes' values (when there is a destroyer) and frees the nodes,
+    /// then copies the source's nodes in the same shape and, when there is a copier, makes each copied
+    /// value a copy of its own. The map keeps its head.
+    /// </summary>
+    internal static unsafe void CopyTree(void* tree, void* source, ulong nodeSize, delegate*<byte*, void> destroyValue, delegate*<byte*, void> copyValue)
+    {
+        if (tree == source)
+        {
+            return;
+        }
         byte* head = *(byte**)tree;
-        EraseNodes(*(byte**)(head + 8), false);
+        EraseTree(*(byte**)(head + 8), destroyValue);
         byte* root = CopyNodes(*(byte**)(*(byte**)source + 8), head, head, nodeSize);
+        if (copyValue != null)
+        {
+            ForEachNode(root, copyValue);
+        }
         byte* leftmost = root;
         byte* rightmost = root;
         while (!IsNil(leftmost) && !IsNil(*(byte**)leftmost))
@@ -194,10 +225,7 @@ internal partial class Module1
     /// <summary>Copy-assigns a map with int keys (48-byte nodes).</summary>
     internal static unsafe void fve(std.kq* self, std.kq* right)
     {
-        if (self != right)
-        {
-            CopyTreeNodes(self, right, 48);
-        }
+        CopyTree(self, right, 48, null, null);
     }
 
     /// <summary>Resets an owning holder to a new block, freeing the one it held.</summary>
@@ -235,14 +263,21 @@ internal partial class Module1
         fog(holder, null);
     }
 
+    /// <summary>Destroys a vector: destroys each element (when there is a destroyer), then frees the storage.</summary>
+    internal static unsafe void DestroyVector(void* vector, ulong size, delegate*<void*, void> destroy)
+    {
+        byte** ends = (byte**)vector;
+        for (byte* element = ends[0]; destroy != null && element != ends[1]; element += size)
+        {
+            destroy(element);
+        }
+        OrphanAllPoint3dIteratorsCore(vector);
+    }
+
     /// <summary>Destroys a vector of smart pointers: releases each element, then frees the storage.</summary>
     internal static unsafe void fwk(void* vector)
     {
-        for (void** element = *(void***)vector; element != ((void***)vector)[1]; element++)
-        {
-            ReleaseReference(element);
-        }
-        OrphanAllPoint3dIteratorsCore(vector);
+        DestroyVector(vector, 8, &ReleaseReference);
     }
 
     /// <summary>Destroys a vector of plain values: frees its storage and leaves it empty.</summary>

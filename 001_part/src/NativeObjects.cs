@@ -29,19 +29,6 @@ internal partial class Module1
         return rxClass;
     }
 
-    /// <summary>Whether an object's class (its descriptor at +0) is the class or derives from it.</summary>
-    internal static unsafe bool IsKindOf(void* rxObject, void* rxClass)
-    {
-        for (void** current = rxObject == null ? null : *(void***)rxObject; current != null; current = (void**)current[1])
-        {
-            if (current == rxClass)
-            {
-                return true;
-            }
-        }
-        return false;
-    }
-
     /// <summary>The address of a wrapper's impl slot.</summary>
     internal static unsafe void* GetImplementationHandle(void* wrapper)
     {

@@ -8,7 +8,7 @@ using Std;
 internal partial class Module1
 {
     /// <summary>Makes room for one more element at the end, growing the storage by half, and returns its slot.</summary>
-    private static unsafe byte* AppendSlot(void* vector, ulong elementSize)
+    internal static unsafe byte* AppendSlot(void* vector, ulong elementSize)
     {
         byte** bounds = (byte**)vector;
         if (bounds[1] == bounds[2])
@@ -40,7 +40,7 @@ internal partial class Module1
     }
 
     /// <summary>Appends a copy of a plain value of the given size.</summary>
-    private static unsafe void AppendPlain(void* vector, void* value, ulong size)
+    internal static unsafe void PushBackCopy(void* vector, void* value, ulong size)
     {
         byte* copy = stackalloc byte[(int)size];
         memcpy(copy, value, size);
@@ -50,25 +50,25 @@ internal partial class Module1
     /// <summary>Appends a point (three doubles) to a vector of points.</summary>
     internal static unsafe void Point3dVectorSwapCore(void* vector, void* point)
     {
-        AppendPlain(vector, point, 24);
+        PushBackCopy(vector, point, 24);
     }
 
     /// <summary>Appends an int to a vector of ints.</summary>
     internal static unsafe void PushInt(void* vector, int* value)
     {
-        AppendPlain(vector, value, 4);
+        PushBackCopy(vector, value, 4);
     }
 
     /// <summary>Appends a 64-byte contour point record.</summary>
     internal static unsafe void PushContourPoint(void* vector, st_RContourPointData* value)
     {
-        AppendPlain(vector, value, 64);
+        PushBackCopy(vector, value, 64);
     }
 
     /// <summary>Appends a 448-byte bolt record.</summary>
     internal static unsafe void PushBoltData(void* vector, st_RBoltData* value)
     {
-        AppendPlain(vector, value, 448);
+        PushBackCopy(vector, value, 448);
     }
 
     /// <summary>Copies a range of plain records into raw storage; returns the end of the copy.</summary>
@@ -153,25 +153,13 @@ internal partial class Module1
     /// <summary>Copies a range of smart pointers into raw storage, adding a reference to each; returns the end of the copy.</summary>
     internal static unsafe T* CopyRange<T>(T* first, T* last, T* dest, void* allocator) where T : unmanaged
     {
-        void** target = (void**)dest;
-        for (void** source = (void**)first; source != (void**)last; source++, target++)
-        {
-            *target = *source;
-            AddReference(target);
-        }
-        return (T*)target;
+        return (T*)ConstructRange(first, last, dest, 8, &CopyReference);
     }
 
     /// <summary>Moves a range of smart pointers into raw storage, leaving the sources null; returns the end of the move.</summary>
     internal static unsafe T* MoveRange<T>(T* first, T* last, T* dest, void* allocator) where T : unmanaged
     {
-        void** target = (void**)dest;
-        for (void** source = (void**)first; source != (void**)last; source++, target++)
-        {
-            *target = *source;
-            *source = null;
-        }
-        return (T*)target;
+        return (T*)ConstructRange(first, last, dest, 8, &MoveReference);
     }
 
     /// <summary>Moves a range of points into raw storage; returns the end of the move.</summary>
@@ -247,11 +235,7 @@ internal partial class Module1
     /// <summary>Destroys a vector of 48-byte elements: destroys each, then frees the storage.</summary>
     internal static unsafe void lgb(Std.NativeBlock24AE* vector)
     {
-        for (byte* element = *(byte**)vector; element != ((byte**)vector)[1]; element += 48)
-        {
-            ReleaseElement(element);
-        }
-        OrphanAllPoint3dIteratorsCore(vector);
+        DestroyVector(vector, 48, &ReleaseElement);
     }
 
     // Part geometry: a face (48 bytes) holds a vector of loops and a plain normal; a loop (24 bytes)
@@ -302,21 +286,13 @@ internal partial class Module1
     /// <summary>Destroys a vector of loops (or of any point vectors): frees each one's points, then the storage.</summary>
     internal static unsafe void DestroyLoopVector(void* vector)
     {
-        for (byte* loop = *(byte**)vector; loop != ((byte**)vector)[1]; loop += 24)
-        {
-            OrphanAllPoint3dIteratorsCore(loop);
-        }
-        OrphanAllPoint3dIteratorsCore(vector);
+        DestroyVector(vector, 24, &OrphanAllPoint3dIteratorsCore);
     }
 
     /// <summary>Destroys a vector of faces: destroys each one's loops, then frees the storage.</summary>
     internal static unsafe void DestroyFaceVector(void* vector)
     {
-        for (byte* face = *(byte**)vector; face != ((byte**)vector)[1]; face += 48)
-        {
-            DestroyLoopVector(face);
-        }
-        OrphanAllPoint3dIteratorsCore(vector);
+        DestroyVector(vector, 48, &DestroyLoopVector);
     }
 
     // Hit information (24 bytes) is a vector of part pointers; box information (48 bytes) is one
@@ -375,7 +351,7 @@ internal partial class Module1
         *(byte**)head = *(byte**)(head + 8) = *(byte**)(head + 16) = head;
         head[25] = 1;
         *(byte**)tree = head;
-        CopyTreeNodes(tree, source, 72);
+        CopyTree(tree, source, 72, null, null);
     }
 
     /// <summary>Destroys a std::list: frees every node, then the head.</summary>

@@ -128,7 +128,7 @@ internal partial class Module1
     /// <summary>The root queryX: the object itself when its class is or derives from the asked class, else null.</summary>
     internal static unsafe CDrawingRxObject* QueryDrawingRxObject(void* rxObject, CDrawingRxClass* rxClass)
     {
-        return IsKindOf(rxObject, rxClass) ? (CDrawingRxObject*)rxObject : null;
+        return rxObject != null && qcu(*(CDrawingRxClass**)rxObject, rxClass) ? (CDrawingRxObject*)rxObject : null;
     }
 
     /// <summary>Casts an object into a zeroed smart pointer: holds it, with a reference, when it is of the class, else null.</summary>

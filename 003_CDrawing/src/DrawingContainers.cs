@@ -10,43 +10,6 @@ using System.Runtime.InteropServices;
 
 internal partial class Module1
 {
-    /// <summary>Makes room for one more element at a vector's end, doubling the storage when full, and returns its place.</summary>
-    internal static unsafe byte* AppendElement(void* vector, ulong size)
-    {
-        byte** ends = (byte**)vector;
-        if (ends[1] == ends[2])
-        {
-            ulong used = (ulong)(ends[1] - ends[0]);
-            ulong capacity = used == 0 ? size : 2 * used;
-            byte* storage = (byte*)@new(capacity);
-            if (ends[0] != null)
-            {
-                memcpy(storage, ends[0], used);
-                delete(ends[0], (ulong)(ends[2] - ends[0]));
-            }
-            ends[0] = storage;
-            ends[1] = storage + used;
-            ends[2] = storage + capacity;
-        }
-        byte* element = ends[1];
-        ends[1] += size;
-        return element;
-    }
-
-    /// <summary>Appends a copy of a smart pointer to a vector of smart pointers, adding a reference.</summary>
-    internal static unsafe void PushBackReference(void* vector, void* smartPtr)
-    {
-        void** element = (void**)AppendElement(vector, 8);
-        *element = *(void**)smartPtr;
-        AddReference(element);
-    }
-
-    /// <summary>Appends a copy of a fixed-size element to a vector.</summary>
-    internal static unsafe void PushBackCopy(void* vector, void* value, ulong size)
-    {
-        memcpy(AppendElement(vector, size), value, size);
-    }
-
     /// <summary>Empties a vector, keeping its storage.</summary>
     internal static unsafe void ClearElements(void* vector)
     {
@@ -143,25 +106,6 @@ internal partial class Module1
         }
     }
 
-    private static unsafe void EraseTree(byte* node, delegate*<byte*, void> destroyValue)
-    {
-        while (!IsNil(node))
-        {
-            EraseTree(*(byte**)(node + 16), destroyValue);
-            byte* left = *(byte**)node;
-            destroyValue(node);
-            NativeMemory.Free(node);
-            node = left;
-        }
-    }
-
-    /// <summary>Destroys a map: destroys every node's value and frees the nodes, then frees the head.</summary>
-    internal static unsafe void DestroyTree(void* tree, delegate*<byte*, void> destroyValue)
-    {
-        byte* head = *(byte**)tree;
-        EraseTree(*(byte**)(head + 8), destroyValue);
-        NativeMemory.Free(head);
-    }
 }
 
 // More of the drawing part's containers:
@@ -171,29 +115,8 @@ internal partial class Module1
 //                      +40 its views (vector of smart pointers), +64 plain data (112 bytes).
 internal partial class Module1
 {
-    /// <summary>Destroys a vector: destroys each element (when there is a destroyer), frees the storage and zeroes it.</summary>
-    internal static unsafe void DestroyVector(void* vector, ulong size, delegate*<void*, void> destroy)
-    {
-        byte** ends = (byte**)vector;
-        for (byte* element = ends[0]; destroy != null && element != ends[1]; element += size)
-        {
-            destroy(element);
-        }
-        OrphanAllPoint3dIteratorsCore(vector);
-    }
 
-    /// <summary>Moves ints into an uninitialized range; returns the end of the new range.</summary>
-    internal static unsafe int* njv(int* first, int* last, int* dest)
-    {
-        memmove(dest, first, (ulong)((byte*)last - (byte*)first));
-        return dest + (last - first);
-    }
 
-    /// <summary>Frees the std::string key of a map node.</summary>
-    internal static unsafe void ReleaseNodeKey(byte* node)
-    {
-        ReleaseElement(node + 32);
-    }
 
     /// <summary>Frees the std::string value of a map node with an 8-byte key.</summary>
     internal static unsafe void ReleaseNodeString(byte* node)
@@ -255,7 +178,7 @@ internal partial class Module1
     /// <summary>Appends a smart pointer to a vector of smart pointers, moving it (the source becomes null).</summary>
     internal static unsafe void PushBackMoved(void* vector, void* smartPtr)
     {
-        MoveReference(AppendElement(vector, 8), smartPtr);
+        MoveReference(AppendSlot(vector, 8), smartPtr);
     }
 
     /// <summary>Copies a raw pointer into an uninitialized one.</summary>
@@ -282,45 +205,6 @@ internal partial class Module1
             vector[0] = storage;
             vector[1] = last;
         }
-    }
-
-    private static unsafe void ForEachNode(byte* node, delegate*<byte*, void> action)
-    {
-        for (; !IsNil(node); node = *(byte**)(node + 16))
-        {
-            ForEachNode(*(byte**)node, action);
-            action(node);
-        }
-    }
-
-    /// <summary>
-    /// Copy-assigns a map: destroys its nodes' values and frees the nodes, then copies the source's
-    /// nodes in the same shape and makes each copied value a copy of its own.
-    /// </summary>
-    internal static unsafe void CopyTree(void* tree, void* source, ulong nodeSize, delegate*<byte*, void> destroyValue, delegate*<byte*, void> copyValue)
-    {
-        if (tree == source)
-        {
-            return;
-        }
-        byte* head = *(byte**)tree;
-        EraseTree(*(byte**)(head + 8), destroyValue);
-        byte* root = CopyNodes(*(byte**)(*(byte**)source + 8), head, head, nodeSize);
-        ForEachNode(root, copyValue);
-        byte* leftmost = root;
-        byte* rightmost = root;
-        while (!IsNil(leftmost) && !IsNil(*(byte**)leftmost))
-        {
-            leftmost = *(byte**)leftmost;
-        }
-        while (!IsNil(rightmost) && !IsNil(*(byte**)(rightmost + 16)))
-        {
-            rightmost = *(byte**)(rightmost + 16);
-        }
-        *(byte**)head = leftmost;
-        *(byte**)(head + 8) = root;
-        *(byte**)(head + 16) = rightmost;
-        *(ulong*)((byte*)tree + 8) = *(ulong*)((byte*)source + 8);
     }
 
     /// <summary>Constructs a pair of a std::string and a smart pointer from copies of both.</summary>

@@ -207,7 +207,7 @@ internal unsafe partial class Module1 {
         return _Result;
     }
     internal static int* nkq(int* _First, int* _Last, int* _Dest) {
-        int* _Result = njv(_First, _Last, _Dest);
+        int* _Result = mfb(_First, _Last, _Dest);
         return _Result;
     }
     internal static std.ig** nkr(std.ig** _Val) {
@@ -565,7 +565,7 @@ internal unsafe partial class Module1 {
     }
     internal static void ntl(std.pa* self, NORREZA.fx* first, NORREZA.fx* last) {}
     internal static void ntm(std.pa* self, NORREZA.fx* _Val) {
-        PushBackReference(self, _Val);
+        StoreValue(self, _Val);
     }
     internal static void ntp(std.pa* self) {
         fwk(self);
@@ -586,7 +586,7 @@ internal unsafe partial class Module1 {
         return _Result;
     }
     internal static void ntv(std.oz* self, NORREZA.dd* _Val) {
-        PushBackReference(self, _Val);
+        StoreValue(self, _Val);
     }
     internal static void nty(std.oz* self) {
         fwk(self);

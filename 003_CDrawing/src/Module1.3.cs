@@ -144,7 +144,7 @@ internal partial class Module1
 
 	internal static unsafe int* nyj(std.dj* h, int* _First, int* _Last, int* _Dest)
 	{
-		int* result = njv(_First, _Last, _Dest);
+		int* result = mfb(_First, _Last, _Dest);
 		return result;
 	}
 
@@ -200,7 +200,7 @@ internal partial class Module1
 
 	internal static unsafe void nyv(std.dj* h, int* _First, int* _Last, int* _Dest, std.cm _)
 	{
-		njv(_First, _Last, _Dest);
+		mfb(_First, _Last, _Dest);
 	}
 
 	internal static unsafe NORREZA.CDrawingModelObject* nyw(NORREZA.fx* h)
@@ -730,7 +730,7 @@ internal partial class Module1
 
 	internal static unsafe void oiy(std.rz* h, NORREZA.gw* _New_val)
 	{
-		PushBackReference(h, _New_val);
+		StoreValue(h, _New_val);
 	}
 
 	internal static unsafe void ojb(std.rz* h)

@@ -399,7 +399,7 @@ internal partial class Module1
 
     internal static unsafe void oxn(sa* h, db* _Val)
     {
-        PushBackReference(h, _Val);
+        StoreValue(h, _Val);
     }
 
     internal static unsafe void oxq(sa* h)
@@ -476,7 +476,7 @@ internal partial class Module1
 
     internal static unsafe void oyl(tl* h, gx* _Val)
     {
-        PushBackReference(h, _Val);
+        StoreValue(h, _Val);
     }
 
     internal static unsafe void tfx(tl* h, gx* _Val)

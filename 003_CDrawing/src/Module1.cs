@@ -822,7 +822,7 @@ internal partial class Module1
 
     internal static unsafe int* MoveRange(std.dj* vector, int* first, int* last, int* dest)
     {
-        return njv(first, last, dest);
+        return mfb(first, last, dest);
     }
 
     internal static unsafe std.cy* Move(std.cy* value)

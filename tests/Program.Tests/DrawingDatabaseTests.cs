@@ -230,7 +230,7 @@ namespace Program.Tests
             int* ints = (int*)Native.Block(12);
             Assert.True(M.nyj(null, numbers, numbers + 3, ints) == ints + 3 && ints[2] == 9);
             void* strings = Vector();
-            byte* text = (byte*)M.AppendElement(strings, 32);
+            byte* text = (byte*)M.AppendSlot(strings, 32);
             Native.WriteString(text, "a text longer than fifteen");
             byte* target = (byte*)Native.Block(32);
             M.nyg(null, (std.cy*)text, (std.cy*)(text + 32), (std.cy*)target);
@@ -246,7 +246,7 @@ namespace Program.Tests
             byte* info = (byte*)Native.Block(176), copy = (byte*)Native.Block(176), moved = (byte*)Native.Block(176);
             *(void**)info = container;
             Native.WriteString(info + 8, "a container longer than fifteen");
-            M.PushBackReference(info + 40, &view);
+            M.StoreValue(info + 40, &view);
             *(double*)(info + 64) = 2.5;
             M.ocm(null, (ContainerViewInfo*)copy, (ContainerViewInfo*)info);
             Assert.Equal(("a container longer than fifteen", 2.5), (Native.ReadString(copy + 8), *(double*)(copy + 64)));

@@ -231,7 +231,7 @@ namespace Program.Tests
             void* named = Vector();
             byte* name = (byte*)Native.Block(32);
             Native.WriteString(name, "a drawing name longer than fifteen");
-            byte* pair = M.AppendElement(named, 40);
+            byte* pair = M.AppendSlot(named, 40);
             M.pcp(null, (std.tr*)pair, (std.cy*)name, (gx*)&drawing);
             Assert.True(Native.ReadString(pair) == Native.ReadString(name) && *(void**)pair != *(void**)name && Native.Count(drawing) == 4);
             M.oxz((std.tq*)named);
@@ -269,8 +269,8 @@ namespace Program.Tests
 
             byte* byType = Native.NewMap(64);
             byte* node = Native.Insert(byType, 64, (a, b) => (*(int*)a).CompareTo(*(int*)b), at => *(int*)at = 2);
-            M.PushBackReference(node + 40, &drawing);
-            M.PushBackReference(node + 40, &drawing);
+            M.StoreValue(node + 40, &drawing);
+            M.StoreValue(node + 40, &drawing);
             byte* typeCopy = Native.NewMap(64);
             M.oxu((std.ts*)typeCopy, (std.ts*)byType);
             byte* copied = *(byte**)(*(byte**)typeCopy + 8);

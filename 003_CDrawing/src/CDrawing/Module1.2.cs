@@ -1234,7 +1234,7 @@ namespace CDrawing {
         }
 
         internal static unsafe void rse(std.aby* h, CTMD.sl* _Val) {
-            PushBackReference(h, _Val);
+            StoreValue(h, _Val);
         }
 
         internal static unsafe void rsh(std.aby* h) {

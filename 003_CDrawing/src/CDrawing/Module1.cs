@@ -1108,7 +1108,7 @@ namespace CDrawing
 
         internal static void PushBackTi(std.wi* self, global::CTMD.ti* _Val)
         {
-            PushBackReference(self, _Val);
+            StoreValue(self, _Val);
         }
 
         internal static void ClearWi(std.wi* self)
@@ -1149,7 +1149,7 @@ namespace CDrawing
 
         internal static void PushBackInt(std.dj* self, int* _Val)
         {
-            PushBackCopy(self, _Val, 4);
+            PushInt(self, _Val);
         }
 
         internal static std.wl* GetAllocatorWl(std.wi* self)
