@@ -171,9 +171,10 @@ namespace Program.Tests
         public void PartGeometryIsBuiltCopiedAndReleased()
         {
             byte* loop = (byte*)Native.Block(24);
+            double* point = stackalloc double[3];
             for (int i = 0; i < 3; i++)
             {
-                double* point = stackalloc double[] { i, i, i };
+                point[0] = point[1] = point[2] = i;
                 Module1.AssignLoopPoint((NativeBlock24U*)loop, (st_GeoPoint3d*)point);
             }
             byte* face = (byte*)Native.Block(48);

@@ -154,9 +154,10 @@ namespace Program.Tests
         public void PointListsGrowAndMove()
         {
             var list = (NativeBlock24D*)Native.Block(24);
+            double* point = stackalloc double[3];
             for (int i = 0; i < 5; i++)
             {
-                double* point = stackalloc double[] { i, i * 10, i * 100 };
+                (point[0], point[1], point[2]) = (i, i * 10, i * 100);
                 Module1.Point3dVectorSwap(list, (CGEO.CGeoPoint3d*)point);
             }
             double* first = *(double**)list;
