@@ -165,9 +165,7 @@ internal partial class Module1
     /// <summary>Moves a range of points into raw storage; returns the end of the move.</summary>
     internal static unsafe CGEO.CGeoPoint3d* UninitializedMovePoint3ds(CGEO.CGeoPoint3d* first, CGEO.CGeoPoint3d* last, CGEO.CGeoPoint3d* dest, void* allocator)
     {
-        ulong bytes = (ulong)((byte*)last - (byte*)first);
-        memmove(dest, first, bytes);
-        return (CGEO.CGeoPoint3d*)((byte*)dest + bytes);
+        return (CGEO.CGeoPoint3d*)CopyPlainRange(first, last, dest);
     }
 
     /// <summary>Fills raw storage with null smart pointers; returns the end of the filled range.</summary>
