@@ -1,8 +1,9 @@
 // The native object model. A wrapper object, model or drawing side, is one block from the
 // allocator: +0 its class descriptor, +8 its reference count, +16 its impl slot, the handle of the
 // managed *Impl that holds the Tekla object. Smart pointers are 8-byte slots that hold a wrapper.
-// A class descriptor is itself such an object, 16 bytes: +0 the descriptor of the RxClass class,
-// +8 its parent descriptor (null at a root of the class hierarchy).
+// A class descriptor is itself such an object, which smart pointers hold: +0 the descriptor of the
+// RxClass class, +8 its reference count (1, the library's own hold), +16 its parent descriptor
+// (null at a root of the class hierarchy).
 using System;
 using System.Runtime.InteropServices;
 
@@ -23,9 +24,10 @@ internal partial class Module1
     /// <summary>Creates a class descriptor under its parent.</summary>
     internal static unsafe void* CreateRxClass(void* rxClassClass, void* parent)
     {
-        void** rxClass = (void**)@new(16);
+        void** rxClass = (void**)@new(WrapperSize);
         rxClass[0] = rxClassClass;
-        rxClass[1] = parent;
+        rxClass[1] = (void*)1;
+        rxClass[2] = parent;
         return rxClass;
     }
 

@@ -187,24 +187,20 @@ internal partial class Module1
         return nom(left, right) < 0;
     }
 
-    /// <summary>Copy-constructs a std::string: a long text gets a heap buffer of its own.</summary>
+    /// <summary>Copy-constructs a std::string: a short text inline, a long one in a heap buffer of its own.</summary>
     internal static unsafe void CopyString(void* text, void* source)
     {
-        memcpy(text, source, 32);
         ulong length = *(ulong*)((byte*)source + 16);
-        if (*(ulong*)((byte*)source + 24) > 15)
-        {
-            void* buffer = @new(length + 1);
-            memcpy(buffer, StringData(source), length + 1);
-            *(void**)text = buffer;
-            *(ulong*)((byte*)text + 24) = length;
-        }
+        void* data = length > 15 ? *(void**)text = @new(length + 1) : text;
+        memcpy(data, StringData(source), length + 1);
+        *(ulong*)((byte*)text + 16) = length;
+        *(ulong*)((byte*)text + 24) = length > 15 ? length : 15;
     }
 
     // A 48-byte element: a std::string and 16 bytes of plain data.
 
     /// <summary>Copy-constructs a 48-byte element.</summary>
-    internal static unsafe void qzg(Std.NativeBlock48C* element, Std.NativeBlock48C* source)
+    internal static unsafe void qzg(void* element, void* source)
     {
         CopyString(element, source);
         memcpy((byte*)element + 32, (byte*)source + 32, 16);
@@ -226,7 +222,7 @@ internal partial class Module1
     internal static unsafe void ldq(Std.NativeBlock24AE* vector, Std.NativeBlock48C* element)
     {
         byte* copy = stackalloc byte[48];
-        qzg((Std.NativeBlock48C*)copy, element);
+        qzg(copy, element);
         memcpy(AppendSlot(vector, 48), copy, 48);
     }
 
@@ -347,7 +343,7 @@ internal partial class Module1
     {
         byte* head = (byte*)@new(72);
         *(byte**)head = *(byte**)(head + 8) = *(byte**)(head + 16) = head;
-        head[25] = 1;
+        head[24] = head[25] = 1;
         *(byte**)tree = head;
         CopyTree(tree, source, 72, null, null);
     }

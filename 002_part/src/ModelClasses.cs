@@ -105,7 +105,7 @@ internal partial class Module1
     /// <summary>A class descriptor's parent (null at a root).</summary>
     internal static unsafe CModelRxClass* GetParentRxClass(CModelRxClass* rxClass)
     {
-        return ((CModelRxClass**)rxClass)[1];
+        return ((CModelRxClass**)rxClass)[2];
     }
 
     /// <summary>A class descriptor's destructor: a descriptor owns nothing besides its own block.</summary>

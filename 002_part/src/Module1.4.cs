@@ -1049,7 +1049,7 @@ internal partial class Module1
 
     internal static unsafe void MoveRangeNodes(Std.NativeBlock24AE* p, Std.NativeBlock48C* _First, Std.NativeBlock48C* _Last, Std.NativeBlock48C* _Dest, Std.CopyTag tag)
     {
-        llm((Std.NativeBlock48C*)_First, (Std.NativeBlock48C*)_Last, (Std.NativeBlock48C*)_Dest, (Std.md*)p);
+        ConstructRange(_First, _Last, _Dest, 48, &qzg);
     }
 
     internal static unsafe ulong MaxNodeCount(Std.md* allocator)
@@ -1075,7 +1075,7 @@ internal partial class Module1
 
     internal static unsafe void MoveRangeHandles(Std.NativeBlock24F* p, NativeLayouts.dv* _First, NativeLayouts.dv* _Last, NativeLayouts.dv* _Dest, Std.CopyTag tag)
     {
-        MoveRange((NativeLayouts.dv*)_First, (NativeLayouts.dv*)_Last, (NativeLayouts.dv*)_Dest, (Std.me*)p);
+        CopyRange((NativeLayouts.dv*)_First, (NativeLayouts.dv*)_Last, (NativeLayouts.dv*)_Dest, (Std.me*)p);
     }
 
     internal static unsafe ulong MaxHandleCount(Std.me* allocator)

@@ -394,7 +394,7 @@ internal partial class Module1
 
     internal static unsafe void MoveViewRange(Std.NativeBlock24L* p, NativeLayouts.NativeBlob34* _First, NativeLayouts.NativeBlob34* _Last, NativeLayouts.NativeBlob34* _Dest, Std.CopyTag tag)
     {
-        MoveRange(_First, _Last, _Dest, (Std.CastRange*)p);
+        CopyRange(_First, _Last, _Dest, (Std.CastRange*)p);
     }
 
     internal static unsafe ulong MaxViewCount(Std.CastRange* allocator)

@@ -857,7 +857,7 @@ internal partial class Module1
         DestroyRxClass(rxClass);
         if ((flags & 1u) != 0u)
         {
-            delete(rxClass, 16ul);
+            delete(rxClass, 24ul);
         }
         return rxClass;
     }

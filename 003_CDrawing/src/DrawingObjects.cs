@@ -51,7 +51,7 @@ internal partial class Module1
     /// <summary>A descriptor's parent; null at a root of the class hierarchy.</summary>
     internal static unsafe CDrawingRxClass* qcv(CDrawingRxClass* rxClass)
     {
-        return ((CDrawingRxClass**)rxClass)[1];
+        return ((CDrawingRxClass**)rxClass)[2];
     }
 
     /// <summary>A descriptor's destructor: a descriptor owns nothing, its class and parent live on their own.</summary>

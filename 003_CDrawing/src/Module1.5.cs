@@ -352,7 +352,7 @@ internal partial class Module1
 			qcl((CTMD.CDrawingRxClass*)ptr);
 			if ((A_0 & 1u)!=0u)
 			{
-				delete(ptr, 16uL);
+				delete(ptr, 24uL);
 			}
 			void* result=(void*)ptr;
 			return result;

@@ -76,8 +76,8 @@ namespace Program.Tests
         public void StoreTeklaVersionKeepsThePointer()
         {
             ETeklaVersion version = ETeklaVersion.ETV_20_0;
-            CTMD.p.__l8.jz holder;
-            Module1.StoreTeklaVersion(&holder, &version);
+            long holder;
+            Module1.StoreTeklaVersion((CTMD.p.__l8.jz*)&holder, &version);
             Assert.Equal(ETeklaVersion.ETV_20_0, **(ETeklaVersion**)&holder);
         }
 
@@ -182,13 +182,13 @@ namespace Program.Tests
         public void TeklaObjectsGoToNativeCodeAndBack()
         {
             var beam = new Beam();
-            kj modelHandle;
-            Module1.AllocModelObjectHandle(&modelHandle, beam);
+            long modelHandle;
+            Module1.AllocModelObjectHandle((kj*)&modelHandle, beam);
             Assert.Same(beam, GCHandle.FromIntPtr(*(IntPtr*)&modelHandle).Target);
 
             var mark = new Mark();
-            ks markHandle;
-            Module1.AllocMarkHandle(&markHandle, mark);
+            long markHandle;
+            Module1.AllocMarkHandle((ks*)&markHandle, mark);
             Assert.Same(mark, GCHandle.FromIntPtr(*(IntPtr*)&markHandle).Target);
 
             var drawingObject = new Dynamic.Tekla.Structures.Drawing.ModelObject();
@@ -283,17 +283,17 @@ namespace Program.Tests
             byte* longKey = Native.InsertString(map, "a key longer than fifteen", 3);
             byte* key = (byte*)Native.Block(32);
 
-            NativeBlock8Slot33 found;
+            long found;
             Native.WriteString(key, "beta");
-            Module1.EmplaceKn((std.km*)map, &found, (std.bp*)key);
+            Module1.EmplaceKn((std.km*)map, (NativeBlock8Slot33*)&found, (std.bp*)key);
             Assert.True(*(byte**)&found == beta);
             Native.WriteString(key, "a key longer than fifteen");
-            Module1.EmplaceKn((std.km*)map, &found, (std.bp*)key);
+            Module1.EmplaceKn((std.km*)map, (NativeBlock8Slot33*)&found, (std.bp*)key);
             Assert.True(*(byte**)&found == longKey);
             Native.WriteString(key, "gamma");
-            Module1.EmplaceKn((std.km*)map, &found, (std.bp*)key);
-            NativeBlock8Slot33 end;
-            Module1.CopyKmToKn((std.km*)map, &end);
+            Module1.EmplaceKn((std.km*)map, (NativeBlock8Slot33*)&found, (std.bp*)key);
+            long end;
+            Module1.CopyKmToKn((std.km*)map, (NativeBlock8Slot33*)&end);
             Assert.True(*(byte**)&found == *(byte**)map);
             Module1.ClearKmState((std.km*)map);
         }
@@ -332,13 +332,13 @@ namespace Program.Tests
             Module1.AssignKe((std.ke*)target, (std.ke*)source);
             Assert.Equal(5ul, *(ulong*)(target + 8));
             int key30 = 30, key99 = 99;
-            NativeBlock8Slot31 found;
-            Module1.EmplaceKr((std.kq*)target, &found, &key30);
+            long found;
+            Module1.EmplaceKr((std.kq*)target, (NativeBlock8Slot31*)&found, &key30);
             byte* node = *(byte**)&found;
             Assert.Equal(3000, *(long*)(node + 40));
-            Module1.EmplaceKr((std.kq*)source, &found, &key30);
+            Module1.EmplaceKr((std.kq*)source, (NativeBlock8Slot31*)&found, &key30);
             Assert.True(*(byte**)&found != node);
-            Module1.EmplaceKr((std.kq*)target, &found, &key99);
+            Module1.EmplaceKr((std.kq*)target, (NativeBlock8Slot31*)&found, &key99);
             Assert.True(*(byte**)&found == *(byte**)target);
 
             byte* head = *(byte**)target;

@@ -151,7 +151,7 @@ namespace Program.Tests
             void* target = Native.Block(8), frame = M.NewDrawingObject(new Frame()), rxClass = M.hwc;
             Assert.True(*(void**)M.InitFromRxObject((cz*)target, (CDrawingRxObjectPtr*)&frame) == frame);
             Assert.True(*(void**)M.InitFromRxObject((cz*)target, (CDrawingRxObjectPtr*)&rxClass) == null);
-            Assert.True(*(void**)M.InitFromRxObject((cx*)target, (CDrawingRxObjectPtr*)&rxClass) == M.hwc && ((void**)M.hwc)[1] == M.hyo);
+            Assert.True(*(void**)M.InitFromRxObject((cx*)target, (CDrawingRxObjectPtr*)&rxClass) == M.hwc && ((void**)M.hwc)[2] == M.hyo);
             Assert.True(*(void**)M.InitFromRxObject((cx*)target, (CDrawingRxObjectPtr*)&frame) == null);
         }
 

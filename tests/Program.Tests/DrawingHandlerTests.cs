@@ -291,7 +291,7 @@ namespace Program.Tests
             var moved = (CDrawingRxClass**)Native.Block(16);
             Assert.True(M.qgv(null, *(CDrawingRxClass***)classes, ((CDrawingRxClass***)classes)[1], moved) == moved + 2 && moved[0] == mark);
             M.qdj((std.xb*)classes);
-            Assert.True(*(void**)classes == null && ((void**)mark)[1] == M.hyo);
+            Assert.True(*(void**)classes == null && ((void**)mark)[2] == M.hyo);
 
             byte* names = Native.NewMap(72);
             byte* node = Native.InsertString(names, "CDrawingMark, a longer name", (long)M.hwc);

@@ -18,8 +18,8 @@ namespace Program.Tests
             Assert.Equal(1234, Module1.GetObjectId(wrapper));
             var other = new Assembly();
             other.Identifier.ID = 99;
-            GroupSlot slot;
-            Module1.SetModelObject(wrapper, Module1.StoreModelObject(&slot, other));
+            long slot;
+            Module1.SetModelObject(wrapper, Module1.StoreModelObject((GroupSlot*)&slot, other));
             Assert.Equal(99, Module1.GetObjectId(wrapper));
         }
 
@@ -46,8 +46,8 @@ namespace Program.Tests
             Assert.Equal(10, Module1.GetStartNumber(wrapper));
             Module1.SetStartNumber(wrapper, 20);
             Assert.Equal(20, series.StartNumber);
-            RoundSlot slot;
-            Module1.SetNumberingSeries(wrapper, Module1.NumberingSeriesToHandle(&slot, new NumberingSeries { StartNumber = 30 }));
+            long slot;
+            Module1.SetNumberingSeries(wrapper, Module1.NumberingSeriesToHandle((RoundSlot*)&slot, new NumberingSeries { StartNumber = 30 }));
             Assert.Equal(30, Module1.GetStartNumber(wrapper));
         }
 
@@ -82,8 +82,8 @@ namespace Program.Tests
             Module1.SetRotationOffset(wrapper, 6);
             Assert.Equal((Position.PlaneEnum.RIGHT, Position.DepthEnum.FRONT, Position.RotationEnum.TOP), (position.Plane, position.Depth, position.Rotation));
             Assert.Equal((4.0, 5.0, 6.0), (position.PlaneOffset, position.DepthOffset, position.RotationOffset));
-            CardSlot slot;
-            Module1.SetPositionStruct(wrapper, Module1.SetPositionNative(&slot, new Position { PlaneOffset = 9 }));
+            long slot;
+            Module1.SetPositionStruct(wrapper, Module1.SetPositionNative((CardSlot*)&slot, new Position { PlaneOffset = 9 }));
             Assert.Equal(9, Module1.GetPlaneOffset(wrapper));
         }
 
@@ -92,8 +92,8 @@ namespace Program.Tests
         {
             var material = (CModelMaterial*)Module1.NewModelObject(new Material());
             var replacementMaterial = new Material();
-            StageSlot materialSlot;
-            Module1.SetMaterialModelMaterial(material, Module1.StoreModelMaterial(&materialSlot, replacementMaterial));
+            long materialSlot;
+            Module1.SetMaterialModelMaterial(material, Module1.StoreModelMaterial((StageSlot*)&materialSlot, replacementMaterial));
             Assert.Same(replacementMaterial, Module1.ResolveMaterialImpl((FrameSlot*)Module1.GetImplementationHandle(material)).m_TMaterial);
 
             var loop = (CModelLoop*)Module1.NewModelObject(new Loop());
@@ -104,8 +104,8 @@ namespace Program.Tests
 
             var profile = (CModelProfile*)Module1.NewModelObject(new Profile());
             var replacementProfile = new Profile();
-            PlaySlot profileSlot;
-            Module1.SetProfileStruct(profile, Module1.StoreProfileHandle(&profileSlot, replacementProfile));
+            long profileSlot;
+            Module1.SetProfileStruct(profile, Module1.StoreProfileHandle((PlaySlot*)&profileSlot, replacementProfile));
             Assert.Same(replacementProfile, Module1.GetProfileImpl((RigSlot*)Module1.GetImplementationHandle(profile)).m_TProfile);
         }
 
@@ -276,6 +276,7 @@ namespace Program.Tests
             Module1.CopyVu((TreeNodeRef*)copy, (TreeNodeRef*)map);
             byte* head = *(byte**)copy;
             Assert.Equal(3ul, *(ulong*)(copy + 8));
+            Assert.True(head[24] == 1 && head[25] == 1);
             Assert.Equal(3, *(int*)(*(byte**)head + 32));
             Assert.Equal(80, *(long*)(*(byte**)(head + 16) + 64));
             Assert.True(*(byte**)(head + 8) != *(byte**)(*(byte**)map + 8));

@@ -26,9 +26,9 @@ namespace Program.Tests
             Assert.Equal((Chamfer.ChamferTypeEnum.CHAMFER_ROUNDING, 11.0, 21.0, 3.0, 4.0), (chamfer.Type, chamfer.X, chamfer.Y, chamfer.DZ1, chamfer.DZ2));
 
             var replacement = new Chamfer { X = 5 };
-            StateSlot slot;
-            Module1.SetChamferNative(&slot, replacement);
-            Module1.SetChamfer(wrapper, &slot);
+            long slot;
+            Module1.SetChamferNative((StateSlot*)&slot, replacement);
+            Module1.SetChamfer(wrapper, (StateSlot*)&slot);
             Assert.Equal(5, Module1.GetChamferX(wrapper));
             Module1.SetChamferY(wrapper, 6);
             Assert.Equal(6, replacement.Y);
@@ -44,9 +44,9 @@ namespace Program.Tests
             Assert.Equal(new object[] { points[0], points[2] }, contour.ContourPoints.ToArray());
 
             var replacement = new Contour();
-            ModeSlot slot;
-            Module1.SetContourNative(&slot, replacement);
-            Module1.SetContour(wrapper, &slot);
+            long slot;
+            Module1.SetContourNative((ModeSlot*)&slot, replacement);
+            Module1.SetContour(wrapper, (ModeSlot*)&slot);
             replacement.ContourPoints.Add(points[1]);
             Module1.DeleteContourPoint(wrapper, 0);
             Assert.Empty(replacement.ContourPoints);
@@ -96,6 +96,11 @@ namespace Program.Tests
             void* chamfer = Module1.NewModelObject(new Chamfer());
             Assert.True(Module1.GetBeamClassFromPtr((CModelBeam*)beam) == Module1.BeamRxClass);
             Assert.True(Module1.BoltCircleDescriptor((CModelBoltCircle*)circle) == Module1.BoltCircleRxClass);
+            long descriptorSlot;
+            void* beamClass = Module1.BeamRxClass;
+            Module1.SetDpObject((NativeBlob30*)&descriptorSlot, (CModelRxObjectPtr*)&beamClass);
+            Assert.True(Module1.GetBeamObject((CModelBeam*)beam, Module1.RxClassDescriptor) == beam);
+            Module1.ReleaseReference(&descriptorSlot);
             Assert.True(Module1.GetBeamObject((CModelBeam*)beam, Module1.RxClassDescriptor) == beam);
             Assert.True(Module1.GetBeamObject((CModelBeam*)beam, Module1.BoltCircleRxClass) == null);
             Assert.True(Module1.BoltCircleQueryX((CModelBoltCircle*)circle, Module1.BoltGroupRxClass) == circle);
@@ -209,9 +214,9 @@ namespace Program.Tests
             Assert.Equal(new[] { 4.0, 5.0, 6.0 }, new[] { native[0], native[1], native[2] });
 
             var replacement = new ContourPoint { X = 7 };
-            FlagSlot slot;
-            Module1.SetContourPointNative(&slot, replacement);
-            Module1.SetContourPointHandle(wrapper, &slot);
+            long slot;
+            Module1.SetContourPointNative((FlagSlot*)&slot, replacement);
+            Module1.SetContourPointHandle(wrapper, (FlagSlot*)&slot);
             Assert.Equal(7, Module1.GetContourPointX(wrapper));
         }
 
@@ -293,6 +298,14 @@ namespace Program.Tests
             Module1.SetItem(assemblies, (dv*)&assembly);
             Module1.SetItem(assemblies, (dv*)&assembly);
             Assert.Equal(3, Native.Count(assembly));
+            void** copies = (void**)Native.Block(32);
+            Module1.MoveRangeHandles(assemblies, *(dv**)assemblies, ((dv**)assemblies)[1], (dv*)copies, default);
+            Module1.MoveViewRange((NativeBlock24L*)assemblies, *(NativeBlob34**)assemblies, ((NativeBlob34**)assemblies)[1], (NativeBlob34*)(copies + 2), default);
+            Assert.True(copies[3] == assembly && **(void***)assemblies == assembly && Native.Count(assembly) == 7);
+            for (int i = 0; i < 4; i++)
+            {
+                Module1.ReleaseReference(copies + i);
+            }
             var moved = (dv*)Native.Block(16);
             Module1.MoveRangeToHandles(assemblies, *(dv**)assemblies, ((dv**)assemblies)[1], moved);
             Assert.True(*(void**)moved == assembly && **(void***)assemblies == null);
@@ -309,8 +322,17 @@ namespace Program.Tests
             Assert.Equal("a name longer than sixteen", Native.ReadString(second));
             Assert.True(*(byte**)second != *(byte**)element);
             Assert.Equal(42, *(long*)(second + 32));
+            *(ulong*)(element + 16) = 5;
+            (*(byte**)element)[5] = 0;
+            Module1.SetElement(elements, (NativeBlock48C*)element);
+            Assert.Equal("a nam", Native.ReadString((byte*)Module1.GetElementAt(elements, 2)));
+            byte* copied = (byte*)Native.Block(144);
+            Module1.MoveRangeNodes(elements, (NativeBlock48C*)*(byte**)elements, (NativeBlock48C*)((byte**)elements)[1], (NativeBlock48C*)copied, default);
+            second = (byte*)Module1.GetElementAt(elements, 1);
+            Assert.Equal(("a name longer than sixteen", "a name longer than sixteen"), (Native.ReadString(copied + 48), Native.ReadString(second)));
+            Assert.True(*(byte**)(copied + 48) != *(byte**)second);
 
-            byte* target = (byte*)Native.Block(96);
+            byte* target = (byte*)Native.Block(144);
             Module1.MoveRangeToVector(elements, (NativeBlock48C*)*(byte**)elements, (NativeBlock48C*)((byte**)elements)[1], (NativeBlock48C*)target);
             Assert.Equal("a name longer than sixteen", Native.ReadString(target + 48));
             Assert.Equal("", Native.ReadString(*(byte**)elements));
@@ -328,20 +350,20 @@ namespace Program.Tests
             }
             byte* key = (byte*)Native.Block(32);
             Native.WriteString(key, "plate");
-            kw found;
-            Module1.InsertKeyValue((le*)map, &found, (ElementRef*)key);
-            Assert.Equal("plate", Native.ReadString((byte*)Module1.GetSentinelNode(&found)));
+            long found;
+            Module1.InsertKeyValue((le*)map, (kw*)&found, (ElementRef*)key);
+            Assert.Equal("plate", Native.ReadString((byte*)Module1.GetSentinelNode((kw*)&found)));
             Native.WriteString(key, "weld");
-            Module1.InsertKeyValue((le*)map, &found, (ElementRef*)key);
+            Module1.InsertKeyValue((le*)map, (kw*)&found, (ElementRef*)key);
             Assert.True(*(byte**)&found == *(byte**)map);
 
-            Module1.CopyIteratorHead((le*)map, &found);
+            Module1.CopyIteratorHead((le*)map, (kw*)&found);
             Assert.True(*(byte**)&found == *(byte**)map);
             *(byte**)&found = **(byte***)map;
             string order = "";
             while (*(byte**)&found != *(byte**)map)
             {
-                order += Native.ReadString((byte*)Module1.GetSentinelNode(&found)) + " ";
+                order += Native.ReadString((byte*)Module1.GetSentinelNode((kw*)&found)) + " ";
                 Module1.ResetIteratorHead((lc*)&found);
             }
             Assert.Equal("assembly beam bolt plate ", order);
