@@ -29,9 +29,9 @@ namespace NativeLayouts
         /// <summary>The contour plate types, with the host's values.</summary>
         internal enum ContourPlateTypeEnum
         {
-            PLATE = 0,
-            SLAB = 1,
-            PANEL = 2,
+            UNKNOWN = 0,
+            PLATE = 1,
+            SLAB = 2,
         }
     }
     internal struct CModelPosition

@@ -119,9 +119,6 @@ namespace CTMD
     /// <summary>Whether a drawing is up to date with the model, numbered as the host numbers it.</summary>
     internal enum DrawingUpToDateStatus
     {
-        DrawingIsUpToDate,
-        PartsWereModified,
-        PartsWereDeleted,
-        NumberOfPartsInNumberingSetChanged,
+        PartsWereModified = 2,
     }
 }

@@ -34,10 +34,7 @@ namespace Dynamic.Tekla.Structures.Drawing
 
     public enum DrawingUpToDateStatus
     {
-        DrawingIsUpToDate,
-        PartsWereModified,
-        PartsWereDeleted,
-        NumberOfPartsInNumberingSetChanged,
+        PartsWereModified = 2,
     }
 
     public abstract class Drawing : DatabaseObject
@@ -326,8 +323,8 @@ namespace Dynamic.Tekla.Structures.Drawing
     {
         public enum Placings
         {
-            Fixed,
-            Free,
+            Free = 0,
+            Fixed = 1,
         }
 
         public class PlacingAttributes

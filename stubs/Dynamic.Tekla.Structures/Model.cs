@@ -49,9 +49,9 @@ namespace Dynamic.Tekla.Structures.Model
     {
         public enum ContourPlateTypeEnum
         {
-            PLATE = 0,
-            SLAB = 1,
-            PANEL = 2,
+            UNKNOWN = 0,
+            PLATE = 1,
+            SLAB = 2,
         }
 
         public ContourPlateTypeEnum Type { get; set; }

@@ -1,7 +1,7 @@
 // Stand-in for the host's macro builder (TeklaMacroBuilder.MacroBuilder): each call appends one
 // macro statement; Run and Run2 write the macro as a file into the folder named by the
 // TEKLA_MACRO_DIR setting (default: a "TeklaMacros" folder in the temp folder), where the host
-// stand-in picks it up. Run writes "<n>_Run.cs", Run2 "<n>_Run2.cs".
+// would pick it up. Run writes "<process id>_<n>_Run.cs", Run2 "<process id>_<n>_Run2.cs".
 using System;
 using System.IO;
 using System.Linq;
@@ -49,7 +49,7 @@ namespace TeklaMacroBuilder
         private void Write(string runner)
         {
             Directory.CreateDirectory(MacroFolder);
-            string name = $"{Interlocked.Increment(ref sequence):D6}_{runner}.cs";
+            string name = $"{Environment.ProcessId}_{Interlocked.Increment(ref sequence):D6}_{runner}.cs";
             File.WriteAllText(Path.Combine(MacroFolder, name), statements.ToString());
         }
     }

@@ -105,7 +105,9 @@ namespace Program.Tests
                     return null;
                 }
                 Assert.Single(files);
-                runner = Path.GetFileNameWithoutExtension(files[0]).Split('_')[1];
+                string[] name = Path.GetFileNameWithoutExtension(files[0]).Split('_');
+                Assert.Equal(Environment.ProcessId.ToString(), name[0]);
+                runner = name[2];
                 return File.ReadAllLines(files[0]);
             }
         }

@@ -36,7 +36,7 @@ namespace Program.Tests
         [Fact]
         public void WholeDrawingOperationsWorkOnTheHostDrawing()
         {
-            var host = new AssemblyDrawing(3) { UpToDateStatus = Dynamic.Tekla.Structures.Drawing.DrawingUpToDateStatus.PartsWereDeleted, ExportDialogOpen = true };
+            var host = new AssemblyDrawing(3) { UpToDateStatus = Dynamic.Tekla.Structures.Drawing.DrawingUpToDateStatus.PartsWereModified, ExportDialogOpen = true };
             var drawing = (CDrawingDrawing*)Wrap<CDrawingAssemblyDrawing>(host);
             Assert.False(M.ohi(drawing));
             host.Insert();
@@ -50,7 +50,7 @@ namespace Program.Tests
             M.ohv(drawing, true);
             M.ohw(drawing, true);
             Assert.True(host.IsFrozen && host.IsLocked);
-            Assert.Equal(CTMD.DrawingUpToDateStatus.PartsWereDeleted, M.oie(drawing));
+            Assert.True(M.oie(drawing) == CTMD.DrawingUpToDateStatus.PartsWereModified && (int)M.oie(drawing) == 2);
             M.oih(drawing);
             Assert.False(host.ExportDialogOpen);
             Assert.True(M.ohe(drawing));

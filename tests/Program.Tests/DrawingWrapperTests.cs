@@ -94,7 +94,7 @@ namespace Program.Tests
             host.Insert();
             var set = Wrap<CDrawingStraightDimensionSet>(host);
             Module1.SetStraightDimensionSetFreePlacing(set);
-            Assert.Equal(DimensionSetBaseAttributes.Placings.Free, host.Attributes.Placing.Placing);
+            Assert.True(host.Attributes.Placing.Placing == DimensionSetBaseAttributes.Placings.Free && (int)host.Attributes.Placing.Placing == 0);
             Assert.Equal(1, host.Revision);
             Assert.Equal(12.5, Module1.GetStraightDimensionSetDistance(set));
             Module1.GetStraightDimensionSetImpl((yy*)Module1.qaz((CDrawingObject*)set)).m_TObject = null;

@@ -224,7 +224,7 @@ namespace Program.Tests
         public void ContourPlateTypeIsRead()
         {
             var plate = (CModelContourPlate*)Module1.NewModelObject(new ContourPlate { Type = ContourPlate.ContourPlateTypeEnum.SLAB });
-            Assert.Equal(CModelContourPlate.ContourPlateTypeEnum.SLAB, Module1.GetContourPlateType(plate));
+            Assert.True(Module1.GetContourPlateType(plate) == CModelContourPlate.ContourPlateTypeEnum.SLAB && (int)Module1.GetContourPlateType(plate) == 2);
         }
 
         [Theory]
