@@ -17,7 +17,7 @@ internal partial class Module1
     }
 
     /// <summary>Compares two std::strings: below, at or above zero.</summary>
-    internal static unsafe int nom(void* left, void* right)
+    internal static unsafe int CompareStrings(void* left, void* right)
     {
         ulong leftLength = *(ulong*)((byte*)left + 16);
         ulong rightLength = *(ulong*)((byte*)right + 16);
@@ -88,19 +88,19 @@ internal partial class Module1
     }
 
     /// <summary>Find in a map with std::string keys (72-byte nodes).</summary>
-    internal static unsafe NativeBlock72Slot46* gin(std.km* self, std.bp* key)
+    internal static unsafe NativeBlock72Slot46* FindByStringKey(std.km* self, std.bp* key)
     {
-        return (NativeBlock72Slot46*)FindNode(self, key, &nom);
+        return (NativeBlock72Slot46*)FindNode(self, key, &CompareStrings);
     }
 
     /// <summary>Find in a map with int keys (48-byte nodes).</summary>
-    internal static unsafe NativeBlock48Slot39* gis(std.kq* self, int* key)
+    internal static unsafe NativeBlock48Slot39* FindByIntKey(std.kq* self, int* key)
     {
         return (NativeBlock48Slot39*)FindNode(self, key, &CompareInts);
     }
 
     /// <summary>Moves a tree iterator to the next node in key order.</summary>
-    internal static unsafe void fux(void* iterator)
+    internal static unsafe void AdvanceTreeIterator(void* iterator)
     {
         byte* node = *(byte**)iterator;
         byte* right = *(byte**)(node + 16);
@@ -154,13 +154,13 @@ internal partial class Module1
     }
 
     /// <summary>Destroys a map: frees all its nodes, then its head.</summary>
-    internal static unsafe void glt(void* tree, void* allocator)
+    internal static unsafe void DestroyMap(void* tree, void* allocator)
     {
         DestroyTree(tree, null);
     }
 
     /// <summary>Destroys a map with std::string keys: frees the keys, all nodes, then the head.</summary>
-    internal static unsafe void gio(void* tree, void* allocator = null)
+    internal static unsafe void DestroyStringKeyMap(void* tree, void* allocator = null)
     {
         DestroyTree(tree, &ReleaseNodeKey);
     }
@@ -223,13 +223,13 @@ internal partial class Module1
     }
 
     /// <summary>Copy-assigns a map with int keys (48-byte nodes).</summary>
-    internal static unsafe void fve(std.kq* self, std.kq* right)
+    internal static unsafe void AssignIntKeyMap(std.kq* self, std.kq* right)
     {
         CopyTree(self, right, 48, null, null);
     }
 
     /// <summary>Resets an owning holder to a new block, freeing the one it held.</summary>
-    internal static unsafe void fkt(void* holder, void* value)
+    internal static unsafe void ResetHolder(void* holder, void* value)
     {
         void* old = *(void**)holder;
         *(void**)holder = value;
@@ -240,13 +240,13 @@ internal partial class Module1
     }
 
     /// <summary>Destroys an owning holder: frees the block it holds.</summary>
-    internal static unsafe void fvh(void* holder)
+    internal static unsafe void DestroyHolder(void* holder)
     {
-        fkt(holder, null);
+        ResetHolder(holder, null);
     }
 
     /// <summary>Resets the holder of a 64-byte entry to a new one, destroying the entry it held.</summary>
-    internal static unsafe void fog(std.jd* holder, std.je* value)
+    internal static unsafe void ResetJeHolder(std.jd* holder, std.je* value)
     {
         std.je* old = *(std.je**)holder;
         *(std.je**)holder = value;
@@ -258,9 +258,9 @@ internal partial class Module1
     }
 
     /// <summary>Destroys the holder of a 64-byte entry.</summary>
-    internal static unsafe void fxj(std.jd* holder)
+    internal static unsafe void DestroyJeHolder(std.jd* holder)
     {
-        fog(holder, null);
+        ResetJeHolder(holder, null);
     }
 
     /// <summary>Destroys a vector: destroys each element (when there is a destroyer), then frees the storage.</summary>
@@ -275,7 +275,7 @@ internal partial class Module1
     }
 
     /// <summary>Destroys a vector of smart pointers: releases each element, then frees the storage.</summary>
-    internal static unsafe void fwk(void* vector)
+    internal static unsafe void DestroyReferenceVector(void* vector)
     {
         DestroyVector(vector, 8, &ReleaseReference);
     }

@@ -96,25 +96,25 @@ internal partial class Module1
 	internal static unsafe void ClearHqState(std.hq* self)
 	{
 		NativeBlock16Slot95* head = (NativeBlock16Slot95*)self;
-		glt(head, (std.sf*)self);
+		DestroyMap(head, (std.sf*)self);
 	}
 
 	internal static unsafe void ClearHsState(std.hs* self)
 	{
 		NativeBlock16Slot105* head = (NativeBlock16Slot105*)self;
-		glt(head, (std.sd*)self);
+		DestroyMap(head, (std.sd*)self);
 	}
 
 	internal static unsafe void ClearHtState(std.ht* self)
 	{
 		NativeBlock16Slot94* head = (NativeBlock16Slot94*)self;
-		glt(head, (std.sa*)self);
+		DestroyMap(head, (std.sa*)self);
 	}
 
 	internal static unsafe void ClearHuState(std.hu* self)
 	{
 		NativeBlock16Slot104* head = (NativeBlock16Slot104*)self;
-		glt(head, (std.rz*)self);
+		DestroyMap(head, (std.rz*)self);
 	}
 
 	internal static unsafe CUICmdInterface* AssignCmdInterface(CUICmdInterface* self, CUICmdInterface* other)
@@ -203,7 +203,7 @@ internal partial class Module1
 
 	internal static unsafe void ReleaseJeState(std.je* self)
 	{
-		fvh((std.lj*)self);
+		DestroyHolder((std.lj*)self);
 	}
 
 	internal static ETeklaVersion GetTeklaVersion()
@@ -343,13 +343,13 @@ internal partial class Module1
 	internal static unsafe void ClearJpState(std.jp* self)
 	{
 		NativeBlock16Slot106* head = (NativeBlock16Slot106*)self;
-		glt(head, (std.rc*)self);
+		DestroyMap(head, (std.rc*)self);
 	}
 
 	internal static unsafe void ClearJsState(std.js* self)
 	{
 		NativeBlock16Slot100* head = (NativeBlock16Slot100*)self;
-		glt(head, (std.rb*)self);
+		DestroyMap(head, (std.rb*)self);
 	}
 
 	internal static void RunModelAttributesMacro()
@@ -441,13 +441,13 @@ internal partial class Module1
 	internal static unsafe void ClearKeState(std.ke* self)
 	{
 		NativeBlock16Slot96* head = (NativeBlock16Slot96*)self;
-		glt(head, (std.qs*)self);
+		DestroyMap(head, (std.qs*)self);
 	}
 
 	internal static unsafe void ClearKfState(std.kf* self)
 	{
 		NativeBlock16Slot103* head = (NativeBlock16Slot103*)self;
-		gio(head, (std.qq*)self);
+		DestroyStringKeyMap(head, (std.qq*)self);
 	}
 
 	internal static void RunUndoMacro()
@@ -566,7 +566,7 @@ internal partial class Module1
 
 	internal static unsafe NativeBlock8Slot86* ClearKgState(NativeBlock8Slot86* self)
 	{
-		fux((NativeBlock8Slot77*)self);
+		AdvanceTreeIterator((NativeBlock8Slot77*)self);
 		NativeBlock8Slot86* result = self;
 		return result;
 	}
@@ -580,7 +580,7 @@ internal partial class Module1
 	internal static unsafe NativeBlock8Slot33* EmplaceKn(std.km* self, NativeBlock8Slot33* _Result, std.bp* _Keyval)
 	{
 		NativeBlock8Slot33* result;
-		NativeBlock72Slot46* node = gin(self, _Keyval);
+		NativeBlock72Slot46* node = FindByStringKey(self, _Keyval);
 		*(NativeBlock72Slot46**)_Result = node;
 		result = _Result;
 		return result;
@@ -598,7 +598,7 @@ internal partial class Module1
 	internal static unsafe void ClearKmState(std.km* self)
 	{
 		NativeBlock16Slot103* head = (NativeBlock16Slot103*)self;
-		gio(head, (std.qq*)self);
+		DestroyStringKeyMap(head, (std.qq*)self);
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
@@ -610,14 +610,14 @@ internal partial class Module1
 
 	internal static unsafe std.ke* AssignKe(std.ke* self, std.ke* _Right)
 	{
-		fve((std.kq*)self, (std.kq*)_Right);
+		AssignIntKeyMap((std.kq*)self, (std.kq*)_Right);
 		return self;
 	}
 
 	internal static unsafe NativeBlock8Slot31* EmplaceKr(std.kq* self, NativeBlock8Slot31* _Result, int* _Keyval)
 	{
 		NativeBlock8Slot31* result;
-		NativeBlock48Slot39* node = gis(self, _Keyval);
+		NativeBlock48Slot39* node = FindByIntKey(self, _Keyval);
 		*(NativeBlock48Slot39**)_Result = node;
 		result = _Result;
 		return result;
@@ -635,7 +635,7 @@ internal partial class Module1
 	internal static unsafe void ClearKqState(std.kq* self)
 	{
 		NativeBlock16Slot96* head = (NativeBlock16Slot96*)self;
-		glt(head, (std.qs*)self);
+		DestroyMap(head, (std.qs*)self);
 	}
 
 	internal static unsafe ks* AllocMarkHandle(ks* self, Dynamic.Tekla.Structures.Drawing.Mark _Val)
@@ -668,7 +668,7 @@ internal partial class Module1
 
 	internal static unsafe void ClearKaState(std.ka* self)
 	{
-		fvh(self);
+		DestroyHolder(self);
 	}
 
 	internal static unsafe CTMD.ei* GetKcValue(std.kc* self)
@@ -679,17 +679,17 @@ internal partial class Module1
 
 	internal static unsafe void SetKcValue(std.kc* self, CTMD.ei* _Val)
 	{
-		fkt(self, _Val);
+		ResetHolder(self, _Val);
 	}
 
 	internal static unsafe void SetKcValueAlt(std.kc* self, CTMD.ei* _Val)
 	{
-		fkt(self, _Val);
+		ResetHolder(self, _Val);
 	}
 
 	internal static unsafe void ClearKcState(std.kc* self)
 	{
-		fvh(self);
+		DestroyHolder(self);
 	}
 
 	internal static unsafe std.kz* IdentityKz(std.kz* self)
@@ -711,12 +711,12 @@ internal partial class Module1
 
 	internal static unsafe void ClearJvState(std.jv* self)
 	{
-		fvh(self);
+		DestroyHolder(self);
 	}
 
 	internal static unsafe NativeBlock8Slot88* ClearJtState(NativeBlock8Slot88* self)
 	{
-		fux((NativeBlock8Slot79*)self);
+		AdvanceTreeIterator((NativeBlock8Slot79*)self);
 		NativeBlock8Slot88* result = self;
 		return result;
 	}
@@ -730,12 +730,12 @@ internal partial class Module1
 	internal static unsafe void ClearLcState(std.lc* self)
 	{
 		NativeBlock16Slot100* head = (NativeBlock16Slot100*)self;
-		glt(head, (std.rb*)self);
+		DestroyMap(head, (std.rb*)self);
 	}
 
 	internal static unsafe NativeBlock8Slot90* ClearJqState(NativeBlock8Slot90* self)
 	{
-		fux((NativeBlock8Slot85*)self);
+		AdvanceTreeIterator((NativeBlock8Slot85*)self);
 		NativeBlock8Slot90* result = self;
 		return result;
 	}
@@ -749,7 +749,7 @@ internal partial class Module1
 	internal static unsafe void ClearLeState(std.le* self)
 	{
 		NativeBlock16Slot106* head = (NativeBlock16Slot106*)self;
-		glt(head, (std.rc*)self);
+		DestroyMap(head, (std.rc*)self);
 	}
 
 	internal static unsafe CTMD.ic* GetJoTarget(std.jo* self)
@@ -760,7 +760,7 @@ internal partial class Module1
 
 	internal static unsafe void ClearJoState(std.jo* self)
 	{
-		fvh(self);
+		DestroyHolder(self);
 	}
 
 	internal static unsafe CTMD.ir* IndexJn(std.jn* self, ulong _Pos)
@@ -784,7 +784,7 @@ internal partial class Module1
 
 	internal static unsafe void ClearJnState(std.jn* self)
 	{
-		fwk(self);
+		DestroyReferenceVector(self);
 	}
 
 	internal static unsafe ulong* MinULongPointer(ulong* _Left, ulong* _Right)
@@ -807,12 +807,12 @@ internal partial class Module1
 
 	internal static unsafe void SetJiTarget(std.ji* self, CTMD.jh* _Val)
 	{
-		fkt(self, _Val);
+		ResetHolder(self, _Val);
 	}
 
 	internal static unsafe void ClearJiState(std.ji* self)
 	{
-		fvh(self);
+		DestroyHolder(self);
 	}
 
 	internal static unsafe CTMD.jm* GetJgTarget(std.jg* self)
@@ -823,17 +823,17 @@ internal partial class Module1
 
 	internal static unsafe void SetJfInfo(std.jf* self, TeklaInfo* _Val)
 	{
-		fkt(self, _Val);
+		ResetHolder(self, _Val);
 	}
 
 	internal static unsafe void ClearJfState(std.jf* self)
 	{
-		fvh(self);
+		DestroyHolder(self);
 	}
 
 	internal static unsafe void ClearLjState(std.lj* self)
 	{
-		fvh(self);
+		DestroyHolder(self);
 	}
 
 	internal static unsafe NativeBlock8Slot132* CopyJdTo(std.jd* self, NativeBlock8Slot132* _Result)
@@ -845,12 +845,12 @@ internal partial class Module1
 
 	internal static unsafe void SetJdTarget(std.jd* self, std.je* _Val)
 	{
-		fog(self, _Val);
+		ResetJeHolder(self, _Val);
 	}
 
 	internal static unsafe void ClearJdState(std.jd* self)
 	{
-		fxj(self);
+		DestroyJeHolder(self);
 	}
 
 	internal static unsafe std.bp* GetIyTarget(NativeBlock8Slot131* self)
@@ -889,7 +889,7 @@ internal partial class Module1
 	internal static unsafe CTMD.ir* AssignIrMark(CTMD.ir* self, CTMD.ir* pObject)
 	{
 		CDrawingMark* ptr = *(CDrawingMark**)pObject;
-		fxv(self, ptr);
+		AssignReference(self, ptr);
 		CTMD.ir* result = self;
 		return result;
 	}
@@ -903,7 +903,7 @@ internal partial class Module1
 	internal static unsafe CTMD.kd* AssignKdDrawing(CTMD.kd* self, CTMD.kd* pObject)
 	{
 		CDrawingDrawing* ptr = *(CDrawingDrawing**)pObject;
-		fxv(self, ptr);
+		AssignReference(self, ptr);
 		CTMD.kd* result = self;
 		return result;
 	}
@@ -952,12 +952,12 @@ internal partial class Module1
 
 	internal static unsafe void SetIhPoint(std.ih* self, CGEO.CGeoPoint3d* _Val)
 	{
-		fkt(self, _Val);
+		ResetHolder(self, _Val);
 	}
 
 	internal static unsafe void ClearIhState(std.ih* self)
 	{
-		fvh(self);
+		DestroyHolder(self);
 	}
 
 	internal static unsafe CModelAssembly* GetIgAssembly(CTMD.ig* self)
@@ -986,30 +986,30 @@ internal partial class Module1
 
 	internal static unsafe void ClearIbState(std.ib* self)
 	{
-		fvh(self);
+		DestroyHolder(self);
 	}
 
 	internal static unsafe void ClearNqState(std.nq* self)
 	{
 		NativeBlock16Slot104* head = (NativeBlock16Slot104*)self;
-		glt(head, (std.rz*)self);
+		DestroyMap(head, (std.rz*)self);
 	}
 
 	internal static unsafe void ClearNrState(std.nr* self)
 	{
 		NativeBlock16Slot94* head = (NativeBlock16Slot94*)self;
-		glt(head, (std.sa*)self);
+		DestroyMap(head, (std.sa*)self);
 	}
 
 	internal static unsafe void ClearNsState(std.ns* self)
 	{
 		NativeBlock16Slot105* head = (NativeBlock16Slot105*)self;
-		glt(head, (std.sd*)self);
+		DestroyMap(head, (std.sd*)self);
 	}
 
 	internal static unsafe void ClearNtState(std.nt* self)
 	{
 		NativeBlock16Slot95* head = (NativeBlock16Slot95*)self;
-		glt(head, (std.sf*)self);
+		DestroyMap(head, (std.sf*)self);
 	}
 }

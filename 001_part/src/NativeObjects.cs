@@ -62,7 +62,7 @@ internal partial class Module1
     }
 
     /// <summary>Stores a raw wrapper pointer into a smart pointer: adds a reference to the new one, releases the old one.</summary>
-    internal static unsafe void fxv(void* smartPtr, void* wrapper)
+    internal static unsafe void AssignReference(void* smartPtr, void* wrapper)
     {
         AddReference(&wrapper);
         ReleaseReference(smartPtr);

@@ -90,7 +90,7 @@ internal partial class Module1
     }
 
     /// <summary>Copies or moves a range of ints; returns the end of the copy.</summary>
-    internal static unsafe int* mfb(int* first, int* last, int* dest, void* allocator = null)
+    internal static unsafe int* UninitializedCopyInts(int* first, int* last, int* dest, void* allocator = null)
     {
         return (int*)CopyPlainRange(first, last, dest);
     }
@@ -129,7 +129,7 @@ internal partial class Module1
     }
 
     /// <summary>Assigns a vector of part pointers from another, adding a reference to each copy; works on zeroed memory too.</summary>
-    internal static unsafe void kls(void* vector, void* source)
+    internal static unsafe void AssignReferenceVector(void* vector, void* source)
     {
         if (vector == source)
         {
@@ -139,7 +139,7 @@ internal partial class Module1
         ulong bytes = (ulong)(from[1] - from[0]);
         byte* storage = bytes == 0 ? null : (byte*)@new(bytes);
         CopyRange(from[0], from[1], storage, null);
-        fwk(vector);
+        DestroyReferenceVector(vector);
         ReplaceStorage(vector, storage, bytes);
     }
 
@@ -176,15 +176,15 @@ internal partial class Module1
     }
 
     /// <summary>Find in a map with std::string keys (80-byte nodes).</summary>
-    internal static unsafe Std.lz* lii(Std.le* self, Std.ElementRef* key)
+    internal static unsafe Std.lz* FindByStringKey(Std.le* self, Std.ElementRef* key)
     {
-        return (Std.lz*)FindNode(self, key, &nom);
+        return (Std.lz*)FindNode(self, key, &CompareStrings);
     }
 
     /// <summary>Whether one std::string sorts before another.</summary>
-    internal static unsafe bool lne(Std.ElementRef* left, Std.ElementRef* right)
+    internal static unsafe bool StringLess(Std.ElementRef* left, Std.ElementRef* right)
     {
-        return nom(left, right) < 0;
+        return CompareStrings(left, right) < 0;
     }
 
     /// <summary>Copy-constructs a std::string: a short text inline, a long one in a heap buffer of its own.</summary>
@@ -200,14 +200,14 @@ internal partial class Module1
     // A 48-byte element: a std::string and 16 bytes of plain data.
 
     /// <summary>Copy-constructs a 48-byte element.</summary>
-    internal static unsafe void qzg(void* element, void* source)
+    internal static unsafe void CopyStringElement(void* element, void* source)
     {
         CopyString(element, source);
         memcpy((byte*)element + 32, (byte*)source + 32, 16);
     }
 
     /// <summary>Moves a range of 48-byte elements into raw storage, leaving the sources empty; returns the end of the move.</summary>
-    internal static unsafe Std.NativeBlock48C* llm(Std.NativeBlock48C* first, Std.NativeBlock48C* last, Std.NativeBlock48C* dest, Std.md* allocator)
+    internal static unsafe Std.NativeBlock48C* MoveStringElements(Std.NativeBlock48C* first, Std.NativeBlock48C* last, Std.NativeBlock48C* dest, Std.md* allocator)
     {
         byte* target = (byte*)dest;
         for (byte* source = (byte*)first; source != (byte*)last; source += 48, target += 48)
@@ -219,15 +219,15 @@ internal partial class Module1
     }
 
     /// <summary>Appends a copy of a 48-byte element.</summary>
-    internal static unsafe void ldq(Std.NativeBlock24AE* vector, Std.NativeBlock48C* element)
+    internal static unsafe void PushStringElement(Std.NativeBlock24AE* vector, Std.NativeBlock48C* element)
     {
         byte* copy = stackalloc byte[48];
-        qzg(copy, element);
+        CopyStringElement(copy, element);
         memcpy(AppendSlot(vector, 48), copy, 48);
     }
 
     /// <summary>Destroys a vector of 48-byte elements: destroys each, then frees the storage.</summary>
-    internal static unsafe void lgb(Std.NativeBlock24AE* vector)
+    internal static unsafe void DestroyStringElementVector(Std.NativeBlock24AE* vector)
     {
         DestroyVector(vector, 48, &ReleaseElement);
     }
@@ -292,24 +292,24 @@ internal partial class Module1
     // Hit information (24 bytes) is a vector of part pointers; box information (48 bytes) is one
     // followed by 24 plain bytes.
 
-    internal static unsafe gxMiContext.MultiHInfo* mev(gxMiContext.MultiHInfo* first, gxMiContext.MultiHInfo* last, gxMiContext.MultiHInfo* dest, void* allocator)
+    internal static unsafe gxMiContext.MultiHInfo* UninitializedCopyHInfos(gxMiContext.MultiHInfo* first, gxMiContext.MultiHInfo* last, gxMiContext.MultiHInfo* dest, void* allocator)
     {
         byte* target = (byte*)dest;
         for (byte* info = (byte*)first; info != (byte*)last; info += 24, target += 24)
         {
             memset(target, 0, 24);
-            kls(target, info);
+            AssignReferenceVector(target, info);
         }
         return (gxMiContext.MultiHInfo*)target;
     }
 
-    internal static unsafe gxMiContext.MultiBoxInfo* mey(gxMiContext.MultiBoxInfo* first, gxMiContext.MultiBoxInfo* last, gxMiContext.MultiBoxInfo* dest, void* allocator)
+    internal static unsafe gxMiContext.MultiBoxInfo* UninitializedCopyBoxInfos(gxMiContext.MultiBoxInfo* first, gxMiContext.MultiBoxInfo* last, gxMiContext.MultiBoxInfo* dest, void* allocator)
     {
         byte* target = (byte*)dest;
         for (byte* info = (byte*)first; info != (byte*)last; info += 48, target += 48)
         {
             memset(target, 0, 24);
-            kls(target, info);
+            AssignReferenceVector(target, info);
             memcpy(target + 24, info + 24, 24);
         }
         return (gxMiContext.MultiBoxInfo*)target;

@@ -39,7 +39,7 @@ internal static partial class Module1
 
 	internal unsafe static void ClearStorage(NativeBlock24H* p)
 	{
-		fwk(p);
+		DestroyReferenceVector(p);
 	}
 
 	[SecuritySafeCritical]
@@ -159,7 +159,7 @@ internal static partial class Module1
 	{
 		*(long*)handle = 0L;
 		NativeLayouts.CModelRxObject* target = *(NativeLayouts.CModelRxObject**)pObject;
-		Attach(handle, target, cuk);
+		Attach(handle, target, ContourPlateRxClass);
 		return handle;
 	}
 
@@ -175,7 +175,7 @@ internal static partial class Module1
 	{
 		*(long*)handle = 0L;
 		NativeLayouts.CModelRxObject* target = *(NativeLayouts.CModelRxObject**)pObject;
-		Attach(handle, target, cvz);
+		Attach(handle, target, ContourPointRxClass);
 		return handle;
 	}
 
@@ -204,7 +204,7 @@ internal static partial class Module1
 	{
 		*(long*)handle = 0L;
 		NativeLayouts.CModelRxObject* target = *(NativeLayouts.CModelRxObject**)pObject;
-		Attach(handle, target, fep);
+		Attach(handle, target, OffsetRxClass);
 		return handle;
 	}
 
@@ -241,7 +241,7 @@ internal static partial class Module1
 	{
 		*(long*)handle = 0L;
 		NativeLayouts.CModelRxObject* target = *(NativeLayouts.CModelRxObject**)pObject;
-		Attach(handle, target, eyu);
+		Attach(handle, target, LoopRxClass);
 		return handle;
 	}
 
@@ -257,7 +257,7 @@ internal static partial class Module1
 	{
 		*(long*)handle = 0L;
 		NativeLayouts.CModelRxObject* target = *(NativeLayouts.CModelRxObject**)pObject;
-		Attach(handle, target, fab);
+		Attach(handle, target, MaterialRxClass);
 		return handle;
 	}
 
@@ -304,7 +304,7 @@ internal static partial class Module1
 	{
 		*(long*)handle = 0L;
 		NativeLayouts.CModelRxObject* target = *(NativeLayouts.CModelRxObject**)pObject;
-		Attach(handle, target, fbl);
+		Attach(handle, target, NumberingSeriesRxClass);
 		return handle;
 	}
 
@@ -341,7 +341,7 @@ internal static partial class Module1
 	{
 		*(long*)handle = 0L;
 		NativeLayouts.CModelRxObject* target = *(NativeLayouts.CModelRxObject**)pObject;
-		Attach(handle, target, fcs);
+		Attach(handle, target, ModelObjectRxClass);
 		return handle;
 	}
 

@@ -86,7 +86,7 @@ using Std;
 
     internal static unsafe void OrphanAllPartIterators(NativeBlock24K* thisarg)
     {
-      fwk(thisarg);
+      DestroyReferenceVector(thisarg);
     }
 
     [SecuritySafeCritical]
@@ -866,7 +866,7 @@ using Std;
 
     internal static unsafe void OrphanAllContourPointIterators(NativeBlock24G* thisarg)
     {
-      fwk(thisarg);
+      DestroyReferenceVector(thisarg);
     }
 
     [SecuritySafeCritical]

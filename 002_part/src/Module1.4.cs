@@ -18,14 +18,14 @@ internal partial class Module1
 
     internal static unsafe NativeLayouts.CModelRxClass* GetContourPlateRxClass()
     {
-        var p = cuk;
+        var p = ContourPlateRxClass;
 
         return (NativeLayouts.CModelRxClass*)p;
     }
 
     internal static unsafe NativeLayouts.CModelRxClass* GetContourPlateClass(NativeLayouts.CModelContourPlate* p)
     {
-        var v1 = cuk;
+        var v1 = ContourPlateRxClass;
 
         return (NativeLayouts.CModelRxClass*)v1;
     }
@@ -98,14 +98,14 @@ internal partial class Module1
 
     internal static unsafe NativeLayouts.CModelRxClass* GetContourPointRxClass()
     {
-        var p = cvz;
+        var p = ContourPointRxClass;
 
         return (NativeLayouts.CModelRxClass*)p;
     }
 
     internal static unsafe NativeLayouts.CModelRxClass* GetContourPointClass(NativeLayouts.CModelContourPoint* p)
     {
-        var v1 = cvz;
+        var v1 = ContourPointRxClass;
 
         return (NativeLayouts.CModelRxClass*)v1;
     }
@@ -220,14 +220,14 @@ internal partial class Module1
 
     internal static unsafe NativeLayouts.CModelRxClass* GetCutPlaneRxClass()
     {
-        var p = cxs;
+        var p = CutPlaneRxClass;
 
         return (NativeLayouts.CModelRxClass*)p;
     }
 
     internal static unsafe NativeLayouts.CModelRxClass* GetCutPlaneClass(NativeLayouts.CModelCutPlane* p)
     {
-        var v1 = cxs;
+        var v1 = CutPlaneRxClass;
 
         return (NativeLayouts.CModelRxClass*)v1;
     }
@@ -271,7 +271,7 @@ internal partial class Module1
         *(long*)p = 0L;
         var v1 = *(NativeLayouts.CModelRxObject**)pObject;
 
-        Attach(p, v1, cxs);
+        Attach(p, v1, CutPlaneRxClass);
         return (NativeLayouts.NativeBlob11*)p;
     }
 
@@ -305,7 +305,7 @@ internal partial class Module1
 
     internal static unsafe Std.Native8Block20* ResetIterator(Std.Native8Block20* p)
     {
-        fux((Std.Native8Block12*)p);
+        AdvanceTreeIterator((Std.Native8Block12*)p);
 
         return (Std.Native8Block20*)p;
     }
@@ -342,12 +342,12 @@ internal partial class Module1
 
     internal static unsafe void SetElement(Std.NativeBlock24AE* p, Std.NativeBlock48C* _Val)
     {
-        ldq((Std.NativeBlock24AE*)p, _Val);
+        PushStringElement((Std.NativeBlock24AE*)p, _Val);
     }
 
     internal static unsafe void ClearContainer(Std.NativeBlock24AE* p)
     {
-        lgb(p);
+        DestroyStringElementVector(p);
     }
 
     internal static unsafe Std.NativeBlock48A* GetSentinelNode(Std.kw* p)
@@ -411,7 +411,7 @@ internal partial class Module1
 
         var v2 = default(Std.lz*);
 
-        v2 = lii((Std.le*)p, _Keyval);
+        v2 = FindByStringKey((Std.le*)p, _Keyval);
         *(long*)t = (long)v2;
         v1 = (Std.kw*)t;
 
@@ -439,7 +439,7 @@ internal partial class Module1
 
     internal static unsafe void ClearTree(Std.NativeBlock24F* p)
     {
-        fwk(p);
+        DestroyReferenceVector(p);
     }
 
     internal static unsafe NativeLayouts.NativeBlob14* GetVectorElement(Std.NativeBlock24H* p, ulong _Pos)
@@ -569,7 +569,7 @@ internal partial class Module1
         *(long*)p = 0L;
         var v1 = *(NativeLayouts.CModelRxObject**)pObject;
 
-        Attach(p, v1, exf);
+        Attach(p, v1, LogicalWeldRxClass);
         return (NativeLayouts.NativeBlob18*)p;
     }
 
@@ -589,7 +589,7 @@ internal partial class Module1
 
     internal static unsafe NativeLayouts.dv* AssignAssembly(NativeLayouts.dv* p, NativeLayouts.CModelAssembly* pObject)
     {
-        fxv((NativeLayouts.dv*)p, pObject);
+        AssignReference((NativeLayouts.dv*)p, pObject);
 
         return (NativeLayouts.dv*)p;
     }
@@ -600,7 +600,7 @@ internal partial class Module1
 
         var v2 = *(NativeLayouts.CModelAssembly**)pObject;
 
-        fxv((NativeLayouts.dv*)p, v2);
+        AssignReference((NativeLayouts.dv*)p, v2);
         v1 = (NativeLayouts.dv*)p;
 
         return (NativeLayouts.dv*)v1;
@@ -682,7 +682,7 @@ internal partial class Module1
 
     internal static unsafe Std.lc* ResetIteratorHead(Std.lc* p)
     {
-        fux((Std.Native8Block12*)p);
+        AdvanceTreeIterator((Std.Native8Block12*)p);
 
         return (Std.lc*)p;
     }
@@ -817,7 +817,7 @@ internal partial class Module1
 
     internal static unsafe void ForwardPointerCopy(Std.md* allocator, Std.NativeBlock48C* _Ptr, Std.NativeBlock48C* p)
     {
-        qzg((Std.NativeBlock48C*)_Ptr, (Std.NativeBlock48C*)p);
+        CopyStringElement((Std.NativeBlock48C*)_Ptr, (Std.NativeBlock48C*)p);
     }
 
     internal static unsafe NativeLayouts.dv* IdentityHandle(NativeLayouts.dv* _Arg)
@@ -933,7 +933,7 @@ internal partial class Module1
 
     internal static unsafe Std.NativeBlock48C* MoveRangeToVector(Std.NativeBlock24AE* p, Std.NativeBlock48C* _First, Std.NativeBlock48C* _Last, Std.NativeBlock48C* _Dest)
     {
-        var v1 = llm(_First, _Last, _Dest, (Std.md*)p);
+        var v1 = MoveStringElements(_First, _Last, _Dest, (Std.md*)p);
 
         return (Std.NativeBlock48C*)v1;
     }
@@ -1030,7 +1030,7 @@ internal partial class Module1
 
     internal static unsafe void FreeVectorBase(Std.Native16Block19* p)
     {
-        gio((Std.StdBlob09*)p);
+        DestroyStringKeyMap((Std.StdBlob09*)p);
     }
 
     internal static unsafe Std.my* ToMyAlt(Std.StdBlob79* p)
@@ -1049,7 +1049,7 @@ internal partial class Module1
 
     internal static unsafe void MoveRangeNodes(Std.NativeBlock24AE* p, Std.NativeBlock48C* _First, Std.NativeBlock48C* _Last, Std.NativeBlock48C* _Dest, Std.CopyTag tag)
     {
-        ConstructRange(_First, _Last, _Dest, 48, &qzg);
+        ConstructRange(_First, _Last, _Dest, 48, &CopyStringElement);
     }
 
     internal static unsafe ulong MaxNodeCount(Std.md* allocator)
@@ -1272,7 +1272,7 @@ internal partial class Module1
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool CompareEqualDq(Std.ListHandle* p, Std.ElementRef* _Left, Std.ElementRef* _Right)
     {
-        bool v1 = lne(_Left, _Right);
+        bool v1 = StringLess(_Left, _Right);
 
         return v1;
     }

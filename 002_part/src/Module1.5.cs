@@ -32,7 +32,7 @@ internal partial class Module1
         {
             return;
         }
-        fwk((void*)*(long*)p);
+        DestroyReferenceVector((void*)*(long*)p);
     }
 
     internal static unsafe void ReleaseNodeHandle(Std.NodeHandle* p)
@@ -41,7 +41,7 @@ internal partial class Module1
         {
             return;
         }
-        fwk((void*)*(long*)p);
+        DestroyReferenceVector((void*)*(long*)p);
     }
 
     internal static unsafe void ReleaseListHandle(Std.ListHandle2* p)
@@ -50,7 +50,7 @@ internal partial class Module1
         {
             return;
         }
-        fwk((void*)*(long*)p);
+        DestroyReferenceVector((void*)*(long*)p);
     }
 
     internal static unsafe void ReleaseSetHandle(Std.SetHandle* p)
@@ -59,7 +59,7 @@ internal partial class Module1
         {
             return;
         }
-        fwk((void*)*(long*)p);
+        DestroyReferenceVector((void*)*(long*)p);
     }
 
     internal static unsafe Std.CastRange* AsRangeCast(Std.NativeBlock24L* p)
@@ -273,7 +273,7 @@ internal partial class Module1
 
     internal static unsafe gxMiContext.MultiHInfo* CopyHInfoRange(Std.NativeBlock24Q* p, gxMiContext.MultiHInfo* _First, gxMiContext.MultiHInfo* _Last, gxMiContext.MultiHInfo* _Dest)
     {
-        gxMiContext.MultiHInfo* t = mev(_First, _Last, _Dest, (Std.HInfoRange*)p);
+        gxMiContext.MultiHInfo* t = UninitializedCopyHInfos(_First, _Last, _Dest, (Std.HInfoRange*)p);
         return t;
     }
 
@@ -285,7 +285,7 @@ internal partial class Module1
 
     internal static unsafe gxMiContext.MultiBoxInfo* CopyBoxInfoRange(Std.NativeBlock24P* p, gxMiContext.MultiBoxInfo* _First, gxMiContext.MultiBoxInfo* _Last, gxMiContext.MultiBoxInfo* _Dest)
     {
-        gxMiContext.MultiBoxInfo* t = mey(_First, _Last, _Dest, (Std.BoxInfoRange*)p);
+        gxMiContext.MultiBoxInfo* t = UninitializedCopyBoxInfos(_First, _Last, _Dest, (Std.BoxInfoRange*)p);
         return t;
     }
 
@@ -297,7 +297,7 @@ internal partial class Module1
 
     internal static unsafe int* CopyIntRange(Std.NativeBlock24S* p, int* _First, int* _Last, int* _Dest)
     {
-        int* t = mfb(_First, _Last, _Dest, (Std.IntRange*)p);
+        int* t = UninitializedCopyInts(_First, _Last, _Dest, (Std.IntRange*)p);
         return t;
     }
 
@@ -475,7 +475,7 @@ internal partial class Module1
 
     internal static unsafe void FreeHInfoArray(Std.HInfoRange* allocator, gxMiContext.MultiHInfo* _Ptr)
     {
-        fwk((Std.NativeBlock24K*)_Ptr);
+        DestroyReferenceVector((Std.NativeBlock24K*)_Ptr);
     }
 
     internal static unsafe gxMiContext.MultiBoxInfo* PassBoxInfoPointer(gxMiContext.MultiBoxInfo* _Ptr)
@@ -486,7 +486,7 @@ internal partial class Module1
 
     internal static unsafe void FreeBoxInfoArray(Std.BoxInfoRange* allocator, gxMiContext.MultiBoxInfo* _Ptr)
     {
-        fwk((Std.NativeBlock24K*)_Ptr);
+        DestroyReferenceVector((Std.NativeBlock24K*)_Ptr);
     }
 
     internal static unsafe NativeLayouts.NativeBlob34* DerefViewIterator(NativeLayouts.NativeBlob34** _It)
@@ -497,7 +497,7 @@ internal partial class Module1
 
     internal static unsafe void* ReleaseHInfo(gxMiContext.MultiHInfo* p, uint flags)
     {
-        fwk((Std.NativeBlock24K*)p);
+        DestroyReferenceVector((Std.NativeBlock24K*)p);
         if ((flags & 1U) != 0U)
         {
             delete(p, 24UL);
@@ -508,7 +508,7 @@ internal partial class Module1
 
     internal static unsafe void* ReleaseBoxInfo(gxMiContext.MultiBoxInfo* p, uint flags)
     {
-        fwk((Std.NativeBlock24K*)p);
+        DestroyReferenceVector((Std.NativeBlock24K*)p);
         if ((flags & 1U) != 0U)
         {
             delete(p, 48UL);
@@ -519,12 +519,12 @@ internal partial class Module1
 
     internal static unsafe void FreeHInfo(gxMiContext.MultiHInfo* p)
     {
-        fwk((Std.NativeBlock24K*)p);
+        DestroyReferenceVector((Std.NativeBlock24K*)p);
     }
 
     internal static unsafe void FreeBoxInfo(gxMiContext.MultiBoxInfo* p)
     {
-        fwk((Std.NativeBlock24K*)p);
+        DestroyReferenceVector((Std.NativeBlock24K*)p);
     }
 
     internal static unsafe void NoOpShDestroy(Std.Native24Block13* p)
@@ -637,7 +637,7 @@ internal partial class Module1
 
     internal static unsafe int* MoveIntRange(int* _First, int* _Last, int* _Dest)
     {
-        int* p = mfb(_First, _Last, _Dest);
+        int* p = UninitializedCopyInts(_First, _Last, _Dest);
         return p;
     }
 
@@ -677,7 +677,7 @@ internal partial class Module1
     internal static unsafe NativeLayouts.NativeBlob24* AssignEhFromPart(NativeLayouts.NativeBlob24* p, NativeLayouts.NativeBlob24* pObject)
     {
         NativeLayouts.CModelPart* v = (NativeLayouts.CModelPart*)(*(long*)pObject);
-        fxv(p, v);
+        AssignReference(p, v);
         NativeLayouts.NativeBlob24* t = p;
         return t;
     }
@@ -696,7 +696,7 @@ internal partial class Module1
 
     internal static unsafe void AssignHInfo(Std.HInfoRange* allocator, gxMiContext.MultiHInfo* _Ptr, gxMiContext.MultiHInfo* p)
     {
-        kls((Std.NativeBlock24K*)_Ptr, (Std.NativeBlock24K*)p);
+        AssignReferenceVector((Std.NativeBlock24K*)_Ptr, (Std.NativeBlock24K*)p);
     }
 
     internal static unsafe gxMiContext.MultiBoxInfo* PassBoxInfoPointerAlt(gxMiContext.MultiBoxInfo* _Arg)
@@ -751,7 +751,7 @@ internal partial class Module1
     [SpecialName]
     internal static unsafe gxMiContext.MultiHInfo* AssignHInfoFrom(gxMiContext.MultiHInfo* p, gxMiContext.MultiHInfo* other)
     {
-        kls((Std.NativeBlock24K*)p, (Std.NativeBlock24K*)other);
+        AssignReferenceVector((Std.NativeBlock24K*)p, (Std.NativeBlock24K*)other);
         return p;
     }
 
@@ -809,13 +809,13 @@ internal partial class Module1
 
     internal static unsafe NativeLayouts.CModelRxClass* GetObjectRxClass()
     {
-        NativeLayouts.CModelRxClass* p = exf;
+        NativeLayouts.CModelRxClass* p = LogicalWeldRxClass;
         return p;
     }
 
     internal static unsafe NativeLayouts.CModelRxClass* GetLogicalWeldRxClass(NativeLayouts.CModelLogicalWeld* p)
     {
-        NativeLayouts.CModelRxClass* t = exf;
+        NativeLayouts.CModelRxClass* t = LogicalWeldRxClass;
         return t;
     }
 
@@ -873,13 +873,13 @@ internal partial class Module1
 
     internal static unsafe NativeLayouts.CModelRxClass* GetLoopRxClass()
     {
-        NativeLayouts.CModelRxClass* p = eyu;
+        NativeLayouts.CModelRxClass* p = LoopRxClass;
         return p;
     }
 
     internal static unsafe NativeLayouts.CModelRxClass* GetLoopRxClassFromLoop(NativeLayouts.CModelLoop* p)
     {
-        NativeLayouts.CModelRxClass* t = eyu;
+        NativeLayouts.CModelRxClass* t = LoopRxClass;
         return t;
     }
 
@@ -925,13 +925,13 @@ internal partial class Module1
 
     internal static unsafe NativeLayouts.CModelRxClass* GetMaterialRxClass()
     {
-        NativeLayouts.CModelRxClass* p = fab;
+        NativeLayouts.CModelRxClass* p = MaterialRxClass;
         return p;
     }
 
     internal static unsafe NativeLayouts.CModelRxClass* GetMaterialRxClassFromMaterial(NativeLayouts.CModelMaterial* p)
     {
-        NativeLayouts.CModelRxClass* t = fab;
+        NativeLayouts.CModelRxClass* t = MaterialRxClass;
         return t;
     }
 
@@ -984,13 +984,13 @@ internal partial class Module1
 
     internal static unsafe NativeLayouts.CModelRxClass* GetNumberingRxClass()
     {
-        NativeLayouts.CModelRxClass* p = fbl;
+        NativeLayouts.CModelRxClass* p = NumberingSeriesRxClass;
         return p;
     }
 
     internal static unsafe NativeLayouts.CModelRxClass* GetNumberingRxClassFromSeries(NativeLayouts.CModelNumberingSeries* p)
     {
-        NativeLayouts.CModelRxClass* t = fbl;
+        NativeLayouts.CModelRxClass* t = NumberingSeriesRxClass;
         return t;
     }
 
@@ -1041,13 +1041,13 @@ internal partial class Module1
 
     internal static unsafe NativeLayouts.CModelRxClass* GetObjectBaseRxClass()
     {
-        NativeLayouts.CModelRxClass* p = fcs;
+        NativeLayouts.CModelRxClass* p = ModelObjectRxClass;
         return p;
     }
 
     internal static unsafe NativeLayouts.CModelRxClass* GetObjectRxClassFromObject(NativeLayouts.CModelObject* p)
     {
-        NativeLayouts.CModelRxClass* t = fcs;
+        NativeLayouts.CModelRxClass* t = ModelObjectRxClass;
         return t;
     }
 
@@ -1116,13 +1116,13 @@ internal partial class Module1
 
     internal static unsafe NativeLayouts.CModelRxClass* GetOffsetRxClass()
     {
-        NativeLayouts.CModelRxClass* p = fep;
+        NativeLayouts.CModelRxClass* p = OffsetRxClass;
         return p;
     }
 
     internal static unsafe NativeLayouts.CModelRxClass* GetOffsetRxClassFromOffset(NativeLayouts.CModelOffset* p)
     {
-        NativeLayouts.CModelRxClass* t = fep;
+        NativeLayouts.CModelRxClass* t = OffsetRxClass;
         return t;
     }
 

@@ -66,32 +66,32 @@ partial class Module1
     internal unsafe static void ReleaseBufferZn(NativeList4* p)
     {
         Native16Block32* t = (Native16Block32*)p;
-        glt(t, (AllocatorRefO*)p);
+        DestroyMap(t, (AllocatorRefO*)p);
     }
 
     internal unsafe static void ReleaseBufferZl(NativeList3* p)
     {
         Native16Block40* t = (Native16Block40*)p;
-        gio(t, (AllocatorRefM*)p);
+        DestroyStringKeyMap(t, (AllocatorRefM*)p);
     }
 
     internal unsafe static void ReleaseBufferXu(NativeList2* p)
     {
         Native16Block31* t = (Native16Block31*)p;
-        glt(t, (AllocatorRefJ*)p);
+        DestroyMap(t, (AllocatorRefJ*)p);
     }
 
     internal unsafe static void ReleaseBufferXs(NativeList1* p)
     {
         Native16Block39* t = (Native16Block39*)p;
-        glt(t, (AllocatorRefI*)p);
+        DestroyMap(t, (AllocatorRefI*)p);
     }
 
     internal unsafe static CModelTransfPlaneOperator* AssignTransfPlaneOperator(CModelTransfPlaneOperator* p, CModelTransfPlaneOperator* A_0)
     {
         CModelTransfPlaneOperator* t;
         CModelTransformationPlane* v = (CModelTransformationPlane*)(*(long*)A_0);
-        fxv((NativeBlob32*)p, v);
+        AssignReference((NativeBlob32*)p, v);
         t = p;
         return t;
     }
@@ -129,7 +129,7 @@ partial class Module1
     internal unsafe static void ClearNodeListVu(TreeNodeRef* p)
     {
         Native16Block27* t = (Native16Block27*)p;
-        glt(t, (EntryAllocator*)p);
+        DestroyMap(t, (EntryAllocator*)p);
     }
 
     internal unsafe static void ReleaseFaceData(st_RData_Face3D* p)
@@ -162,7 +162,7 @@ partial class Module1
 
     internal unsafe static void ClearVv(NativeBlock24I* p)
     {
-        fwk(p);
+        DestroyReferenceVector(p);
     }
 
     internal unsafe static st_RBoltData* GetBoltDataPointer(NativeBlock24V* p)
@@ -266,7 +266,7 @@ partial class Module1
     internal unsafe static void ClearUy(TreeBase* p)
     {
         Native16Block27* t = (Native16Block27*)p;
-        glt(t, (EntryAllocator*)p);
+        DestroyMap(t, (EntryAllocator*)p);
     }
 
     internal unsafe static void ClearXe(NativeBlock24AG* p)
@@ -297,25 +297,25 @@ partial class Module1
     internal unsafe static void ReleaseXhList(NodeList1* p)
     {
         Native16Block39* t = (Native16Block39*)p;
-        glt(t, (AllocatorRefI*)p);
+        DestroyMap(t, (AllocatorRefI*)p);
     }
 
     internal unsafe static void ReleaseXiList(NodeList2* p)
     {
         Native16Block31* t = (Native16Block31*)p;
-        glt(t, (AllocatorRefJ*)p);
+        DestroyMap(t, (AllocatorRefJ*)p);
     }
 
     internal unsafe static void ReleaseXjList(ListBase2* p)
     {
         Native16Block40* t = (Native16Block40*)p;
-        gio(t, (AllocatorRefM*)p);
+        DestroyStringKeyMap(t, (AllocatorRefM*)p);
     }
 
     internal unsafe static void ReleaseXkList(ContainerRef* p)
     {
         Native16Block32* t = (Native16Block32*)p;
-        glt(t, (AllocatorRefO*)p);
+        DestroyMap(t, (AllocatorRefO*)p);
     }
 
     internal unsafe static void AssignInt(NativeBlock24S* p, int* _Val)
@@ -333,7 +333,7 @@ partial class Module1
     {
         NativeBlob32* t;
         CModelTransformationPlane* v = (CModelTransformationPlane*)(*(long*)pObject);
-        fxv(p, v);
+        AssignReference(p, v);
         t = p;
         return t;
     }

@@ -693,7 +693,7 @@ internal partial class Module1
     internal static unsafe NativeLayouts.NativeBlob18* AssignLogicalWeld(NativeLayouts.NativeBlob18* self, NativeLayouts.NativeBlob18* source)
     {
         NativeLayouts.CModelLogicalWeld* weld = *(NativeLayouts.CModelLogicalWeld**)source;
-        fxv(self, weld);
+        AssignReference(self, weld);
         return self;
     }
 

@@ -7,128 +7,128 @@ using Dynamic.Tekla.Structures.Drawing;
 
 internal partial class Module1
 {
-    internal static unsafe CDrawingRxClass* izs; // RxClass
-    internal static unsafe CDrawingRxClass* iwt; // Object
-    internal static unsafe CDrawingRxClass* dob; // DatabaseObject
-    internal static unsafe CDrawingRxClass* eeo; // Drawing
-    internal static unsafe CDrawingRxClass* bfe; // AssemblyDrawing
-    internal static unsafe CDrawingRxClass* fsq; // GADrawing
-    internal static unsafe CDrawingRxClass* ius; // MultiDrawing
-    internal static unsafe CDrawingRxClass* jxx; // SinglePartDrawing
-    internal static unsafe CDrawingRxClass* ext; // DrawingObject
-    internal static unsafe CDrawingRxClass* igm; // ModelObject
-    internal static unsafe CDrawingRxClass* hyo; // MarkBase
-    internal static unsafe CDrawingRxClass* hwc; // Mark
-    internal static unsafe CDrawingRxClass* ibm; // MarkSet
-    internal static unsafe CDrawingRxClass* huh; // LevelMark
-    internal static unsafe CDrawingRxClass* klk; // Text
-    internal static unsafe CDrawingRxClass* lxr; // ViewBase
-    internal static unsafe CDrawingRxClass* lak; // View
-    internal static unsafe CDrawingRxClass* czh; // ContainerView
-    internal static unsafe CDrawingRxClass* dpq; // DimensionBase
-    internal static unsafe CDrawingRxClass* kah; // StraightDimension
-    internal static unsafe CDrawingRxClass* iyb; // RadiusDimension
-    internal static unsafe CDrawingRxClass* ajk; // Angle3PDimension
-    internal static unsafe CDrawingRxClass* dqs; // DimensionSetBase
-    internal static unsafe CDrawingRxClass* kek; // StraightDimensionSet
-    internal static unsafe CDrawingRxClass* jkd; // SectionMarkBase
-    internal static unsafe CDrawingRxClass* jim; // SectionMark
-    internal static unsafe CDrawingRxClass* fdr; // EmbeddedObjectBase
-    internal static unsafe CDrawingRxClass* fan; // DwgObject
+    internal static unsafe CDrawingRxClass* RxClassRxClass; // RxClass
+    internal static unsafe CDrawingRxClass* ObjectRxClass; // Object
+    internal static unsafe CDrawingRxClass* DatabaseObjectRxClass; // DatabaseObject
+    internal static unsafe CDrawingRxClass* DrawingRxClass; // Drawing
+    internal static unsafe CDrawingRxClass* AssemblyDrawingRxClass; // AssemblyDrawing
+    internal static unsafe CDrawingRxClass* GADrawingRxClass; // GADrawing
+    internal static unsafe CDrawingRxClass* MultiDrawingRxClass; // MultiDrawing
+    internal static unsafe CDrawingRxClass* SinglePartDrawingRxClass; // SinglePartDrawing
+    internal static unsafe CDrawingRxClass* DrawingObjectRxClass; // DrawingObject
+    internal static unsafe CDrawingRxClass* DrawingModelObjectRxClass; // ModelObject
+    internal static unsafe CDrawingRxClass* MarkBaseRxClass; // MarkBase
+    internal static unsafe CDrawingRxClass* MarkRxClass; // Mark
+    internal static unsafe CDrawingRxClass* MarkSetRxClass; // MarkSet
+    internal static unsafe CDrawingRxClass* LevelMarkRxClass; // LevelMark
+    internal static unsafe CDrawingRxClass* TextRxClass; // Text
+    internal static unsafe CDrawingRxClass* ViewBaseRxClass; // ViewBase
+    internal static unsafe CDrawingRxClass* DrawingViewRxClass; // View
+    internal static unsafe CDrawingRxClass* ContainerViewRxClass; // ContainerView
+    internal static unsafe CDrawingRxClass* DimensionBaseRxClass; // DimensionBase
+    internal static unsafe CDrawingRxClass* StraightDimensionRxClass; // StraightDimension
+    internal static unsafe CDrawingRxClass* RadiusDimensionRxClass; // RadiusDimension
+    internal static unsafe CDrawingRxClass* Angle3PDimensionRxClass; // Angle3PDimension
+    internal static unsafe CDrawingRxClass* DimensionSetBaseRxClass; // DimensionSetBase
+    internal static unsafe CDrawingRxClass* StraightDimensionSetRxClass; // StraightDimensionSet
+    internal static unsafe CDrawingRxClass* SectionMarkBaseRxClass; // SectionMarkBase
+    internal static unsafe CDrawingRxClass* SectionMarkRxClass; // SectionMark
+    internal static unsafe CDrawingRxClass* EmbeddedObjectBaseRxClass; // EmbeddedObjectBase
+    internal static unsafe CDrawingRxClass* DwgObjectRxClass; // DwgObject
     internal static unsafe CDrawingRxClass* ElementBaseRxClass; // ElementBase (the model side's fcs is another static)
-    internal static unsafe CDrawingRxClass* cho; // ContainerElement
-    internal static unsafe CDrawingRxClass* ffg; // Frame
+    internal static unsafe CDrawingRxClass* ContainerElementRxClass; // ContainerElement
+    internal static unsafe CDrawingRxClass* FrameRxClass; // Frame
 
     /// <summary>The drawing-handler singleton: at +0 a pointer to its impl slot.</summary>
-    internal static unsafe CDrawingHandler* hqv;
+    internal static unsafe CDrawingHandler* DrawingHandlerInstance;
 
     /// <summary>Makes a descriptor under its parent unless it exists; the RxClass class's own descriptor comes first.</summary>
     private static unsafe void Register(ref CDrawingRxClass* rxClass, CDrawingRxClass* parent)
     {
-        if (izs == null)
+        if (RxClassRxClass == null)
         {
-            izs = (CDrawingRxClass*)CreateRxClass(null, null);
-            *(CDrawingRxClass**)izs = izs;
+            RxClassRxClass = (CDrawingRxClass*)CreateRxClass(null, null);
+            *(CDrawingRxClass**)RxClassRxClass = RxClassRxClass;
         }
         if (rxClass == null)
         {
-            rxClass = (CDrawingRxClass*)CreateRxClass(izs, parent);
+            rxClass = (CDrawingRxClass*)CreateRxClass(RxClassRxClass, parent);
         }
     }
 
-    internal static unsafe void qav() => Register(ref iwt, null);
+    internal static unsafe void InitObjectRxClass() => Register(ref ObjectRxClass, null);
 
-    internal static unsafe void oea() { qav(); Register(ref dob, iwt); }
+    internal static unsafe void InitDatabaseObjectRxClass() { InitObjectRxClass(); Register(ref DatabaseObjectRxClass, ObjectRxClass); }
 
-    internal static unsafe void ogz() { oea(); Register(ref eeo, dob); }
+    internal static unsafe void InitDrawingRxClass() { InitDatabaseObjectRxClass(); Register(ref DrawingRxClass, DatabaseObjectRxClass); }
 
-    internal static unsafe void muh() { ogz(); Register(ref bfe, eeo); }
+    internal static unsafe void InitAssemblyDrawingRxClass() { InitDrawingRxClass(); Register(ref AssemblyDrawingRxClass, DrawingRxClass); }
 
-    internal static unsafe void osn() { ogz(); Register(ref fsq, eeo); }
+    internal static unsafe void InitGADrawingRxClass() { InitDrawingRxClass(); Register(ref GADrawingRxClass, DrawingRxClass); }
 
-    internal static unsafe void qaj() { ogz(); Register(ref ius, eeo); }
+    internal static unsafe void InitMultiDrawingRxClass() { InitDrawingRxClass(); Register(ref MultiDrawingRxClass, DrawingRxClass); }
 
-    internal static unsafe void qmk() { ogz(); Register(ref jxx, eeo); }
+    internal static unsafe void InitSinglePartDrawingRxClass() { InitDrawingRxClass(); Register(ref SinglePartDrawingRxClass, DrawingRxClass); }
 
-    internal static unsafe void onb() { oea(); Register(ref ext, dob); }
+    internal static unsafe void InitDrawingObjectRxClass() { InitDatabaseObjectRxClass(); Register(ref DrawingObjectRxClass, DatabaseObjectRxClass); }
 
-    internal static unsafe void pyp() { onb(); Register(ref igm, ext); }
+    internal static unsafe void InitDrawingModelObjectRxClass() { InitDrawingObjectRxClass(); Register(ref DrawingModelObjectRxClass, DrawingObjectRxClass); }
 
-    internal static unsafe void ptb() { onb(); Register(ref hyo, ext); }
+    internal static unsafe void InitMarkBaseRxClass() { InitDrawingObjectRxClass(); Register(ref MarkBaseRxClass, DrawingObjectRxClass); }
 
-    internal static unsafe void prm() { ptb(); Register(ref hwc, hyo); }
+    internal static unsafe void InitMarkRxClass() { InitMarkBaseRxClass(); Register(ref MarkRxClass, MarkBaseRxClass); }
 
-    internal static unsafe void puv() { ptb(); Register(ref ibm, hyo); }
+    internal static unsafe void InitMarkSetRxClass() { InitMarkBaseRxClass(); Register(ref MarkSetRxClass, MarkBaseRxClass); }
 
-    internal static unsafe void pqe() { onb(); Register(ref huh, ext); }
+    internal static unsafe void InitLevelMarkRxClass() { InitDrawingObjectRxClass(); Register(ref LevelMarkRxClass, DrawingObjectRxClass); }
 
-    internal static unsafe void qwe() { onb(); Register(ref klk, ext); }
+    internal static unsafe void InitTextRxClass() { InitDrawingObjectRxClass(); Register(ref TextRxClass, DrawingObjectRxClass); }
 
-    internal static unsafe void rro() { onb(); Register(ref lxr, ext); }
+    internal static unsafe void InitViewBaseRxClass() { InitDrawingObjectRxClass(); Register(ref ViewBaseRxClass, DrawingObjectRxClass); }
 
-    internal static unsafe void qxz() { rro(); Register(ref lak, lxr); }
+    internal static unsafe void InitDrawingViewRxClass() { InitViewBaseRxClass(); Register(ref DrawingViewRxClass, ViewBaseRxClass); }
 
-    internal static unsafe void nrl() { rro(); Register(ref czh, lxr); }
+    internal static unsafe void InitContainerViewRxClass() { InitViewBaseRxClass(); Register(ref ContainerViewRxClass, ViewBaseRxClass); }
 
-    internal static unsafe void oex() { onb(); Register(ref dpq, ext); }
+    internal static unsafe void InitDimensionBaseRxClass() { InitDrawingObjectRxClass(); Register(ref DimensionBaseRxClass, DrawingObjectRxClass); }
 
-    internal static unsafe void qna() { oex(); Register(ref kah, dpq); }
+    internal static unsafe void InitStraightDimensionRxClass() { InitDimensionBaseRxClass(); Register(ref StraightDimensionRxClass, DimensionBaseRxClass); }
 
-    internal static unsafe void qbm() { oex(); Register(ref iyb, dpq); }
+    internal static unsafe void InitRadiusDimensionRxClass() { InitDimensionBaseRxClass(); Register(ref RadiusDimensionRxClass, DimensionBaseRxClass); }
 
-    internal static unsafe void mkv() { oex(); Register(ref ajk, dpq); }
+    internal static unsafe void InitAngle3PDimensionRxClass() { InitDimensionBaseRxClass(); Register(ref Angle3PDimensionRxClass, DimensionBaseRxClass); }
 
-    internal static unsafe void ofi() { onb(); Register(ref dqs, ext); }
+    internal static unsafe void InitDimensionSetBaseRxClass() { InitDrawingObjectRxClass(); Register(ref DimensionSetBaseRxClass, DrawingObjectRxClass); }
 
-    internal static unsafe void qqn() { ofi(); Register(ref kek, dqs); }
+    internal static unsafe void InitStraightDimensionSetRxClass() { InitDimensionSetBaseRxClass(); Register(ref StraightDimensionSetRxClass, DimensionSetBaseRxClass); }
 
-    internal static unsafe void qkj() { onb(); Register(ref jkd, ext); }
+    internal static unsafe void InitSectionMarkBaseRxClass() { InitDrawingObjectRxClass(); Register(ref SectionMarkBaseRxClass, DrawingObjectRxClass); }
 
-    internal static unsafe void qjx() { qkj(); Register(ref jim, jkd); }
+    internal static unsafe void InitSectionMarkRxClass() { InitSectionMarkBaseRxClass(); Register(ref SectionMarkRxClass, SectionMarkBaseRxClass); }
 
-    internal static unsafe void opy() { onb(); Register(ref fdr, ext); }
+    internal static unsafe void InitEmbeddedObjectBaseRxClass() { InitDrawingObjectRxClass(); Register(ref EmbeddedObjectBaseRxClass, DrawingObjectRxClass); }
 
-    internal static unsafe void ooh() { opy(); Register(ref fan, fdr); }
+    internal static unsafe void InitDwgObjectRxClass() { InitEmbeddedObjectBaseRxClass(); Register(ref DwgObjectRxClass, EmbeddedObjectBaseRxClass); }
 
-    internal static unsafe void opk() { qav(); Register(ref ElementBaseRxClass, iwt); }
+    internal static unsafe void InitElementBaseRxClass() { InitObjectRxClass(); Register(ref ElementBaseRxClass, ObjectRxClass); }
 
-    internal static unsafe void npo() { opk(); Register(ref cho, ElementBaseRxClass); }
+    internal static unsafe void InitContainerElementRxClass() { InitElementBaseRxClass(); Register(ref ContainerElementRxClass, ElementBaseRxClass); }
 
-    internal static unsafe void oqt() { qav(); Register(ref ffg, iwt); }
+    internal static unsafe void InitFrameRxClass() { InitObjectRxClass(); Register(ref FrameRxClass, ObjectRxClass); }
 
     /// <summary>Creates the drawing-handler singleton over a new host drawing handler.</summary>
     internal static unsafe void CreateDrawingHandler()
     {
         void** handler = (void**)@new(16);
         handler[0] = handler + 1;
-        oyu((tz*)(handler + 1), new CCDrawingHandlerImpl { m_DHandler = new DrawingHandler() });
-        hqv = (CDrawingHandler*)handler;
+        InitDrawingHandlerImplHandle((tz*)(handler + 1), new CCDrawingHandlerImpl { m_DHandler = new DrawingHandler() });
+        DrawingHandlerInstance = (CDrawingHandler*)handler;
     }
 
     /// <summary>The root queryX: the object itself when its class is or derives from the asked class, else null.</summary>
     internal static unsafe CDrawingRxObject* QueryDrawingRxObject(void* rxObject, CDrawingRxClass* rxClass)
     {
-        return rxObject != null && qcu(*(CDrawingRxClass**)rxObject, rxClass) ? (CDrawingRxObject*)rxObject : null;
+        return rxObject != null && IsDerivedFrom(*(CDrawingRxClass**)rxObject, rxClass) ? (CDrawingRxObject*)rxObject : null;
     }
 
     /// <summary>Casts an object into a zeroed smart pointer: holds it, with a reference, when it is of the class, else null.</summary>
@@ -139,7 +139,7 @@ internal partial class Module1
     }
 
     /// <summary>The address of a drawing wrapper's impl slot.</summary>
-    internal static unsafe void* qaz(CDrawingObject* drawingObject)
+    internal static unsafe void* GetDrawingImplSlot(CDrawingObject* drawingObject)
     {
         return GetImplementationHandle(drawingObject);
     }

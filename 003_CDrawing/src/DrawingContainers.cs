@@ -52,28 +52,28 @@ internal partial class Module1
     }
 
     /// <summary>Moves a pair of a std::string and a smart pointer into an uninitialized one.</summary>
-    internal static unsafe void pmq(void* pair, void* source)
+    internal static unsafe void MoveStringReferencePair(void* pair, void* source)
     {
         TakeContents(pair, source);
         MoveReference((byte*)pair + 32, (byte*)source + 32);
     }
 
     /// <summary>Copies a pair of a std::string and a smart pointer into an uninitialized one.</summary>
-    internal static unsafe void tgj(void* pair, void* source)
+    internal static unsafe void CopyStringReferencePair(void* pair, void* source)
     {
         CopyString(pair, source);
         CopyReference((byte*)pair + 32, (byte*)source + 32);
     }
 
     /// <summary>Destroys a pair of a std::string and a smart pointer.</summary>
-    internal static unsafe void pjf(void* pair)
+    internal static unsafe void DestroyStringReferencePair(void* pair)
     {
         ReleaseElement(pair);
         ReleaseReference((byte*)pair + 32);
     }
 
     /// <summary>Destroys a pair of an int key and a smart pointer; flag 1 also frees it.</summary>
-    internal static unsafe void pmo(void* pair, uint flags)
+    internal static unsafe void DestroyIntReferencePair(void* pair, uint flags)
     {
         ReleaseReference((byte*)pair + 8);
         if ((flags & 1u) != 0u)
@@ -91,7 +91,7 @@ internal partial class Module1
     /// <summary>Destroys the vector of smart pointers a node of an em_DrawingType-keyed map holds.</summary>
     internal static unsafe void DestroyNodeVector(byte* node)
     {
-        fwk(node + 40);
+        DestroyReferenceVector(node + 40);
     }
 
     /// <summary>Frees a temporary node, destroying its value first, if it holds one.</summary>
@@ -125,29 +125,29 @@ internal partial class Module1
     }
 
     /// <summary>Copies a pair of a std::string key and an 8-byte value into an uninitialized one.</summary>
-    internal static unsafe void nny(void* pair, void* source)
+    internal static unsafe void CopyStringKeyPair(void* pair, void* source)
     {
         CopyString(pair, source);
         *(long*)((byte*)pair + 32) = *(long*)((byte*)source + 32);
     }
 
     /// <summary>Copies a pair of an 8-byte key and a std::string value into an uninitialized one.</summary>
-    internal static unsafe void nnz(void* pair, void* source)
+    internal static unsafe void CopyStringValuePair(void* pair, void* source)
     {
         *(long*)pair = *(long*)source;
         CopyString((byte*)pair + 8, (byte*)source + 8);
     }
 
     /// <summary>Destroys a ContainerViewInfo.</summary>
-    internal static unsafe void mps(void* info)
+    internal static unsafe void DestroyContainerViewInfo(void* info)
     {
         ReleaseReference(info);
         ReleaseElement((byte*)info + 8);
-        fwk((byte*)info + 40);
+        DestroyReferenceVector((byte*)info + 40);
     }
 
     /// <summary>Copies a ContainerViewInfo into an uninitialized one.</summary>
-    internal static unsafe void mpr(void* info, void* source)
+    internal static unsafe void CopyContainerViewInfo(void* info, void* source)
     {
         memcpy(info, source, 176);
         CopyReference(info, source);
@@ -208,7 +208,7 @@ internal partial class Module1
     }
 
     /// <summary>Constructs a pair of a std::string and a smart pointer from copies of both.</summary>
-    internal static unsafe void pgz(void* pair, void* text, void* smartPtr)
+    internal static unsafe void ConstructStringReferencePair(void* pair, void* text, void* smartPtr)
     {
         CopyString(pair, text);
         CopyReference((byte*)pair + 32, smartPtr);

@@ -39,7 +39,7 @@ internal unsafe partial class Module1 {
     }
     [return: MarshalAs(UnmanagedType.U1)]
     internal static bool ngh(std.cy* _Left, std.cy* _Right) {
-        return (nom(_Left, _Right) < 0);
+        return (CompareStrings(_Left, _Right) < 0);
     }
     internal static em_view_vector* ngn(std.fi* _Val) {
         em_view_vector* _Result = (em_view_vector*)_Val;
@@ -207,7 +207,7 @@ internal unsafe partial class Module1 {
         return _Result;
     }
     internal static int* nkq(int* _First, int* _Last, int* _Dest) {
-        int* _Result = mfb(_First, _Last, _Dest);
+        int* _Result = UninitializedCopyInts(_First, _Last, _Dest);
         return _Result;
     }
     internal static std.ig** nkr(std.ig** _Val) {
@@ -342,13 +342,13 @@ internal unsafe partial class Module1 {
         *_Ptr = *value;
     }
     internal static void nng(std.ja* allocator, std.fo* _Ptr, std.fo* value) {
-        nny(_Ptr, value);
+        CopyStringKeyPair(_Ptr, value);
     }
     internal static void nnh(std.ig** _Obj, std.ig** value) {
         *((long*)_Obj) = *((long*)value);
     }
     internal static void nni(std.jc* allocator, std.fm* _Ptr, std.fm* value) {
-        nnz(_Ptr, value);
+        CopyStringValuePair(_Ptr, value);
     }
     internal static void nnj(std.ii** _Obj, std.ii** value) {
         *((long*)_Obj) = *((long*)value);
@@ -358,7 +358,7 @@ internal unsafe partial class Module1 {
         return _Result;
     }
     internal static void nnn(std.jf* allocator, std.fk* _Ptr, std.fk* value) {
-        nny(_Ptr, value);
+        CopyStringKeyPair(_Ptr, value);
     }
     internal static void nno(std.lb** _Obj, std.lb** value) {
         *((long*)_Obj) = *((long*)value);
@@ -368,7 +368,7 @@ internal unsafe partial class Module1 {
         return _Result;
     }
     internal static void nns(std.jh* allocator, std.fi* _Ptr, std.fi* value) {
-        nnz(_Ptr, value);
+        CopyStringValuePair(_Ptr, value);
     }
     internal static void nnt(std.lc** _Obj, std.lc** value) {
         *((long*)_Obj) = *((long*)value);
@@ -469,19 +469,19 @@ internal unsafe partial class Module1 {
     }
     internal static void npg(std._Container_base0* self, std._Fake_allocator* allocator) {}
     internal static NORREZA.CDrawingRxClass* npl() {
-        NORREZA.CDrawingRxClass* _Result = cho;
+        NORREZA.CDrawingRxClass* _Result = ContainerElementRxClass;
         return _Result;
     }
     internal static NORREZA.CDrawingRxClass* npm(NORREZA.CDrawingContainerElement* x) {
-        NORREZA.CDrawingRxClass* _Result = cho;
+        NORREZA.CDrawingRxClass* _Result = ContainerElementRxClass;
         return _Result;
     }
     internal static NORREZA.CDrawingRxObject* npn(NORREZA.CDrawingContainerElement* x, NORREZA.CDrawingRxClass* protocolClass) {
-        NORREZA.CDrawingRxObject* _Result = opj((NORREZA.CDrawingElementBase*)x, protocolClass);
+        NORREZA.CDrawingRxObject* _Result = ElementBaseQueryX((NORREZA.CDrawingElementBase*)x, protocolClass);
         return _Result;
     }
     internal static int npu(NORREZA.CDrawingContainerElement* x) {
-        int _Result = ((Dynamic.Tekla.Structures.Drawing.ContainerElement)(npv(((oo*)qaz(((NORREZA.CDrawingObject*)x)))).m_TObject)).Count;
+        int _Result = ((Dynamic.Tekla.Structures.Drawing.ContainerElement)(npv(((oo*)GetDrawingImplSlot(((NORREZA.CDrawingObject*)x)))).m_TObject)).Count;
         return _Result;
     }
     [SecuritySafeCritical]
@@ -508,15 +508,15 @@ internal unsafe partial class Module1 {
         return _Result;
     }
     internal static NORREZA.CDrawingRxClass* nri() {
-        NORREZA.CDrawingRxClass* _Result = czh;
+        NORREZA.CDrawingRxClass* _Result = ContainerViewRxClass;
         return _Result;
     }
     internal static NORREZA.CDrawingRxClass* nrj(NORREZA.CDrawingContainerView* x) {
-        NORREZA.CDrawingRxClass* _Result = czh;
+        NORREZA.CDrawingRxClass* _Result = ContainerViewRxClass;
         return _Result;
     }
     internal static NORREZA.CDrawingRxObject* nrk(NORREZA.CDrawingContainerView* x, NORREZA.CDrawingRxClass* protocolClass) {
-        NORREZA.CDrawingRxObject* _Result = CDrawing.Module1.rrn((NORREZA.CDrawingViewBase*)x, protocolClass);
+        NORREZA.CDrawingRxObject* _Result = CDrawing.Module1.ViewBaseQueryX((NORREZA.CDrawingViewBase*)x, protocolClass);
         return _Result;
     }
     internal static NORREZA.az.__l18.ov* nsh(NORREZA.az.__l18.ov* self, int* value) {
@@ -549,7 +549,7 @@ internal unsafe partial class Module1 {
         return _Result;
     }
     internal static void ntg(std.pb* self) {
-        DestroyVector(self, 176, &mps);
+        DestroyVector(self, 176, &DestroyContainerViewInfo);
     }
     internal static pg* nti(pg* self, Dynamic.Tekla.Structures.Drawing.Part _Target) {
         (*((long*)self)) = (long)((((System.IntPtr)(System.Runtime.InteropServices.GCHandle.Alloc(_Target)))).ToPointer());
@@ -568,7 +568,7 @@ internal unsafe partial class Module1 {
         StoreValue(self, _Val);
     }
     internal static void ntp(std.pa* self) {
-        fwk(self);
+        DestroyReferenceVector(self);
     }
     internal static pj* ntr(pj* self, Dynamic.Tekla.Structures.Drawing.ContainerView _Target) {
         (*((long*)self)) = (long)((((System.IntPtr)(System.Runtime.InteropServices.GCHandle.Alloc(_Target)))).ToPointer());
@@ -589,7 +589,7 @@ internal unsafe partial class Module1 {
         StoreValue(self, _Val);
     }
     internal static void nty(std.oz* self) {
-        fwk(self);
+        DestroyReferenceVector(self);
     }
     internal static NORREZA.CDrawingView* nua(NORREZA.gw* x) {
         NORREZA.CDrawingView* _Result = (NORREZA.CDrawingView*)((*((long*)x)));
@@ -616,7 +616,7 @@ internal unsafe partial class Module1 {
     internal static NORREZA.dd* mll(NORREZA.dd* self, NORREZA.CDrawingBaseObjectPtr* pObject) {
         (*((long*)self)) = 0;
         NORREZA.CDrawingRxObject* rxObject = (NORREZA.CDrawingRxObject*)(*((long*)pObject));
-        CastInto(self, rxObject, lxr);
+        CastInto(self, rxObject, ViewBaseRxClass);
         return self;
     }
     internal static std.oy* nuk(std.oy* self, NORREZA.ContainerViewInfo* _Parg, std._Container_base0* _Pvector) {
@@ -691,7 +691,7 @@ internal unsafe partial class Module1 {
         return _Result;
     }
     internal static void nvu(std.pf* allocator, NORREZA.ContainerViewInfo* _Ptr, NORREZA.ContainerViewInfo* value) {
-        mpr(_Ptr, value);
+        CopyContainerViewInfo(_Ptr, value);
     }
     internal static NORREZA.ContainerViewInfo* nvx(std.oy* _It) {
         NORREZA.ContainerViewInfo* _Result = (NORREZA.ContainerViewInfo*)((*((long*)_It)));

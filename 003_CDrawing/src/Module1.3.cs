@@ -5,30 +5,30 @@ using Dynamic.Tekla.Structures.Drawing;
 using Dynamic.Tekla.Structures.Drawing.UI;
 internal partial class Module1
 {
-	internal static unsafe void nwx(std.dk* _, int* _Ptr, int* h)
+	internal static unsafe void ConstructInPlace(std.dk* _, int* _Ptr, int* h)
 	{
 		*_Ptr = *h;
 	}
 
-	internal static unsafe NORREZA.ContainerViewInfo* nxb(std.oy* h)
+	internal static unsafe NORREZA.ContainerViewInfo* UnwrapContainerViewInfoIterator(std.oy* h)
 	{
 		NORREZA.ContainerViewInfo* result = *(NORREZA.ContainerViewInfo**)h;
 		return result;
 	}
 
-	internal static unsafe int* nxc(std.ow* h)
+	internal static unsafe int* UnwrapIntIterator(std.ow* h)
 	{
 		int* result = *(int**)h;
 		return result;
 	}
 
-	internal static unsafe NORREZA.ContainerViewInfo* nxi(std.pb* h, NORREZA.ContainerViewInfo* _First, NORREZA.ContainerViewInfo* _Last, NORREZA.ContainerViewInfo* _Dest)
+	internal static unsafe NORREZA.ContainerViewInfo* MoveRange(std.pb* h, NORREZA.ContainerViewInfo* _First, NORREZA.ContainerViewInfo* _Last, NORREZA.ContainerViewInfo* _Dest)
 	{
 		NORREZA.ContainerViewInfo* result = (NORREZA.ContainerViewInfo*)ConstructRange(_First, _Last, _Dest, 176, &MoveContainerViewInfo);
 		return result;
 	}
 
-	internal static unsafe NORREZA.ContainerViewInfo* nxk(std.pf* h, ulong _Count)
+	internal static unsafe NORREZA.ContainerViewInfo* Allocate(std.pf* h, ulong _Count)
 	{
 		if (_Count > 104811045873349725uL)
 		{
@@ -55,18 +55,18 @@ internal partial class Module1
 		return result;
 	}
 
-	internal static unsafe std.pf* nxl(std.pf* h)
+	internal static unsafe std.pf* Self(std.pf* h)
 	{
 		return h;
 	}
 
-	internal static unsafe NORREZA.fx* nxr(std.pa* h, NORREZA.fx* _First, NORREZA.fx* _Last, NORREZA.fx* _Dest)
+	internal static unsafe NORREZA.fx* MoveRange(std.pa* h, NORREZA.fx* _First, NORREZA.fx* _Last, NORREZA.fx* _Dest)
 	{
 		NORREZA.fx* result = (NORREZA.fx*)ConstructRange(_First, _Last, _Dest, 8, &MoveReference);
 		return result;
 	}
 
-	internal static unsafe NORREZA.fx* nxt(std.pi* h, ulong _Count)
+	internal static unsafe NORREZA.fx* Allocate(std.pi* h, ulong _Count)
 	{
 		if (_Count > 2305843009213693951uL)
 		{
@@ -93,18 +93,18 @@ internal partial class Module1
 		return result;
 	}
 
-	internal static unsafe std.pi* nxu(std.pi* h)
+	internal static unsafe std.pi* Self(std.pi* h)
 	{
 		return h;
 	}
 
-	internal static unsafe NORREZA.dd* nya(std.oz* h, NORREZA.dd* _First, NORREZA.dd* _Last, NORREZA.dd* _Dest)
+	internal static unsafe NORREZA.dd* MoveRange(std.oz* h, NORREZA.dd* _First, NORREZA.dd* _Last, NORREZA.dd* _Dest)
 	{
 		NORREZA.dd* result = (NORREZA.dd*)ConstructRange(_First, _Last, _Dest, 8, &MoveReference);
 		return result;
 	}
 
-	internal static unsafe NORREZA.dd* nyc(std.po* h, ulong _Count)
+	internal static unsafe NORREZA.dd* Allocate(std.po* h, ulong _Count)
 	{
 		if (_Count > 2305843009213693951uL)
 		{
@@ -131,182 +131,182 @@ internal partial class Module1
 		return result;
 	}
 
-	internal static unsafe std.po* nyd(std.po* h)
+	internal static unsafe std.po* Self(std.po* h)
 	{
 		return h;
 	}
 
-	internal static unsafe std.cy* nyg(std.hz* h, std.cy* _First, std.cy* _Last, std.cy* _Dest)
+	internal static unsafe std.cy* UninitializedMove(std.hz* h, std.cy* _First, std.cy* _Last, std.cy* _Dest)
 	{
 		std.cy* result = (std.cy*)ConstructRange(_First, _Last, _Dest, 32, &TakeContents);
 		return result;
 	}
 
-	internal static unsafe int* nyj(std.dj* h, int* _First, int* _Last, int* _Dest)
+	internal static unsafe int* UninitializedMove(std.dj* h, int* _First, int* _Last, int* _Dest)
 	{
-		int* result = mfb(_First, _Last, _Dest);
+		int* result = UninitializedCopyInts(_First, _Last, _Dest);
 		return result;
 	}
 
-	internal static unsafe std.pf* tfn(std.pb* h)
+	internal static unsafe std.pf* GetAllocatorConst(std.pb* h)
 	{
 		return (std.pf*)h;
 	}
 
-	internal static unsafe void nyl(std.pb* h, NORREZA.ContainerViewInfo* _First, NORREZA.ContainerViewInfo* _Last, NORREZA.ContainerViewInfo* _Dest, std.cm _)
+	internal static unsafe void MoveOrCopyRange(std.pb* h, NORREZA.ContainerViewInfo* _First, NORREZA.ContainerViewInfo* _Last, NORREZA.ContainerViewInfo* _Dest, std.cm _)
 	{
 		ConstructRange(_First, _Last, _Dest, 176, &MoveContainerViewInfo);
 	}
 
-	internal static unsafe ulong nyn(std.pf* _)
+	internal static unsafe ulong MaxSize(std.pf* _)
 	{
 		return 104811045873349725uL;
 	}
 
-	internal static unsafe std.pi* tfo(std.pa* h)
+	internal static unsafe std.pi* GetAllocatorConst(std.pa* h)
 	{
 		return (std.pi*)h;
 	}
 
-	internal static unsafe void nyo(std.pa* h, NORREZA.fx* _First, NORREZA.fx* _Last, NORREZA.fx* _Dest, std.cl _)
+	internal static unsafe void MoveOrCopyRange(std.pa* h, NORREZA.fx* _First, NORREZA.fx* _Last, NORREZA.fx* _Dest, std.cl _)
 	{
 		ConstructRange(_First, _Last, _Dest, 8, &CopyReference);
 	}
 
-	internal static unsafe ulong nyq(std.pi* _)
+	internal static unsafe ulong MaxSize(std.pi* _)
 	{
 		return 2305843009213693951uL;
 	}
 
-	internal static unsafe std.po* tfr(std.oz* h)
+	internal static unsafe std.po* GetAllocatorConst(std.oz* h)
 	{
 		return (std.po*)h;
 	}
 
-	internal static unsafe void nyr(std.oz* h, NORREZA.dd* _First, NORREZA.dd* _Last, NORREZA.dd* _Dest, std.cl _)
+	internal static unsafe void MoveOrCopyRange(std.oz* h, NORREZA.dd* _First, NORREZA.dd* _Last, NORREZA.dd* _Dest, std.cl _)
 	{
 		ConstructRange(_First, _Last, _Dest, 8, &CopyReference);
 	}
 
-	internal static unsafe ulong nyt(std.po* _)
+	internal static unsafe ulong MaxSize(std.po* _)
 	{
 		return 2305843009213693951uL;
 	}
 
-	internal static unsafe void nyu(std.hz* h, std.cy* _First, std.cy* _Last, std.cy* _Dest, std.cm _)
+	internal static unsafe void MoveOrCopyRange(std.hz* h, std.cy* _First, std.cy* _Last, std.cy* _Dest, std.cm _)
 	{
 		ConstructRange(_First, _Last, _Dest, 32, &TakeContents);
 	}
 
-	internal static unsafe void nyv(std.dj* h, int* _First, int* _Last, int* _Dest, std.cm _)
+	internal static unsafe void MoveOrCopyRange(std.dj* h, int* _First, int* _Last, int* _Dest, std.cm _)
 	{
-		mfb(_First, _Last, _Dest);
+		UninitializedCopyInts(_First, _Last, _Dest);
 	}
 
-	internal static unsafe NORREZA.CDrawingModelObject* nyw(NORREZA.fx* h)
+	internal static unsafe NORREZA.CDrawingModelObject* GetModelObjectPointer(NORREZA.fx* h)
 	{
 		NORREZA.CDrawingModelObject* result = *(NORREZA.CDrawingModelObject**)h;
 		return result;
 	}
 
-	internal static unsafe NORREZA.CDrawingViewBase* nyx(NORREZA.dd* h)
+	internal static unsafe NORREZA.CDrawingViewBase* GetPointerConst(NORREZA.dd* h)
 	{
 		NORREZA.CDrawingViewBase* result = *(NORREZA.CDrawingViewBase**)h;
 		return result;
 	}
 
-	internal static unsafe std.pf* tfp(std.pm* _)
+	internal static unsafe std.pf* GetAllocatorConst(std.pm* _)
 	{
 		return (std.pf*)_;
 	}
 
-	internal static unsafe std.pi* tfq(std.pn* _)
+	internal static unsafe std.pi* GetAllocatorConst(std.pn* _)
 	{
 		return (std.pi*)_;
 	}
 
-	internal static unsafe std.po* tfs(std.pp* _)
+	internal static unsafe std.po* GetAllocatorConst(std.pp* _)
 	{
 		return (std.po*)_;
 	}
 
-	internal static unsafe void* nyz(NORREZA.fx* _It)
+	internal static unsafe void* ToVoidPointer(NORREZA.fx* _It)
 	{
 		return _It;
 	}
 
-	internal static unsafe void nza(std.ow* _First, std.ow* _Last)
+	internal static unsafe void VerifyRange(std.ow* _First, std.ow* _Last)
 	{
 	}
 
-	internal static unsafe void nzb(std.ow* _It, int** _UIt)
+	internal static unsafe void SeekTo(std.ow* _It, int** _UIt)
 	{
 		int* ptr = *(int**)_UIt;
 		*(int**)_It = ptr;
 	}
 
-	internal static unsafe void* nzc(NORREZA.ContainerViewInfo* _It)
+	internal static unsafe void* ToVoidPointer(NORREZA.ContainerViewInfo* _It)
 	{
 		return _It;
 	}
 
-	internal static unsafe void nzd(std.oy* _First, std.oy* _Last)
+	internal static unsafe void VerifyRange(std.oy* _First, std.oy* _Last)
 	{
 	}
 
-	internal static unsafe void nze(std.oy* _It, NORREZA.ContainerViewInfo** _UIt)
+	internal static unsafe void SeekTo(std.oy* _It, NORREZA.ContainerViewInfo** _UIt)
 	{
 		NORREZA.ContainerViewInfo* ptr = *(NORREZA.ContainerViewInfo**)_UIt;
 		*(NORREZA.ContainerViewInfo**)_It = ptr;
 	}
 
-	internal static unsafe std.pf* nzf(std.pf* _Arg)
+	internal static unsafe std.pf* ForwardContainerViewInfoAllocator(std.pf* _Arg)
 	{
 		return _Arg;
 	}
 
-	internal static unsafe NORREZA.ContainerViewInfo** nzg(NORREZA.ContainerViewInfo** _Arg)
+	internal static unsafe NORREZA.ContainerViewInfo** Forward(NORREZA.ContainerViewInfo** _Arg)
 	{
 		return _Arg;
 	}
 
-	internal static unsafe std.pi* nzh(std.pi* _Arg)
+	internal static unsafe std.pi* ForwardModelObjectPtrAllocator(std.pi* _Arg)
 	{
 		return _Arg;
 	}
 
-	internal static unsafe NORREZA.fx** nzi(NORREZA.fx** _Arg)
+	internal static unsafe NORREZA.fx** Forward(NORREZA.fx** _Arg)
 	{
 		return _Arg;
 	}
 
-	internal static unsafe void* nzj(NORREZA.dd* _It)
+	internal static unsafe void* ToVoidPointer(NORREZA.dd* _It)
 	{
 		return _It;
 	}
 
-	internal static unsafe std.po* nzk(std.po* _Arg)
+	internal static unsafe std.po* ForwardViewBasePtrAllocator(std.po* _Arg)
 	{
 		return _Arg;
 	}
 
-	internal static unsafe NORREZA.dd** nzl(NORREZA.dd** _Arg)
+	internal static unsafe NORREZA.dd** Forward(NORREZA.dd** _Arg)
 	{
 		return _Arg;
 	}
 
-	internal static unsafe void nzm(std.pf* _, NORREZA.ContainerViewInfo* _Ptr)
+	internal static unsafe void Destroy(std.pf* _, NORREZA.ContainerViewInfo* _Ptr)
 	{
-		mps(_Ptr);
+		DestroyContainerViewInfo(_Ptr);
 	}
 
-	internal static unsafe NORREZA.ContainerViewInfo* nzq(NORREZA.ContainerViewInfo** _It)
+	internal static unsafe NORREZA.ContainerViewInfo* Unwrap(NORREZA.ContainerViewInfo** _It)
 	{
 		NORREZA.ContainerViewInfo* result = *(NORREZA.ContainerViewInfo**)_It;
 		return result;
 	}
 
-	internal static ulong nzr(ulong _Count)
+	internal static ulong GetContainerViewInfoByteCount(ulong _Count)
 	{
 		if (_Count > 104811045873349725uL)
 		{
@@ -315,13 +315,13 @@ internal partial class Module1
 		return _Count * 176uL;
 	}
 
-	internal static unsafe NORREZA.fx* nzt(NORREZA.fx** _It)
+	internal static unsafe NORREZA.fx* Unwrap(NORREZA.fx** _It)
 	{
 		NORREZA.fx* result = *(NORREZA.fx**)_It;
 		return result;
 	}
 
-	internal static ulong nzu(ulong _Count)
+	internal static ulong GetPointerArrayByteCount(ulong _Count)
 	{
 		if (_Count > 2305843009213693951uL)
 		{
@@ -330,15 +330,15 @@ internal partial class Module1
 		return _Count * 8uL;
 	}
 
-	internal static unsafe NORREZA.dd* nzw(NORREZA.dd** _It)
+	internal static unsafe NORREZA.dd* Unwrap(NORREZA.dd** _It)
 	{
 		NORREZA.dd* result = *(NORREZA.dd**)_It;
 		return result;
 	}
 
-	internal static unsafe void* oae(NORREZA.ContainerViewInfo* h, uint flags)
+	internal static unsafe void* ScalarDestruct(NORREZA.ContainerViewInfo* h, uint flags)
 	{
-		mps(h);
+		DestroyContainerViewInfo(h);
 		if ((flags & 1u) != 0u)
 		{
 			delete(h, 176uL);
@@ -346,33 +346,33 @@ internal partial class Module1
 		return h;
 	}
 
-	internal static unsafe void obc(std.pc* h, NORREZA.ContainerViewInfo* _It)
+	internal static unsafe void InitIterator(std.pc* h, NORREZA.ContainerViewInfo* _It)
 	{
 		*(NORREZA.ContainerViewInfo**)h = _It;
 	}
 
-	internal static unsafe void obd(std.pd* h, int* _It)
+	internal static unsafe void InitIterator(std.pd* h, int* _It)
 	{
 		*(int**)h = _It;
 	}
 
-	internal static unsafe sbyte* obg(sbyte* _Val)
+	internal static unsafe sbyte* AddressOf(sbyte* _Val)
 	{
 		return _Val;
 	}
 
-	internal static unsafe int obm(int* _Meta)
+	internal static unsafe int NotEof(int* _Meta)
 	{
 		return *_Meta != -1 ? *_Meta : 0;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool obn(sbyte* _Left, sbyte* _Right)
+	internal static unsafe bool IsEqualSbyte(sbyte* _Left, sbyte* _Right)
 	{
 		return *(sbyte*)_Left == *(sbyte*)_Right;
 	}
 
-	internal static int obo(int _Mode)
+	internal static int GetStringBufferState(int _Mode)
 	{
 		int num = 0;
 		if ((_Mode & 1) == 0)
@@ -394,166 +394,166 @@ internal partial class Module1
 		return num;
 	}
 
-	internal static unsafe int** obr(int** _Arg)
+	internal static unsafe int** Move(int** _Arg)
 	{
 		return _Arg;
 	}
 
-	internal static unsafe NORREZA.ContainerViewInfo** obs(NORREZA.ContainerViewInfo** _Arg)
+	internal static unsafe NORREZA.ContainerViewInfo** Move(NORREZA.ContainerViewInfo** _Arg)
 	{
 		return _Arg;
 	}
 
-	internal static unsafe NORREZA.ContainerViewInfo* obt(NORREZA.ContainerViewInfo* _Arg)
+	internal static unsafe NORREZA.ContainerViewInfo* ForwardContainerViewInfo(NORREZA.ContainerViewInfo* _Arg)
 	{
 		return _Arg;
 	}
 
-	internal static unsafe NORREZA.fx* obv(NORREZA.fx* _Arg)
+	internal static unsafe NORREZA.fx* ForwardModelObjectPtr(NORREZA.fx* _Arg)
 	{
 		return _Arg;
 	}
 
-	internal static unsafe sbyte** occ(sbyte** _Left, sbyte** _Right)
+	internal static unsafe sbyte** Max(sbyte** _Left, sbyte** _Right)
 	{
 		return (ulong)(*(sbyte**)_Left) < (ulong)(*(sbyte**)_Right) ? _Right : _Left;
 	}
 
-	internal static unsafe std.qc* ocd(std.qc* _Val)
+	internal static unsafe std.qc* AddressOf(std.qc* _Val)
 	{
 		return _Val;
 	}
 
-	internal static unsafe NORREZA.ContainerViewInfo* oce(NORREZA.ContainerViewInfo* _Ptr)
+	internal static unsafe NORREZA.ContainerViewInfo* UnfancyContainerViewInfo(NORREZA.ContainerViewInfo* _Ptr)
 	{
 		return _Ptr;
 	}
 
-	internal static unsafe sbyte* ocf(sbyte* _Val)
+	internal static unsafe sbyte* AddressOfConst(sbyte* _Val)
 	{
 		return _Val;
 	}
 
-	internal static unsafe NORREZA.ContainerViewInfo* ocl(NORREZA.ContainerViewInfo* _Arg)
+	internal static unsafe NORREZA.ContainerViewInfo* ForwardContainerViewInfoArg(NORREZA.ContainerViewInfo* _Arg)
 	{
 		return _Arg;
 	}
 
-	internal static unsafe void ocm(std.pf* _, NORREZA.ContainerViewInfo* _Ptr, NORREZA.ContainerViewInfo* _Src)
+	internal static unsafe void ConstructInPlace(std.pf* _, NORREZA.ContainerViewInfo* _Ptr, NORREZA.ContainerViewInfo* _Src)
 	{
-		mpr(_Ptr, _Src);
+		CopyContainerViewInfo(_Ptr, _Src);
 	}
 
-	internal static unsafe NORREZA.fx* ocn(NORREZA.fx* _Arg)
-	{
-		return _Arg;
-	}
-
-	internal static unsafe std.cy* ocp(std.cy* _Arg)
+	internal static unsafe NORREZA.fx* MoveModelObjectPtr(NORREZA.fx* _Arg)
 	{
 		return _Arg;
 	}
 
-	internal static unsafe NORREZA.dd* ocr(NORREZA.dd* _Arg)
+	internal static unsafe std.cy* ForwardString(std.cy* _Arg)
 	{
 		return _Arg;
 	}
 
-	internal static unsafe std.dm* odk(std.dm* _Arg)
+	internal static unsafe NORREZA.dd* ForwardViewBasePtr(NORREZA.dd* _Arg)
 	{
 		return _Arg;
 	}
 
-	internal static unsafe sbyte odm(int* _Meta)
+	internal static unsafe std.dm* ForwardCharAllocator(std.dm* _Arg)
+	{
+		return _Arg;
+	}
+
+	internal static unsafe sbyte ToCharType(int* _Meta)
 	{
 		return (sbyte)(*(int*)_Meta);
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool odn(int* _Left, int* _Right)
+	internal static unsafe bool IsEqualIntType(int* _Left, int* _Right)
 	{
 		return *(int*)_Left == *(int*)_Right;
 	}
 
-	internal static unsafe int odo(sbyte* _Ch)
+	internal static unsafe int ToIntType(sbyte* _Ch)
 	{
 		return (int)(*(byte*)_Ch);
 	}
 
-	internal static int odp()
+	internal static int Eof()
 	{
 		return -1;
 	}
 
-	internal static unsafe std.cy* odr(std.cy* _Arg)
+	internal static unsafe std.cy* ForwardStringArg(std.cy* _Arg)
 	{
 		return _Arg;
 	}
 
-	internal static unsafe NORREZA.CDrawingRxObject* ods(NORREZA.CDrawingBaseObjectPtr* h)
+	internal static unsafe NORREZA.CDrawingRxObject* GetRxObject(NORREZA.CDrawingBaseObjectPtr* h)
 	{
 		NORREZA.CDrawingRxObject* result = *(NORREZA.CDrawingRxObject**)h;
 		return result;
 	}
 
-	internal static unsafe int* odt(int* _Arg)
+	internal static unsafe int* ForwardIntPointer(int* _Arg)
 	{
 		return _Arg;
 	}
 
-	internal static unsafe NORREZA.CDrawingRxClass* odx()
+	internal static unsafe NORREZA.CDrawingRxClass* GetDatabaseObjectRxClass()
 	{
-		return dob;
+		return DatabaseObjectRxClass;
 	}
 
-	internal static unsafe NORREZA.CDrawingRxClass* ody(NORREZA.CDrawingDatabaseObject* h)
+	internal static unsafe NORREZA.CDrawingRxClass* DatabaseObjectIsA(NORREZA.CDrawingDatabaseObject* h)
 	{
-		return dob;
+		return DatabaseObjectRxClass;
 	}
 
-	internal static unsafe NORREZA.CDrawingRxObject* odz(NORREZA.CDrawingDatabaseObject* h, NORREZA.CDrawingRxClass* protocolClass)
+	internal static unsafe NORREZA.CDrawingRxObject* DatabaseObjectQueryX(NORREZA.CDrawingDatabaseObject* h, NORREZA.CDrawingRxClass* protocolClass)
 	{
-		return qau((NORREZA.CDrawingObject*)h, protocolClass);
-	}
-
-	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool oee(NORREZA.CDrawingDatabaseObject* h)
-	{
-		return oep((rq*)qaz((NORREZA.CDrawingObject*)h)).m_TObject.Delete();
+		return DrawingRootQueryX((NORREZA.CDrawingObject*)h, protocolClass);
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool oef(NORREZA.CDrawingDatabaseObject* h)
+	internal static unsafe bool DeleteDatabaseObject(NORREZA.CDrawingDatabaseObject* h)
 	{
-		return oep((rq*)qaz((NORREZA.CDrawingObject*)h)).m_TObject.Insert();
+		return GetDatabaseObjectImpl((rq*)GetDrawingImplSlot((NORREZA.CDrawingObject*)h)).m_TObject.Delete();
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool oeg(NORREZA.CDrawingDatabaseObject* h)
+	internal static unsafe bool InsertDatabaseObject(NORREZA.CDrawingDatabaseObject* h)
 	{
-		return oep((rq*)qaz((NORREZA.CDrawingObject*)h)).m_TObject.Modify();
+		return GetDatabaseObjectImpl((rq*)GetDrawingImplSlot((NORREZA.CDrawingObject*)h)).m_TObject.Insert();
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool oeh(NORREZA.CDrawingDatabaseObject* h)
+	internal static unsafe bool ModifyDatabaseObject(NORREZA.CDrawingDatabaseObject* h)
 	{
-		return oep((rq*)qaz((NORREZA.CDrawingObject*)h)).m_TObject.Select();
+		return GetDatabaseObjectImpl((rq*)GetDrawingImplSlot((NORREZA.CDrawingObject*)h)).m_TObject.Modify();
 	}
 
-	internal static unsafe void oei(NORREZA.CDrawingDatabaseObject* h, void* v)
+	[return: MarshalAs(UnmanagedType.U1)]
+	internal static unsafe bool SelectDatabaseObject(NORREZA.CDrawingDatabaseObject* h)
 	{
-		Dynamic.Tekla.Structures.Drawing.DatabaseObject target = oen((rp*)v);
-		oep((rq*)qaz((NORREZA.CDrawingObject*)h)).m_TObject = target;
+		return GetDatabaseObjectImpl((rq*)GetDrawingImplSlot((NORREZA.CDrawingObject*)h)).m_TObject.Select();
+	}
+
+	internal static unsafe void SetDatabaseObject(NORREZA.CDrawingDatabaseObject* h, void* v)
+	{
+		Dynamic.Tekla.Structures.Drawing.DatabaseObject target = GetDatabaseObjectFromHandle((rp*)v);
+		GetDatabaseObjectImpl((rq*)GetDrawingImplSlot((NORREZA.CDrawingObject*)h)).m_TObject = target;
 	}
 
 	[SecuritySafeCritical]
-	internal static unsafe DatabaseObject oen(rp* h)
+	internal static unsafe DatabaseObject GetDatabaseObjectFromHandle(rp* h)
 	{
 		GCHandle gchandle = (GCHandle)new IntPtr(*(long*)h);
 		return (DatabaseObject)gchandle.Target;
 	}
 
-	internal static unsafe rp* oeo(rp* h, DatabaseObject obj)
+	internal static unsafe rp* InitDatabaseObjectHandle(rp* h, DatabaseObject obj)
 	{
 		IntPtr value = (IntPtr)GCHandle.Alloc(obj);
 		*(long*)h = (long)value.ToPointer();
@@ -561,122 +561,122 @@ internal partial class Module1
 	}
 
 	[SecuritySafeCritical]
-	internal static unsafe CDrawingDatabaseObjectImpl oep(rq* h)
+	internal static unsafe CDrawingDatabaseObjectImpl GetDatabaseObjectImpl(rq* h)
 	{
 		GCHandle gchandle = (GCHandle)new IntPtr(*(long*)h);
 		return (CDrawingDatabaseObjectImpl)gchandle.Target;
 	}
 
-	internal static unsafe NORREZA.CDrawingDatabaseObject* oeq(NORREZA.da* h)
+	internal static unsafe NORREZA.CDrawingDatabaseObject* GetDatabaseObjectPointer(NORREZA.da* h)
 	{
 		NORREZA.CDrawingDatabaseObject* result = *(NORREZA.CDrawingDatabaseObject**)h;
 		return result;
 	}
 
-	internal static unsafe NORREZA.CDrawingRxClass* oeu()
+	internal static unsafe NORREZA.CDrawingRxClass* GetDimensionBaseRxClass()
 	{
-		return dpq;
+		return DimensionBaseRxClass;
 	}
 
-	internal static unsafe NORREZA.CDrawingRxClass* oev(NORREZA.CDrawingDimensionBase* h)
+	internal static unsafe NORREZA.CDrawingRxClass* DimensionBaseIsA(NORREZA.CDrawingDimensionBase* h)
 	{
-		return dpq;
+		return DimensionBaseRxClass;
 	}
 
-	internal static unsafe NORREZA.CDrawingRxObject* oew(NORREZA.CDrawingDimensionBase* h, NORREZA.CDrawingRxClass* protocolClass)
+	internal static unsafe NORREZA.CDrawingRxObject* DimensionBaseQueryX(NORREZA.CDrawingDimensionBase* h, NORREZA.CDrawingRxClass* protocolClass)
 	{
-		return ona((NORREZA.CDrawingDrawingObject*)h, protocolClass);
+		return DrawingObjectQueryX((NORREZA.CDrawingDrawingObject*)h, protocolClass);
 	}
 
-	internal static unsafe NORREZA.CDrawingDimensionBase* ofb(NORREZA.dc* h)
+	internal static unsafe NORREZA.CDrawingDimensionBase* GetPointer(NORREZA.dc* h)
 	{
 		NORREZA.CDrawingDimensionBase* result = *(NORREZA.CDrawingDimensionBase**)h;
 		return result;
 	}
 
-	internal static unsafe NORREZA.CDrawingRxClass* off()
+	internal static unsafe NORREZA.CDrawingRxClass* GetDimensionSetBaseRxClass()
 	{
-		return dqs;
+		return DimensionSetBaseRxClass;
 	}
 
-	internal static unsafe NORREZA.CDrawingRxClass* ofg(NORREZA.CDrawingDimensionSetBase* h)
+	internal static unsafe NORREZA.CDrawingRxClass* DimensionSetBaseIsA(NORREZA.CDrawingDimensionSetBase* h)
 	{
-		return dqs;
+		return DimensionSetBaseRxClass;
 	}
 
-	internal static unsafe NORREZA.CDrawingRxObject* ofh(NORREZA.CDrawingDimensionSetBase* h, NORREZA.CDrawingRxClass* protocolClass)
+	internal static unsafe NORREZA.CDrawingRxObject* DimensionSetBaseQueryX(NORREZA.CDrawingDimensionSetBase* h, NORREZA.CDrawingRxClass* protocolClass)
 	{
-		return ona((NORREZA.CDrawingDrawingObject*)h, protocolClass);
+		return DrawingObjectQueryX((NORREZA.CDrawingDrawingObject*)h, protocolClass);
 	}
 
-	internal static unsafe NORREZA.CDrawingDimensionSetBase* ofm(NORREZA.gl* h)
+	internal static unsafe NORREZA.CDrawingDimensionSetBase* GetPointer(NORREZA.gl* h)
 	{
 		NORREZA.CDrawingDimensionSetBase* result = *(NORREZA.CDrawingDimensionSetBase**)h;
 		return result;
 	}
 
-	internal static unsafe NORREZA.CDrawingRxClass* ogw()
+	internal static unsafe NORREZA.CDrawingRxClass* GetDrawingRxClass()
 	{
-		return eeo;
+		return DrawingRxClass;
 	}
 
-	internal static unsafe NORREZA.CDrawingRxClass* ogx(NORREZA.CDrawingDrawing* h)
+	internal static unsafe NORREZA.CDrawingRxClass* DrawingIsA(NORREZA.CDrawingDrawing* h)
 	{
-		return eeo;
+		return DrawingRxClass;
 	}
 
-	internal static unsafe NORREZA.CDrawingRxObject* ogy(NORREZA.CDrawingDrawing* h, NORREZA.CDrawingRxClass* protocolClass)
+	internal static unsafe NORREZA.CDrawingRxObject* DrawingQueryX(NORREZA.CDrawingDrawing* h, NORREZA.CDrawingRxClass* protocolClass)
 	{
-		return odz((NORREZA.CDrawingDatabaseObject*)h, protocolClass);
-	}
-
-	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool ohe(NORREZA.CDrawingDrawing* h)
-	{
-		return ojd((sc*)qaz((NORREZA.CDrawingObject*)h)).m_TObject != null && ojd((sc*)qaz((NORREZA.CDrawingObject*)h)).m_TObject.Delete();
+		return DatabaseObjectQueryX((NORREZA.CDrawingDatabaseObject*)h, protocolClass);
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool ohi(NORREZA.CDrawingDrawing* h)
+	internal static unsafe bool DeleteDrawing(NORREZA.CDrawingDrawing* h)
 	{
-		return ((Dynamic.Tekla.Structures.Drawing.Drawing)ojd((sc*)qaz((NORREZA.CDrawingObject*)h)).m_TObject).CommitChanges();
+		return GetDrawingImpl((sc*)GetDrawingImplSlot((NORREZA.CDrawingObject*)h)).m_TObject != null && GetDrawingImpl((sc*)GetDrawingImplSlot((NORREZA.CDrawingObject*)h)).m_TObject.Delete();
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool ohj(NORREZA.CDrawingDrawing* h)
+	internal static unsafe bool CommitDrawingChanges(NORREZA.CDrawingDrawing* h)
 	{
-		return ((Dynamic.Tekla.Structures.Drawing.Drawing)ojd((sc*)qaz((NORREZA.CDrawingObject*)h)).m_TObject).PlaceViews();
+		return ((Dynamic.Tekla.Structures.Drawing.Drawing)GetDrawingImpl((sc*)GetDrawingImplSlot((NORREZA.CDrawingObject*)h)).m_TObject).CommitChanges();
 	}
 
-	internal static unsafe void ohv(NORREZA.CDrawingDrawing* h, [MarshalAs(UnmanagedType.U1)] bool bFrozen)
+	[return: MarshalAs(UnmanagedType.U1)]
+	internal static unsafe bool PlaceDrawingViews(NORREZA.CDrawingDrawing* h)
 	{
-		Dynamic.Tekla.Structures.Drawing.Drawing drawing = (Dynamic.Tekla.Structures.Drawing.Drawing)ojd((sc*)qaz((NORREZA.CDrawingObject*)h)).m_TObject;
+		return ((Dynamic.Tekla.Structures.Drawing.Drawing)GetDrawingImpl((sc*)GetDrawingImplSlot((NORREZA.CDrawingObject*)h)).m_TObject).PlaceViews();
+	}
+
+	internal static unsafe void SetDrawingIsFrozen(NORREZA.CDrawingDrawing* h, [MarshalAs(UnmanagedType.U1)] bool bFrozen)
+	{
+		Dynamic.Tekla.Structures.Drawing.Drawing drawing = (Dynamic.Tekla.Structures.Drawing.Drawing)GetDrawingImpl((sc*)GetDrawingImplSlot((NORREZA.CDrawingObject*)h)).m_TObject;
 		drawing.IsFrozen = bFrozen;
 	}
 
-	internal static unsafe void ohw(NORREZA.CDrawingDrawing* h, [MarshalAs(UnmanagedType.U1)] bool bLocked)
+	internal static unsafe void SetDrawingIsLocked(NORREZA.CDrawingDrawing* h, [MarshalAs(UnmanagedType.U1)] bool bLocked)
 	{
-		Dynamic.Tekla.Structures.Drawing.Drawing drawing = (Dynamic.Tekla.Structures.Drawing.Drawing)ojd((sc*)qaz((NORREZA.CDrawingObject*)h)).m_TObject;
+		Dynamic.Tekla.Structures.Drawing.Drawing drawing = (Dynamic.Tekla.Structures.Drawing.Drawing)GetDrawingImpl((sc*)GetDrawingImplSlot((NORREZA.CDrawingObject*)h)).m_TObject;
 		drawing.IsLocked = bLocked;
 	}
 
-	internal static unsafe NORREZA.DrawingUpToDateStatus oie(NORREZA.CDrawingDrawing* h)
+	internal static unsafe NORREZA.DrawingUpToDateStatus GetDrawingUpToDateStatus(NORREZA.CDrawingDrawing* h)
 	{
-		NORREZA.DrawingUpToDateStatus result = (NORREZA.DrawingUpToDateStatus)((Dynamic.Tekla.Structures.Drawing.Drawing)ojd((sc*)qaz((NORREZA.CDrawingObject*)h)).m_TObject).UpToDateStatus;
+		NORREZA.DrawingUpToDateStatus result = (NORREZA.DrawingUpToDateStatus)((Dynamic.Tekla.Structures.Drawing.Drawing)GetDrawingImpl((sc*)GetDrawingImplSlot((NORREZA.CDrawingObject*)h)).m_TObject).UpToDateStatus;
 		return result;
 	}
 
-	internal static unsafe void oif(NORREZA.CDrawingDrawing* h)
+	internal static unsafe void DeleteDrawingViews(NORREZA.CDrawingDrawing* h)
 	{
-		((Dynamic.Tekla.Structures.Drawing.Drawing)ojd((sc*)qaz((NORREZA.CDrawingObject*)h)).m_TObject).DeleteViews();
+		((Dynamic.Tekla.Structures.Drawing.Drawing)GetDrawingImpl((sc*)GetDrawingImplSlot((NORREZA.CDrawingObject*)h)).m_TObject).DeleteViews();
 	}
 
-	internal static unsafe void oih(NORREZA.CDrawingDrawing* h)
+	internal static unsafe void CloseDrawingExportDialog(NORREZA.CDrawingDrawing* h)
 	{
-		((Dynamic.Tekla.Structures.Drawing.Drawing)ojd((sc*)qaz((NORREZA.CDrawingObject*)h)).m_TObject).closeExportDialog();
+		((Dynamic.Tekla.Structures.Drawing.Drawing)GetDrawingImpl((sc*)GetDrawingImplSlot((NORREZA.CDrawingObject*)h)).m_TObject).closeExportDialog();
 	}
 
-	internal static void oin()
+	internal static void UnselectAllDrawingObjects()
 	{
 		Dynamic.Tekla.Structures.Drawing.UI.DrawingObjectSelector drawingObjectSelector = null;
 		Dynamic.Tekla.Structures.Drawing.DrawingHandler drawingHandler = null;
@@ -690,158 +690,158 @@ internal partial class Module1
 		drawingObjectSelector.UnselectAllObjects();
 	}
 
-	internal static unsafe NORREZA.db* oip(std.sa* h)
+	internal static unsafe NORREZA.db* Unwrap(std.sa* h)
 	{
 		NORREZA.db* result = *(NORREZA.db**)h;
 		return result;
 	}
 
 	[SecuritySafeCritical]
-	internal static unsafe DrawingObject oiq(sb* h)
+	internal static unsafe DrawingObject GetDrawingObjectFromHandle(sb* h)
 	{
 		GCHandle gchandle = (GCHandle)new IntPtr(*(long*)h);
 		return (DrawingObject)gchandle.Target;
 	}
 
 	[SecuritySafeCritical]
-	internal static unsafe ModelObject oir(ph* h)
+	internal static unsafe ModelObject GetDrawingModelObject(ph* h)
 	{
 		GCHandle gchandle = (GCHandle)new IntPtr(*(long*)h);
 		return (ModelObject)gchandle.Target;
 	}
 
-	internal static unsafe NORREZA.fx* oit(std.pa* h)
+	internal static unsafe NORREZA.fx* GetVectorBegin(std.pa* h)
 	{
 		NORREZA.fx* result = *(NORREZA.fx**)h;
 		return result;
 	}
 
-	internal static unsafe NORREZA.dd* oiv(std.oz* h)
+	internal static unsafe NORREZA.dd* GetVectorBegin(std.oz* h)
 	{
 		NORREZA.dd* result = *(NORREZA.dd**)h;
 		return result;
 	}
 
-	internal static unsafe NORREZA.gw* oix(std.rz* h)
+	internal static unsafe NORREZA.gw* GetVectorBegin(std.rz* h)
 	{
 		NORREZA.gw* result = *(NORREZA.gw**)h;
 		return result;
 	}
 
-	internal static unsafe void oiy(std.rz* h, NORREZA.gw* _New_val)
+	internal static unsafe void PushBack(std.rz* h, NORREZA.gw* _New_val)
 	{
 		StoreValue(h, _New_val);
 	}
 
-	internal static unsafe void ojb(std.rz* h)
+	internal static unsafe void Tidy(std.rz* h)
 	{
-		fwk(h);
+		DestroyReferenceVector(h);
 	}
 
 	[SecuritySafeCritical]
-	internal static unsafe CDrawingDrawingImpl ojd(sc* h)
+	internal static unsafe CDrawingDrawingImpl GetDrawingImpl(sc* h)
 	{
 		GCHandle gchandle = (GCHandle)new IntPtr(*(long*)h);
 		return (CDrawingDrawingImpl)gchandle.Target;
 	}
 
-	internal static unsafe NORREZA.CDrawingDrawing* oje(NORREZA.gx* h)
+	internal static unsafe NORREZA.CDrawingDrawing* GetDrawingPointer(NORREZA.gx* h)
 	{
 		NORREZA.CDrawingDrawing* result = *(NORREZA.CDrawingDrawing**)h;
 		return result;
 	}
 
-	internal static unsafe long ojf(std.chrono.hx* h)
+	internal static unsafe long GetSecondsCount(std.chrono.hx* h)
 	{
 		long result = *(long*)h;
 		return result;
 	}
 
-	internal static unsafe NORREZA.CDrawingViewBase* oji(NORREZA.dd* h)
+	internal static unsafe NORREZA.CDrawingViewBase* GetTarget(NORREZA.dd* h)
 	{
 		NORREZA.CDrawingViewBase* result = *(NORREZA.CDrawingViewBase**)h;
 		return result;
 	}
 
-	internal static unsafe NORREZA.CDrawingDrawingObject* ojj(NORREZA.db* h)
+	internal static unsafe NORREZA.CDrawingDrawingObject* GetDrawingObjectPointer(NORREZA.db* h)
 	{
 		NORREZA.CDrawingDrawingObject* result = *(NORREZA.CDrawingDrawingObject**)h;
 		return result;
 	}
 
-	internal static unsafe std.sd* ojk(std.rz* h)
+	internal static unsafe std.sd* GetAllocatorConst(std.rz* h)
 	{
 		return (std.sd*)h;
 	}
 
-	internal static unsafe void ojl(std.rz* h, NORREZA.gw* _First, NORREZA.gw* _Last)
+	internal static unsafe void DestroyRange(std.rz* h, NORREZA.gw* _First, NORREZA.gw* _Last)
 	{
 	}
 
-	internal static unsafe NORREZA.CDrawingContainerView* ojn(NORREZA.fy* h)
+	internal static unsafe NORREZA.CDrawingContainerView* GetContainerViewPointer(NORREZA.fy* h)
 	{
 		NORREZA.CDrawingContainerView* result = *(NORREZA.CDrawingContainerView**)h;
 		return result;
 	}
 
-	internal static unsafe NORREZA.CDrawingDrawingObject* ojo(NORREZA.db* h)
+	internal static unsafe NORREZA.CDrawingDrawingObject* GetDrawingObjectPointerConst(NORREZA.db* h)
 	{
 		NORREZA.CDrawingDrawingObject* result = *(NORREZA.CDrawingDrawingObject**)h;
 		return result;
 	}
 
-	internal static unsafe std.sd* ojp(std.se* _)
+	internal static unsafe std.sd* GetAllocatorConst(std.se* _)
 	{
 		return (std.sd*)_;
 	}
 
-	internal static unsafe std.chrono.hu* ojs(std.chrono.hu* h, long* _Val)
+	internal static unsafe std.chrono.hu* InitTicksDuration(std.chrono.hu* h, long* _Val)
 	{
 		*(long*)h = *(long*)_Val;
 		return h;
 	}
 
-	internal static unsafe std.chrono.hx* ojt(std.chrono.hx* h, long* _Val)
+	internal static unsafe std.chrono.hx* InitSecondsDuration(std.chrono.hx* h, long* _Val)
 	{
 		*(long*)h = *(long*)_Val;
 		return h;
 	}
 
-	internal static unsafe std.chrono.kh* ojv(std.chrono.kh* h, long* _Val)
+	internal static unsafe std.chrono.kh* InitMillisecondsDuration(std.chrono.kh* h, long* _Val)
 	{
 		*(long*)h = *(long*)_Val;
 		return h;
 	}
 
-	internal static unsafe NORREZA.gw* ojy(NORREZA.gw* _Arg)
+	internal static unsafe NORREZA.gw* Forward(NORREZA.gw* _Arg)
 	{
 		return _Arg;
 	}
 
-	internal static unsafe NORREZA.gw* ojz(NORREZA.gw* _Ptr)
+	internal static unsafe NORREZA.gw* Unfancy(NORREZA.gw* _Ptr)
 	{
 		return _Ptr;
 	}
 
-	internal static unsafe std.sd* okc(std.sd* _Arg)
+	internal static unsafe std.sd* ForwardArg(std.sd* _Arg)
 	{
 		return _Arg;
 	}
 
-	internal static unsafe NORREZA.gw* okd(NORREZA.gw** _Val, void** _New_val)
+	internal static unsafe NORREZA.gw* Exchange(NORREZA.gw** _Val, void** _New_val)
 	{
 		NORREZA.gw* result = *(NORREZA.gw**)_Val;
 		*(NORREZA.gw**)_Val = *(NORREZA.gw**)_New_val;
 		return result;
 	}
 
-	internal static unsafe NORREZA.gw* okm(std.rz* h, NORREZA.gw* _First, NORREZA.gw* _Last, NORREZA.gw* _Dest)
+	internal static unsafe NORREZA.gw* MoveRange(std.rz* h, NORREZA.gw* _First, NORREZA.gw* _Last, NORREZA.gw* _Dest)
 	{
 		NORREZA.gw* result = (NORREZA.gw*)ConstructRange(_First, _Last, _Dest, 8, &MoveReference);
 		return result;
 	}
 
-	internal static unsafe NORREZA.gw* oko(std.sd* h, ulong _Count)
+	internal static unsafe NORREZA.gw* Allocate(std.sd* h, ulong _Count)
 	{
 		if (_Count > 2305843009213693951uL)
 		{
@@ -868,112 +868,112 @@ internal partial class Module1
 		return result;
 	}
 
-	internal static unsafe std.sd* okp(std.sd* h)
+	internal static unsafe std.sd* Self(std.sd* h)
 	{
 		return h;
 	}
 
-	internal static unsafe long okq(std.chrono.hu* h)
+	internal static unsafe long GetTicksCount(std.chrono.hu* h)
 	{
 		long result = *(long*)h;
 		return result;
 	}
 
-	internal static unsafe std.sd* tft(std.rz* h)
+	internal static unsafe std.sd* GetAllocator(std.rz* h)
 	{
 		return (std.sd*)h;
 	}
 
-	internal static unsafe void okr(std.rz* h, NORREZA.gw* _First, NORREZA.gw* _Last, NORREZA.gw* _Dest, std.cl _)
+	internal static unsafe void MoveOrCopyRange(std.rz* h, NORREZA.gw* _First, NORREZA.gw* _Last, NORREZA.gw* _Dest, std.cl _)
 	{
 		ConstructRange(_First, _Last, _Dest, 8, &CopyReference);
 	}
 
-	internal static unsafe ulong okt(std.sd* _)
+	internal static unsafe ulong MaxSize(std.sd* _)
 	{
 		return 2305843009213693951uL;
 	}
 
-	internal static unsafe NORREZA.CDrawingView* oku(NORREZA.gw* h)
+	internal static unsafe NORREZA.CDrawingView* GetViewPointer(NORREZA.gw* h)
 	{
 		NORREZA.CDrawingView* result = *(NORREZA.CDrawingView**)h;
 		return result;
 	}
 
-	internal static unsafe std.sd* tfu(std.se* _)
+	internal static unsafe std.sd* GetAllocator(std.se* _)
 	{
 		return (std.sd*)_;
 	}
 
-	internal static unsafe std.chrono.hu* okv(std.chrono.hu* h, std.chrono.hx* _Dur)
+	internal static unsafe std.chrono.hu* SecondsToTicks(std.chrono.hu* h, std.chrono.hx* _Dur)
 	{
 		long value = *(long*)_Dur * 10000000L;
 		*(long*)h = value;
 		return h;
 	}
 
-	internal static unsafe void* okx(NORREZA.gw* _It)
+	internal static unsafe void* ToVoidPointer(NORREZA.gw* _It)
 	{
 		return _It;
 	}
 
-	internal static unsafe std.sd* oky(std.sd* _Arg)
+	internal static unsafe std.sd* Forward(std.sd* _Arg)
 	{
 		return _Arg;
 	}
 
-	internal static unsafe NORREZA.gw** okz(NORREZA.gw** _Arg)
+	internal static unsafe NORREZA.gw** Forward(NORREZA.gw** _Arg)
 	{
 		return _Arg;
 	}
 
-	internal static unsafe NORREZA.gw* olc(NORREZA.gw** _It)
+	internal static unsafe NORREZA.gw* Unwrap(NORREZA.gw** _It)
 	{
 		NORREZA.gw* result = *(NORREZA.gw**)_It;
 		return result;
 	}
 
-	internal static unsafe NORREZA.gw* olk(NORREZA.gw* _Arg)
+	internal static unsafe NORREZA.gw* Move(NORREZA.gw* _Arg)
 	{
 		return _Arg;
 	}
 
-	internal static unsafe std.chrono.hu* oln(std.chrono.hu* h, std.chrono.kh* _Dur)
+	internal static unsafe std.chrono.hu* MillisecondsToTicks(std.chrono.hu* h, std.chrono.kh* _Dur)
 	{
 		long value = *(long*)_Dur * 10000L;
 		*(long*)h = value;
 		return h;
 	}
 
-	internal static unsafe NORREZA.gw* olo(NORREZA.gw* _Arg)
+	internal static unsafe NORREZA.gw* ForwardArg(NORREZA.gw* _Arg)
 	{
 		return _Arg;
 	}
 
-	internal static unsafe NORREZA.gw* olq(NORREZA.gw* _Arg)
+	internal static unsafe NORREZA.gw* MoveArg(NORREZA.gw* _Arg)
 	{
 		return _Arg;
 	}
 
-	internal static unsafe long ols(std.chrono.kh* h)
+	internal static unsafe long GetMillisecondsCount(std.chrono.kh* h)
 	{
 		long result = *(long*)h;
 		return result;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool olt(NORREZA.CDrawingBaseObjectPtr* h)
+	internal static unsafe bool IsNull(NORREZA.CDrawingBaseObjectPtr* h)
 	{
 		return *(NORREZA.CDrawingRxObject**)h == null;
 	}
 
-	internal static unsafe NORREZA.CDrawingRxClass* omy()
+	internal static unsafe NORREZA.CDrawingRxClass* GetDrawingObjectRxClass()
 	{
-		return ext;
+		return DrawingObjectRxClass;
 	}
 
-	internal static unsafe NORREZA.CDrawingRxClass* omz(NORREZA.CDrawingDrawingObject* h)
+	internal static unsafe NORREZA.CDrawingRxClass* DrawingObjectIsA(NORREZA.CDrawingDrawingObject* h)
 	{
-		return ext;
+		return DrawingObjectRxClass;
 	}
 }

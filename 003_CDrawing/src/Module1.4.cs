@@ -7,14 +7,14 @@ using std;
 
 internal partial class Module1
 {
-    internal static unsafe CDrawingRxObject* ona(
+    internal static unsafe CDrawingRxObject* DrawingObjectQueryX(
         CDrawingDrawingObject* h, CDrawingRxClass* protocolClass)
     {
-        CDrawingRxObject* result = odz((CDrawingDatabaseObject*)h, protocolClass);
+        CDrawingRxObject* result = DatabaseObjectQueryX((CDrawingDatabaseObject*)h, protocolClass);
         return result;
     }
 
-    internal static int onf(int nEnum)
+    internal static int MapDimensionPrecision(int nEnum)
     {
         int result = 0;
         int num = nEnum;
@@ -38,7 +38,7 @@ internal partial class Module1
         return num2;
     }
 
-    internal static unsafe si* oni(si* h, Drawing t)
+    internal static unsafe si* InitDrawingHandle(si* h, Drawing t)
     {
         IntPtr intPtr = GCHandle.ToIntPtr(GCHandle.Alloc(t));
         *(long*)h = (long)intPtr.ToPointer();
@@ -46,7 +46,7 @@ internal partial class Module1
     }
 
     [System.Security.SecuritySafeCritical]
-    internal static unsafe CDrawingDrawingObjectImpl onj(sj* h)
+    internal static unsafe CDrawingDrawingObjectImpl GetDrawingObjectImpl(sj* h)
     {
         IntPtr intPtr = new IntPtr(*(long*)h);
         GCHandle gchandle = (GCHandle)intPtr;
@@ -54,189 +54,189 @@ internal partial class Module1
         return result;
     }
 
-    internal static unsafe CDrawingDrawingObject* onk(db* h)
+    internal static unsafe CDrawingDrawingObject* GetTarget(db* h)
     {
         CDrawingDrawingObject* result = (CDrawingDrawingObject*)(*(long*)h);
         return result;
     }
 
-    internal static unsafe CDrawingDatabaseObject* onl(da* h)
+    internal static unsafe CDrawingDatabaseObject* GetPointerConst(da* h)
     {
         CDrawingDatabaseObject* result = (CDrawingDatabaseObject*)(*(long*)h);
         return result;
     }
 
-    internal static unsafe da* mlr(da* h)
+    internal static unsafe da* InitDatabaseObjectPtr(da* h)
     {
         *(long*)h = 0L;
         return h;
     }
 
-    internal static unsafe CDrawingDatabaseObject* ono(da* h)
+    internal static unsafe CDrawingDatabaseObject* GetTarget(da* h)
     {
         CDrawingDatabaseObject* result = (CDrawingDatabaseObject*)(*(long*)h);
         return result;
     }
 
-    internal static unsafe CDrawingRxClass* ooe()
+    internal static unsafe CDrawingRxClass* GetDwgObjectRxClass()
     {
-        CDrawingRxClass* result = (CDrawingRxClass*)fan;
+        CDrawingRxClass* result = (CDrawingRxClass*)DwgObjectRxClass;
         return result;
     }
-    internal static unsafe CDrawingRxClass* oof(CDrawingDwgObject* h)
+    internal static unsafe CDrawingRxClass* DwgObjectIsA(CDrawingDwgObject* h)
     {
-        CDrawingRxClass* result = (CDrawingRxClass*)fan;
+        CDrawingRxClass* result = (CDrawingRxClass*)DwgObjectRxClass;
         return result;
     }
 
-    internal static unsafe CDrawingRxObject* oog(
+    internal static unsafe CDrawingRxObject* DwgObjectQueryX(
         CDrawingDwgObject* h,
         CDrawingRxClass* protocolClass)
     {
-        CDrawingRxObject* result = opx((CDrawingEmbeddedObjectBase*)h, protocolClass);
+        CDrawingRxObject* result = EmbeddedObjectBaseQueryX((CDrawingEmbeddedObjectBase*)h, protocolClass);
         return result;
     }
 
-    internal static unsafe sm* oon(sm* h, DwgObject t)
+    internal static unsafe sm* InitDwgObjectHandle(sm* h, DwgObject t)
     {
         IntPtr intPtr = GCHandle.ToIntPtr(GCHandle.Alloc(t));
         *(long*)h = (long)intPtr.ToPointer();
         return h;
     }
 
-    internal static unsafe sn* ooo(sn* h, CDrawingDwgObjectImpl t)
+    internal static unsafe sn* InitDwgObjectImplHandle(sn* h, CDrawingDwgObjectImpl t)
     {
         IntPtr intPtr = GCHandle.ToIntPtr(GCHandle.Alloc(t));
         *(long*)h = (long)intPtr.ToPointer();
         return h;
     }
 
-    internal static unsafe CDrawingDwgObject* oop(sl* h)
+    internal static unsafe CDrawingDwgObject* GetPointer(sl* h)
     {
         CDrawingDwgObject* result = (CDrawingDwgObject*)(*(long*)h);
         return result;
     }
 
-    internal static unsafe CDrawingDwgObject* ooq(sl* h)
+    internal static unsafe CDrawingDwgObject* GetPointerConst(sl* h)
     {
         CDrawingDwgObject* result = (CDrawingDwgObject*)(*(long*)h);
         return result;
     }
 
-    internal static unsafe sl* oos(sl* h, CDrawingRxObjectPtr* pObject)
+    internal static unsafe sl* InitFromRxObject(sl* h, CDrawingRxObjectPtr* pObject)
     {
         *(long*)h = 0L;
         CDrawingRxObject* ptr = (CDrawingRxObject*)(*(long*)pObject);
-        CastInto(h, ptr, fan);
+        CastInto(h, ptr, DwgObjectRxClass);
         return h;
     }
 
-    internal static unsafe sk* oou(sk* h, CDrawingRxObjectPtr* pObject)
+    internal static unsafe sk* InitFromRxObject(sk* h, CDrawingRxObjectPtr* pObject)
     {
         *(long*)h = 0L;
         CDrawingRxObject* ptr = (CDrawingRxObject*)(*(long*)pObject);
-        CastInto(h, ptr, fdr);
+        CastInto(h, ptr, EmbeddedObjectBaseRxClass);
         return h;
     }
 
-    internal static unsafe CDrawingDwgObject* oox(sl* h)
+    internal static unsafe CDrawingDwgObject* GetTarget(sl* h)
     {
         CDrawingDwgObject* result = (CDrawingDwgObject*)(*(long*)h);
         return result;
     }
 
-    internal static unsafe CDrawingRxClass* oph()
+    internal static unsafe CDrawingRxClass* GetElementBaseRxClass()
     {
         CDrawingRxClass* result = (CDrawingRxClass*)ElementBaseRxClass;
         return result;
     }
-    internal static unsafe CDrawingRxClass* opi(CDrawingElementBase* h)
+    internal static unsafe CDrawingRxClass* ElementBaseIsA(CDrawingElementBase* h)
     {
         CDrawingRxClass* result = (CDrawingRxClass*)ElementBaseRxClass;
         return result;
     }
 
-    internal static unsafe CDrawingRxObject* opj(
+    internal static unsafe CDrawingRxObject* ElementBaseQueryX(
         CDrawingElementBase* h,
         CDrawingRxClass* protocolClass)
     {
-        CDrawingRxObject* result = qau((CDrawingObject*)h, protocolClass);
+        CDrawingRxObject* result = DrawingRootQueryX((CDrawingObject*)h, protocolClass);
         return result;
     }
 
-    internal static unsafe CDrawingElementBase* opo(NORREZA.gm* h)
+    internal static unsafe CDrawingElementBase* GetPointer(NORREZA.gm* h)
     {
         CDrawingElementBase* result = (CDrawingElementBase*)(*(long*)h);
         return result;
     }
 
-    internal static unsafe CDrawingRxClass* opv()
+    internal static unsafe CDrawingRxClass* GetEmbeddedObjectBaseRxClass()
     {
-        CDrawingRxClass* result = (CDrawingRxClass*)fdr;
+        CDrawingRxClass* result = (CDrawingRxClass*)EmbeddedObjectBaseRxClass;
         return result;
     }
-    internal static unsafe CDrawingRxClass* opw(CDrawingEmbeddedObjectBase* h)
+    internal static unsafe CDrawingRxClass* EmbeddedObjectBaseIsA(CDrawingEmbeddedObjectBase* h)
     {
-        CDrawingRxClass* result = (CDrawingRxClass*)fdr;
+        CDrawingRxClass* result = (CDrawingRxClass*)EmbeddedObjectBaseRxClass;
         return result;
     }
 
-    internal static unsafe CDrawingRxObject* opx(
+    internal static unsafe CDrawingRxObject* EmbeddedObjectBaseQueryX(
         CDrawingEmbeddedObjectBase* h,
         CDrawingRxClass* protocolClass)
     {
-        CDrawingRxObject* result = ona((CDrawingDrawingObject*)h, protocolClass);
+        CDrawingRxObject* result = DrawingObjectQueryX((CDrawingDrawingObject*)h, protocolClass);
         return result;
     }
 
-    internal static unsafe double oqg(CDrawingEmbeddedObjectBase* h)
+    internal static unsafe double GetEmbeddedObjectAngle(CDrawingEmbeddedObjectBase* h)
     {
-        double angle = ((EmbeddedObjectBase)oql
-                ((sr*)qaz((CDrawingObject*)h)).m_TObject)
+        double angle = ((EmbeddedObjectBase)GetEmbeddedObjectBaseImpl
+                ((sr*)GetDrawingImplSlot((CDrawingObject*)h)).m_TObject)
             .Angle;
         return angle;
     }
 
-    internal static unsafe double oqh(CDrawingEmbeddedObjectBase* h)
+    internal static unsafe double GetEmbeddedObjectWidth(CDrawingEmbeddedObjectBase* h)
     {
-        double width = ((EmbeddedObjectBase)oql((sr*)qaz((CDrawingObject*)h)).m_TObject).Size.Width;
+        double width = ((EmbeddedObjectBase)GetEmbeddedObjectBaseImpl((sr*)GetDrawingImplSlot((CDrawingObject*)h)).m_TObject).Size.Width;
         return width;
     }
 
-    internal static unsafe void oqi(CDrawingEmbeddedObjectBase* h, double width)
+    internal static unsafe void SetEmbeddedObjectWidth(CDrawingEmbeddedObjectBase* h, double width)
     {
         Size size = null;
-        double num = ((EmbeddedObjectBase)oql
-                ((sr*)qaz((CDrawingObject*)h)).m_TObject)
+        double num = ((EmbeddedObjectBase)GetEmbeddedObjectBaseImpl
+                ((sr*)GetDrawingImplSlot((CDrawingObject*)h)).m_TObject)
             .Size.Height;
         size = new Size(width, num);
-        ((EmbeddedObjectBase)oql
-                ((sr*)qaz((CDrawingObject*)h)).m_TObject)
+        ((EmbeddedObjectBase)GetEmbeddedObjectBaseImpl
+                ((sr*)GetDrawingImplSlot((CDrawingObject*)h)).m_TObject)
             .Size = size;
     }
 
-    internal static unsafe double oqj(CDrawingEmbeddedObjectBase* h)
+    internal static unsafe double GetEmbeddedObjectHeight(CDrawingEmbeddedObjectBase* h)
     {
-        double height = ((EmbeddedObjectBase)oql
-                ((sr*)qaz((CDrawingObject*)h)).m_TObject)
+        double height = ((EmbeddedObjectBase)GetEmbeddedObjectBaseImpl
+                ((sr*)GetDrawingImplSlot((CDrawingObject*)h)).m_TObject)
             .Size.Height;
         return height;
     }
 
-    internal static unsafe void oqk(CDrawingEmbeddedObjectBase* h, double height)
+    internal static unsafe void SetEmbeddedObjectHeight(CDrawingEmbeddedObjectBase* h, double height)
     {
         Size size = null;
-        double num = ((EmbeddedObjectBase)oql
-                ((sr*)qaz((CDrawingObject*)h)).m_TObject)
+        double num = ((EmbeddedObjectBase)GetEmbeddedObjectBaseImpl
+                ((sr*)GetDrawingImplSlot((CDrawingObject*)h)).m_TObject)
             .Size.Width;
         size = new Size(num, height);
-        ((EmbeddedObjectBase)oql
-                ((sr*)qaz((CDrawingObject*)h)).m_TObject)
+        ((EmbeddedObjectBase)GetEmbeddedObjectBaseImpl
+                ((sr*)GetDrawingImplSlot((CDrawingObject*)h)).m_TObject)
             .Size = size;
     }
 
     [System.Security.SecuritySafeCritical]
-    internal static unsafe CDrawingEmbeddedObjectBaseImpl oql(sr* h)
+    internal static unsafe CDrawingEmbeddedObjectBaseImpl GetEmbeddedObjectBaseImpl(sr* h)
     {
         IntPtr intPtr = new IntPtr(*(long*)h);
         GCHandle gchandle = (GCHandle)intPtr;
@@ -244,33 +244,33 @@ internal partial class Module1
         return result;
     }
 
-    internal static unsafe CDrawingEmbeddedObjectBase* oqm(sk* h)
+    internal static unsafe CDrawingEmbeddedObjectBase* GetPointer(sk* h)
     {
         CDrawingEmbeddedObjectBase* result = (CDrawingEmbeddedObjectBase*)(*(long*)h);
         return result;
     }
 
-    internal static unsafe CDrawingRxClass* oqq()
+    internal static unsafe CDrawingRxClass* GetFrameRxClass()
     {
-        CDrawingRxClass* result = (CDrawingRxClass*)ffg;
+        CDrawingRxClass* result = (CDrawingRxClass*)FrameRxClass;
         return result;
     }
-    internal static unsafe CDrawingRxClass* oqr(CDrawingFrame* h)
+    internal static unsafe CDrawingRxClass* FrameIsA(CDrawingFrame* h)
     {
-        CDrawingRxClass* result = (CDrawingRxClass*)ffg;
+        CDrawingRxClass* result = (CDrawingRxClass*)FrameRxClass;
         return result;
     }
 
-    internal static unsafe CDrawingRxObject* oqs(
+    internal static unsafe CDrawingRxObject* FrameQueryX(
         CDrawingFrame* h,
         CDrawingRxClass* protocolClass)
     {
-        CDrawingRxObject* result = qau((CDrawingObject*)h, protocolClass);
+        CDrawingRxObject* result = DrawingRootQueryX((CDrawingObject*)h, protocolClass);
         return result;
     }
 
     [System.Security.SecuritySafeCritical]
-    internal static unsafe CDrawingFrameImpl oqy(ss* h)
+    internal static unsafe CDrawingFrameImpl GetFrameImpl(ss* h)
     {
         IntPtr intPtr = new IntPtr(*(long*)h);
         GCHandle gchandle = (GCHandle)intPtr;
@@ -278,40 +278,40 @@ internal partial class Module1
         return result;
     }
 
-    internal static unsafe CDrawingFrame* oqz(go* h)
+    internal static unsafe CDrawingFrame* GetTarget(go* h)
     {
         CDrawingFrame* result = (CDrawingFrame*)(*(long*)h);
         return result;
     }
 
-    internal static unsafe CDrawingRxClass* osk()
+    internal static unsafe CDrawingRxClass* GetGADrawingRxClass()
     {
-        CDrawingRxClass* result = (CDrawingRxClass*)fsq;
+        CDrawingRxClass* result = (CDrawingRxClass*)GADrawingRxClass;
         return result;
     }
-    internal static unsafe CDrawingRxClass* osl(CDrawingGADrawing* h)
+    internal static unsafe CDrawingRxClass* GADrawingIsA(CDrawingGADrawing* h)
     {
-        CDrawingRxClass* result = (CDrawingRxClass*)fsq;
+        CDrawingRxClass* result = (CDrawingRxClass*)GADrawingRxClass;
         return result;
     }
 
-    internal static unsafe CDrawingRxObject* osm(
+    internal static unsafe CDrawingRxObject* GADrawingQueryX(
         CDrawingGADrawing* h,
         CDrawingRxClass* protocolClass)
     {
-        CDrawingRxObject* result = ogy((CDrawingDrawing*)h, protocolClass);
+        CDrawingRxObject* result = DrawingQueryX((CDrawingDrawing*)h, protocolClass);
         return result;
     }
 
-    internal static unsafe int ost(CDrawingGADrawing* h)
+    internal static unsafe int GetGADrawingPartId(CDrawingGADrawing* h)
     {
-        int id = ((SinglePartDrawing)osv
-                ((sv*)qaz((CDrawingObject*)h)).m_TObject)
+        int id = ((SinglePartDrawing)GetGADrawingImpl
+                ((sv*)GetDrawingImplSlot((CDrawingObject*)h)).m_TObject)
             .PartIdentifier.ID;
         return id;
     }
 
-    internal static unsafe su* osu(su* h, SinglePartDrawing t)
+    internal static unsafe su* InitSinglePartDrawingHandle(su* h, SinglePartDrawing t)
     {
         IntPtr handle = GCHandle.ToIntPtr(GCHandle.Alloc(t));
         *(long*)h = (long)handle.ToPointer();
@@ -319,7 +319,7 @@ internal partial class Module1
     }
 
     [System.Security.SecuritySafeCritical]
-    internal static unsafe CDrawingGADrawingImpl osv(sv* h)
+    internal static unsafe CDrawingGADrawingImpl GetGADrawingImpl(sv* h)
     {
         IntPtr intPtr = new IntPtr(*(long*)h);
         GCHandle gchandle = (GCHandle)intPtr;
@@ -327,170 +327,170 @@ internal partial class Module1
         return result;
     }
 
-    internal static unsafe sv* osw(sv* h, CDrawingGADrawingImpl t)
+    internal static unsafe sv* InitGADrawingImplHandle(sv* h, CDrawingGADrawingImpl t)
     {
         IntPtr intPtr = GCHandle.ToIntPtr(GCHandle.Alloc(t));
         *(long*)h = (long)intPtr.ToPointer();
         return h;
     }
 
-    internal static unsafe CDrawingGADrawing* osx(st* h)
+    internal static unsafe CDrawingGADrawing* GetPointer(st* h)
     {
         CDrawingGADrawing* result = (CDrawingGADrawing*)(*(long*)h);
         return result;
     }
 
-    internal static unsafe CDrawingGADrawing* osy(st* h)
+    internal static unsafe CDrawingGADrawing* GetPointerConst(st* h)
     {
         CDrawingGADrawing* result = (CDrawingGADrawing*)(*(long*)h);
         return result;
     }
 
-    internal static unsafe st* ota(st* h, CDrawingRxObjectPtr* pObject)
+    internal static unsafe st* InitFromRxObject(st* h, CDrawingRxObjectPtr* pObject)
     {
         *(long*)h = 0L;
         CDrawingRxObject* ptr = (CDrawingRxObject*)(*(long*)pObject);
-        CastInto(h, ptr, fsq);
+        CastInto(h, ptr, GADrawingRxClass);
         return h;
     }
 
-    internal static unsafe CDrawingGADrawing* otd(st* h)
+    internal static unsafe CDrawingGADrawing* GetTarget(st* h)
     {
         CDrawingGADrawing* result = (CDrawingGADrawing*)(*(long*)h);
         return result;
     }
 
-    internal static unsafe void ove(CDrawingHandler* h)
+    internal static unsafe void Destruct(CDrawingHandler* h)
     {
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool ovg(
+    internal static unsafe bool CloseActiveDrawing(
         CDrawingHandler* h, [MarshalAs(UnmanagedType.U1)] bool Save)
     {
-        bool result = oyt((tz*)(*(long*)h)).m_DHandler.CloseActiveDrawing(Save);
+        bool result = GetDrawingHandlerImpl((tz*)(*(long*)h)).m_DHandler.CloseActiveDrawing(Save);
         return result;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool ovh(CDrawingHandler* h)
+    internal static unsafe bool GetConnectionStatus(CDrawingHandler* h)
     {
-        bool connectionStatus = oyt((tz*)(*(long*)h)).m_DHandler.GetConnectionStatus();
+        bool connectionStatus = GetDrawingHandlerImpl((tz*)(*(long*)h)).m_DHandler.GetConnectionStatus();
         return connectionStatus;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool ovl(CDrawingHandler* h)
+    internal static unsafe bool SaveActiveDrawing(CDrawingHandler* h)
     {
-        bool result = oyt((tz*)(*(long*)h)).m_DHandler.SaveActiveDrawing();
+        bool result = GetDrawingHandlerImpl((tz*)(*(long*)h)).m_DHandler.SaveActiveDrawing();
         return result;
     }
 
-    internal static unsafe void ovu(tn* h)
+    internal static unsafe void Destruct(tn* h)
     {
         ub* h2 = (ub*)h;
         DestroyTree(h2, &ReleaseNodeReference);
     }
-    internal static unsafe void owr(ts* h)
+    internal static unsafe void Destruct(ts* h)
     {
         ud* h2 = (ud*)h;
         DestroyTree(h2, &DestroyNodeVector);
     }
 
-    internal static unsafe void oxn(sa* h, db* _Val)
+    internal static unsafe void PushBack(sa* h, db* _Val)
     {
         StoreValue(h, _Val);
     }
 
-    internal static unsafe void oxq(sa* h)
+    internal static unsafe void Tidy(sa* h)
     {
-        fwk(h);
+        DestroyReferenceVector(h);
     }
 
-    internal static unsafe sb* oxs(sb* h, DrawingObject t)
+    internal static unsafe sb* InitDrawingObjectHandle(sb* h, DrawingObject t)
     {
         IntPtr handle = GCHandle.ToIntPtr(GCHandle.Alloc(t));
         *(long*)h = (long)handle.ToPointer();
         return h;
     }
 
-    internal static unsafe ts* oxu(ts* h, ts* _Right)
+    internal static unsafe ts* Assign(ts* h, ts* _Right)
     {
         CopyTree(h, _Right, 64, &DestroyNodeVector, &CopyNodeVector);
         return h;
     }
 
-    internal static unsafe void oxw(tt* h)
+    internal static unsafe void Destruct(tt* h)
     {
         ud* h2 = (ud*)h;
         DestroyTree(h2, &DestroyNodeVector);
     }
 
-    internal static unsafe tu* oxx(tq* h)
+    internal static unsafe tu* GetAllocator(tq* h)
     {
         tu* result = (tu*)h;
         return result;
     }
 
-    internal static unsafe void oxy(tq* h, tr* A_0, tr* A_1)
+    internal static unsafe void OrphanRange(tq* h, tr* A_0, tr* A_1)
     {
     }
-    internal static unsafe void oxz(tq* h)
+    internal static unsafe void Tidy(tq* h)
     {
-        DestroyVector(h, 40, &pjf);
+        DestroyVector(h, 40, &DestroyStringReferencePair);
     }
 
-    internal static unsafe to* oyb(to* h)
+    internal static unsafe to* AdvanceIntMapIterator(to* h)
     {
-        fux(h);
+        AdvanceTreeIterator(h);
         to* result = h;
         return result;
     }
-    internal static unsafe tv* oyc(to* h)
+    internal static unsafe tv* GetIteratorValue(to* h)
     {
         tv* result = (tv*)(*(long*)h + 32L);
         return result;
     }
 
-    internal static unsafe tn* oye(tn* h, tn* _Right)
+    internal static unsafe tn* Assign(tn* h, tn* _Right)
     {
         CopyTree(h, _Right, 48, &ReleaseNodeReference, &AddNodeReference);
         return h;
     }
 
-    internal static unsafe void oyh(tx* h)
+    internal static unsafe void Destruct(tx* h)
     {
         ub* h2 = (ub*)h;
         DestroyTree(h2, &ReleaseNodeReference);
     }
 
-    internal static unsafe ty* oyi(tl* h)
+    internal static unsafe ty* GetAllocator(tl* h)
     {
         ty* result = (ty*)h;
         return result;
     }
 
-    internal static unsafe void oyj(tl* h, gx* A_0, gx* A_1)
+    internal static unsafe void OrphanRange(tl* h, gx* A_0, gx* A_1)
     {
     }
 
-    internal static unsafe void oyl(tl* h, gx* _Val)
+    internal static unsafe void PushBack(tl* h, gx* _Val)
     {
         StoreValue(h, _Val);
     }
 
-    internal static unsafe void tfx(tl* h, gx* _Val)
+    internal static unsafe void EmplaceBack(tl* h, gx* _Val)
     {
         PushBackMoved(h, _Val);
     }
 
-    internal static unsafe void oyq(tl* h)
+    internal static unsafe void Tidy(tl* h)
     {
-        fwk(h);
+        DestroyReferenceVector(h);
     }
 
     [System.Security.SecuritySafeCritical]
-    internal static unsafe Drawing oys(si* h)
+    internal static unsafe Drawing GetDrawingFromHandle(si* h)
     {
         IntPtr intPtr = new IntPtr(*(long*)h);
         GCHandle gchandle = (GCHandle)intPtr;
@@ -499,7 +499,7 @@ internal partial class Module1
     }
 
     [System.Security.SecuritySafeCritical]
-    internal static unsafe CCDrawingHandlerImpl oyt(tz* h)
+    internal static unsafe CCDrawingHandlerImpl GetDrawingHandlerImpl(tz* h)
     {
         IntPtr intPtr = new IntPtr(*(long*)h);
         GCHandle gchandle = (GCHandle)intPtr;
@@ -507,62 +507,62 @@ internal partial class Module1
         return result;
     }
 
-    internal static unsafe tz* oyu(tz* h, CCDrawingHandlerImpl t)
+    internal static unsafe tz* InitDrawingHandlerImplHandle(tz* h, CCDrawingHandlerImpl t)
     {
         IntPtr intPtr = GCHandle.ToIntPtr(GCHandle.Alloc(t));
         *(long*)h = (long)intPtr.ToPointer();
         return h;
     }
 
-    internal static unsafe CDrawingMultiDrawing* oyv(tk* h)
+    internal static unsafe CDrawingMultiDrawing* GetPointerConst(tk* h)
     {
         CDrawingMultiDrawing* result = (CDrawingMultiDrawing*)(*(long*)h);
         return result;
     }
 
-    internal static unsafe tk* oyx(tk* h, CDrawingRxObjectPtr* pObject)
+    internal static unsafe tk* InitFromRxObject(tk* h, CDrawingRxObjectPtr* pObject)
     {
         *(long*)h = 0L;
         CDrawingRxObject* ptr = (CDrawingRxObject*)(*(long*)pObject);
-        CastInto(h, ptr, ius);
+        CastInto(h, ptr, MultiDrawingRxClass);
         return h;
     }
 
-    internal static unsafe CDrawingSinglePartDrawing* oyy(tj* h)
+    internal static unsafe CDrawingSinglePartDrawing* GetTarget(tj* h)
     {
         CDrawingSinglePartDrawing* result = (CDrawingSinglePartDrawing*)(*(long*)h);
         return result;
     }
 
-    internal static unsafe tj* oza(tj* h, CDrawingRxObjectPtr* pObject)
+    internal static unsafe tj* InitFromRxObject(tj* h, CDrawingRxObjectPtr* pObject)
     {
         *(long*)h = 0L;
         CDrawingRxObject* ptr = (CDrawingRxObject*)(*(long*)pObject);
-        CastInto(h, ptr, jxx);
+        CastInto(h, ptr, SinglePartDrawingRxClass);
         return h;
     }
 
-    internal static unsafe CDrawingMark* ozb(ti* h)
+    internal static unsafe CDrawingMark* GetTarget(ti* h)
     {
         CDrawingMark* result = (CDrawingMark*)(*(long*)h);
         return result;
     }
 
-    internal static unsafe ti* ozd(ti* h, CDrawingRxObjectPtr* pObject)
+    internal static unsafe ti* InitFromRxObject(ti* h, CDrawingRxObjectPtr* pObject)
     {
         *(long*)h = 0L;
         CDrawingRxObject* ptr = (CDrawingRxObject*)(*(long*)pObject);
-        CastInto(h, ptr, hwc);
+        CastInto(h, ptr, MarkRxClass);
         return h;
     }
 
-    internal static unsafe CDrawingDrawing* oze(gx* h)
+    internal static unsafe CDrawingDrawing* GetPointer(gx* h)
     {
         CDrawingDrawing* result = (CDrawingDrawing*)(*(long*)h);
         return result;
     }
 
-    internal static unsafe gx* ozf(gx* h, gx* pObject)
+    internal static unsafe gx* InitDrawingPtr(gx* h, gx* pObject)
     {
         gx* result;
         CDrawingDrawing* ptr = (CDrawingDrawing*)(*(long*)pObject);
@@ -571,21 +571,21 @@ internal partial class Module1
         return result;
     }
 
-    internal static unsafe gx* muw(gx* h, CDrawingBaseObjectPtr* pObject)
+    internal static unsafe gx* InitDrawingPtr(gx* h, CDrawingBaseObjectPtr* pObject)
     {
         *(long*)h = 0L;
         CDrawingRxObject* ptr = (CDrawingRxObject*)(*(long*)pObject);
-        CastInto(h, ptr, eeo);
+        CastInto(h, ptr, DrawingRxClass);
         return h;
     }
 
-    internal static unsafe gx* muw(gx* h)
+    internal static unsafe gx* InitDrawingPtr(gx* h)
     {
         *(long*)h = 0L;
         return h;
     }
 
-    internal static unsafe gw* ozg(gw* h, gw* pObject)
+    internal static unsafe gw* InitViewPtr(gw* h, gw* pObject)
     {
         gw* result;
         CDrawingView* ptr = (CDrawingView*)(*(long*)pObject);
@@ -594,122 +594,122 @@ internal partial class Module1
         return result;
     }
 
-    internal static unsafe db* mlp(db* h, CDrawingBaseObjectPtr* pObject)
+    internal static unsafe db* InitDrawingObjectPtr(db* h, CDrawingBaseObjectPtr* pObject)
     {
         *(long*)h = 0L;
         CDrawingRxObject* ptr = (CDrawingRxObject*)(*(long*)pObject);
-        CastInto(h, ptr, ext);
+        CastInto(h, ptr, DrawingObjectRxClass);
         return h;
     }
 
-    internal static unsafe da* mlr(da* h, CDrawingBaseObjectPtr* pObject)
+    internal static unsafe da* InitDatabaseObjectPtr(da* h, CDrawingBaseObjectPtr* pObject)
     {
         *(long*)h = 0L;
         CDrawingRxObject* ptr = (CDrawingRxObject*)(*(long*)pObject);
-        CastInto(h, ptr, dob);
+        CastInto(h, ptr, DatabaseObjectRxClass);
         return h;
     }
 
-    internal static unsafe to* ozh(to* h, ua* A_0, ub* A_1)
+    internal static unsafe to* InitIterator(to* h, ua* A_0, ub* A_1)
     {
         *(long*)h = (long)A_0;
         return h;
     }
 
-    internal static unsafe uc* ozj(sa* h)
+    internal static unsafe uc* GetAllocator(sa* h)
     {
         uc* result = (uc*)h;
         return result;
     }
 
-    internal static unsafe void ozk(sa* h, db* A_0, db* A_1)
+    internal static unsafe void OrphanRange(sa* h, db* A_0, db* A_1)
     {
     }
 
-    internal static unsafe ud* ozq(tt* h)
+    internal static unsafe ud* GetTreeData(tt* h)
     {
         ud* result = (ud*)h;
         return result;
     }
 
-    internal static unsafe ue* ozr(tt* h)
+    internal static unsafe ue* GetNodeAllocator(tt* h)
     {
         ue* result = (ue*)h;
         return result;
     }
-    internal static unsafe tu* ozu(ug* h)
+    internal static unsafe tu* GetAllocator(ug* h)
     {
         tu* result = (tu*)h;
         return result;
     }
 
-    internal static unsafe tv* ozx(tw* h)
+    internal static unsafe tv* GetIteratorValue(tw* h)
     {
         tv* result = (tv*)(*(long*)h + 32L);
         return result;
     }
 
-    internal static unsafe tw* ozy(tw* h, ua* _Pnode, ub* _Plist)
+    internal static unsafe tw* InitIterator(tw* h, ua* _Pnode, ub* _Plist)
     {
         *(long*)h = (long)_Pnode;
         return h;
     }
 
-    internal static unsafe ub* ozz(tx* h)
+    internal static unsafe ub* GetTreeData(tx* h)
     {
         ub* result = (ub*)h;
         return result;
     }
 
-    internal static unsafe uh* paa(tx* h)
+    internal static unsafe uh* GetNodeAllocator(tx* h)
     {
         uh* result = (uh*)h;
         return result;
     }
 
-    internal static unsafe ty* pac(ui* h)
+    internal static unsafe ty* GetAllocator(ui* h)
     {
         ty* result = (ty*)h;
         return result;
     }
 
-    internal static unsafe CDrawingDrawing* pas(gx* h)
+    internal static unsafe CDrawingDrawing* GetPointerConst(gx* h)
     {
         CDrawingDrawing* result = (CDrawingDrawing*)(*(long*)h);
         return result;
     }
 
-    internal static unsafe CDrawingDrawing* pat(gx* h)
+    internal static unsafe CDrawingDrawing* GetTarget(gx* h)
     {
         CDrawingDrawing* result = (CDrawingDrawing*)(*(long*)h);
         return result;
     }
 
-    internal static unsafe CDrawingView* pav(gw* h)
+    internal static unsafe CDrawingView* GetTarget(gw* h)
     {
         CDrawingView* result = (CDrawingView*)(*(long*)h);
         return result;
     }
-    internal static unsafe uc* paw(uj* h)
+    internal static unsafe uc* GetAllocator(uj* h)
     {
         uc* result = (uc*)h;
         return result;
     }
 
-    internal static unsafe uc* tfz(sa* h)
+    internal static unsafe uc* GetAllocatorConst(sa* h)
     {
         uc* result = (uc*)h;
         return result;
     }
 
-    internal static unsafe ulong pba(uc* A_0)
+    internal static unsafe ulong MaxSize(uc* A_0)
     {
         ulong result = 2305843009213693951uL;
         return result;
     }
 
 
-    internal static unsafe db* pbb(uc* h, ulong _Count)
+    internal static unsafe db* Allocate(uc* h, ulong _Count)
     {
         ulong num;
         void* ptr;
@@ -735,47 +735,47 @@ internal partial class Module1
         return result;
     }
 
-    internal static unsafe tb* pbe(ta* h)
+    internal static unsafe tb* GetPointer(ta* h)
     {
         tb* result = (tb*)(*(long*)h);
         return result;
     }
 
-    internal static unsafe ue* pbf(ul* h)
+    internal static unsafe ue* GetNodeAllocator(ul* h)
     {
         ue* result = (ue*)h;
         return result;
     }
 
-    internal static unsafe uf* pbh(tt* h, uf* _Right)
+    internal static unsafe uf* GetKeyCompare(tt* h, uf* _Right)
     {
         uf* result = (uf*)_Right;
         return result;
     }
-    internal static unsafe uh* pbl(um* h)
+    internal static unsafe uh* GetNodeAllocator(um* h)
     {
         uh* result = (uh*)h;
         return result;
     }
 
-    internal static unsafe le* pbo(tx* h, le* _Right)
+    internal static unsafe le* GetKeyCompare(tx* h, le* _Right)
     {
         le* result = (le*)_Right;
         return result;
     }
-    internal static unsafe ty* tfw(tl* h)
+    internal static unsafe ty* GetAllocatorConst(tl* h)
     {
         ty* result = (ty*)h;
         return result;
     }
 
-    internal static unsafe ulong pbt(ty* A_0)
+    internal static unsafe ulong MaxSize(ty* A_0)
     {
         ulong result = 2305843009213693951uL;
         return result;
     }
 
-    internal static unsafe gx* pbu(ty* h, ulong _Count)
+    internal static unsafe gx* Allocate(ty* h, ulong _Count)
     {
         ulong num;
         void* ptr;
@@ -801,146 +801,146 @@ internal partial class Module1
         return result;
     }
 
-    internal static unsafe uc* tgg(uj* h)
+    internal static unsafe uc* GetAllocatorConst(uj* h)
     {
         uc* result = (uc*)h;
         return result;
     }
 
-    internal static unsafe void pbw(
+    internal static unsafe void CopyRange(
         sa* h, db* _First, db* _Last, db* _Dest, cl __unnamed003)
     {
         ConstructRange(_First, _Last, _Dest, 8, &CopyReference);
     }
 
-    internal static unsafe uf* pbx(tt* h)
+    internal static unsafe uf* GetComparer(tt* h)
     {
         uf* result = (uf*)h;
         return result;
     }
 
-    internal static unsafe le* pby(tx* h)
+    internal static unsafe le* GetComparer(tx* h)
     {
         le* result = (le*)h;
         return result;
     }
 
-    internal static unsafe ty* tgf(ui* h)
+    internal static unsafe ty* GetAllocatorConst(ui* h)
     {
         ty* result = (ty*)h;
         return result;
     }
 
-    internal static unsafe void pbz(
+    internal static unsafe void CopyRange(
         tl* h, gx* _First, gx* _Last, gx* _Dest, cl __unnamed003)
     {
         ConstructRange(_First, _Last, _Dest, 8, &CopyReference);
     }
 
-    internal static unsafe uf* pca(uo* h)
+    internal static unsafe uf* GetComparer(uo* h)
     {
         uf* result = (uf*)h;
         return result;
     }
 
-    internal static unsafe le* pcb(up* h)
+    internal static unsafe le* GetComparer(up* h)
     {
         le* result = (le*)h;
         return result;
     }
 
-    internal static unsafe gy* pce(gy* _Arg)
+    internal static unsafe gy* Forward(gy* _Arg)
     {
         gy* result = _Arg;
         return result;
     }
 
-    internal static unsafe gx* pcf(gx* _Ptr)
+    internal static unsafe gx* Unfancy(gx* _Ptr)
     {
         gx* result = _Ptr;
         return result;
     }
 
-    internal static unsafe void pcg(ty* __unnamed000, gx* _Ptr, gy* h)
+    internal static unsafe void ConstructInPlace(ty* __unnamed000, gx* _Ptr, gy* h)
     {
         gx* ptr = _Ptr;
         *(long*)ptr = 0L;
         CDrawingRxObject* ptr2 = (CDrawingRxObject*)(*(long*)h);
-        CastInto(ptr, ptr2, eeo);
+        CastInto(ptr, ptr2, DrawingRxClass);
     }
 
-    internal static unsafe gx* pci(gx* _Arg)
+    internal static unsafe gx* Forward(gx* _Arg)
     {
         gx* result = _Arg;
         return result;
     }
-    internal static unsafe tj* pcl(tj* _Arg)
+    internal static unsafe tj* Forward(tj* _Arg)
     {
         tj* result = _Arg;
         return result;
     }
 
-    internal static unsafe void pcm(ty* __unnamed000, gx* _Ptr, tj* h)
+    internal static unsafe void ConstructInPlace(ty* __unnamed000, gx* _Ptr, tj* h)
     {
         gx* ptr = _Ptr;
         *(long*)ptr = 0L;
         CDrawingRxObject* ptr2 = (CDrawingRxObject*)(*(long*)h);
-        CastInto(ptr, ptr2, eeo);
+        CastInto(ptr, ptr2, DrawingRxClass);
     }
 
-    internal static unsafe tr* pco(tr* _Ptr)
+    internal static unsafe tr* Unfancy(tr* _Ptr)
     {
         tr* result = _Ptr;
         return result;
     }
 
-    internal static unsafe void pcp(
+    internal static unsafe void ConstructInPlace(
         tu* __unnamed000, tr* _Ptr, std.cy* h, gx* k)
     {
         tr* ptr = _Ptr;
         std.cy* ptr2 = h;
         gx* ptr3 = k;
-        pgz(ptr, ptr2, ptr3);
+        ConstructStringReferencePair(ptr, ptr2, ptr3);
     }
 
-    internal static unsafe tk* pcs(tk* _Arg)
+    internal static unsafe tk* Forward(tk* _Arg)
     {
         tk* result = _Arg;
         return result;
     }
 
-    internal static unsafe void pct(ty* __unnamed000, gx* _Ptr, tk* h)
+    internal static unsafe void ConstructInPlace(ty* __unnamed000, gx* _Ptr, tk* h)
     {
         gx* ptr = _Ptr;
         *(long*)ptr = 0L;
         CDrawingRxObject* ptr2 = (CDrawingRxObject*)(*(long*)h);
-        CastInto(ptr, ptr2, eeo);
+        CastInto(ptr, ptr2, DrawingRxClass);
     }
 
-    internal static unsafe db* pcv(db* _Arg)
+    internal static unsafe db* Forward(db* _Arg)
     {
         db* result = _Arg;
         return result;
     }
 
-    internal static unsafe db* pcw(db* _Arg)
+    internal static unsafe db* Move(db* _Arg)
     {
         db* result = _Arg;
         return result;
     }
 
-    internal static unsafe db* pcx(db* _Ptr)
+    internal static unsafe db* Unfancy(db* _Ptr)
     {
         db* result = _Ptr;
         return result;
     }
-    internal static unsafe uc* pda(uc* _Arg)
+    internal static unsafe uc* Forward(uc* _Arg)
     {
         uc* result = _Arg;
         return result;
     }
 
-    internal static unsafe db* pdb(db** _Val, void** _New_val)
+    internal static unsafe db* Exchange(db** _Val, void** _New_val)
     {
         db* result;
         db* ptr = (db*)(*(long*)_Val);
@@ -949,23 +949,23 @@ internal partial class Module1
         return result;
     }
 
-    internal static unsafe em_DrawingType* pde(em_DrawingType* _Arg)
+    internal static unsafe em_DrawingType* Forward(em_DrawingType* _Arg)
     {
         em_DrawingType* result = _Arg;
         return result;
     }
-    internal static unsafe ts* pdg(ts* _Arg)
+    internal static unsafe ts* Forward(ts* _Arg)
     {
         ts* result = _Arg;
         return result;
     }
-    internal static unsafe tu* pdi(tu* _Arg)
+    internal static unsafe tu* Forward(tu* _Arg)
     {
         tu* result = _Arg;
         return result;
     }
 
-    internal static unsafe tr* pdj(tr** _Val, void** _New_val)
+    internal static unsafe tr* Exchange(tr** _Val, void** _New_val)
     {
         tr* result;
         tr* ptr = (tr*)(*(long*)_Val);
@@ -973,37 +973,37 @@ internal partial class Module1
         result = ptr;
         return result;
     }
-    internal static unsafe tn* pdm(tn* _Arg)
+    internal static unsafe tn* Forward(tn* _Arg)
     {
         tn* result = _Arg;
         return result;
     }
 
-    internal static unsafe gx* pdo(gx* _Arg)
+    internal static unsafe gx* Move(gx* _Arg)
     {
         gx* result = _Arg;
         return result;
     }
 
-    internal static unsafe gx* pdp(gx* _Arg)
+    internal static unsafe gx* ForwardArg(gx* _Arg)
     {
         gx* result = _Arg;
         return result;
     }
 
-    internal static unsafe gx* pds(gx* _Arg)
+    internal static unsafe gx* MoveArg(gx* _Arg)
     {
         gx* result = _Arg;
         return result;
     }
 
-    internal static unsafe ty* pdv(ty* _Arg)
+    internal static unsafe ty* Forward(ty* _Arg)
     {
         ty* result = _Arg;
         return result;
     }
 
-    internal static unsafe gx* pdw(gx** _Val, void** _New_val)
+    internal static unsafe gx* Exchange(gx** _Val, void** _New_val)
     {
         gx* result;
         gx* ptr = (gx*)(*(long*)_Val);
@@ -1011,79 +1011,79 @@ internal partial class Module1
         result = ptr;
         return result;
     }
-    internal static unsafe ud* pdz(ud* _Val)
+    internal static unsafe ud* AddressOf(ud* _Val)
     {
         ud* result = _Val;
         return result;
     }
 
-    internal static unsafe tb* peb(tb** _It)
+    internal static unsafe tb* Unwrap(tb** _It)
     {
         tb* result = (tb*)(*(long*)_It);
         return result;
     }
 
-    internal static unsafe ue* pec(ue* _Arg)
+    internal static unsafe ue* Forward(ue* _Arg)
     {
         ue* result = _Arg;
         return result;
     }
-    internal static unsafe ub* pef(ub* _Val)
+    internal static unsafe ub* AddressOf(ub* _Val)
     {
         ub* result = _Val;
         return result;
     }
-    internal static unsafe uh* peg(uh* _Arg)
+    internal static unsafe uh* Forward(uh* _Arg)
     {
         uh* result = _Arg;
         return result;
     }
 
-    internal static unsafe void pel(ut** _Left, ut** _Right)
+    internal static unsafe void Swap(ut** _Left, ut** _Right)
     {
         ut* ptr = (ut*)(*(long*)_Left);
         *(long*)_Left = *(long*)_Right;
         *(long*)_Right = (long)ptr;
     }
 
-    internal static unsafe void pem(ulong* _Left, ulong* _Right)
+    internal static unsafe void Swap(ulong* _Left, ulong* _Right)
     {
         ulong num = (ulong)(*(long*)_Left);
         *(long*)_Left = (long)(*(ulong*)_Right);
         *(long*)_Right = (long)num;
     }
-    internal static unsafe void pep(ua** _Left, ua** _Right)
+    internal static unsafe void Swap(ua** _Left, ua** _Right)
     {
         ua* ptr = (ua*)(*(long*)_Left);
         *(long*)_Left = *(long*)_Right;
         *(long*)_Right = (long)ptr;
     }
 
-    internal static unsafe db* pes(db** _It)
+    internal static unsafe db* Unwrap(db** _It)
     {
         db* result = (db*)(*(long*)_It);
         return result;
     }
 
-    internal static unsafe gx* peu(gx** _It)
+    internal static unsafe gx* Unwrap(gx** _It)
     {
         gx* result = (gx*)(*(long*)_It);
         return result;
     }
 
-    internal static unsafe db* pfh(sa* h, db* _First, db* _Last, db* _Dest)
+    internal static unsafe db* MoveRange(sa* h, db* _First, db* _Last, db* _Dest)
     {
         db* result = (db*)ConstructRange(_First, _Last, _Dest, 8, &MoveReference);
         return result;
     }
 
-    internal static unsafe uc* pfi(uc* h)
+    internal static unsafe uc* Self(uc* h)
     {
         uc* result = (uc*)h;
         return result;
     }
 
-    internal static unsafe ut* pfl(ue* h, ulong _Count)
+    internal static unsafe ut* Allocate(ue* h, ulong _Count)
     {
         ulong num;
         void* ptr;

@@ -33,29 +33,29 @@ partial class Module1
 
     internal static unsafe CTMD.CDrawingRxClass* StraightDimensionSetDesc()
     {
-        return kek;
+        return StraightDimensionSetRxClass;
     }
 
     internal static unsafe CTMD.CDrawingRxClass* StraightDimensionSetIsA(CTMD.CDrawingStraightDimensionSet* h)
     {
-        return kek;
+        return StraightDimensionSetRxClass;
     }
 
     internal static unsafe CTMD.CDrawingRxObject* StraightDimensionSetQueryX(CTMD.CDrawingStraightDimensionSet* h, CTMD.CDrawingRxClass* protocolClass)
     {
-        return ofh((CTMD.CDrawingDimensionSetBase*)h, protocolClass);
+        return DimensionSetBaseQueryX((CTMD.CDrawingDimensionSetBase*)h, protocolClass);
     }
 
     internal static unsafe void SetStraightDimensionSetFreePlacing(CTMD.CDrawingStraightDimensionSet* h)
     {
-        CDrawingStraightDimensionSetImpl impl = GetStraightDimensionSetImpl((yy*)qaz((CTMD.CDrawingObject*)h));
+        CDrawingStraightDimensionSetImpl impl = GetStraightDimensionSetImpl((yy*)GetDrawingImplSlot((CTMD.CDrawingObject*)h));
         ((StraightDimensionSet)impl.m_TObject).Attributes.Placing.Placing = DimensionSetBaseAttributes.Placings.Free;
         impl.m_TObject.Modify();
     }
 
     internal static unsafe double GetStraightDimensionSetDistance(CTMD.CDrawingStraightDimensionSet* h)
     {
-        CDrawingStraightDimensionSetImpl impl = GetStraightDimensionSetImpl((yy*)qaz((CTMD.CDrawingObject*)h));
+        CDrawingStraightDimensionSetImpl impl = GetStraightDimensionSetImpl((yy*)GetDrawingImplSlot((CTMD.CDrawingObject*)h));
         if (impl.m_TObject == null)
         {
             return 0d;
@@ -83,35 +83,35 @@ partial class Module1
 
     internal static unsafe CTMD.CDrawingRxClass* TextDesc()
     {
-        return klk;
+        return TextRxClass;
     }
 
     internal static unsafe CTMD.CDrawingRxClass* TextIsA(CTMD.CDrawingText* h)
     {
-        return klk;
+        return TextRxClass;
     }
 
     internal static unsafe CTMD.CDrawingRxObject* TextQueryX(CTMD.CDrawingText* h, CTMD.CDrawingRxClass* protocolClass)
     {
-        return ona((CTMD.CDrawingDrawingObject*)h, protocolClass);
+        return DrawingObjectQueryX((CTMD.CDrawingDrawingObject*)h, protocolClass);
     }
 
     internal static unsafe CGEO.CGeoPoint2d* GetTextMarkPosition(CTMD.CDrawingText* h, CGEO.CGeoPoint2d* result)
     {
         Point position = new Point(0d, 0d, 0d);
-        ((Text)GetTextImpl((zh*)qaz((CTMD.CDrawingObject*)h)).m_TObject).GetMarkPostion(ref position);
-        sal(result, position.X, position.Y);
+        ((Text)GetTextImpl((zh*)GetDrawingImplSlot((CTMD.CDrawingObject*)h)).m_TObject).GetMarkPostion(ref position);
+        InitPoint2d(result, position.X, position.Y);
         return result;
     }
 
     internal static unsafe EnumFrameTypes GetTextFrameType(CTMD.CDrawingText* h)
     {
-        return (EnumFrameTypes)((Text)GetTextImpl((zh*)qaz((CTMD.CDrawingObject*)h)).m_TObject).GetFrameType();
+        return (EnumFrameTypes)((Text)GetTextImpl((zh*)GetDrawingImplSlot((CTMD.CDrawingObject*)h)).m_TObject).GetFrameType();
     }
 
     internal static unsafe void SetTextFrameType(CTMD.CDrawingText* h, EnumFrameTypes eFrameType)
     {
-        ((Text)GetTextImpl((zh*)qaz((CTMD.CDrawingObject*)h)).m_TObject).SetFrameType((int)eFrameType);
+        ((Text)GetTextImpl((zh*)GetDrawingImplSlot((CTMD.CDrawingObject*)h)).m_TObject).SetFrameType((int)eFrameType);
     }
 
     [SecuritySafeCritical]
@@ -122,62 +122,62 @@ partial class Module1
 
     internal static unsafe CTMD.CDrawingRxClass* ViewDesc()
     {
-        return lak;
+        return DrawingViewRxClass;
     }
 
     internal static unsafe CTMD.CDrawingRxClass* ViewIsA(CTMD.CDrawingView* h)
     {
-        return lak;
+        return DrawingViewRxClass;
     }
 
     internal static unsafe CTMD.CDrawingRxObject* ViewQueryX(CTMD.CDrawingView* h, CTMD.CDrawingRxClass* protocolClass)
     {
-        return CDrawing.Module1.rrn((CTMD.CDrawingViewBase*)h, protocolClass);
+        return CDrawing.Module1.ViewBaseQueryX((CTMD.CDrawingViewBase*)h, protocolClass);
     }
 
     internal static unsafe void SetViewTags(CTMD.CDrawingView* h, [MarshalAs(UnmanagedType.U1)] bool bIsSectionView)
     {
-        ((View)GetViewImpl((aad*)qaz((CTMD.CDrawingObject*)h)).m_TObject).SetViewTags(bIsSectionView);
+        ((View)GetViewImpl((aad*)GetDrawingImplSlot((CTMD.CDrawingObject*)h)).m_TObject).SetViewTags(bIsSectionView);
     }
 
     internal static unsafe void CancelViewCutParts(CTMD.CDrawingView* h)
     {
-        ((View)GetViewImpl((aad*)qaz((CTMD.CDrawingObject*)h)).m_TObject).CancelCutParts();
+        ((View)GetViewImpl((aad*)GetDrawingImplSlot((CTMD.CDrawingObject*)h)).m_TObject).CancelCutParts();
     }
 
     internal static unsafe void FitViewFrame(CTMD.CDrawingView* h)
     {
-        ((View)GetViewImpl((aad*)qaz((CTMD.CDrawingObject*)h)).m_TObject).FrameFitting();
+        ((View)GetViewImpl((aad*)GetDrawingImplSlot((CTMD.CDrawingObject*)h)).m_TObject).FrameFitting();
     }
 
     internal static unsafe double GetViewScale(CTMD.CDrawingView* h)
     {
-        return ((View)GetViewImpl((aad*)qaz((CTMD.CDrawingObject*)h)).m_TObject).Scale;
+        return ((View)GetViewImpl((aad*)GetDrawingImplSlot((CTMD.CDrawingObject*)h)).m_TObject).Scale;
     }
 
     internal static unsafe void SetViewScale(CTMD.CDrawingView* h, double value)
     {
-        ((View)GetViewImpl((aad*)qaz((CTMD.CDrawingObject*)h)).m_TObject).Scale = value;
+        ((View)GetViewImpl((aad*)GetDrawingImplSlot((CTMD.CDrawingObject*)h)).m_TObject).Scale = value;
     }
 
     internal static unsafe void SetFixedViewPlacing(CTMD.CDrawingView* h, [MarshalAs(UnmanagedType.U1)] bool bFixed)
     {
-        ((View)GetViewImpl((aad*)qaz((CTMD.CDrawingObject*)h)).m_TObject).SetFixedViewPlacing(bFixed);
+        ((View)GetViewImpl((aad*)GetDrawingImplSlot((CTMD.CDrawingObject*)h)).m_TObject).SetFixedViewPlacing(bFixed);
     }
 
     internal static unsafe void DeleteViewLines(CTMD.CDrawingView* h)
     {
-        ((View)GetViewImpl((aad*)qaz((CTMD.CDrawingObject*)h)).m_TObject).DeleteLines();
+        ((View)GetViewImpl((aad*)GetDrawingImplSlot((CTMD.CDrawingObject*)h)).m_TObject).DeleteLines();
     }
 
     internal static unsafe void ClearView(CTMD.CDrawingView* h)
     {
-        ((View)GetViewImpl((aad*)qaz((CTMD.CDrawingObject*)h)).m_TObject).ClearView();
+        ((View)GetViewImpl((aad*)GetDrawingImplSlot((CTMD.CDrawingObject*)h)).m_TObject).ClearView();
     }
 
     internal static unsafe void SetViewPartOutline(CTMD.CDrawingView* h)
     {
-        ((View)GetViewImpl((aad*)qaz((CTMD.CDrawingObject*)h)).m_TObject).SetPartOutLine();
+        ((View)GetViewImpl((aad*)GetDrawingImplSlot((CTMD.CDrawingObject*)h)).m_TObject).SetPartOutLine();
     }
 
     internal static unsafe dh* CreateViewBaseHandle(dh* h, ViewBase view)

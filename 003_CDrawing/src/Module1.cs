@@ -7,17 +7,17 @@ internal partial class Module1
 {
     internal static unsafe CDrawingRxClass* GetAngle3PDimensionRxClass()
     {
-        return ajk;
+        return Angle3PDimensionRxClass;
     }
 
     internal static unsafe CDrawingRxClass* Angle3PDimensionIsA(CDrawingAngle3PDimension* dimension)
     {
-        return ajk;
+        return Angle3PDimensionRxClass;
     }
 
     internal static unsafe CDrawingRxObject* Angle3PDimensionQueryX(CDrawingAngle3PDimension* dimension, CDrawingRxClass* protocolClass)
     {
-        return oew((CDrawingDimensionBase*)dimension, protocolClass);
+        return DimensionBaseQueryX((CDrawingDimensionBase*)dimension, protocolClass);
     }
 
     internal static unsafe dg* InitAngleDimensionHandle(dg* handle, Dynamic.Tekla.Structures.Drawing.AngleDimension dimension)
@@ -54,7 +54,7 @@ internal partial class Module1
     {
         *(long*)smartPtr = 0L;
         CDrawingRxObject* pObject2 = *(CDrawingRxObject**)pObject;
-        CastInto(smartPtr, pObject2, ajk);
+        CastInto(smartPtr, pObject2, Angle3PDimensionRxClass);
         return smartPtr;
     }
 
@@ -67,7 +67,7 @@ internal partial class Module1
     {
         *(long*)smartPtr = 0L;
         CDrawingRxObject* pObject2 = *(CDrawingRxObject**)pObject;
-        CastInto(smartPtr, pObject2, lxr);
+        CastInto(smartPtr, pObject2, ViewBaseRxClass);
         return smartPtr;
     }
 
@@ -75,7 +75,7 @@ internal partial class Module1
     {
         *(long*)smartPtr = 0L;
         CDrawingRxObject* pObject2 = *(CDrawingRxObject**)pObject;
-        CastInto(smartPtr, pObject2, dpq);
+        CastInto(smartPtr, pObject2, DimensionBaseRxClass);
         return smartPtr;
     }
 
@@ -83,7 +83,7 @@ internal partial class Module1
     {
         *(long*)smartPtr = 0L;
         CDrawingRxObject* pObject2 = *(CDrawingRxObject**)pObject;
-        CastInto(smartPtr, pObject2, ext);
+        CastInto(smartPtr, pObject2, DrawingObjectRxClass);
         return smartPtr;
     }
 
@@ -91,7 +91,7 @@ internal partial class Module1
     {
         *(long*)smartPtr = 0L;
         CDrawingRxObject* pObject2 = *(CDrawingRxObject**)pObject;
-        CastInto(smartPtr, pObject2, dob);
+        CastInto(smartPtr, pObject2, DatabaseObjectRxClass);
         return smartPtr;
     }
 
@@ -99,7 +99,7 @@ internal partial class Module1
     {
         *(long*)smartPtr = 0L;
         CDrawingRxObject* pObject2 = *(CDrawingRxObject**)pObject;
-        CastInto(smartPtr, pObject2, iwt);
+        CastInto(smartPtr, pObject2, ObjectRxClass);
         return smartPtr;
     }
 
@@ -107,7 +107,7 @@ internal partial class Module1
     {
         *(long*)smartPtr = 0L;
         CDrawingRxObject* pObject2 = *(CDrawingRxObject**)pObject;
-        *(CDrawingRxObject**)smartPtr = QueryDrawingRxObject(pObject2, izs);
+        *(CDrawingRxObject**)smartPtr = QueryDrawingRxObject(pObject2, RxClassRxClass);
         return smartPtr;
     }
 
@@ -341,7 +341,7 @@ internal partial class Module1
 
     internal static unsafe void Tidy(std.gc* list)
     {
-        gio(list, null);
+        DestroyStringKeyMap(list, null);
     }
 
     internal static unsafe void Tidy(std.gd* list)
@@ -351,27 +351,27 @@ internal partial class Module1
 
     internal static unsafe void Tidy(std.ge* list)
     {
-        gio(list, null);
+        DestroyStringKeyMap(list, null);
     }
 
     internal static unsafe CDrawingRxClass* GetAssemblyDrawingRxClass()
     {
-        return bfe;
+        return AssemblyDrawingRxClass;
     }
 
     internal static unsafe CDrawingRxClass* AssemblyDrawingIsA(CDrawingAssemblyDrawing* drawing)
     {
-        return bfe;
+        return AssemblyDrawingRxClass;
     }
 
     internal static unsafe CDrawingRxObject* AssemblyDrawingQueryX(CDrawingAssemblyDrawing* drawing, CDrawingRxClass* protocolClass)
     {
-        return ogy((CDrawingDrawing*)drawing, protocolClass);
+        return DrawingQueryX((CDrawingDrawing*)drawing, protocolClass);
     }
 
     internal static unsafe int GetAssemblyId(CDrawingAssemblyDrawing* drawing)
     {
-        return ((Dynamic.Tekla.Structures.Drawing.AssemblyDrawing)GetAssemblyDrawingImpl((ha*)qaz((CDrawingObject*)drawing)).m_TObject).AssemblyIdentifierID();
+        return ((Dynamic.Tekla.Structures.Drawing.AssemblyDrawing)GetAssemblyDrawingImpl((ha*)GetDrawingImplSlot((CDrawingObject*)drawing)).m_TObject).AssemblyIdentifierID();
     }
 
     internal static unsafe gz* InitAssemblyDrawingHandle(gz* handle, Dynamic.Tekla.Structures.Drawing.AssemblyDrawing drawing)
@@ -408,7 +408,7 @@ internal partial class Module1
     {
         *(long*)smartPtr = 0L;
         CDrawingRxObject* pObject2 = *(CDrawingRxObject**)pObject;
-        CastInto(smartPtr, pObject2, bfe);
+        CastInto(smartPtr, pObject2, AssemblyDrawingRxClass);
         return smartPtr;
     }
 
@@ -416,7 +416,7 @@ internal partial class Module1
     {
         *(long*)smartPtr = 0L;
         CDrawingRxObject* pObject2 = *(CDrawingRxObject**)pObject;
-        CastInto(smartPtr, pObject2, eeo);
+        CastInto(smartPtr, pObject2, DrawingRxClass);
         return smartPtr;
     }
 
@@ -424,7 +424,7 @@ internal partial class Module1
     {
         *(long*)smartPtr = 0L;
         CDrawingRxObject* pObject2 = *(CDrawingRxObject**)pObject;
-        CastInto(smartPtr, pObject2, lak);
+        CastInto(smartPtr, pObject2, DrawingViewRxClass);
         return smartPtr;
     }
 
@@ -432,7 +432,7 @@ internal partial class Module1
     {
         *(long*)smartPtr = 0L;
         CDrawingRxObject* pObject2 = *(CDrawingRxObject**)pObject;
-        CastInto(smartPtr, pObject2, klk);
+        CastInto(smartPtr, pObject2, TextRxClass);
         return smartPtr;
     }
 
@@ -440,7 +440,7 @@ internal partial class Module1
     {
         *(long*)smartPtr = 0L;
         CDrawingRxObject* pObject2 = *(CDrawingRxObject**)pObject;
-        CastInto(smartPtr, pObject2, hyo);
+        CastInto(smartPtr, pObject2, MarkBaseRxClass);
         return smartPtr;
     }
 
@@ -448,7 +448,7 @@ internal partial class Module1
     {
         *(long*)smartPtr = 0L;
         CDrawingRxObject* pObject2 = *(CDrawingRxObject**)pObject;
-        CastInto(smartPtr, pObject2, jim);
+        CastInto(smartPtr, pObject2, SectionMarkRxClass);
         return smartPtr;
     }
 
@@ -456,7 +456,7 @@ internal partial class Module1
     {
         *(long*)smartPtr = 0L;
         CDrawingRxObject* pObject2 = *(CDrawingRxObject**)pObject;
-        CastInto(smartPtr, pObject2, jkd);
+        CastInto(smartPtr, pObject2, SectionMarkBaseRxClass);
         return smartPtr;
     }
 
@@ -464,7 +464,7 @@ internal partial class Module1
     {
         *(long*)smartPtr = 0L;
         CDrawingRxObject* pObject2 = *(CDrawingRxObject**)pObject;
-        CastInto(smartPtr, pObject2, kek);
+        CastInto(smartPtr, pObject2, StraightDimensionSetRxClass);
         return smartPtr;
     }
 
@@ -472,7 +472,7 @@ internal partial class Module1
     {
         *(long*)smartPtr = 0L;
         CDrawingRxObject* pObject2 = *(CDrawingRxObject**)pObject;
-        CastInto(smartPtr, pObject2, kah);
+        CastInto(smartPtr, pObject2, StraightDimensionRxClass);
         return smartPtr;
     }
 
@@ -480,7 +480,7 @@ internal partial class Module1
     {
         *(long*)smartPtr = 0L;
         CDrawingRxObject* pObject2 = *(CDrawingRxObject**)pObject;
-        CastInto(smartPtr, pObject2, cho);
+        CastInto(smartPtr, pObject2, ContainerElementRxClass);
         return smartPtr;
     }
 
@@ -488,7 +488,7 @@ internal partial class Module1
     {
         *(long*)smartPtr = 0L;
         CDrawingRxObject* pObject2 = *(CDrawingRxObject**)pObject;
-        CastInto(smartPtr, pObject2, ffg);
+        CastInto(smartPtr, pObject2, FrameRxClass);
         return smartPtr;
     }
 
@@ -504,13 +504,13 @@ internal partial class Module1
     {
         *(long*)smartPtr = 0L;
         CDrawingRxObject* pObject2 = *(CDrawingRxObject**)pObject;
-        CastInto(smartPtr, pObject2, dqs);
+        CastInto(smartPtr, pObject2, DimensionSetBaseRxClass);
         return smartPtr;
     }
 
     internal static unsafe void Tidy(std.hn* list)
     {
-        gio(list, null);
+        DestroyStringKeyMap(list, null);
     }
 
     internal static unsafe void Tidy(std.ho* list)
@@ -520,7 +520,7 @@ internal partial class Module1
 
     internal static unsafe void Tidy(std.hp* list)
     {
-        gio(list, null);
+        DestroyStringKeyMap(list, null);
     }
 
     internal static unsafe void Tidy(std.hq* list)
@@ -532,7 +532,7 @@ internal partial class Module1
     {
         *(long*)smartPtr = 0L;
         CDrawingRxObject* pObject2 = *(CDrawingRxObject**)pObject;
-        CastInto(smartPtr, pObject2, czh);
+        CastInto(smartPtr, pObject2, ContainerViewRxClass);
         return smartPtr;
     }
 
@@ -550,7 +550,7 @@ internal partial class Module1
     {
         *(long*)smartPtr = 0L;
         CDrawingRxObject* pObject2 = *(CDrawingRxObject**)pObject;
-        CastInto(smartPtr, pObject2, igm);
+        CastInto(smartPtr, pObject2, DrawingModelObjectRxClass);
         return smartPtr;
     }
 
@@ -822,7 +822,7 @@ internal partial class Module1
 
     internal static unsafe int* MoveRange(std.dj* vector, int* first, int* last, int* dest)
     {
-        return mfb(first, last, dest);
+        return UninitializedCopyInts(first, last, dest);
     }
 
     internal static unsafe std.cy* Move(std.cy* value)

@@ -25,10 +25,10 @@ namespace Program.Tests
         {
             void** source = Pointers(new Mark(), new Mark());
             void** copy = (void**)Native.Block(16), moved = (void**)Native.Block(16);
-            D.rkb(null, (gv*)source, (gv*)(source + 2), (gv*)copy, default);
+            D.CopyTextsUninitialized(null, (gv*)source, (gv*)(source + 2), (gv*)copy, default);
             Assert.True(copy[1] == source[1] && Native.Count(source[1]) == 2);
             void* first = source[0];
-            Assert.True(D.rhz(null, (gv*)source, (gv*)(source + 2), (gv*)moved) == moved + 2);
+            Assert.True(D.MoveTextsUninitialized(null, (gv*)source, (gv*)(source + 2), (gv*)moved) == moved + 2);
             Assert.True(moved[0] == first && source[0] == null && Native.Count(first) == 2);
             Assert.True(D.UninitMoveGx(null, (gx*)moved, (gx*)(moved + 2), (gx*)source) == source + 2);
             D.MoveGxRange(null, (gx*)source, (gx*)(source + 2), (gx*)copy);
@@ -38,10 +38,10 @@ namespace Program.Tests
         [Fact]
         public void AllocatorsCheckTheCountAndTakeTheAlignedPathForLargeBlocks()
         {
-            Assert.Throws<OverflowException>(() => D.rib(null, 1ul << 62));
+            Assert.Throws<OverflowException>(() => D.AllocateTexts(null, 1ul << 62));
             Assert.Throws<OverflowException>(() => D.AllocateTr(null, 1ul << 60));
-            Assert.True(D.rib(null, 0) == null);
-            Assert.True(D.rib(null, 1000) != null && D.AllocateUa(null, 2) != null);
+            Assert.True(D.AllocateTexts(null, 0) == null);
+            Assert.True(D.AllocateTexts(null, 1000) != null && D.AllocateUa(null, 2) != null);
         }
 
         [Fact]
@@ -73,7 +73,7 @@ namespace Program.Tests
             byte* map = Native.NewMap(48);
             Native.InsertInt(map, 2, (long)mark);
             Native.InsertInt(map, 1, (long)mark);
-            D.rjw((std.abk*)map);
+            D.DestroyIntMap((std.abk*)map);
             Assert.Equal(6, Native.Count(mark));
 
             byte* holder = (byte*)Native.Block(16), node = (byte*)Native.Block(64);
@@ -92,7 +92,7 @@ namespace Program.Tests
             pair[1] = mark;
             D.DestroyTv(null, (std.tv*)pair);
             pair[1] = mark;
-            D.rmn(null, (std.abo*)pair);
+            D.DestroyIntMapValue(null, (std.abo*)pair);
             void* vector = Vector();
             D.PushBackTi((std.wi*)vector, (ti*)&mark);
             D.ReleaseVd((std.vd*)&vector);

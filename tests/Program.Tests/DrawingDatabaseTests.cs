@@ -16,20 +16,20 @@ namespace Program.Tests
         {
             var text = new Text();
             var wrapper = (CDrawingDatabaseObject*)Wrap<CDrawingText>(text);
-            Assert.False(M.oeh(wrapper) || M.oeg(wrapper) || M.oee(wrapper));
-            Assert.True(M.oef(wrapper));
-            Assert.False(M.oef(wrapper));
-            Assert.True(M.oeh(wrapper) && M.oeg(wrapper));
+            Assert.False(M.SelectDatabaseObject(wrapper) || M.ModifyDatabaseObject(wrapper) || M.DeleteDatabaseObject(wrapper));
+            Assert.True(M.InsertDatabaseObject(wrapper));
+            Assert.False(M.InsertDatabaseObject(wrapper));
+            Assert.True(M.SelectDatabaseObject(wrapper) && M.ModifyDatabaseObject(wrapper));
             Assert.Equal(1, text.Revision);
-            Assert.True(M.oee(wrapper));
-            Assert.False(M.oeh(wrapper));
+            Assert.True(M.DeleteDatabaseObject(wrapper));
+            Assert.False(M.SelectDatabaseObject(wrapper));
 
             var other = new Mark();
             other.Insert();
             void* slot = Native.Block(8);
-            M.oeo((rp*)slot, other);
-            M.oei(wrapper, slot);
-            Assert.True(M.oeg(wrapper));
+            M.InitDatabaseObjectHandle((rp*)slot, other);
+            M.SetDatabaseObject(wrapper, slot);
+            Assert.True(M.ModifyDatabaseObject(wrapper));
             Assert.Equal(1, other.Revision);
         }
 
@@ -38,25 +38,25 @@ namespace Program.Tests
         {
             var host = new AssemblyDrawing(3) { UpToDateStatus = Dynamic.Tekla.Structures.Drawing.DrawingUpToDateStatus.PartsWereModified, ExportDialogOpen = true };
             var drawing = (CDrawingDrawing*)Wrap<CDrawingAssemblyDrawing>(host);
-            Assert.False(M.ohi(drawing));
+            Assert.False(M.CommitDrawingChanges(drawing));
             host.Insert();
-            Assert.True(M.ohi(drawing));
+            Assert.True(M.CommitDrawingChanges(drawing));
             Assert.Equal(1, host.Revision);
-            Assert.False(M.ohj(drawing));
+            Assert.False(M.PlaceDrawingViews(drawing));
             host.Views.Add(new View(1, 1));
-            Assert.True(M.ohj(drawing) && host.ViewsPlaced);
-            M.oif(drawing);
+            Assert.True(M.PlaceDrawingViews(drawing) && host.ViewsPlaced);
+            M.DeleteDrawingViews(drawing);
             Assert.Empty(host.Views);
-            M.ohv(drawing, true);
-            M.ohw(drawing, true);
+            M.SetDrawingIsFrozen(drawing, true);
+            M.SetDrawingIsLocked(drawing, true);
             Assert.True(host.IsFrozen && host.IsLocked);
-            Assert.True(M.oie(drawing) == CTMD.DrawingUpToDateStatus.PartsWereModified && (int)M.oie(drawing) == 2);
-            M.oih(drawing);
+            Assert.True(M.GetDrawingUpToDateStatus(drawing) == CTMD.DrawingUpToDateStatus.PartsWereModified && (int)M.GetDrawingUpToDateStatus(drawing) == 2);
+            M.CloseDrawingExportDialog(drawing);
             Assert.False(host.ExportDialogOpen);
-            Assert.True(M.ohe(drawing));
+            Assert.True(M.DeleteDrawing(drawing));
             Assert.Equal(-1, host.Revision);
-            M.ojd((sc*)M.qaz((CDrawingObject*)drawing)).m_TObject = null;
-            Assert.False(M.ohe(drawing));
+            M.GetDrawingImpl((sc*)M.GetDrawingImplSlot((CDrawingObject*)drawing)).m_TObject = null;
+            Assert.False(M.DeleteDrawing(drawing));
         }
 
         [Fact]
@@ -66,7 +66,7 @@ namespace Program.Tests
             M.InitAssemblyDrawingHandle((gz*)slot, new AssemblyDrawing(77));
             var drawing = Wrap<CDrawingAssemblyDrawing>(new AssemblyDrawing(1));
             Assert.Equal(1, M.GetAssemblyId(drawing));
-            M.InitAssemblyDrawingImplHandle((ha*)M.qaz((CDrawingObject*)drawing), new CDrawingAssemblyDrawingImpl { m_TObject = (AssemblyDrawing)Target(slot) });
+            M.InitAssemblyDrawingImplHandle((ha*)M.GetDrawingImplSlot((CDrawingObject*)drawing), new CDrawingAssemblyDrawingImpl { m_TObject = (AssemblyDrawing)Target(slot) });
             Assert.Equal(77, M.GetAssemblyId(drawing));
         }
 
@@ -84,11 +84,11 @@ namespace Program.Tests
         {
             var handler = new DrawingHandler();
             handler.SetActiveDrawing(null);
-            M.oin();
+            M.UnselectAllDrawingObjects();
             handler.SetActiveDrawing(new AssemblyDrawing(1));
             handler.GetDrawingObjectSelector().SelectObject(new Text());
             handler.GetDrawingObjectSelector().SelectObject(new Mark());
-            M.oin();
+            M.UnselectAllDrawingObjects();
             Assert.Empty(handler.GetDrawingObjectSelector().Selected);
             handler.SetActiveDrawing(null);
         }
@@ -97,20 +97,20 @@ namespace Program.Tests
         public void TypeIdentityAnswersByTheObjectsClassAndItsBases()
         {
             var angle = Wrap<CDrawingAngle3PDimension>(new Angle3PDimension());
-            Identity(angle, M.GetAngle3PDimensionRxClass(), M.Angle3PDimensionIsA(angle), c => (IntPtr)M.Angle3PDimensionQueryX(angle, (CDrawingRxClass*)c), M.oeu(), M.kah);
+            Identity(angle, M.GetAngle3PDimensionRxClass(), M.Angle3PDimensionIsA(angle), c => (IntPtr)M.Angle3PDimensionQueryX(angle, (CDrawingRxClass*)c), M.GetDimensionBaseRxClass(), M.StraightDimensionRxClass);
             var dimension = (CDrawingDimensionBase*)angle;
-            Assert.True(M.oev(dimension) == M.oeu() && M.oew(dimension, M.ext) == angle && M.oew(dimension, M.dqs) == null);
+            Assert.True(M.DimensionBaseIsA(dimension) == M.GetDimensionBaseRxClass() && M.DimensionBaseQueryX(dimension, M.DrawingObjectRxClass) == angle && M.DimensionBaseQueryX(dimension, M.DimensionSetBaseRxClass) == null);
             var drawing = Wrap<CDrawingAssemblyDrawing>(new AssemblyDrawing(1));
-            Identity(drawing, M.GetAssemblyDrawingRxClass(), M.AssemblyDrawingIsA(drawing), c => (IntPtr)M.AssemblyDrawingQueryX(drawing, (CDrawingRxClass*)c), M.ogw(), M.ext);
-            Assert.True(M.ogx((CDrawingDrawing*)drawing) == M.ogw() && M.ody((CDrawingDatabaseObject*)drawing) == M.odx());
-            Assert.True(M.odz((CDrawingDatabaseObject*)drawing, M.iwt) == drawing && M.ogy((CDrawingDrawing*)drawing, M.fsq) == null);
+            Identity(drawing, M.GetAssemblyDrawingRxClass(), M.AssemblyDrawingIsA(drawing), c => (IntPtr)M.AssemblyDrawingQueryX(drawing, (CDrawingRxClass*)c), M.GetDrawingRxClass(), M.DrawingObjectRxClass);
+            Assert.True(M.DrawingIsA((CDrawingDrawing*)drawing) == M.GetDrawingRxClass() && M.DatabaseObjectIsA((CDrawingDatabaseObject*)drawing) == M.GetDatabaseObjectRxClass());
+            Assert.True(M.DatabaseObjectQueryX((CDrawingDatabaseObject*)drawing, M.ObjectRxClass) == drawing && M.DrawingQueryX((CDrawingDrawing*)drawing, M.GADrawingRxClass) == null);
             var element = Wrap<CDrawingContainerElement>(new ContainerElement());
-            Identity(element, M.npl(), M.npm(element), c => (IntPtr)M.npn(element, (CDrawingRxClass*)c), M.ElementBaseRxClass, M.dob);
+            Identity(element, M.npl(), M.npm(element), c => (IntPtr)M.npn(element, (CDrawingRxClass*)c), M.ElementBaseRxClass, M.DatabaseObjectRxClass);
             var view = Wrap<CDrawingContainerView>(new ContainerView(1, 1));
-            Identity(view, M.nri(), M.nrj(view), c => (IntPtr)M.nrk(view, (CDrawingRxClass*)c), M.lxr, M.lak);
+            Identity(view, M.nri(), M.nrj(view), c => (IntPtr)M.nrk(view, (CDrawingRxClass*)c), M.ViewBaseRxClass, M.DrawingViewRxClass);
             var set = (CDrawingDimensionSetBase*)Wrap<CDrawingStraightDimensionSet>(new StraightDimensionSet());
-            Assert.True(M.ofg(set) == M.off() && M.ofh(set, M.off()) == set && M.ofh(set, M.dpq) == null);
-            Assert.True(M.omy() == M.ext && M.omz((CDrawingDrawingObject*)set) == M.ext);
+            Assert.True(M.DimensionSetBaseIsA(set) == M.GetDimensionSetBaseRxClass() && M.DimensionSetBaseQueryX(set, M.GetDimensionSetBaseRxClass()) == set && M.DimensionSetBaseQueryX(set, M.DimensionBaseRxClass) == null);
+            Assert.True(M.GetDrawingObjectRxClass() == M.DrawingObjectRxClass && M.DrawingObjectIsA((CDrawingDrawingObject*)set) == M.DrawingObjectRxClass);
         }
 
         private static void Casts(Func<IntPtr, IntPtr, IntPtr> init, object member, object other)
@@ -148,10 +148,10 @@ namespace Program.Tests
             Casts((t, o) => (IntPtr)M.InitFromRxObject((fy*)t, (CDrawingRxObjectPtr*)o), new ContainerView(1, 1), new View(1, 1));
             Casts((t, o) => (IntPtr)M.InitFromRxObject((fx*)t, (CDrawingRxObjectPtr*)o), new Part(1), new Text());
 
-            void* target = Native.Block(8), frame = M.NewDrawingObject(new Frame()), rxClass = M.hwc;
+            void* target = Native.Block(8), frame = M.NewDrawingObject(new Frame()), rxClass = M.MarkRxClass;
             Assert.True(*(void**)M.InitFromRxObject((cz*)target, (CDrawingRxObjectPtr*)&frame) == frame);
             Assert.True(*(void**)M.InitFromRxObject((cz*)target, (CDrawingRxObjectPtr*)&rxClass) == null);
-            Assert.True(*(void**)M.InitFromRxObject((cx*)target, (CDrawingRxObjectPtr*)&rxClass) == M.hwc && ((void**)M.hwc)[2] == M.hyo);
+            Assert.True(*(void**)M.InitFromRxObject((cx*)target, (CDrawingRxObjectPtr*)&rxClass) == M.MarkRxClass && ((void**)M.MarkRxClass)[2] == M.MarkBaseRxClass);
             Assert.True(*(void**)M.InitFromRxObject((cx*)target, (CDrawingRxObjectPtr*)&frame) == null);
         }
 
@@ -214,26 +214,26 @@ namespace Program.Tests
             void* parts = Vector(), views = Vector(), bases = Vector();
             M.ntm((std.pa*)parts, (fx*)&part);
             M.ntm((std.pa*)parts, (fx*)&part);
-            M.oiy((std.rz*)views, (gw*)&view);
+            M.PushBack((std.rz*)views, (gw*)&view);
             M.ntv((std.oz*)bases, (dd*)&view);
             Assert.Equal((3L, 3L), (Native.Count(part), Native.Count(view)));
             void** copy = (void**)Native.Block(16), moved = (void**)Native.Block(16);
-            M.nyo((std.pa*)parts, *(fx**)parts, ((fx**)parts)[1], (fx*)copy, default);
-            Assert.True(M.nxr(null, (fx*)copy, (fx*)(copy + 2), (fx*)moved) == moved + 2 && copy[0] == null && moved[1] == part);
+            M.MoveOrCopyRange((std.pa*)parts, *(fx**)parts, ((fx**)parts)[1], (fx*)copy, default);
+            Assert.True(M.MoveRange(null, (fx*)copy, (fx*)(copy + 2), (fx*)moved) == moved + 2 && copy[0] == null && moved[1] == part);
             Assert.Equal(5, Native.Count(part));
             M.ntp((std.pa*)parts);
-            M.ojb((std.rz*)views);
+            M.Tidy((std.rz*)views);
             M.nty((std.oz*)bases);
             Assert.Equal((3L, 1L), (Native.Count(part), Native.Count(view)));
 
             int* numbers = stackalloc int[] { 7, 8, 9 };
             int* ints = (int*)Native.Block(12);
-            Assert.True(M.nyj(null, numbers, numbers + 3, ints) == ints + 3 && ints[2] == 9);
+            Assert.True(M.UninitializedMove(null, numbers, numbers + 3, ints) == ints + 3 && ints[2] == 9);
             void* strings = Vector();
             byte* text = (byte*)M.AppendSlot(strings, 32);
             Native.WriteString(text, "a text longer than fifteen");
             byte* target = (byte*)Native.Block(32);
-            M.nyg(null, (std.cy*)text, (std.cy*)(text + 32), (std.cy*)target);
+            M.UninitializedMove(null, (std.cy*)text, (std.cy*)(text + 32), (std.cy*)target);
             Assert.Equal(("", "a text longer than fifteen"), (Native.ReadString(text), Native.ReadString(target)));
             M.Tidy((std.hz*)strings);
             Assert.True(*(void**)strings == null);
@@ -248,14 +248,14 @@ namespace Program.Tests
             Native.WriteString(info + 8, "a container longer than fifteen");
             M.StoreValue(info + 40, &view);
             *(double*)(info + 64) = 2.5;
-            M.ocm(null, (ContainerViewInfo*)copy, (ContainerViewInfo*)info);
+            M.ConstructInPlace(null, (ContainerViewInfo*)copy, (ContainerViewInfo*)info);
             Assert.Equal(("a container longer than fifteen", 2.5), (Native.ReadString(copy + 8), *(double*)(copy + 64)));
             Assert.True(**(void***)(copy + 40) == view && *(void**)(copy + 40) != *(void**)(info + 40));
             Assert.Equal((2L, 3L), (Native.Count(container), Native.Count(view)));
-            M.nxi(null, (ContainerViewInfo*)copy, (ContainerViewInfo*)(copy + 176), (ContainerViewInfo*)moved);
+            M.MoveRange(null, (ContainerViewInfo*)copy, (ContainerViewInfo*)(copy + 176), (ContainerViewInfo*)moved);
             Assert.True(*(void**)copy == null && *(void**)(copy + 40) == null && *(void**)moved == container);
-            M.nzm(null, (ContainerViewInfo*)moved);
-            M.oae((ContainerViewInfo*)copy, 0);
+            M.Destroy(null, (ContainerViewInfo*)moved);
+            M.ScalarDestruct((ContainerViewInfo*)copy, 0);
             Assert.Equal((1L, 2L), (Native.Count(container), Native.Count(view)));
         }
 
@@ -263,9 +263,9 @@ namespace Program.Tests
         public void DurationsConvertToTicks()
         {
             long seconds = 3, milliseconds = 7, ticks;
-            M.okv((std.chrono.hu*)&ticks, (std.chrono.hx*)&seconds);
-            Assert.Equal(30_000_000, M.okq((std.chrono.hu*)&ticks));
-            M.oln((std.chrono.hu*)&ticks, (std.chrono.kh*)&milliseconds);
+            M.SecondsToTicks((std.chrono.hu*)&ticks, (std.chrono.hx*)&seconds);
+            Assert.Equal(30_000_000, M.GetTicksCount((std.chrono.hu*)&ticks));
+            M.MillisecondsToTicks((std.chrono.hu*)&ticks, (std.chrono.kh*)&milliseconds);
             Assert.Equal(70_000, ticks);
         }
     }

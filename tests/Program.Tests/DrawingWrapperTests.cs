@@ -97,7 +97,7 @@ namespace Program.Tests
             Assert.True(host.Attributes.Placing.Placing == DimensionSetBaseAttributes.Placings.Free && (int)host.Attributes.Placing.Placing == 0);
             Assert.Equal(1, host.Revision);
             Assert.Equal(12.5, Module1.GetStraightDimensionSetDistance(set));
-            Module1.GetStraightDimensionSetImpl((yy*)Module1.qaz((CDrawingObject*)set)).m_TObject = null;
+            Module1.GetStraightDimensionSetImpl((yy*)Module1.GetDrawingImplSlot((CDrawingObject*)set)).m_TObject = null;
             Assert.Equal(0, Module1.GetStraightDimensionSetDistance(set));
         }
 
@@ -129,7 +129,7 @@ namespace Program.Tests
             Module1.SetViewPartOutline(view);
             Assert.Equal((true, false, true, true), (host.ViewTags, host.CutParts, host.FixedPlacing, host.PartOutline));
             Module1.FitViewFrame(view);
-            Assert.Equal((30.0, 40.0), (D.rrw((CDrawingViewBase*)view), D.rrx((CDrawingViewBase*)view)));
+            Assert.Equal((30.0, 40.0), (D.GetViewWidth((CDrawingViewBase*)view), D.GetViewHeight((CDrawingViewBase*)view)));
             Assert.Equal(20, Module1.GetViewScale(view));
             Module1.SetViewScale(view, 50);
             Assert.Equal(50, host.Scale);
@@ -139,7 +139,7 @@ namespace Program.Tests
             Assert.Equal((0, 0), (host.Texts.Count, host.Parts.Count));
 
             var other = new View(1, 1) { Scale = 5 };
-            Module1.CreateViewImplHandle((aad*)Module1.qaz((CDrawingObject*)view), new CDrawingViewImpl { m_TObject = other });
+            Module1.CreateViewImplHandle((aad*)Module1.GetDrawingImplSlot((CDrawingObject*)view), new CDrawingViewImpl { m_TObject = other });
             Assert.Equal(5, Module1.GetViewScale(view));
         }
 
@@ -152,8 +152,8 @@ namespace Program.Tests
             void* slot = Native.Block(8);
             Module1.CreateViewBaseHandle((dh*)slot, host);
             var view = Wrap<CDrawingViewBase>(Module1.GetContainerView((pj*)slot));
-            Assert.Equal((70.0, 30.0), (D.rrw(view), D.rrx(view)));
-            D.rrz(view);
+            Assert.Equal((70.0, 30.0), (D.GetViewWidth(view), D.GetViewHeight(view)));
+            D.ClearViewLineAndText(view);
             Assert.Equal((0, 0), (host.Lines.Count, host.Texts.Count));
         }
 
@@ -169,21 +169,21 @@ namespace Program.Tests
         public void TypeIdentityAnswersByTheObjectsClassAndItsBases()
         {
             var level = Wrap<CDrawingLevelMark>(new LevelMark());
-            Identity(level, D.LevelMarkDesc(), D.LevelMarkIsA(level), c => (IntPtr)D.LevelMarkQueryX(level, (CDrawingRxClass*)c), Module1.ext, Module1.hyo);
+            Identity(level, D.LevelMarkDesc(), D.LevelMarkIsA(level), c => (IntPtr)D.LevelMarkQueryX(level, (CDrawingRxClass*)c), Module1.DrawingObjectRxClass, Module1.MarkBaseRxClass);
             var mark = Wrap<CDrawingMark>(new Mark());
-            Identity(mark, D.MarkDesc(), D.MarkIsA(mark), c => (IntPtr)D.MarkQueryX(mark, (CDrawingRxClass*)c), Module1.hyo, Module1.ibm);
+            Identity(mark, D.MarkDesc(), D.MarkIsA(mark), c => (IntPtr)D.MarkQueryX(mark, (CDrawingRxClass*)c), Module1.MarkBaseRxClass, Module1.MarkSetRxClass);
             var set = Wrap<CDrawingMarkSet>(new MarkSet(1));
-            Identity(set, D.MarkSetDesc(), D.MarkSetIsA(set), c => (IntPtr)D.MarkSetQueryX(set, (CDrawingRxClass*)c), Module1.dob, Module1.hwc);
+            Identity(set, D.MarkSetDesc(), D.MarkSetIsA(set), c => (IntPtr)D.MarkSetQueryX(set, (CDrawingRxClass*)c), Module1.DatabaseObjectRxClass, Module1.MarkRxClass);
             Assert.True(D.MarkBaseIsA((CDrawingMarkBase*)set) == D.MarkBaseDesc());
             Assert.True(D.MarkBaseQueryX((CDrawingMarkBase*)set, D.MarkBaseDesc()) == set);
             var view = Wrap<CDrawingView>(new View(1, 1));
-            Identity(view, Module1.ViewDesc(), Module1.ViewIsA(view), c => (IntPtr)Module1.ViewQueryX(view, (CDrawingRxClass*)c), D.rrl(), Module1.czh);
-            Assert.True(D.rrm((CDrawingViewBase*)view) == D.rrl() && D.rrn((CDrawingViewBase*)view, Module1.klk) == null);
+            Identity(view, Module1.ViewDesc(), Module1.ViewIsA(view), c => (IntPtr)Module1.ViewQueryX(view, (CDrawingRxClass*)c), D.ViewBaseDesc(), Module1.ContainerViewRxClass);
+            Assert.True(D.ViewBaseIsA((CDrawingViewBase*)view) == D.ViewBaseDesc() && D.ViewBaseQueryX((CDrawingViewBase*)view, Module1.TextRxClass) == null);
             var text = Wrap<CDrawingText>(new Text());
-            Identity(text, Module1.TextDesc(), Module1.TextIsA(text), c => (IntPtr)Module1.TextQueryX(text, (CDrawingRxClass*)c), Module1.iwt, Module1.lxr);
+            Identity(text, Module1.TextDesc(), Module1.TextIsA(text), c => (IntPtr)Module1.TextQueryX(text, (CDrawingRxClass*)c), Module1.ObjectRxClass, Module1.ViewBaseRxClass);
             var dimensions = Wrap<CDrawingStraightDimensionSet>(new StraightDimensionSet());
             Identity(dimensions, Module1.StraightDimensionSetDesc(), Module1.StraightDimensionSetIsA(dimensions),
-                c => (IntPtr)Module1.StraightDimensionSetQueryX(dimensions, (CDrawingRxClass*)c), Module1.dqs, Module1.dpq);
+                c => (IntPtr)Module1.StraightDimensionSetQueryX(dimensions, (CDrawingRxClass*)c), Module1.DimensionSetBaseRxClass, Module1.DimensionBaseRxClass);
         }
 
         [Fact]
@@ -198,8 +198,8 @@ namespace Program.Tests
             Assert.True(D.GetLevelMark(D.CastToLevelMark((wa*)target, (CDrawingRxObjectPtr*)&level)) == level);
             Assert.True(*(void**)D.CastToVz((vz*)target, (CDrawingRxObjectPtr*)&radius) == radius);
             Assert.True(*(void**)D.CastToVz((vz*)target, (CDrawingRxObjectPtr*)&text) == null);
-            Assert.True(*(void**)D.mvc((gu*)target, (CDrawingBaseObjectPtr*)&set) == set);
-            Assert.True(*(void**)D.mvc((gu*)target, (CDrawingBaseObjectPtr*)&level) == null);
+            Assert.True(*(void**)D.CastToMarkBase((gu*)target, (CDrawingBaseObjectPtr*)&set) == set);
+            Assert.True(*(void**)D.CastToMarkBase((gu*)target, (CDrawingBaseObjectPtr*)&level) == null);
             Assert.Equal(3, Native.Count(set));
         }
 
@@ -218,19 +218,19 @@ namespace Program.Tests
             void* marks = Vector(), dwgObjects = Vector();
             D.PushBackTi((std.wi*)marks, (ti*)&mark);
             D.PushBackTi((std.wi*)marks, (ti*)&mark);
-            D.rse((std.aby*)dwgObjects, (sl*)&mark);
+            D.PushBackDwgObject((std.aby*)dwgObjects, (sl*)&mark);
             Assert.Equal(4, Native.Count(mark));
             Assert.True(D.GetMarkFromTi(D.GetFirstTi((std.wi*)marks)) == mark);
             D.ClearWi((std.wi*)marks);
-            D.rsh((std.aby*)dwgObjects);
+            D.ClearDwgObjects((std.aby*)dwgObjects);
             Assert.Equal((0L, 0L, 1L), (Size(marks, 8), Size(dwgObjects, 8), Native.Count(mark)));
 
             void* segments = Vector();
             double* segment = stackalloc double[] { 1, 2, 3, 4 };
-            D.rsj((std.zv*)segments, (CGEO.CGeoLineSeg2d*)segment);
-            D.rsj((std.zv*)segments, (CGEO.CGeoLineSeg2d*)segment);
+            D.PushBackLineSeg((std.zv*)segments, (CGEO.CGeoLineSeg2d*)segment);
+            D.PushBackLineSeg((std.zv*)segments, (CGEO.CGeoLineSeg2d*)segment);
             Assert.Equal(4.0, (*(double**)segments)[7]);
-            D.rsm((std.zv*)segments);
+            D.ClearLineSegs((std.zv*)segments);
             Assert.Equal(0, Size(segments, 32));
         }
     }

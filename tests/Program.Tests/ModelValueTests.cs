@@ -117,19 +117,19 @@ namespace Program.Tests
             void* polygonWeld = Module1.NewModelObject(new PolygonWeld());
             void* offset = Module1.NewModelObject(new Offset());
             Assert.True(Module1.QueryPolyBeamRxObject((CModelPolyBeam*)polyBeam, Module1.RxClassDescriptor) == polyBeam);
-            Assert.True(Module1.GetRxObject((CModelPart*)polyBeam, Module1.fcs) == polyBeam);
+            Assert.True(Module1.GetRxObject((CModelPart*)polyBeam, Module1.ModelObjectRxClass) == polyBeam);
             Assert.True(Module1.CreateLogicalWeldObject((CModelLogicalWeld*)logicalWeld, Module1.BaseWeldRxClass) == logicalWeld);
-            Assert.True(Module1.QueryPolygonWeldRxObject((CModelPolygonWeld*)polygonWeld, Module1.exf) == null);
-            Assert.True(Module1.CreateOffsetObject((CModelOffset*)offset, Module1.fep) == offset);
-            Assert.True(Module1.CreateModelObject((CModelObject*)offset, Module1.fcs) == null);
+            Assert.True(Module1.QueryPolygonWeldRxObject((CModelPolygonWeld*)polygonWeld, Module1.LogicalWeldRxClass) == null);
+            Assert.True(Module1.CreateOffsetObject((CModelOffset*)offset, Module1.OffsetRxClass) == offset);
+            Assert.True(Module1.CreateModelObject((CModelObject*)offset, Module1.ModelObjectRxClass) == null);
             Assert.True(Module1.GetPolyBeamRxClass((CModelPolyBeam*)polyBeam) == Module1.PolyBeamClassDescriptor);
-            Assert.True(Module1.GetOffsetRxClassFromOffset((CModelOffset*)offset) == Module1.fep);
+            Assert.True(Module1.GetOffsetRxClassFromOffset((CModelOffset*)offset) == Module1.OffsetRxClass);
 
-            Assert.True(Module1.IsDerivedFrom(Module1.BeamRxClass, Module1.fcs));
-            Assert.False(Module1.IsDerivedFrom(Module1.fcs, Module1.BeamRxClass));
+            Assert.True(Module1.IsDerivedFrom(Module1.BeamRxClass, Module1.ModelObjectRxClass));
+            Assert.False(Module1.IsDerivedFrom(Module1.ModelObjectRxClass, Module1.BeamRxClass));
             Assert.True(Module1.QueryHudRxObject(Module1.BeamRxClass, Module1.HudClassDescriptor) == Module1.BeamRxClass);
             Assert.True(Module1.GetHudRxClass(Module1.BeamRxClass) == Module1.HudClassDescriptor);
-            var made = (CModelRxClass*)Module1.CreateRxClass(Module1.HudClassDescriptor, Module1.fcs);
+            var made = (CModelRxClass*)Module1.CreateRxClass(Module1.HudClassDescriptor, Module1.ModelObjectRxClass);
             Assert.True(Module1.DeleteRxClass(made, 0) == made);
             Module1.DeleteRxClass(made, 1);
         }

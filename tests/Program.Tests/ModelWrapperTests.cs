@@ -107,7 +107,7 @@ namespace Program.Tests
             Assert.True(Module1.BoltCircleQueryX((CModelBoltCircle*)circle, Module1.BoltArrayRxClass) == null);
             Assert.True(Module1.ComponentQueryX((CModelComponent*)component, Module1.BaseComponentRxClass) == component);
             Assert.True(Module1.ChamferQueryX((CModelChamfer*)chamfer, Module1.ChamferRxClass) == chamfer);
-            Assert.True(Module1.ChamferQueryX((CModelChamfer*)chamfer, Module1.fcs) == null);
+            Assert.True(Module1.ChamferQueryX((CModelChamfer*)chamfer, Module1.ModelObjectRxClass) == null);
         }
 
         [Fact]
@@ -253,10 +253,10 @@ namespace Program.Tests
             void* plate = Module1.NewModelObject(new ContourPlate());
             void* point = Module1.NewModelObject(new ContourPoint());
             void* cut = Module1.NewModelObject(new CutPlane());
-            Assert.True(Module1.GetContourPlateClass((CModelContourPlate*)plate) == Module1.cuk);
+            Assert.True(Module1.GetContourPlateClass((CModelContourPlate*)plate) == Module1.ContourPlateRxClass);
             Assert.True(Module1.GetContourPlateRxObject((CModelContourPlate*)plate, Module1.RxClassDescriptor) == plate);
-            Assert.True(Module1.GetContourPointRxObject((CModelContourPoint*)point, Module1.cvz) == point);
-            Assert.True(Module1.GetContourPointRxObject((CModelContourPoint*)point, Module1.fcs) == null);
+            Assert.True(Module1.GetContourPointRxObject((CModelContourPoint*)point, Module1.ContourPointRxClass) == point);
+            Assert.True(Module1.GetContourPointRxObject((CModelContourPoint*)point, Module1.ModelObjectRxClass) == null);
             Assert.True(Module1.GetCutPlaneRxObject((CModelCutPlane*)cut, Module1.BooleanRxClass) == cut);
             Assert.True(Module1.GetCutPlaneRxObject((CModelCutPlane*)cut, Module1.BooleanPartRxClass) == null);
         }

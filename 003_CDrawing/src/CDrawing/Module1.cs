@@ -9,7 +9,7 @@ namespace CDrawing
 
         internal static std.tr* UninitMoveTr(std.tq* self, std.tr* _First, std.tr* _Last, std.tr* _Dest)
         {
-            std.tr* result = (std.tr*)ConstructRange(_First, _Last, _Dest, 40, &pmq);
+            std.tr* result = (std.tr*)ConstructRange(_First, _Last, _Dest, 40, &MoveStringReferencePair);
             return result;
         }
 
@@ -106,7 +106,7 @@ namespace CDrawing
         {
             if (*(long*)self != default)
             {
-                fwk((void*)*(long*)self);
+                DestroyReferenceVector((void*)*(long*)self);
             }
         }
 
@@ -118,7 +118,7 @@ namespace CDrawing
 
         internal static void UninitCopyTr(std.tq* self, std.tr* _First, std.tr* _Last, std.tr* _Dest, std.cl tag)
         {
-            ConstructRange(_First, _Last, _Dest, 40, &tgj);
+            ConstructRange(_First, _Last, _Dest, 40, &CopyStringReferencePair);
         }
 
         internal static ulong MaxSizeTu(std.tu* allocator)
@@ -311,7 +311,7 @@ namespace CDrawing
 
         internal static void DestroyTr(std.tu* allocator, std.tr* _Ptr)
         {
-            pjf(_Ptr);
+            DestroyStringReferencePair(_Ptr);
         }
 
         internal static void ConstructUaPointer(std.ua** _Obj, std.ua** value)
@@ -391,7 +391,7 @@ namespace CDrawing
 
         internal static void* ScalarDeletingDestructorTr(std.tr* self, uint flags)
         {
-            pjf(self);
+            DestroyStringReferencePair(self);
             if ((flags & 1u) != 0u)
             {
                 delete((void*)self, 40UL);
@@ -659,7 +659,7 @@ namespace CDrawing
 
         internal static void DestroyTv(std.uh* allocator, std.tv* _Ptr)
         {
-            pmo(_Ptr, 0u);
+            DestroyIntReferencePair(_Ptr, 0u);
         }
 
         internal static std.tr* MoveTr(std.tr* _Arg)
@@ -670,7 +670,7 @@ namespace CDrawing
 
         internal static void ConstructTrCopy(std.tu* allocator, std.tr* _Ptr, std.tr* source)
         {
-            tgj(_Ptr, source);
+            CopyStringReferencePair(_Ptr, source);
         }
 
         internal static std.tr* ForwardTrArg(std.tr* _Arg)
@@ -681,7 +681,7 @@ namespace CDrawing
 
         internal static void ConstructTrMove(std.tu* allocator, std.tr* _Ptr, std.tr* source)
         {
-            pmq(_Ptr, source);
+            MoveStringReferencePair(_Ptr, source);
         }
 
         internal static std.ua* ExchangeUaPointer(std.ua** _Val, void** _New_val)
@@ -783,7 +783,7 @@ namespace CDrawing
 
         internal static void* ScalarDeletingDestructorDrawingHandler(global::CTMD.CDrawingHandler* self, uint flags)
         {
-            ove(self);
+            Destruct(self);
             if ((flags & 1u) != 0u)
             {
                 delete((void*)self, 8UL);
@@ -794,14 +794,14 @@ namespace CDrawing
 
         internal static void InitializeModules()
         {
-            qwe(); oqt(); npo(); opk(); qaj(); pqe(); qjx(); qkj(); mkv(); qqn(); ofi(); prm(); puv(); 
-            ptb(); pyp(); qbm(); qna(); oex(); nrl(); qxz(); rro(); onb(); osn(); qmk(); muh(); ogz(); 
-            oea(); qav(); ooh(); opy();
+            InitTextRxClass(); InitFrameRxClass(); InitContainerElementRxClass(); InitElementBaseRxClass(); InitMultiDrawingRxClass(); InitLevelMarkRxClass(); InitSectionMarkRxClass(); InitSectionMarkBaseRxClass(); InitAngle3PDimensionRxClass(); InitStraightDimensionSetRxClass(); InitDimensionSetBaseRxClass(); InitMarkRxClass(); InitMarkSetRxClass(); 
+            InitMarkBaseRxClass(); InitDrawingModelObjectRxClass(); InitRadiusDimensionRxClass(); InitStraightDimensionRxClass(); InitDimensionBaseRxClass(); InitContainerViewRxClass(); InitDrawingViewRxClass(); InitViewBaseRxClass(); InitDrawingObjectRxClass(); InitGADrawingRxClass(); InitSinglePartDrawingRxClass(); InitAssemblyDrawingRxClass(); InitDrawingRxClass(); 
+            InitDatabaseObjectRxClass(); InitObjectRxClass(); InitDwgObjectRxClass(); InitEmbeddedObjectBaseRxClass();
         }
 
         internal static global::CTMD.CDrawingHandler* GetDrawingHandler()
         {
-            global::CTMD.CDrawingHandler* result = hqv;
+            global::CTMD.CDrawingHandler* result = DrawingHandlerInstance;
             return result;
         }
 
@@ -809,7 +809,7 @@ namespace CDrawing
         {
             *(long*)self = default;
             global::CTMD.CDrawingRxObject* rxObject = *(global::CTMD.CDrawingRxObject**)pObject;
-            CastInto(self, rxObject, ibm);
+            CastInto(self, rxObject, MarkSetRxClass);
             return self;
         }
 
@@ -817,7 +817,7 @@ namespace CDrawing
         {
             *(long*)self = default;
             global::CTMD.CDrawingRxObject* rxObject = *(global::CTMD.CDrawingRxObject**)pObject;
-            CastInto(self, rxObject, huh);
+            CastInto(self, rxObject, LevelMarkRxClass);
             return self;
         }
 
@@ -825,7 +825,7 @@ namespace CDrawing
         {
             *(long*)self = default;
             global::CTMD.CDrawingRxObject* rxObject = *(global::CTMD.CDrawingRxObject**)pObject;
-            CastInto(self, rxObject, iyb);
+            CastInto(self, rxObject, RadiusDimensionRxClass);
             return self;
         }
 
@@ -841,19 +841,19 @@ namespace CDrawing
 
         internal static global::CTMD.CDrawingRxClass* LevelMarkDesc()
         {
-            global::CTMD.CDrawingRxClass* result = huh;
+            global::CTMD.CDrawingRxClass* result = LevelMarkRxClass;
             return result;
         }
 
         internal static global::CTMD.CDrawingRxClass* LevelMarkIsA(global::CTMD.CDrawingLevelMark* self)
         {
-            global::CTMD.CDrawingRxClass* result = huh;
+            global::CTMD.CDrawingRxClass* result = LevelMarkRxClass;
             return result;
         }
 
         internal static global::CTMD.CDrawingRxObject* LevelMarkQueryX(global::CTMD.CDrawingLevelMark* self, global::CTMD.CDrawingRxClass* protocolClass)
         {
-            global::CTMD.CDrawingRxObject* result = ona((global::CTMD.CDrawingDrawingObject*)self, protocolClass);
+            global::CTMD.CDrawingRxObject* result = DrawingObjectQueryX((global::CTMD.CDrawingDrawingObject*)self, protocolClass);
             return result;
         }
 
@@ -884,13 +884,13 @@ namespace CDrawing
 
         internal static global::CTMD.CDrawingRxClass* MarkDesc()
         {
-            global::CTMD.CDrawingRxClass* result = hwc;
+            global::CTMD.CDrawingRxClass* result = MarkRxClass;
             return result;
         }
 
         internal static global::CTMD.CDrawingRxClass* MarkIsA(global::CTMD.CDrawingMark* self)
         {
-            global::CTMD.CDrawingRxClass* result = hwc;
+            global::CTMD.CDrawingRxClass* result = MarkRxClass;
             return result;
         }
 
@@ -912,25 +912,25 @@ namespace CDrawing
             minorVersion = minorSource.Minor;
             if (21 == majorVersion && 0 == minorVersion)
             {
-                modelObjectId = ((global::Dynamic.Tekla.Structures.Drawing.MarkBase)global::CDrawing.Module1.GetMarkImpl((we*)qaz((global::CTMD.CDrawingObject*)self)).m_TObject).GetModelObjId();
-                if (global::DrawingObjectHandler.EnumMarkType.MarkTypeOnline == pth((global::CTMD.CDrawingMarkBase*)self, modelObjectId))
+                modelObjectId = ((global::Dynamic.Tekla.Structures.Drawing.MarkBase)global::CDrawing.Module1.GetMarkImpl((we*)GetDrawingImplSlot((global::CTMD.CDrawingObject*)self)).m_TObject).GetModelObjId();
+                if (global::DrawingObjectHandler.EnumMarkType.MarkTypeOnline == GetMarkType((global::CTMD.CDrawingMarkBase*)self, modelObjectId))
                 {
                     result = false;
                     return result;
                 }
             }
-            result = global::CDrawing.Module1.GetMarkImpl((we*)qaz((global::CTMD.CDrawingObject*)self)).m_TObject.Modify();
+            result = global::CDrawing.Module1.GetMarkImpl((we*)GetDrawingImplSlot((global::CTMD.CDrawingObject*)self)).m_TObject.Modify();
             return result;
         }
 
         internal static void ClearMarkContext(global::CTMD.CDrawingMark* self)
         {
-            ((global::Dynamic.Tekla.Structures.Drawing.Mark)global::CDrawing.Module1.GetMarkImpl((we*)qaz((global::CTMD.CDrawingObject*)self)).m_TObject).ClearContext();
+            ((global::Dynamic.Tekla.Structures.Drawing.Mark)global::CDrawing.Module1.GetMarkImpl((we*)GetDrawingImplSlot((global::CTMD.CDrawingObject*)self)).m_TObject).ClearContext();
         }
 
         internal static void SetMarkArrowheadType(global::CTMD.CDrawingMark* self, global::DrawingObjectHandler.EnumArrowheadTypes eArrowheadType)
         {
-            ((global::Dynamic.Tekla.Structures.Drawing.Mark)global::CDrawing.Module1.GetMarkImpl((we*)qaz((global::CTMD.CDrawingObject*)self)).m_TObject).SetArrowHeadType((int)eArrowheadType);
+            ((global::Dynamic.Tekla.Structures.Drawing.Mark)global::CDrawing.Module1.GetMarkImpl((we*)GetDrawingImplSlot((global::CTMD.CDrawingObject*)self)).m_TObject).SetArrowHeadType((int)eArrowheadType);
         }
 
         [global::System.Security.SecuritySafeCritical()]
@@ -980,83 +980,83 @@ namespace CDrawing
 
         internal static global::CTMD.CDrawingRxClass* MarkBaseDesc()
         {
-            global::CTMD.CDrawingRxClass* result = hyo;
+            global::CTMD.CDrawingRxClass* result = MarkBaseRxClass;
             return result;
         }
 
         internal static global::CTMD.CDrawingRxClass* MarkBaseIsA(global::CTMD.CDrawingMarkBase* self)
         {
-            global::CTMD.CDrawingRxClass* result = hyo;
+            global::CTMD.CDrawingRxClass* result = MarkBaseRxClass;
             return result;
         }
 
         internal static global::CTMD.CDrawingRxObject* MarkBaseQueryX(global::CTMD.CDrawingMarkBase* self, global::CTMD.CDrawingRxClass* protocolClass)
         {
-            global::CTMD.CDrawingRxObject* result = ona((global::CTMD.CDrawingDrawingObject*)self, protocolClass);
+            global::CTMD.CDrawingRxObject* result = DrawingObjectQueryX((global::CTMD.CDrawingDrawingObject*)self, protocolClass);
             return result;
         }
 
         internal static int GetMarkModelObjectId(global::CTMD.CDrawingMarkBase* self)
         {
-            int result = ((global::Dynamic.Tekla.Structures.Drawing.MarkBase)global::CDrawing.Module1.GetMarkBaseImpl((wg*)qaz((global::CTMD.CDrawingObject*)self)).m_TObject).GetModelObjId();
+            int result = ((global::Dynamic.Tekla.Structures.Drawing.MarkBase)global::CDrawing.Module1.GetMarkBaseImpl((wg*)GetDrawingImplSlot((global::CTMD.CDrawingObject*)self)).m_TObject).GetModelObjId();
             return result;
         }
 
         internal static void SetMarkFixedPlacing(global::CTMD.CDrawingMarkBase* self, [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool bFixed)
         {
-            ((global::Dynamic.Tekla.Structures.Drawing.MarkBase)global::CDrawing.Module1.GetMarkBaseImpl((wg*)qaz((global::CTMD.CDrawingObject*)self)).m_TObject).SetFixedPlacing(bFixed);
+            ((global::Dynamic.Tekla.Structures.Drawing.MarkBase)global::CDrawing.Module1.GetMarkBaseImpl((wg*)GetDrawingImplSlot((global::CTMD.CDrawingObject*)self)).m_TObject).SetFixedPlacing(bFixed);
         }
 
         internal static void SetMarkPlacingType(global::CTMD.CDrawingMarkBase* self, global::DrawingObjectHandler.EnumPlacingType ePlacingType)
         {
-            ((global::Dynamic.Tekla.Structures.Drawing.MarkBase)global::CDrawing.Module1.GetMarkBaseImpl((wg*)qaz((global::CTMD.CDrawingObject*)self)).m_TObject).SetPlacingType((int)ePlacingType);
+            ((global::Dynamic.Tekla.Structures.Drawing.MarkBase)global::CDrawing.Module1.GetMarkBaseImpl((wg*)GetDrawingImplSlot((global::CTMD.CDrawingObject*)self)).m_TObject).SetPlacingType((int)ePlacingType);
         }
 
         internal static void SetMarkPreferredPlacingType(global::CTMD.CDrawingMarkBase* self, global::DrawingObjectHandler.EnumPreferredPlacingType eType)
         {
-            ((global::Dynamic.Tekla.Structures.Drawing.MarkBase)global::CDrawing.Module1.GetMarkBaseImpl((wg*)qaz((global::CTMD.CDrawingObject*)self)).m_TObject).SetPreferredPlacingType((int)eType);
+            ((global::Dynamic.Tekla.Structures.Drawing.MarkBase)global::CDrawing.Module1.GetMarkBaseImpl((wg*)GetDrawingImplSlot((global::CTMD.CDrawingObject*)self)).m_TObject).SetPreferredPlacingType((int)eType);
         }
 
         internal static global::CGEO.CGeoPoint2d* GetMarkPosition(global::CTMD.CDrawingMarkBase* self, global::CGEO.CGeoPoint2d* point)
         {
             global::Dynamic.Tekla.Structures.Geometry3d.Point position = default;
             position = new global::Dynamic.Tekla.Structures.Geometry3d.Point(0, 0, 0);
-            ((global::Dynamic.Tekla.Structures.Drawing.MarkBase)global::CDrawing.Module1.GetMarkBaseImpl((wg*)qaz((global::CTMD.CDrawingObject*)self)).m_TObject).GetMarkPositon(ref position);
+            ((global::Dynamic.Tekla.Structures.Drawing.MarkBase)global::CDrawing.Module1.GetMarkBaseImpl((wg*)GetDrawingImplSlot((global::CTMD.CDrawingObject*)self)).m_TObject).GetMarkPositon(ref position);
             global::CGEO.CGeoPoint2d* result;
             double x;
             double y = position.Y;
             x = position.X;
-            sal(point, x, y);
+            InitPoint2d(point, x, y);
             result = point;
             return result;
         }
 
         internal static global::DrawingObjectHandler.EnumPreferredPlacingType GetMarkPreferredPlacingType(global::CTMD.CDrawingMarkBase* self)
         {
-            global::DrawingObjectHandler.EnumPreferredPlacingType result = (global::DrawingObjectHandler.EnumPreferredPlacingType)((global::Dynamic.Tekla.Structures.Drawing.MarkBase)global::CDrawing.Module1.GetMarkBaseImpl((wg*)qaz((global::CTMD.CDrawingObject*)self)).m_TObject).GetPreferredPlacingType();
+            global::DrawingObjectHandler.EnumPreferredPlacingType result = (global::DrawingObjectHandler.EnumPreferredPlacingType)((global::Dynamic.Tekla.Structures.Drawing.MarkBase)global::CDrawing.Module1.GetMarkBaseImpl((wg*)GetDrawingImplSlot((global::CTMD.CDrawingObject*)self)).m_TObject).GetPreferredPlacingType();
             return result;
         }
 
         internal static global::DrawingObjectHandler.EnumFrameTypes GetMarkFrameType(global::CTMD.CDrawingMarkBase* self)
         {
-            global::DrawingObjectHandler.EnumFrameTypes result = (global::DrawingObjectHandler.EnumFrameTypes)((global::Dynamic.Tekla.Structures.Drawing.MarkBase)global::CDrawing.Module1.GetMarkBaseImpl((wg*)qaz((global::CTMD.CDrawingObject*)self)).m_TObject).GetFrameType();
+            global::DrawingObjectHandler.EnumFrameTypes result = (global::DrawingObjectHandler.EnumFrameTypes)((global::Dynamic.Tekla.Structures.Drawing.MarkBase)global::CDrawing.Module1.GetMarkBaseImpl((wg*)GetDrawingImplSlot((global::CTMD.CDrawingObject*)self)).m_TObject).GetFrameType();
             return result;
         }
 
         internal static global::DrawingObjectHandler.EnumColorType GetMarkFrameColor(global::CTMD.CDrawingMarkBase* self)
         {
-            global::DrawingObjectHandler.EnumColorType result = (global::DrawingObjectHandler.EnumColorType)((global::Dynamic.Tekla.Structures.Drawing.MarkBase)global::CDrawing.Module1.GetMarkBaseImpl((wg*)qaz((global::CTMD.CDrawingObject*)self)).m_TObject).GetFrameColor();
+            global::DrawingObjectHandler.EnumColorType result = (global::DrawingObjectHandler.EnumColorType)((global::Dynamic.Tekla.Structures.Drawing.MarkBase)global::CDrawing.Module1.GetMarkBaseImpl((wg*)GetDrawingImplSlot((global::CTMD.CDrawingObject*)self)).m_TObject).GetFrameColor();
             return result;
         }
 
         internal static void SetMarkFrameType(global::CTMD.CDrawingMarkBase* self, global::DrawingObjectHandler.EnumFrameTypes eFrameType)
         {
-            ((global::Dynamic.Tekla.Structures.Drawing.MarkBase)global::CDrawing.Module1.GetMarkBaseImpl((wg*)qaz((global::CTMD.CDrawingObject*)self)).m_TObject).SetFrameType((int)eFrameType);
+            ((global::Dynamic.Tekla.Structures.Drawing.MarkBase)global::CDrawing.Module1.GetMarkBaseImpl((wg*)GetDrawingImplSlot((global::CTMD.CDrawingObject*)self)).m_TObject).SetFrameType((int)eFrameType);
         }
 
         internal static void SetMarkFrameColor(global::CTMD.CDrawingMarkBase* self, global::DrawingObjectHandler.EnumColorType eColorType)
         {
-            ((global::Dynamic.Tekla.Structures.Drawing.MarkBase)global::CDrawing.Module1.GetMarkBaseImpl((wg*)qaz((global::CTMD.CDrawingObject*)self)).m_TObject).SetFrameColor((int)eColorType - 153);
+            ((global::Dynamic.Tekla.Structures.Drawing.MarkBase)global::CDrawing.Module1.GetMarkBaseImpl((wg*)GetDrawingImplSlot((global::CTMD.CDrawingObject*)self)).m_TObject).SetFrameColor((int)eColorType - 153);
         }
 
         [global::System.Security.SecuritySafeCritical()]
@@ -1077,13 +1077,13 @@ namespace CDrawing
 
         internal static global::CTMD.CDrawingRxClass* MarkSetDesc()
         {
-            global::CTMD.CDrawingRxClass* result = ibm;
+            global::CTMD.CDrawingRxClass* result = MarkSetRxClass;
             return result;
         }
 
         internal static global::CTMD.CDrawingRxClass* MarkSetIsA(global::CTMD.CDrawingMarkSet* self)
         {
-            global::CTMD.CDrawingRxClass* result = ibm;
+            global::CTMD.CDrawingRxClass* result = MarkSetRxClass;
             return result;
         }
 
