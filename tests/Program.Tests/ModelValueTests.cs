@@ -6,7 +6,7 @@ using Loop = Dynamic.Tekla.Structures.Solid.Loop;
 
 namespace Program.Tests
 {
-    /// <summary>The model wrappers of 002_part/src/Module1.5.cs, Module1.6.cs and Module1.7.cs.</summary>
+    /// <summary>The model wrappers of 002_part/src/Module1.LogicalWeldToOffset.cs, Module1.OffsetToPart.cs and Module1.PhaseToHud.cs.</summary>
     public unsafe class ModelValueTests
     {
         [Fact]

@@ -7,7 +7,7 @@ using Xunit;
 
 namespace Program.Tests
 {
-    /// <summary>The model wrappers of 002_part/src/Module1.2.cs and Module1.3.cs.</summary>
+    /// <summary>The model wrappers of 002_part/src/Module1.AssemblyToBoltArray.cs and Module1.BoltCircleToContour.cs.</summary>
     public unsafe class ModelWrapperTests
     {
         [Fact]
@@ -196,7 +196,7 @@ namespace Program.Tests
             Assert.True(filled[0] == null && filled[1] == null);
         }
     
-        // 002_part/src/Module1.4.cs
+        // 002_part/src/Module1.ContourPlateToDataBase.cs
 
         [Fact]
         public void ContourPointIsReadChangedAndReplaced()
