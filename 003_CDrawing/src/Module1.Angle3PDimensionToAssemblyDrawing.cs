@@ -992,7 +992,7 @@ internal partial class Module1
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool Compare(std.jb* comparer, std.cy* left, std.cy* right)
     {
-        return ngh(left, right);
+        return LessString(left, right);
     }
 
     internal static unsafe std.jo* Self(std.jo* allocator)

@@ -76,7 +76,7 @@ namespace Program.Tests
             var element = new ContainerElement();
             element.Add(new ContainerElement());
             element.Add(new ContainerElement());
-            Assert.Equal(2, M.npu(Wrap<CDrawingContainerElement>(element)));
+            Assert.Equal(2, M.GetContainerElementCount(Wrap<CDrawingContainerElement>(element)));
         }
 
         [Fact]
@@ -105,9 +105,9 @@ namespace Program.Tests
             Assert.True(M.DrawingIsA((CDrawingDrawing*)drawing) == M.GetDrawingRxClass() && M.DatabaseObjectIsA((CDrawingDatabaseObject*)drawing) == M.GetDatabaseObjectRxClass());
             Assert.True(M.DatabaseObjectQueryX((CDrawingDatabaseObject*)drawing, M.ObjectRxClass) == drawing && M.DrawingQueryX((CDrawingDrawing*)drawing, M.GADrawingRxClass) == null);
             var element = Wrap<CDrawingContainerElement>(new ContainerElement());
-            Identity(element, M.npl(), M.npm(element), c => (IntPtr)M.npn(element, (CDrawingRxClass*)c), M.ElementBaseRxClass, M.DatabaseObjectRxClass);
+            Identity(element, M.GetContainerElementRxClass(), M.ContainerElementIsA(element), c => (IntPtr)M.ContainerElementQueryX(element, (CDrawingRxClass*)c), M.ElementBaseRxClass, M.DatabaseObjectRxClass);
             var view = Wrap<CDrawingContainerView>(new ContainerView(1, 1));
-            Identity(view, M.nri(), M.nrj(view), c => (IntPtr)M.nrk(view, (CDrawingRxClass*)c), M.ViewBaseRxClass, M.DrawingViewRxClass);
+            Identity(view, M.GetContainerViewRxClass(), M.ContainerViewIsA(view), c => (IntPtr)M.ContainerViewQueryX(view, (CDrawingRxClass*)c), M.ViewBaseRxClass, M.DrawingViewRxClass);
             var set = (CDrawingDimensionSetBase*)Wrap<CDrawingStraightDimensionSet>(new StraightDimensionSet());
             Assert.True(M.DimensionSetBaseIsA(set) == M.GetDimensionSetBaseRxClass() && M.DimensionSetBaseQueryX(set, M.GetDimensionSetBaseRxClass()) == set && M.DimensionSetBaseQueryX(set, M.DimensionBaseRxClass) == null);
             Assert.True(M.GetDrawingObjectRxClass() == M.DrawingObjectRxClass && M.DrawingObjectIsA((CDrawingDrawingObject*)set) == M.DrawingObjectRxClass);
@@ -128,7 +128,7 @@ namespace Program.Tests
         {
             Casts((t, o) => (IntPtr)M.InitFromRxObject((df*)t, (CDrawingRxObjectPtr*)o), new Angle3PDimension(), new StraightDimension());
             Casts((t, o) => (IntPtr)M.InitFromRxObject((dd*)t, (CDrawingRxObjectPtr*)o), new View(1, 1), new Text());
-            Casts((t, o) => (IntPtr)M.mll((dd*)t, (CDrawingBaseObjectPtr*)o), new ContainerView(1, 1), new Text());
+            Casts((t, o) => (IntPtr)M.InitFromRxObject((dd*)t, (CDrawingBaseObjectPtr*)o), new ContainerView(1, 1), new Text());
             Casts((t, o) => (IntPtr)M.InitFromRxObject((dc*)t, (CDrawingRxObjectPtr*)o), new StraightDimension(), new StraightDimensionSet());
             Casts((t, o) => (IntPtr)M.InitFromRxObject((db*)t, (CDrawingRxObjectPtr*)o), new Text(), new AssemblyDrawing(1));
             Casts((t, o) => (IntPtr)M.InitFromRxObject((da*)t, (CDrawingRxObjectPtr*)o), new AssemblyDrawing(1), new Frame());
@@ -161,12 +161,12 @@ namespace Program.Tests
             byte* alpha = (byte*)Native.Block(32), beta = (byte*)Native.Block(32);
             Native.WriteString(alpha, "alpha, a longer text");
             Native.WriteString(beta, "beta");
-            Assert.True(M.ngh((std.cy*)alpha, (std.cy*)beta) && !M.ngh((std.cy*)beta, (std.cy*)alpha));
+            Assert.True(M.LessString((std.cy*)alpha, (std.cy*)beta) && !M.LessString((std.cy*)beta, (std.cy*)alpha));
             fixed (byte* text = "beta\0"u8)
             {
-                Assert.True(M.nvz((std.cy*)beta, (sbyte*)text) && M.nvh((std.cy*)alpha, (sbyte*)text));
+                Assert.True(M.IsEqualCString((std.cy*)beta, (sbyte*)text) && M.IsNotEqualCString((std.cy*)alpha, (sbyte*)text));
             }
-            M.nor((std.cy*)beta, (std.cy*)alpha, default);
+            M.MoveAssign((std.cy*)beta, (std.cy*)alpha, default);
             Assert.Equal(("alpha, a longer text", ""), (Native.ReadString(beta), Native.ReadString(alpha)));
         }
 
@@ -186,24 +186,24 @@ namespace Program.Tests
             byte* names = Native.NewMap(72);
             byte* node = Native.InsertString(names, "a name longer than fifteen", 4);
             byte* copy = (byte*)Native.Block(40);
-            M.nng(null, (std.fo*)copy, (std.fo*)(node + 32));
+            M.Construct(null, (std.fo*)copy, (std.fo*)(node + 32));
             Assert.Equal(("a name longer than fifteen", 4L), (Native.ReadString(copy), *(long*)(copy + 32)));
             Assert.True(*(byte**)copy != *(byte**)(node + 32));
             M.Tidy((std.ge*)names);
 
             byte* codes = EnumKeyedMap((2, "two"), (1, "one, longer than fifteen"));
             node = *(byte**)*(byte**)codes;
-            M.nni(null, (std.fm*)copy, (std.fm*)(node + 32));
+            M.Construct(null, (std.fm*)copy, (std.fm*)(node + 32));
             Assert.Equal((1, "one, longer than fifteen"), (*(int*)copy, Native.ReadString(copy + 8)));
             M.Tidy((std.gb*)codes);
 
             byte* holder = (byte*)Native.Block(16);
             *(byte**)(holder + 8) = node = (byte*)Native.Block(72);
             Native.WriteString(node + 32, "a key longer than fifteen");
-            M.nic((std.ms*)holder);
+            M.Destruct((std.ms*)holder);
             *(byte**)(holder + 8) = node = (byte*)Native.Block(72);
             Native.WriteString(node + 40, "a value longer than fifteen");
-            M.nid((std.mt*)holder);
+            M.Destruct((std.mt*)holder);
             Assert.True(*(byte**)(holder + 8) == null);
         }
 
@@ -212,18 +212,18 @@ namespace Program.Tests
         {
             void* part = Wrap<CDrawingModelObject>(new Part(1)), view = Wrap<CDrawingView>(new View(1, 1));
             void* parts = Vector(), views = Vector(), bases = Vector();
-            M.ntm((std.pa*)parts, (fx*)&part);
-            M.ntm((std.pa*)parts, (fx*)&part);
+            M.PushBack((std.pa*)parts, (fx*)&part);
+            M.PushBack((std.pa*)parts, (fx*)&part);
             M.PushBack((std.rz*)views, (gw*)&view);
-            M.ntv((std.oz*)bases, (dd*)&view);
+            M.PushBack((std.oz*)bases, (dd*)&view);
             Assert.Equal((3L, 3L), (Native.Count(part), Native.Count(view)));
             void** copy = (void**)Native.Block(16), moved = (void**)Native.Block(16);
             M.MoveOrCopyRange((std.pa*)parts, *(fx**)parts, ((fx**)parts)[1], (fx*)copy, default);
             Assert.True(M.MoveRange(null, (fx*)copy, (fx*)(copy + 2), (fx*)moved) == moved + 2 && copy[0] == null && moved[1] == part);
             Assert.Equal(5, Native.Count(part));
-            M.ntp((std.pa*)parts);
+            M.Tidy((std.pa*)parts);
             M.Tidy((std.rz*)views);
-            M.nty((std.oz*)bases);
+            M.Tidy((std.oz*)bases);
             Assert.Equal((3L, 1L), (Native.Count(part), Native.Count(view)));
 
             int* numbers = stackalloc int[] { 7, 8, 9 };
