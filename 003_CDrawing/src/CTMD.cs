@@ -5,29 +5,29 @@ global using NORREZA = CTMD;
 
 namespace CTMD
 {
-    internal struct cx { }
-    internal struct cz { }
-    internal struct da { }
-    internal struct db { }
-    internal struct dc { }
-    internal struct dd { }
-    internal struct df { }
+    internal struct CDrawingRxClassPtr { }
+    internal struct CDrawingObjectPtr { }
+    internal struct CDrawingDatabaseObjectPtr { }
+    internal struct CDrawingDrawingObjectPtr { }
+    internal struct CDrawingDimensionBasePtr { }
+    internal struct CDrawingViewBasePtr { }
+    internal struct CDrawingAngle3PDimensionPtr { }
     internal struct ei { }
-    internal struct fx { }
-    internal struct fy { }
-    internal struct gl { }
-    internal struct gm { }
-    internal struct go { }
-    internal struct gp { }
-    internal struct gq { }
-    internal struct gr { }
-    internal struct gs { }
-    internal struct gt { }
-    internal struct gu { }
-    internal struct gv { }
-    internal struct gw { }
-    internal struct gx { }
-    internal struct gy { }
+    internal struct CDrawingModelObjectPtr { }
+    internal struct CDrawingContainerViewPtr { }
+    internal struct CDrawingDimensionSetBasePtr { }
+    internal struct CDrawingElementBasePtr { }
+    internal struct CDrawingFramePtr { }
+    internal struct CDrawingContainerElementPtr { }
+    internal struct CDrawingStraightDimensionPtr { }
+    internal struct CDrawingStraightDimensionSetPtr { }
+    internal struct CDrawingSectionMarkBasePtr { }
+    internal struct CDrawingSectionMarkPtr { }
+    internal struct CDrawingMarkBasePtr { }
+    internal struct CDrawingTextPtr { }
+    internal struct CDrawingViewPtr { }
+    internal struct CDrawingDrawingPtr { }
+    internal struct CDrawingAssemblyDrawingPtr { }
     internal struct ic { }
     internal struct ie { }
     internal struct ig { }
@@ -44,13 +44,13 @@ namespace CTMD
     internal struct kd { }
     internal struct kw { }
     internal struct la { }
-    internal struct sk { }
-    internal struct sl { }
-    internal struct st { }
-    internal struct ti { }
-    internal struct tj { }
-    internal struct tk { }
-    internal struct vz { }
+    internal struct CDrawingEmbeddedObjectBasePtr { }
+    internal struct CDrawingDwgObjectPtr { }
+    internal struct CDrawingGADrawingPtr { }
+    internal struct CDrawingMarkPtr { }
+    internal struct CDrawingSinglePartDrawingPtr { }
+    internal struct CDrawingMultiDrawingPtr { }
+    internal struct CDrawingRadiusDimensionPtr { }
     internal struct wa { }
     internal struct wb { }
     internal struct CDrawingAngle3PDimension { }

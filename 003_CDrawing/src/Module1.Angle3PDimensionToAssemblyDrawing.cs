@@ -40,17 +40,17 @@ internal partial class Module1
         return handle;
     }
 
-    internal static unsafe CDrawingAngle3PDimension* GetPointer(CTMD.df* smartPtr)
+    internal static unsafe CDrawingAngle3PDimension* GetPointer(CTMD.CDrawingAngle3PDimensionPtr* smartPtr)
     {
         return *(CDrawingAngle3PDimension**)smartPtr;
     }
 
-    internal static unsafe CDrawingAngle3PDimension* GetPointerConst(CTMD.df* smartPtr)
+    internal static unsafe CDrawingAngle3PDimension* GetPointerConst(CTMD.CDrawingAngle3PDimensionPtr* smartPtr)
     {
         return *(CDrawingAngle3PDimension**)smartPtr;
     }
 
-    internal static unsafe CTMD.df* InitFromRxObject(CTMD.df* smartPtr, CDrawingRxObjectPtr* pObject)
+    internal static unsafe CTMD.CDrawingAngle3PDimensionPtr* InitFromRxObject(CTMD.CDrawingAngle3PDimensionPtr* smartPtr, CDrawingRxObjectPtr* pObject)
     {
         *(long*)smartPtr = 0L;
         CDrawingRxObject* pObject2 = *(CDrawingRxObject**)pObject;
@@ -58,12 +58,12 @@ internal partial class Module1
         return smartPtr;
     }
 
-    internal static unsafe CDrawingViewBase* GetPointer(CTMD.dd* smartPtr)
+    internal static unsafe CDrawingViewBase* GetPointer(CTMD.CDrawingViewBasePtr* smartPtr)
     {
         return *(CDrawingViewBase**)smartPtr;
     }
 
-    internal static unsafe CTMD.dd* InitFromRxObject(CTMD.dd* smartPtr, CDrawingRxObjectPtr* pObject)
+    internal static unsafe CTMD.CDrawingViewBasePtr* InitFromRxObject(CTMD.CDrawingViewBasePtr* smartPtr, CDrawingRxObjectPtr* pObject)
     {
         *(long*)smartPtr = 0L;
         CDrawingRxObject* pObject2 = *(CDrawingRxObject**)pObject;
@@ -71,7 +71,7 @@ internal partial class Module1
         return smartPtr;
     }
 
-    internal static unsafe CTMD.dc* InitFromRxObject(CTMD.dc* smartPtr, CDrawingRxObjectPtr* pObject)
+    internal static unsafe CTMD.CDrawingDimensionBasePtr* InitFromRxObject(CTMD.CDrawingDimensionBasePtr* smartPtr, CDrawingRxObjectPtr* pObject)
     {
         *(long*)smartPtr = 0L;
         CDrawingRxObject* pObject2 = *(CDrawingRxObject**)pObject;
@@ -79,7 +79,7 @@ internal partial class Module1
         return smartPtr;
     }
 
-    internal static unsafe CTMD.db* InitFromRxObject(CTMD.db* smartPtr, CDrawingRxObjectPtr* pObject)
+    internal static unsafe CTMD.CDrawingDrawingObjectPtr* InitFromRxObject(CTMD.CDrawingDrawingObjectPtr* smartPtr, CDrawingRxObjectPtr* pObject)
     {
         *(long*)smartPtr = 0L;
         CDrawingRxObject* pObject2 = *(CDrawingRxObject**)pObject;
@@ -87,7 +87,7 @@ internal partial class Module1
         return smartPtr;
     }
 
-    internal static unsafe CTMD.da* InitFromRxObject(CTMD.da* smartPtr, CDrawingRxObjectPtr* pObject)
+    internal static unsafe CTMD.CDrawingDatabaseObjectPtr* InitFromRxObject(CTMD.CDrawingDatabaseObjectPtr* smartPtr, CDrawingRxObjectPtr* pObject)
     {
         *(long*)smartPtr = 0L;
         CDrawingRxObject* pObject2 = *(CDrawingRxObject**)pObject;
@@ -95,7 +95,7 @@ internal partial class Module1
         return smartPtr;
     }
 
-    internal static unsafe CTMD.cz* InitFromRxObject(CTMD.cz* smartPtr, CDrawingRxObjectPtr* pObject)
+    internal static unsafe CTMD.CDrawingObjectPtr* InitFromRxObject(CTMD.CDrawingObjectPtr* smartPtr, CDrawingRxObjectPtr* pObject)
     {
         *(long*)smartPtr = 0L;
         CDrawingRxObject* pObject2 = *(CDrawingRxObject**)pObject;
@@ -103,7 +103,7 @@ internal partial class Module1
         return smartPtr;
     }
 
-    internal static unsafe CTMD.cx* InitFromRxObject(CTMD.cx* smartPtr, CDrawingRxObjectPtr* pObject)
+    internal static unsafe CTMD.CDrawingRxClassPtr* InitFromRxObject(CTMD.CDrawingRxClassPtr* smartPtr, CDrawingRxObjectPtr* pObject)
     {
         *(long*)smartPtr = 0L;
         CDrawingRxObject* pObject2 = *(CDrawingRxObject**)pObject;
@@ -111,7 +111,7 @@ internal partial class Module1
         return smartPtr;
     }
 
-    internal static unsafe CDrawingAngle3PDimension* GetTarget(CTMD.df* smartPtr)
+    internal static unsafe CDrawingAngle3PDimension* GetTarget(CTMD.CDrawingAngle3PDimensionPtr* smartPtr)
     {
         return *(CDrawingAngle3PDimension**)smartPtr;
     }
@@ -394,17 +394,17 @@ internal partial class Module1
         return handle;
     }
 
-    internal static unsafe CDrawingAssemblyDrawing* GetPointer(CTMD.gy* smartPtr)
+    internal static unsafe CDrawingAssemblyDrawing* GetPointer(CTMD.CDrawingAssemblyDrawingPtr* smartPtr)
     {
         return *(CDrawingAssemblyDrawing**)smartPtr;
     }
 
-    internal static unsafe CDrawingAssemblyDrawing* GetPointerConst(CTMD.gy* smartPtr)
+    internal static unsafe CDrawingAssemblyDrawing* GetPointerConst(CTMD.CDrawingAssemblyDrawingPtr* smartPtr)
     {
         return *(CDrawingAssemblyDrawing**)smartPtr;
     }
 
-    internal static unsafe CTMD.gy* InitFromRxObject(CTMD.gy* smartPtr, CDrawingRxObjectPtr* pObject)
+    internal static unsafe CTMD.CDrawingAssemblyDrawingPtr* InitFromRxObject(CTMD.CDrawingAssemblyDrawingPtr* smartPtr, CDrawingRxObjectPtr* pObject)
     {
         *(long*)smartPtr = 0L;
         CDrawingRxObject* pObject2 = *(CDrawingRxObject**)pObject;
@@ -412,7 +412,7 @@ internal partial class Module1
         return smartPtr;
     }
 
-    internal static unsafe CTMD.gx* InitFromRxObject(CTMD.gx* smartPtr, CDrawingRxObjectPtr* pObject)
+    internal static unsafe CTMD.CDrawingDrawingPtr* InitFromRxObject(CTMD.CDrawingDrawingPtr* smartPtr, CDrawingRxObjectPtr* pObject)
     {
         *(long*)smartPtr = 0L;
         CDrawingRxObject* pObject2 = *(CDrawingRxObject**)pObject;
@@ -420,7 +420,7 @@ internal partial class Module1
         return smartPtr;
     }
 
-    internal static unsafe CTMD.gw* InitFromRxObject(CTMD.gw* smartPtr, CDrawingRxObjectPtr* pObject)
+    internal static unsafe CTMD.CDrawingViewPtr* InitFromRxObject(CTMD.CDrawingViewPtr* smartPtr, CDrawingRxObjectPtr* pObject)
     {
         *(long*)smartPtr = 0L;
         CDrawingRxObject* pObject2 = *(CDrawingRxObject**)pObject;
@@ -428,7 +428,7 @@ internal partial class Module1
         return smartPtr;
     }
 
-    internal static unsafe CTMD.gv* InitFromRxObject(CTMD.gv* smartPtr, CDrawingRxObjectPtr* pObject)
+    internal static unsafe CTMD.CDrawingTextPtr* InitFromRxObject(CTMD.CDrawingTextPtr* smartPtr, CDrawingRxObjectPtr* pObject)
     {
         *(long*)smartPtr = 0L;
         CDrawingRxObject* pObject2 = *(CDrawingRxObject**)pObject;
@@ -436,7 +436,7 @@ internal partial class Module1
         return smartPtr;
     }
 
-    internal static unsafe CTMD.gu* InitFromRxObject(CTMD.gu* smartPtr, CDrawingRxObjectPtr* pObject)
+    internal static unsafe CTMD.CDrawingMarkBasePtr* InitFromRxObject(CTMD.CDrawingMarkBasePtr* smartPtr, CDrawingRxObjectPtr* pObject)
     {
         *(long*)smartPtr = 0L;
         CDrawingRxObject* pObject2 = *(CDrawingRxObject**)pObject;
@@ -444,7 +444,7 @@ internal partial class Module1
         return smartPtr;
     }
 
-    internal static unsafe CTMD.gt* InitFromRxObject(CTMD.gt* smartPtr, CDrawingRxObjectPtr* pObject)
+    internal static unsafe CTMD.CDrawingSectionMarkPtr* InitFromRxObject(CTMD.CDrawingSectionMarkPtr* smartPtr, CDrawingRxObjectPtr* pObject)
     {
         *(long*)smartPtr = 0L;
         CDrawingRxObject* pObject2 = *(CDrawingRxObject**)pObject;
@@ -452,7 +452,7 @@ internal partial class Module1
         return smartPtr;
     }
 
-    internal static unsafe CTMD.gs* InitFromRxObject(CTMD.gs* smartPtr, CDrawingRxObjectPtr* pObject)
+    internal static unsafe CTMD.CDrawingSectionMarkBasePtr* InitFromRxObject(CTMD.CDrawingSectionMarkBasePtr* smartPtr, CDrawingRxObjectPtr* pObject)
     {
         *(long*)smartPtr = 0L;
         CDrawingRxObject* pObject2 = *(CDrawingRxObject**)pObject;
@@ -460,7 +460,7 @@ internal partial class Module1
         return smartPtr;
     }
 
-    internal static unsafe CTMD.gr* InitFromRxObject(CTMD.gr* smartPtr, CDrawingRxObjectPtr* pObject)
+    internal static unsafe CTMD.CDrawingStraightDimensionSetPtr* InitFromRxObject(CTMD.CDrawingStraightDimensionSetPtr* smartPtr, CDrawingRxObjectPtr* pObject)
     {
         *(long*)smartPtr = 0L;
         CDrawingRxObject* pObject2 = *(CDrawingRxObject**)pObject;
@@ -468,7 +468,7 @@ internal partial class Module1
         return smartPtr;
     }
 
-    internal static unsafe CTMD.gq* InitFromRxObject(CTMD.gq* smartPtr, CDrawingRxObjectPtr* pObject)
+    internal static unsafe CTMD.CDrawingStraightDimensionPtr* InitFromRxObject(CTMD.CDrawingStraightDimensionPtr* smartPtr, CDrawingRxObjectPtr* pObject)
     {
         *(long*)smartPtr = 0L;
         CDrawingRxObject* pObject2 = *(CDrawingRxObject**)pObject;
@@ -476,7 +476,7 @@ internal partial class Module1
         return smartPtr;
     }
 
-    internal static unsafe CTMD.gp* InitFromRxObject(CTMD.gp* smartPtr, CDrawingRxObjectPtr* pObject)
+    internal static unsafe CTMD.CDrawingContainerElementPtr* InitFromRxObject(CTMD.CDrawingContainerElementPtr* smartPtr, CDrawingRxObjectPtr* pObject)
     {
         *(long*)smartPtr = 0L;
         CDrawingRxObject* pObject2 = *(CDrawingRxObject**)pObject;
@@ -484,7 +484,7 @@ internal partial class Module1
         return smartPtr;
     }
 
-    internal static unsafe CTMD.go* InitFromRxObject(CTMD.go* smartPtr, CDrawingRxObjectPtr* pObject)
+    internal static unsafe CTMD.CDrawingFramePtr* InitFromRxObject(CTMD.CDrawingFramePtr* smartPtr, CDrawingRxObjectPtr* pObject)
     {
         *(long*)smartPtr = 0L;
         CDrawingRxObject* pObject2 = *(CDrawingRxObject**)pObject;
@@ -492,7 +492,7 @@ internal partial class Module1
         return smartPtr;
     }
 
-    internal static unsafe CTMD.gm* InitFromRxObject(CTMD.gm* smartPtr, CDrawingRxObjectPtr* pObject)
+    internal static unsafe CTMD.CDrawingElementBasePtr* InitFromRxObject(CTMD.CDrawingElementBasePtr* smartPtr, CDrawingRxObjectPtr* pObject)
     {
         *(long*)smartPtr = 0L;
         CDrawingRxObject* pObject2 = *(CDrawingRxObject**)pObject;
@@ -500,7 +500,7 @@ internal partial class Module1
         return smartPtr;
     }
 
-    internal static unsafe CTMD.gl* InitFromRxObject(CTMD.gl* smartPtr, CDrawingRxObjectPtr* pObject)
+    internal static unsafe CTMD.CDrawingDimensionSetBasePtr* InitFromRxObject(CTMD.CDrawingDimensionSetBasePtr* smartPtr, CDrawingRxObjectPtr* pObject)
     {
         *(long*)smartPtr = 0L;
         CDrawingRxObject* pObject2 = *(CDrawingRxObject**)pObject;
@@ -528,7 +528,7 @@ internal partial class Module1
         DestroyTree(list, &ReleaseNodeString);
     }
 
-    internal static unsafe CTMD.fy* InitFromRxObject(CTMD.fy* smartPtr, CDrawingRxObjectPtr* pObject)
+    internal static unsafe CTMD.CDrawingContainerViewPtr* InitFromRxObject(CTMD.CDrawingContainerViewPtr* smartPtr, CDrawingRxObjectPtr* pObject)
     {
         *(long*)smartPtr = 0L;
         CDrawingRxObject* pObject2 = *(CDrawingRxObject**)pObject;
@@ -546,7 +546,7 @@ internal partial class Module1
         DestroyVector(vector, 4, null);
     }
 
-    internal static unsafe CTMD.fx* InitFromRxObject(CTMD.fx* smartPtr, CDrawingRxObjectPtr* pObject)
+    internal static unsafe CTMD.CDrawingModelObjectPtr* InitFromRxObject(CTMD.CDrawingModelObjectPtr* smartPtr, CDrawingRxObjectPtr* pObject)
     {
         *(long*)smartPtr = 0L;
         CDrawingRxObject* pObject2 = *(CDrawingRxObject**)pObject;
@@ -566,7 +566,7 @@ internal partial class Module1
             DestroyVector(*(std.hz**)owner, 32, &ReleaseElement);
     }
 
-    internal static unsafe CDrawingAssemblyDrawing* GetTarget(CTMD.gy* smartPtr)
+    internal static unsafe CDrawingAssemblyDrawing* GetTarget(CTMD.CDrawingAssemblyDrawingPtr* smartPtr)
     {
         return *(CDrawingAssemblyDrawing**)smartPtr;
     }

@@ -495,15 +495,15 @@ internal unsafe partial class Module1 {
         (*((long*)self)) = (long)((((System.IntPtr)(System.Runtime.InteropServices.GCHandle.Alloc(_Target)))).ToPointer());
         return self;
     }
-    internal static NORREZA.CDrawingContainerElement* GetTarget(NORREZA.gp* x) {
+    internal static NORREZA.CDrawingContainerElement* GetTarget(NORREZA.CDrawingContainerElementPtr* x) {
         NORREZA.CDrawingContainerElement* _Result = (NORREZA.CDrawingContainerElement*)((*((long*)x)));
         return _Result;
     }
-    internal static NORREZA.CDrawingFrame* GetFrameTarget(NORREZA.go* x) {
+    internal static NORREZA.CDrawingFrame* GetFrameTarget(NORREZA.CDrawingFramePtr* x) {
         NORREZA.CDrawingFrame* _Result = (NORREZA.CDrawingFrame*)((*((long*)x)));
         return _Result;
     }
-    internal static NORREZA.CDrawingFrame* GetTargetConst(NORREZA.go* x) {
+    internal static NORREZA.CDrawingFrame* GetTargetConst(NORREZA.CDrawingFramePtr* x) {
         NORREZA.CDrawingFrame* _Result = (NORREZA.CDrawingFrame*)((*((long*)x)));
         return _Result;
     }
@@ -563,8 +563,8 @@ internal unsafe partial class Module1 {
         std.pi* _Result = (std.pi*)x;
         return _Result;
     }
-    internal static void OrphanRange(std.pa* self, NORREZA.fx* first, NORREZA.fx* last) {}
-    internal static void PushBack(std.pa* self, NORREZA.fx* _Val) {
+    internal static void OrphanRange(std.pa* self, NORREZA.CDrawingModelObjectPtr* first, NORREZA.CDrawingModelObjectPtr* last) {}
+    internal static void PushBack(std.pa* self, NORREZA.CDrawingModelObjectPtr* _Val) {
         StoreValue(self, _Val);
     }
     internal static void Tidy(std.pa* self) {
@@ -585,21 +585,21 @@ internal unsafe partial class Module1 {
         _Result = (CDrawingContainerViewImpl)(_Tmp.Target);
         return _Result;
     }
-    internal static void PushBack(std.oz* self, NORREZA.dd* _Val) {
+    internal static void PushBack(std.oz* self, NORREZA.CDrawingViewBasePtr* _Val) {
         StoreValue(self, _Val);
     }
     internal static void Tidy(std.oz* self) {
         DestroyReferenceVector(self);
     }
-    internal static NORREZA.CDrawingView* GetViewTarget(NORREZA.gw* x) {
+    internal static NORREZA.CDrawingView* GetViewTarget(NORREZA.CDrawingViewPtr* x) {
         NORREZA.CDrawingView* _Result = (NORREZA.CDrawingView*)((*((long*)x)));
         return _Result;
     }
-    internal static NORREZA.CDrawingContainerView* GetTarget(NORREZA.fy* x) {
+    internal static NORREZA.CDrawingContainerView* GetTarget(NORREZA.CDrawingContainerViewPtr* x) {
         NORREZA.CDrawingContainerView* _Result = (NORREZA.CDrawingContainerView*)((*((long*)x)));
         return _Result;
     }
-    internal static NORREZA.CDrawingContainerView* GetTargetConst(NORREZA.fy* x) {
+    internal static NORREZA.CDrawingContainerView* GetTargetConst(NORREZA.CDrawingContainerViewPtr* x) {
         NORREZA.CDrawingContainerView* _Result = (NORREZA.CDrawingContainerView*)((*((long*)x)));
         return _Result;
     }
@@ -609,11 +609,11 @@ internal unsafe partial class Module1 {
         (*((long*)_Result)) = ((long)(*((std.dn**)(std.dn*)self)));
         return _Result;
     }
-    internal static NORREZA.CDrawingModelObject* GetTarget(NORREZA.fx* x) {
+    internal static NORREZA.CDrawingModelObject* GetTarget(NORREZA.CDrawingModelObjectPtr* x) {
         NORREZA.CDrawingModelObject* _Result = (NORREZA.CDrawingModelObject*)((*((long*)x)));
         return _Result;
     }
-    internal static NORREZA.dd* InitFromRxObject(NORREZA.dd* self, NORREZA.CDrawingBaseObjectPtr* pObject) {
+    internal static NORREZA.CDrawingViewBasePtr* InitFromRxObject(NORREZA.CDrawingViewBasePtr* self, NORREZA.CDrawingBaseObjectPtr* pObject) {
         (*((long*)self)) = 0;
         NORREZA.CDrawingRxObject* rxObject = (NORREZA.CDrawingRxObject*)(*((long*)pObject));
         CastInto(self, rxObject, ViewBaseRxClass);
@@ -655,7 +655,7 @@ internal unsafe partial class Module1 {
         std.po* _Result = (std.po*)x;
         return _Result;
     }
-    internal static void OrphanRange(std.oz* self, NORREZA.dd* first, NORREZA.dd* last) {}
+    internal static void OrphanRange(std.oz* self, NORREZA.CDrawingViewBasePtr* first, NORREZA.CDrawingViewBasePtr* last) {}
     internal static void CheckCompatible(std.pc* x, std.pc* _Right) {}
     internal static void CheckCompatible(std.pd* y, std.pd* _Right) {}
     internal static std.po* GetAllocator(std.pp* x) {
@@ -666,12 +666,12 @@ internal unsafe partial class Module1 {
     internal static bool IsNotEqualCString(std.cy* _Left, sbyte* _Right) {
         return (!(EqualsCString(_Left, _Right)));
     }
-    internal static NORREZA.fx* Forward(NORREZA.fx* _Arg0) {
-        NORREZA.fx* _Result = _Arg0;
+    internal static NORREZA.CDrawingModelObjectPtr* Forward(NORREZA.CDrawingModelObjectPtr* _Arg0) {
+        NORREZA.CDrawingModelObjectPtr* _Result = _Arg0;
         return _Result;
     }
-    internal static NORREZA.fx* Unfancy(NORREZA.fx* _Ptr) {
-        NORREZA.fx* _Result = _Ptr;
+    internal static NORREZA.CDrawingModelObjectPtr* Unfancy(NORREZA.CDrawingModelObjectPtr* _Ptr) {
+        NORREZA.CDrawingModelObjectPtr* _Result = _Ptr;
         return _Result;
     }
     internal static int* Unwrap(std.ow* _It) {
@@ -718,39 +718,39 @@ internal unsafe partial class Module1 {
         *((long*)_Val) = *((long*)_New_val);
         return ((NORREZA.ContainerViewInfo*)_Ptr);
     }
-    internal static NORREZA.fx* ForwardArg(NORREZA.fx* _Arg0) {
-        NORREZA.fx* _Result = _Arg0;
+    internal static NORREZA.CDrawingModelObjectPtr* ForwardArg(NORREZA.CDrawingModelObjectPtr* _Arg0) {
+        NORREZA.CDrawingModelObjectPtr* _Result = _Arg0;
         return _Result;
     }
     internal static std.pi* Forward(std.pi* _Arg0) {
         std.pi* _Result = _Arg0;
         return _Result;
     }
-    internal static NORREZA.fx* Exchange(NORREZA.fx** _Val, void** _New_val) {
-        NORREZA.fx* _Ptr = (NORREZA.fx*)(*((long*)_Val));
+    internal static NORREZA.CDrawingModelObjectPtr* Exchange(NORREZA.CDrawingModelObjectPtr** _Val, void** _New_val) {
+        NORREZA.CDrawingModelObjectPtr* _Ptr = (NORREZA.CDrawingModelObjectPtr*)(*((long*)_Val));
         *((long*)_Val) = *((long*)_New_val);
-        return ((NORREZA.fx*)_Ptr);
+        return ((NORREZA.CDrawingModelObjectPtr*)_Ptr);
     }
-    internal static NORREZA.dd* Forward(NORREZA.dd* _Arg0) {
-        NORREZA.dd* _Result = _Arg0;
+    internal static NORREZA.CDrawingViewBasePtr* Forward(NORREZA.CDrawingViewBasePtr* _Arg0) {
+        NORREZA.CDrawingViewBasePtr* _Result = _Arg0;
         return _Result;
     }
-    internal static NORREZA.dd* ForwardArg(NORREZA.dd* _Arg0) {
-        NORREZA.dd* _Result = _Arg0;
+    internal static NORREZA.CDrawingViewBasePtr* ForwardArg(NORREZA.CDrawingViewBasePtr* _Arg0) {
+        NORREZA.CDrawingViewBasePtr* _Result = _Arg0;
         return _Result;
     }
-    internal static NORREZA.dd* Unfancy(NORREZA.dd* _Ptr) {
-        NORREZA.dd* _Result = _Ptr;
+    internal static NORREZA.CDrawingViewBasePtr* Unfancy(NORREZA.CDrawingViewBasePtr* _Ptr) {
+        NORREZA.CDrawingViewBasePtr* _Result = _Ptr;
         return _Result;
     }
     internal static std.po* Forward(std.po* _Arg0) {
         std.po* _Result = _Arg0;
         return _Result;
     }
-    internal static NORREZA.dd* Exchange(NORREZA.dd** _Val, void** _New_val) {
-        NORREZA.dd* _Ptr = (NORREZA.dd*)(*((long*)_Val));
+    internal static NORREZA.CDrawingViewBasePtr* Exchange(NORREZA.CDrawingViewBasePtr** _Val, void** _New_val) {
+        NORREZA.CDrawingViewBasePtr* _Ptr = (NORREZA.CDrawingViewBasePtr*)(*((long*)_Val));
         *((long*)_Val) = *((long*)_New_val);
-        return ((NORREZA.dd*)_Ptr);
+        return ((NORREZA.CDrawingViewBasePtr*)_Ptr);
     }
     internal static std.dn* Move(std.dn* _Val) {
         std.dn* _Result = _Val;

@@ -60,13 +60,13 @@ internal partial class Module1
 		return h;
 	}
 
-	internal static unsafe NORREZA.fx* MoveRange(std.pa* h, NORREZA.fx* _First, NORREZA.fx* _Last, NORREZA.fx* _Dest)
+	internal static unsafe NORREZA.CDrawingModelObjectPtr* MoveRange(std.pa* h, NORREZA.CDrawingModelObjectPtr* _First, NORREZA.CDrawingModelObjectPtr* _Last, NORREZA.CDrawingModelObjectPtr* _Dest)
 	{
-		NORREZA.fx* result = (NORREZA.fx*)ConstructRange(_First, _Last, _Dest, 8, &MoveReference);
+		NORREZA.CDrawingModelObjectPtr* result = (NORREZA.CDrawingModelObjectPtr*)ConstructRange(_First, _Last, _Dest, 8, &MoveReference);
 		return result;
 	}
 
-	internal static unsafe NORREZA.fx* Allocate(std.pi* h, ulong _Count)
+	internal static unsafe NORREZA.CDrawingModelObjectPtr* Allocate(std.pi* h, ulong _Count)
 	{
 		if (_Count > 2305843009213693951uL)
 		{
@@ -89,7 +89,7 @@ internal partial class Module1
 				ptr = null;
 			}
 		}
-		NORREZA.fx* result = (NORREZA.fx*)ptr;
+		NORREZA.CDrawingModelObjectPtr* result = (NORREZA.CDrawingModelObjectPtr*)ptr;
 		return result;
 	}
 
@@ -98,13 +98,13 @@ internal partial class Module1
 		return h;
 	}
 
-	internal static unsafe NORREZA.dd* MoveRange(std.oz* h, NORREZA.dd* _First, NORREZA.dd* _Last, NORREZA.dd* _Dest)
+	internal static unsafe NORREZA.CDrawingViewBasePtr* MoveRange(std.oz* h, NORREZA.CDrawingViewBasePtr* _First, NORREZA.CDrawingViewBasePtr* _Last, NORREZA.CDrawingViewBasePtr* _Dest)
 	{
-		NORREZA.dd* result = (NORREZA.dd*)ConstructRange(_First, _Last, _Dest, 8, &MoveReference);
+		NORREZA.CDrawingViewBasePtr* result = (NORREZA.CDrawingViewBasePtr*)ConstructRange(_First, _Last, _Dest, 8, &MoveReference);
 		return result;
 	}
 
-	internal static unsafe NORREZA.dd* Allocate(std.po* h, ulong _Count)
+	internal static unsafe NORREZA.CDrawingViewBasePtr* Allocate(std.po* h, ulong _Count)
 	{
 		if (_Count > 2305843009213693951uL)
 		{
@@ -127,7 +127,7 @@ internal partial class Module1
 				ptr = null;
 			}
 		}
-		NORREZA.dd* result = (NORREZA.dd*)ptr;
+		NORREZA.CDrawingViewBasePtr* result = (NORREZA.CDrawingViewBasePtr*)ptr;
 		return result;
 	}
 
@@ -168,7 +168,7 @@ internal partial class Module1
 		return (std.pi*)h;
 	}
 
-	internal static unsafe void MoveOrCopyRange(std.pa* h, NORREZA.fx* _First, NORREZA.fx* _Last, NORREZA.fx* _Dest, std.cl _)
+	internal static unsafe void MoveOrCopyRange(std.pa* h, NORREZA.CDrawingModelObjectPtr* _First, NORREZA.CDrawingModelObjectPtr* _Last, NORREZA.CDrawingModelObjectPtr* _Dest, std.cl _)
 	{
 		ConstructRange(_First, _Last, _Dest, 8, &CopyReference);
 	}
@@ -183,7 +183,7 @@ internal partial class Module1
 		return (std.po*)h;
 	}
 
-	internal static unsafe void MoveOrCopyRange(std.oz* h, NORREZA.dd* _First, NORREZA.dd* _Last, NORREZA.dd* _Dest, std.cl _)
+	internal static unsafe void MoveOrCopyRange(std.oz* h, NORREZA.CDrawingViewBasePtr* _First, NORREZA.CDrawingViewBasePtr* _Last, NORREZA.CDrawingViewBasePtr* _Dest, std.cl _)
 	{
 		ConstructRange(_First, _Last, _Dest, 8, &CopyReference);
 	}
@@ -203,13 +203,13 @@ internal partial class Module1
 		UninitializedCopyInts(_First, _Last, _Dest);
 	}
 
-	internal static unsafe NORREZA.CDrawingModelObject* GetModelObjectPointer(NORREZA.fx* h)
+	internal static unsafe NORREZA.CDrawingModelObject* GetModelObjectPointer(NORREZA.CDrawingModelObjectPtr* h)
 	{
 		NORREZA.CDrawingModelObject* result = *(NORREZA.CDrawingModelObject**)h;
 		return result;
 	}
 
-	internal static unsafe NORREZA.CDrawingViewBase* GetPointerConst(NORREZA.dd* h)
+	internal static unsafe NORREZA.CDrawingViewBase* GetPointerConst(NORREZA.CDrawingViewBasePtr* h)
 	{
 		NORREZA.CDrawingViewBase* result = *(NORREZA.CDrawingViewBase**)h;
 		return result;
@@ -230,7 +230,7 @@ internal partial class Module1
 		return (std.po*)_;
 	}
 
-	internal static unsafe void* ToVoidPointer(NORREZA.fx* _It)
+	internal static unsafe void* ToVoidPointer(NORREZA.CDrawingModelObjectPtr* _It)
 	{
 		return _It;
 	}
@@ -275,12 +275,12 @@ internal partial class Module1
 		return _Arg;
 	}
 
-	internal static unsafe NORREZA.fx** Forward(NORREZA.fx** _Arg)
+	internal static unsafe NORREZA.CDrawingModelObjectPtr** Forward(NORREZA.CDrawingModelObjectPtr** _Arg)
 	{
 		return _Arg;
 	}
 
-	internal static unsafe void* ToVoidPointer(NORREZA.dd* _It)
+	internal static unsafe void* ToVoidPointer(NORREZA.CDrawingViewBasePtr* _It)
 	{
 		return _It;
 	}
@@ -290,7 +290,7 @@ internal partial class Module1
 		return _Arg;
 	}
 
-	internal static unsafe NORREZA.dd** Forward(NORREZA.dd** _Arg)
+	internal static unsafe NORREZA.CDrawingViewBasePtr** Forward(NORREZA.CDrawingViewBasePtr** _Arg)
 	{
 		return _Arg;
 	}
@@ -315,9 +315,9 @@ internal partial class Module1
 		return _Count * 176uL;
 	}
 
-	internal static unsafe NORREZA.fx* Unwrap(NORREZA.fx** _It)
+	internal static unsafe NORREZA.CDrawingModelObjectPtr* Unwrap(NORREZA.CDrawingModelObjectPtr** _It)
 	{
-		NORREZA.fx* result = *(NORREZA.fx**)_It;
+		NORREZA.CDrawingModelObjectPtr* result = *(NORREZA.CDrawingModelObjectPtr**)_It;
 		return result;
 	}
 
@@ -330,9 +330,9 @@ internal partial class Module1
 		return _Count * 8uL;
 	}
 
-	internal static unsafe NORREZA.dd* Unwrap(NORREZA.dd** _It)
+	internal static unsafe NORREZA.CDrawingViewBasePtr* Unwrap(NORREZA.CDrawingViewBasePtr** _It)
 	{
-		NORREZA.dd* result = *(NORREZA.dd**)_It;
+		NORREZA.CDrawingViewBasePtr* result = *(NORREZA.CDrawingViewBasePtr**)_It;
 		return result;
 	}
 
@@ -409,7 +409,7 @@ internal partial class Module1
 		return _Arg;
 	}
 
-	internal static unsafe NORREZA.fx* ForwardModelObjectPtr(NORREZA.fx* _Arg)
+	internal static unsafe NORREZA.CDrawingModelObjectPtr* ForwardModelObjectPtr(NORREZA.CDrawingModelObjectPtr* _Arg)
 	{
 		return _Arg;
 	}
@@ -444,7 +444,7 @@ internal partial class Module1
 		CopyContainerViewInfo(_Ptr, _Src);
 	}
 
-	internal static unsafe NORREZA.fx* MoveModelObjectPtr(NORREZA.fx* _Arg)
+	internal static unsafe NORREZA.CDrawingModelObjectPtr* MoveModelObjectPtr(NORREZA.CDrawingModelObjectPtr* _Arg)
 	{
 		return _Arg;
 	}
@@ -454,7 +454,7 @@ internal partial class Module1
 		return _Arg;
 	}
 
-	internal static unsafe NORREZA.dd* ForwardViewBasePtr(NORREZA.dd* _Arg)
+	internal static unsafe NORREZA.CDrawingViewBasePtr* ForwardViewBasePtr(NORREZA.CDrawingViewBasePtr* _Arg)
 	{
 		return _Arg;
 	}
@@ -567,7 +567,7 @@ internal partial class Module1
 		return (CDrawingDatabaseObjectImpl)gchandle.Target;
 	}
 
-	internal static unsafe NORREZA.CDrawingDatabaseObject* GetDatabaseObjectPointer(NORREZA.da* h)
+	internal static unsafe NORREZA.CDrawingDatabaseObject* GetDatabaseObjectPointer(NORREZA.CDrawingDatabaseObjectPtr* h)
 	{
 		NORREZA.CDrawingDatabaseObject* result = *(NORREZA.CDrawingDatabaseObject**)h;
 		return result;
@@ -588,7 +588,7 @@ internal partial class Module1
 		return DrawingObjectQueryX((NORREZA.CDrawingDrawingObject*)h, protocolClass);
 	}
 
-	internal static unsafe NORREZA.CDrawingDimensionBase* GetPointer(NORREZA.dc* h)
+	internal static unsafe NORREZA.CDrawingDimensionBase* GetPointer(NORREZA.CDrawingDimensionBasePtr* h)
 	{
 		NORREZA.CDrawingDimensionBase* result = *(NORREZA.CDrawingDimensionBase**)h;
 		return result;
@@ -609,7 +609,7 @@ internal partial class Module1
 		return DrawingObjectQueryX((NORREZA.CDrawingDrawingObject*)h, protocolClass);
 	}
 
-	internal static unsafe NORREZA.CDrawingDimensionSetBase* GetPointer(NORREZA.gl* h)
+	internal static unsafe NORREZA.CDrawingDimensionSetBase* GetPointer(NORREZA.CDrawingDimensionSetBasePtr* h)
 	{
 		NORREZA.CDrawingDimensionSetBase* result = *(NORREZA.CDrawingDimensionSetBase**)h;
 		return result;
@@ -690,9 +690,9 @@ internal partial class Module1
 		drawingObjectSelector.UnselectAllObjects();
 	}
 
-	internal static unsafe NORREZA.db* Unwrap(std.sa* h)
+	internal static unsafe NORREZA.CDrawingDrawingObjectPtr* Unwrap(std.sa* h)
 	{
-		NORREZA.db* result = *(NORREZA.db**)h;
+		NORREZA.CDrawingDrawingObjectPtr* result = *(NORREZA.CDrawingDrawingObjectPtr**)h;
 		return result;
 	}
 
@@ -710,25 +710,25 @@ internal partial class Module1
 		return (ModelObject)gchandle.Target;
 	}
 
-	internal static unsafe NORREZA.fx* GetVectorBegin(std.pa* h)
+	internal static unsafe NORREZA.CDrawingModelObjectPtr* GetVectorBegin(std.pa* h)
 	{
-		NORREZA.fx* result = *(NORREZA.fx**)h;
+		NORREZA.CDrawingModelObjectPtr* result = *(NORREZA.CDrawingModelObjectPtr**)h;
 		return result;
 	}
 
-	internal static unsafe NORREZA.dd* GetVectorBegin(std.oz* h)
+	internal static unsafe NORREZA.CDrawingViewBasePtr* GetVectorBegin(std.oz* h)
 	{
-		NORREZA.dd* result = *(NORREZA.dd**)h;
+		NORREZA.CDrawingViewBasePtr* result = *(NORREZA.CDrawingViewBasePtr**)h;
 		return result;
 	}
 
-	internal static unsafe NORREZA.gw* GetVectorBegin(std.rz* h)
+	internal static unsafe NORREZA.CDrawingViewPtr* GetVectorBegin(std.rz* h)
 	{
-		NORREZA.gw* result = *(NORREZA.gw**)h;
+		NORREZA.CDrawingViewPtr* result = *(NORREZA.CDrawingViewPtr**)h;
 		return result;
 	}
 
-	internal static unsafe void PushBack(std.rz* h, NORREZA.gw* _New_val)
+	internal static unsafe void PushBack(std.rz* h, NORREZA.CDrawingViewPtr* _New_val)
 	{
 		StoreValue(h, _New_val);
 	}
@@ -745,7 +745,7 @@ internal partial class Module1
 		return (CDrawingDrawingImpl)gchandle.Target;
 	}
 
-	internal static unsafe NORREZA.CDrawingDrawing* GetDrawingPointer(NORREZA.gx* h)
+	internal static unsafe NORREZA.CDrawingDrawing* GetDrawingPointer(NORREZA.CDrawingDrawingPtr* h)
 	{
 		NORREZA.CDrawingDrawing* result = *(NORREZA.CDrawingDrawing**)h;
 		return result;
@@ -757,13 +757,13 @@ internal partial class Module1
 		return result;
 	}
 
-	internal static unsafe NORREZA.CDrawingViewBase* GetTarget(NORREZA.dd* h)
+	internal static unsafe NORREZA.CDrawingViewBase* GetTarget(NORREZA.CDrawingViewBasePtr* h)
 	{
 		NORREZA.CDrawingViewBase* result = *(NORREZA.CDrawingViewBase**)h;
 		return result;
 	}
 
-	internal static unsafe NORREZA.CDrawingDrawingObject* GetDrawingObjectPointer(NORREZA.db* h)
+	internal static unsafe NORREZA.CDrawingDrawingObject* GetDrawingObjectPointer(NORREZA.CDrawingDrawingObjectPtr* h)
 	{
 		NORREZA.CDrawingDrawingObject* result = *(NORREZA.CDrawingDrawingObject**)h;
 		return result;
@@ -774,17 +774,17 @@ internal partial class Module1
 		return (std.sd*)h;
 	}
 
-	internal static unsafe void DestroyRange(std.rz* h, NORREZA.gw* _First, NORREZA.gw* _Last)
+	internal static unsafe void DestroyRange(std.rz* h, NORREZA.CDrawingViewPtr* _First, NORREZA.CDrawingViewPtr* _Last)
 	{
 	}
 
-	internal static unsafe NORREZA.CDrawingContainerView* GetContainerViewPointer(NORREZA.fy* h)
+	internal static unsafe NORREZA.CDrawingContainerView* GetContainerViewPointer(NORREZA.CDrawingContainerViewPtr* h)
 	{
 		NORREZA.CDrawingContainerView* result = *(NORREZA.CDrawingContainerView**)h;
 		return result;
 	}
 
-	internal static unsafe NORREZA.CDrawingDrawingObject* GetDrawingObjectPointerConst(NORREZA.db* h)
+	internal static unsafe NORREZA.CDrawingDrawingObject* GetDrawingObjectPointerConst(NORREZA.CDrawingDrawingObjectPtr* h)
 	{
 		NORREZA.CDrawingDrawingObject* result = *(NORREZA.CDrawingDrawingObject**)h;
 		return result;
@@ -813,12 +813,12 @@ internal partial class Module1
 		return h;
 	}
 
-	internal static unsafe NORREZA.gw* Forward(NORREZA.gw* _Arg)
+	internal static unsafe NORREZA.CDrawingViewPtr* Forward(NORREZA.CDrawingViewPtr* _Arg)
 	{
 		return _Arg;
 	}
 
-	internal static unsafe NORREZA.gw* Unfancy(NORREZA.gw* _Ptr)
+	internal static unsafe NORREZA.CDrawingViewPtr* Unfancy(NORREZA.CDrawingViewPtr* _Ptr)
 	{
 		return _Ptr;
 	}
@@ -828,20 +828,20 @@ internal partial class Module1
 		return _Arg;
 	}
 
-	internal static unsafe NORREZA.gw* Exchange(NORREZA.gw** _Val, void** _New_val)
+	internal static unsafe NORREZA.CDrawingViewPtr* Exchange(NORREZA.CDrawingViewPtr** _Val, void** _New_val)
 	{
-		NORREZA.gw* result = *(NORREZA.gw**)_Val;
-		*(NORREZA.gw**)_Val = *(NORREZA.gw**)_New_val;
+		NORREZA.CDrawingViewPtr* result = *(NORREZA.CDrawingViewPtr**)_Val;
+		*(NORREZA.CDrawingViewPtr**)_Val = *(NORREZA.CDrawingViewPtr**)_New_val;
 		return result;
 	}
 
-	internal static unsafe NORREZA.gw* MoveRange(std.rz* h, NORREZA.gw* _First, NORREZA.gw* _Last, NORREZA.gw* _Dest)
+	internal static unsafe NORREZA.CDrawingViewPtr* MoveRange(std.rz* h, NORREZA.CDrawingViewPtr* _First, NORREZA.CDrawingViewPtr* _Last, NORREZA.CDrawingViewPtr* _Dest)
 	{
-		NORREZA.gw* result = (NORREZA.gw*)ConstructRange(_First, _Last, _Dest, 8, &MoveReference);
+		NORREZA.CDrawingViewPtr* result = (NORREZA.CDrawingViewPtr*)ConstructRange(_First, _Last, _Dest, 8, &MoveReference);
 		return result;
 	}
 
-	internal static unsafe NORREZA.gw* Allocate(std.sd* h, ulong _Count)
+	internal static unsafe NORREZA.CDrawingViewPtr* Allocate(std.sd* h, ulong _Count)
 	{
 		if (_Count > 2305843009213693951uL)
 		{
@@ -864,7 +864,7 @@ internal partial class Module1
 				ptr = null;
 			}
 		}
-		NORREZA.gw* result = (NORREZA.gw*)ptr;
+		NORREZA.CDrawingViewPtr* result = (NORREZA.CDrawingViewPtr*)ptr;
 		return result;
 	}
 
@@ -884,7 +884,7 @@ internal partial class Module1
 		return (std.sd*)h;
 	}
 
-	internal static unsafe void MoveOrCopyRange(std.rz* h, NORREZA.gw* _First, NORREZA.gw* _Last, NORREZA.gw* _Dest, std.cl _)
+	internal static unsafe void MoveOrCopyRange(std.rz* h, NORREZA.CDrawingViewPtr* _First, NORREZA.CDrawingViewPtr* _Last, NORREZA.CDrawingViewPtr* _Dest, std.cl _)
 	{
 		ConstructRange(_First, _Last, _Dest, 8, &CopyReference);
 	}
@@ -894,7 +894,7 @@ internal partial class Module1
 		return 2305843009213693951uL;
 	}
 
-	internal static unsafe NORREZA.CDrawingView* GetViewPointer(NORREZA.gw* h)
+	internal static unsafe NORREZA.CDrawingView* GetViewPointer(NORREZA.CDrawingViewPtr* h)
 	{
 		NORREZA.CDrawingView* result = *(NORREZA.CDrawingView**)h;
 		return result;
@@ -912,7 +912,7 @@ internal partial class Module1
 		return h;
 	}
 
-	internal static unsafe void* ToVoidPointer(NORREZA.gw* _It)
+	internal static unsafe void* ToVoidPointer(NORREZA.CDrawingViewPtr* _It)
 	{
 		return _It;
 	}
@@ -922,18 +922,18 @@ internal partial class Module1
 		return _Arg;
 	}
 
-	internal static unsafe NORREZA.gw** Forward(NORREZA.gw** _Arg)
+	internal static unsafe NORREZA.CDrawingViewPtr** Forward(NORREZA.CDrawingViewPtr** _Arg)
 	{
 		return _Arg;
 	}
 
-	internal static unsafe NORREZA.gw* Unwrap(NORREZA.gw** _It)
+	internal static unsafe NORREZA.CDrawingViewPtr* Unwrap(NORREZA.CDrawingViewPtr** _It)
 	{
-		NORREZA.gw* result = *(NORREZA.gw**)_It;
+		NORREZA.CDrawingViewPtr* result = *(NORREZA.CDrawingViewPtr**)_It;
 		return result;
 	}
 
-	internal static unsafe NORREZA.gw* Move(NORREZA.gw* _Arg)
+	internal static unsafe NORREZA.CDrawingViewPtr* Move(NORREZA.CDrawingViewPtr* _Arg)
 	{
 		return _Arg;
 	}
@@ -945,12 +945,12 @@ internal partial class Module1
 		return h;
 	}
 
-	internal static unsafe NORREZA.gw* ForwardArg(NORREZA.gw* _Arg)
+	internal static unsafe NORREZA.CDrawingViewPtr* ForwardArg(NORREZA.CDrawingViewPtr* _Arg)
 	{
 		return _Arg;
 	}
 
-	internal static unsafe NORREZA.gw* MoveArg(NORREZA.gw* _Arg)
+	internal static unsafe NORREZA.CDrawingViewPtr* MoveArg(NORREZA.CDrawingViewPtr* _Arg)
 	{
 		return _Arg;
 	}

@@ -54,25 +54,25 @@ internal partial class Module1
         return result;
     }
 
-    internal static unsafe CDrawingDrawingObject* GetTarget(db* h)
+    internal static unsafe CDrawingDrawingObject* GetTarget(CDrawingDrawingObjectPtr* h)
     {
         CDrawingDrawingObject* result = (CDrawingDrawingObject*)(*(long*)h);
         return result;
     }
 
-    internal static unsafe CDrawingDatabaseObject* GetPointerConst(da* h)
+    internal static unsafe CDrawingDatabaseObject* GetPointerConst(CDrawingDatabaseObjectPtr* h)
     {
         CDrawingDatabaseObject* result = (CDrawingDatabaseObject*)(*(long*)h);
         return result;
     }
 
-    internal static unsafe da* InitDatabaseObjectPtr(da* h)
+    internal static unsafe CDrawingDatabaseObjectPtr* InitDatabaseObjectPtr(CDrawingDatabaseObjectPtr* h)
     {
         *(long*)h = 0L;
         return h;
     }
 
-    internal static unsafe CDrawingDatabaseObject* GetTarget(da* h)
+    internal static unsafe CDrawingDatabaseObject* GetTarget(CDrawingDatabaseObjectPtr* h)
     {
         CDrawingDatabaseObject* result = (CDrawingDatabaseObject*)(*(long*)h);
         return result;
@@ -111,19 +111,19 @@ internal partial class Module1
         return h;
     }
 
-    internal static unsafe CDrawingDwgObject* GetPointer(sl* h)
+    internal static unsafe CDrawingDwgObject* GetPointer(CDrawingDwgObjectPtr* h)
     {
         CDrawingDwgObject* result = (CDrawingDwgObject*)(*(long*)h);
         return result;
     }
 
-    internal static unsafe CDrawingDwgObject* GetPointerConst(sl* h)
+    internal static unsafe CDrawingDwgObject* GetPointerConst(CDrawingDwgObjectPtr* h)
     {
         CDrawingDwgObject* result = (CDrawingDwgObject*)(*(long*)h);
         return result;
     }
 
-    internal static unsafe sl* InitFromRxObject(sl* h, CDrawingRxObjectPtr* pObject)
+    internal static unsafe CDrawingDwgObjectPtr* InitFromRxObject(CDrawingDwgObjectPtr* h, CDrawingRxObjectPtr* pObject)
     {
         *(long*)h = 0L;
         CDrawingRxObject* ptr = (CDrawingRxObject*)(*(long*)pObject);
@@ -131,7 +131,7 @@ internal partial class Module1
         return h;
     }
 
-    internal static unsafe sk* InitFromRxObject(sk* h, CDrawingRxObjectPtr* pObject)
+    internal static unsafe CDrawingEmbeddedObjectBasePtr* InitFromRxObject(CDrawingEmbeddedObjectBasePtr* h, CDrawingRxObjectPtr* pObject)
     {
         *(long*)h = 0L;
         CDrawingRxObject* ptr = (CDrawingRxObject*)(*(long*)pObject);
@@ -139,7 +139,7 @@ internal partial class Module1
         return h;
     }
 
-    internal static unsafe CDrawingDwgObject* GetTarget(sl* h)
+    internal static unsafe CDrawingDwgObject* GetTarget(CDrawingDwgObjectPtr* h)
     {
         CDrawingDwgObject* result = (CDrawingDwgObject*)(*(long*)h);
         return result;
@@ -164,7 +164,7 @@ internal partial class Module1
         return result;
     }
 
-    internal static unsafe CDrawingElementBase* GetPointer(NORREZA.gm* h)
+    internal static unsafe CDrawingElementBase* GetPointer(NORREZA.CDrawingElementBasePtr* h)
     {
         CDrawingElementBase* result = (CDrawingElementBase*)(*(long*)h);
         return result;
@@ -244,7 +244,7 @@ internal partial class Module1
         return result;
     }
 
-    internal static unsafe CDrawingEmbeddedObjectBase* GetPointer(sk* h)
+    internal static unsafe CDrawingEmbeddedObjectBase* GetPointer(CDrawingEmbeddedObjectBasePtr* h)
     {
         CDrawingEmbeddedObjectBase* result = (CDrawingEmbeddedObjectBase*)(*(long*)h);
         return result;
@@ -278,7 +278,7 @@ internal partial class Module1
         return result;
     }
 
-    internal static unsafe CDrawingFrame* GetTarget(go* h)
+    internal static unsafe CDrawingFrame* GetTarget(CDrawingFramePtr* h)
     {
         CDrawingFrame* result = (CDrawingFrame*)(*(long*)h);
         return result;
@@ -334,19 +334,19 @@ internal partial class Module1
         return h;
     }
 
-    internal static unsafe CDrawingGADrawing* GetPointer(st* h)
+    internal static unsafe CDrawingGADrawing* GetPointer(CDrawingGADrawingPtr* h)
     {
         CDrawingGADrawing* result = (CDrawingGADrawing*)(*(long*)h);
         return result;
     }
 
-    internal static unsafe CDrawingGADrawing* GetPointerConst(st* h)
+    internal static unsafe CDrawingGADrawing* GetPointerConst(CDrawingGADrawingPtr* h)
     {
         CDrawingGADrawing* result = (CDrawingGADrawing*)(*(long*)h);
         return result;
     }
 
-    internal static unsafe st* InitFromRxObject(st* h, CDrawingRxObjectPtr* pObject)
+    internal static unsafe CDrawingGADrawingPtr* InitFromRxObject(CDrawingGADrawingPtr* h, CDrawingRxObjectPtr* pObject)
     {
         *(long*)h = 0L;
         CDrawingRxObject* ptr = (CDrawingRxObject*)(*(long*)pObject);
@@ -354,7 +354,7 @@ internal partial class Module1
         return h;
     }
 
-    internal static unsafe CDrawingGADrawing* GetTarget(st* h)
+    internal static unsafe CDrawingGADrawing* GetTarget(CDrawingGADrawingPtr* h)
     {
         CDrawingGADrawing* result = (CDrawingGADrawing*)(*(long*)h);
         return result;
@@ -397,7 +397,7 @@ internal partial class Module1
         DestroyTree(h2, &DestroyNodeVector);
     }
 
-    internal static unsafe void PushBack(sa* h, db* _Val)
+    internal static unsafe void PushBack(sa* h, CDrawingDrawingObjectPtr* _Val)
     {
         StoreValue(h, _Val);
     }
@@ -470,16 +470,16 @@ internal partial class Module1
         return result;
     }
 
-    internal static unsafe void OrphanRange(tl* h, gx* A_0, gx* A_1)
+    internal static unsafe void OrphanRange(tl* h, CDrawingDrawingPtr* A_0, CDrawingDrawingPtr* A_1)
     {
     }
 
-    internal static unsafe void PushBack(tl* h, gx* _Val)
+    internal static unsafe void PushBack(tl* h, CDrawingDrawingPtr* _Val)
     {
         StoreValue(h, _Val);
     }
 
-    internal static unsafe void EmplaceBack(tl* h, gx* _Val)
+    internal static unsafe void EmplaceBack(tl* h, CDrawingDrawingPtr* _Val)
     {
         PushBackMoved(h, _Val);
     }
@@ -514,13 +514,13 @@ internal partial class Module1
         return h;
     }
 
-    internal static unsafe CDrawingMultiDrawing* GetPointerConst(tk* h)
+    internal static unsafe CDrawingMultiDrawing* GetPointerConst(CDrawingMultiDrawingPtr* h)
     {
         CDrawingMultiDrawing* result = (CDrawingMultiDrawing*)(*(long*)h);
         return result;
     }
 
-    internal static unsafe tk* InitFromRxObject(tk* h, CDrawingRxObjectPtr* pObject)
+    internal static unsafe CDrawingMultiDrawingPtr* InitFromRxObject(CDrawingMultiDrawingPtr* h, CDrawingRxObjectPtr* pObject)
     {
         *(long*)h = 0L;
         CDrawingRxObject* ptr = (CDrawingRxObject*)(*(long*)pObject);
@@ -528,13 +528,13 @@ internal partial class Module1
         return h;
     }
 
-    internal static unsafe CDrawingSinglePartDrawing* GetTarget(tj* h)
+    internal static unsafe CDrawingSinglePartDrawing* GetTarget(CDrawingSinglePartDrawingPtr* h)
     {
         CDrawingSinglePartDrawing* result = (CDrawingSinglePartDrawing*)(*(long*)h);
         return result;
     }
 
-    internal static unsafe tj* InitFromRxObject(tj* h, CDrawingRxObjectPtr* pObject)
+    internal static unsafe CDrawingSinglePartDrawingPtr* InitFromRxObject(CDrawingSinglePartDrawingPtr* h, CDrawingRxObjectPtr* pObject)
     {
         *(long*)h = 0L;
         CDrawingRxObject* ptr = (CDrawingRxObject*)(*(long*)pObject);
@@ -542,13 +542,13 @@ internal partial class Module1
         return h;
     }
 
-    internal static unsafe CDrawingMark* GetTarget(ti* h)
+    internal static unsafe CDrawingMark* GetTarget(CDrawingMarkPtr* h)
     {
         CDrawingMark* result = (CDrawingMark*)(*(long*)h);
         return result;
     }
 
-    internal static unsafe ti* InitFromRxObject(ti* h, CDrawingRxObjectPtr* pObject)
+    internal static unsafe CDrawingMarkPtr* InitFromRxObject(CDrawingMarkPtr* h, CDrawingRxObjectPtr* pObject)
     {
         *(long*)h = 0L;
         CDrawingRxObject* ptr = (CDrawingRxObject*)(*(long*)pObject);
@@ -556,22 +556,22 @@ internal partial class Module1
         return h;
     }
 
-    internal static unsafe CDrawingDrawing* GetPointer(gx* h)
+    internal static unsafe CDrawingDrawing* GetPointer(CDrawingDrawingPtr* h)
     {
         CDrawingDrawing* result = (CDrawingDrawing*)(*(long*)h);
         return result;
     }
 
-    internal static unsafe gx* InitDrawingPtr(gx* h, gx* pObject)
+    internal static unsafe CDrawingDrawingPtr* InitDrawingPtr(CDrawingDrawingPtr* h, CDrawingDrawingPtr* pObject)
     {
-        gx* result;
+        CDrawingDrawingPtr* result;
         CDrawingDrawing* ptr = (CDrawingDrawing*)(*(long*)pObject);
         InitRxObjectPtr((CDrawingRxObjectPtr*)h, (CDrawingRxObject*)ptr);
         result = h;
         return result;
     }
 
-    internal static unsafe gx* InitDrawingPtr(gx* h, CDrawingBaseObjectPtr* pObject)
+    internal static unsafe CDrawingDrawingPtr* InitDrawingPtr(CDrawingDrawingPtr* h, CDrawingBaseObjectPtr* pObject)
     {
         *(long*)h = 0L;
         CDrawingRxObject* ptr = (CDrawingRxObject*)(*(long*)pObject);
@@ -579,22 +579,22 @@ internal partial class Module1
         return h;
     }
 
-    internal static unsafe gx* InitDrawingPtr(gx* h)
+    internal static unsafe CDrawingDrawingPtr* InitDrawingPtr(CDrawingDrawingPtr* h)
     {
         *(long*)h = 0L;
         return h;
     }
 
-    internal static unsafe gw* InitViewPtr(gw* h, gw* pObject)
+    internal static unsafe CDrawingViewPtr* InitViewPtr(CDrawingViewPtr* h, CDrawingViewPtr* pObject)
     {
-        gw* result;
+        CDrawingViewPtr* result;
         CDrawingView* ptr = (CDrawingView*)(*(long*)pObject);
         InitRxObjectPtr((CDrawingRxObjectPtr*)h, (CDrawingRxObject*)ptr);
         result = h;
         return result;
     }
 
-    internal static unsafe db* InitDrawingObjectPtr(db* h, CDrawingBaseObjectPtr* pObject)
+    internal static unsafe CDrawingDrawingObjectPtr* InitDrawingObjectPtr(CDrawingDrawingObjectPtr* h, CDrawingBaseObjectPtr* pObject)
     {
         *(long*)h = 0L;
         CDrawingRxObject* ptr = (CDrawingRxObject*)(*(long*)pObject);
@@ -602,7 +602,7 @@ internal partial class Module1
         return h;
     }
 
-    internal static unsafe da* InitDatabaseObjectPtr(da* h, CDrawingBaseObjectPtr* pObject)
+    internal static unsafe CDrawingDatabaseObjectPtr* InitDatabaseObjectPtr(CDrawingDatabaseObjectPtr* h, CDrawingBaseObjectPtr* pObject)
     {
         *(long*)h = 0L;
         CDrawingRxObject* ptr = (CDrawingRxObject*)(*(long*)pObject);
@@ -622,7 +622,7 @@ internal partial class Module1
         return result;
     }
 
-    internal static unsafe void OrphanRange(sa* h, db* A_0, db* A_1)
+    internal static unsafe void OrphanRange(sa* h, CDrawingDrawingObjectPtr* A_0, CDrawingDrawingObjectPtr* A_1)
     {
     }
 
@@ -673,19 +673,19 @@ internal partial class Module1
         return result;
     }
 
-    internal static unsafe CDrawingDrawing* GetPointerConst(gx* h)
+    internal static unsafe CDrawingDrawing* GetPointerConst(CDrawingDrawingPtr* h)
     {
         CDrawingDrawing* result = (CDrawingDrawing*)(*(long*)h);
         return result;
     }
 
-    internal static unsafe CDrawingDrawing* GetTarget(gx* h)
+    internal static unsafe CDrawingDrawing* GetTarget(CDrawingDrawingPtr* h)
     {
         CDrawingDrawing* result = (CDrawingDrawing*)(*(long*)h);
         return result;
     }
 
-    internal static unsafe CDrawingView* GetTarget(gw* h)
+    internal static unsafe CDrawingView* GetTarget(CDrawingViewPtr* h)
     {
         CDrawingView* result = (CDrawingView*)(*(long*)h);
         return result;
@@ -709,11 +709,11 @@ internal partial class Module1
     }
 
 
-    internal static unsafe db* Allocate(uc* h, ulong _Count)
+    internal static unsafe CDrawingDrawingObjectPtr* Allocate(uc* h, ulong _Count)
     {
         ulong num;
         void* ptr;
-        db* result;
+        CDrawingDrawingObjectPtr* result;
         if (_Count > 2305843009213693951uL)
         {
             ThrowBadArrayNewLength();
@@ -731,7 +731,7 @@ internal partial class Module1
         {
             ptr = null;
         }
-        result = (db*)ptr;
+        result = (CDrawingDrawingObjectPtr*)ptr;
         return result;
     }
 
@@ -775,11 +775,11 @@ internal partial class Module1
         return result;
     }
 
-    internal static unsafe gx* Allocate(ty* h, ulong _Count)
+    internal static unsafe CDrawingDrawingPtr* Allocate(ty* h, ulong _Count)
     {
         ulong num;
         void* ptr;
-        gx* result;
+        CDrawingDrawingPtr* result;
         if (_Count > 2305843009213693951uL)
         {
             ThrowBadArrayNewLength();
@@ -797,7 +797,7 @@ internal partial class Module1
         {
             ptr = null;
         }
-        result = (gx*)ptr;
+        result = (CDrawingDrawingPtr*)ptr;
         return result;
     }
 
@@ -808,7 +808,7 @@ internal partial class Module1
     }
 
     internal static unsafe void CopyRange(
-        sa* h, db* _First, db* _Last, db* _Dest, cl __unnamed003)
+        sa* h, CDrawingDrawingObjectPtr* _First, CDrawingDrawingObjectPtr* _Last, CDrawingDrawingObjectPtr* _Dest, cl __unnamed003)
     {
         ConstructRange(_First, _Last, _Dest, 8, &CopyReference);
     }
@@ -832,7 +832,7 @@ internal partial class Module1
     }
 
     internal static unsafe void CopyRange(
-        tl* h, gx* _First, gx* _Last, gx* _Dest, cl __unnamed003)
+        tl* h, CDrawingDrawingPtr* _First, CDrawingDrawingPtr* _Last, CDrawingDrawingPtr* _Dest, cl __unnamed003)
     {
         ConstructRange(_First, _Last, _Dest, 8, &CopyReference);
     }
@@ -849,40 +849,40 @@ internal partial class Module1
         return result;
     }
 
-    internal static unsafe gy* Forward(gy* _Arg)
+    internal static unsafe CDrawingAssemblyDrawingPtr* Forward(CDrawingAssemblyDrawingPtr* _Arg)
     {
-        gy* result = _Arg;
+        CDrawingAssemblyDrawingPtr* result = _Arg;
         return result;
     }
 
-    internal static unsafe gx* Unfancy(gx* _Ptr)
+    internal static unsafe CDrawingDrawingPtr* Unfancy(CDrawingDrawingPtr* _Ptr)
     {
-        gx* result = _Ptr;
+        CDrawingDrawingPtr* result = _Ptr;
         return result;
     }
 
-    internal static unsafe void ConstructInPlace(ty* __unnamed000, gx* _Ptr, gy* h)
+    internal static unsafe void ConstructInPlace(ty* __unnamed000, CDrawingDrawingPtr* _Ptr, CDrawingAssemblyDrawingPtr* h)
     {
-        gx* ptr = _Ptr;
+        CDrawingDrawingPtr* ptr = _Ptr;
         *(long*)ptr = 0L;
         CDrawingRxObject* ptr2 = (CDrawingRxObject*)(*(long*)h);
         CastInto(ptr, ptr2, DrawingRxClass);
     }
 
-    internal static unsafe gx* Forward(gx* _Arg)
+    internal static unsafe CDrawingDrawingPtr* Forward(CDrawingDrawingPtr* _Arg)
     {
-        gx* result = _Arg;
+        CDrawingDrawingPtr* result = _Arg;
         return result;
     }
-    internal static unsafe tj* Forward(tj* _Arg)
+    internal static unsafe CDrawingSinglePartDrawingPtr* Forward(CDrawingSinglePartDrawingPtr* _Arg)
     {
-        tj* result = _Arg;
+        CDrawingSinglePartDrawingPtr* result = _Arg;
         return result;
     }
 
-    internal static unsafe void ConstructInPlace(ty* __unnamed000, gx* _Ptr, tj* h)
+    internal static unsafe void ConstructInPlace(ty* __unnamed000, CDrawingDrawingPtr* _Ptr, CDrawingSinglePartDrawingPtr* h)
     {
-        gx* ptr = _Ptr;
+        CDrawingDrawingPtr* ptr = _Ptr;
         *(long*)ptr = 0L;
         CDrawingRxObject* ptr2 = (CDrawingRxObject*)(*(long*)h);
         CastInto(ptr, ptr2, DrawingRxClass);
@@ -895,43 +895,43 @@ internal partial class Module1
     }
 
     internal static unsafe void ConstructInPlace(
-        tu* __unnamed000, tr* _Ptr, std.cy* h, gx* k)
+        tu* __unnamed000, tr* _Ptr, std.cy* h, CDrawingDrawingPtr* k)
     {
         tr* ptr = _Ptr;
         std.cy* ptr2 = h;
-        gx* ptr3 = k;
+        CDrawingDrawingPtr* ptr3 = k;
         ConstructStringReferencePair(ptr, ptr2, ptr3);
     }
 
-    internal static unsafe tk* Forward(tk* _Arg)
+    internal static unsafe CDrawingMultiDrawingPtr* Forward(CDrawingMultiDrawingPtr* _Arg)
     {
-        tk* result = _Arg;
+        CDrawingMultiDrawingPtr* result = _Arg;
         return result;
     }
 
-    internal static unsafe void ConstructInPlace(ty* __unnamed000, gx* _Ptr, tk* h)
+    internal static unsafe void ConstructInPlace(ty* __unnamed000, CDrawingDrawingPtr* _Ptr, CDrawingMultiDrawingPtr* h)
     {
-        gx* ptr = _Ptr;
+        CDrawingDrawingPtr* ptr = _Ptr;
         *(long*)ptr = 0L;
         CDrawingRxObject* ptr2 = (CDrawingRxObject*)(*(long*)h);
         CastInto(ptr, ptr2, DrawingRxClass);
     }
 
-    internal static unsafe db* Forward(db* _Arg)
+    internal static unsafe CDrawingDrawingObjectPtr* Forward(CDrawingDrawingObjectPtr* _Arg)
     {
-        db* result = _Arg;
+        CDrawingDrawingObjectPtr* result = _Arg;
         return result;
     }
 
-    internal static unsafe db* Move(db* _Arg)
+    internal static unsafe CDrawingDrawingObjectPtr* Move(CDrawingDrawingObjectPtr* _Arg)
     {
-        db* result = _Arg;
+        CDrawingDrawingObjectPtr* result = _Arg;
         return result;
     }
 
-    internal static unsafe db* Unfancy(db* _Ptr)
+    internal static unsafe CDrawingDrawingObjectPtr* Unfancy(CDrawingDrawingObjectPtr* _Ptr)
     {
-        db* result = _Ptr;
+        CDrawingDrawingObjectPtr* result = _Ptr;
         return result;
     }
     internal static unsafe uc* Forward(uc* _Arg)
@@ -940,10 +940,10 @@ internal partial class Module1
         return result;
     }
 
-    internal static unsafe db* Exchange(db** _Val, void** _New_val)
+    internal static unsafe CDrawingDrawingObjectPtr* Exchange(CDrawingDrawingObjectPtr** _Val, void** _New_val)
     {
-        db* result;
-        db* ptr = (db*)(*(long*)_Val);
+        CDrawingDrawingObjectPtr* result;
+        CDrawingDrawingObjectPtr* ptr = (CDrawingDrawingObjectPtr*)(*(long*)_Val);
         *(long*)_Val = *(long*)_New_val;
         result = ptr;
         return result;
@@ -979,21 +979,21 @@ internal partial class Module1
         return result;
     }
 
-    internal static unsafe gx* Move(gx* _Arg)
+    internal static unsafe CDrawingDrawingPtr* Move(CDrawingDrawingPtr* _Arg)
     {
-        gx* result = _Arg;
+        CDrawingDrawingPtr* result = _Arg;
         return result;
     }
 
-    internal static unsafe gx* ForwardArg(gx* _Arg)
+    internal static unsafe CDrawingDrawingPtr* ForwardArg(CDrawingDrawingPtr* _Arg)
     {
-        gx* result = _Arg;
+        CDrawingDrawingPtr* result = _Arg;
         return result;
     }
 
-    internal static unsafe gx* MoveArg(gx* _Arg)
+    internal static unsafe CDrawingDrawingPtr* MoveArg(CDrawingDrawingPtr* _Arg)
     {
-        gx* result = _Arg;
+        CDrawingDrawingPtr* result = _Arg;
         return result;
     }
 
@@ -1003,10 +1003,10 @@ internal partial class Module1
         return result;
     }
 
-    internal static unsafe gx* Exchange(gx** _Val, void** _New_val)
+    internal static unsafe CDrawingDrawingPtr* Exchange(CDrawingDrawingPtr** _Val, void** _New_val)
     {
-        gx* result;
-        gx* ptr = (gx*)(*(long*)_Val);
+        CDrawingDrawingPtr* result;
+        CDrawingDrawingPtr* ptr = (CDrawingDrawingPtr*)(*(long*)_Val);
         *(long*)_Val = *(long*)_New_val;
         result = ptr;
         return result;
@@ -1059,21 +1059,21 @@ internal partial class Module1
         *(long*)_Right = (long)ptr;
     }
 
-    internal static unsafe db* Unwrap(db** _It)
+    internal static unsafe CDrawingDrawingObjectPtr* Unwrap(CDrawingDrawingObjectPtr** _It)
     {
-        db* result = (db*)(*(long*)_It);
+        CDrawingDrawingObjectPtr* result = (CDrawingDrawingObjectPtr*)(*(long*)_It);
         return result;
     }
 
-    internal static unsafe gx* Unwrap(gx** _It)
+    internal static unsafe CDrawingDrawingPtr* Unwrap(CDrawingDrawingPtr** _It)
     {
-        gx* result = (gx*)(*(long*)_It);
+        CDrawingDrawingPtr* result = (CDrawingDrawingPtr*)(*(long*)_It);
         return result;
     }
 
-    internal static unsafe db* MoveRange(sa* h, db* _First, db* _Last, db* _Dest)
+    internal static unsafe CDrawingDrawingObjectPtr* MoveRange(sa* h, CDrawingDrawingObjectPtr* _First, CDrawingDrawingObjectPtr* _Last, CDrawingDrawingObjectPtr* _Dest)
     {
-        db* result = (db*)ConstructRange(_First, _Last, _Dest, 8, &MoveReference);
+        CDrawingDrawingObjectPtr* result = (CDrawingDrawingObjectPtr*)ConstructRange(_First, _Last, _Dest, 8, &MoveReference);
         return result;
     }
 

@@ -1,8 +1,8 @@
 internal partial class Module1
 {
-	internal static unsafe CTMD.ti* Unfancy(CTMD.ti* _Ptr)
+	internal static unsafe CTMD.CDrawingMarkPtr* Unfancy(CTMD.CDrawingMarkPtr* _Ptr)
 	{
-		CTMD.ti* result=_Ptr;
+		CTMD.CDrawingMarkPtr* result=_Ptr;
 		return result;
 	}
 
@@ -12,10 +12,10 @@ internal partial class Module1
 		return result;
 	}
 
-	internal static unsafe CTMD.ti* Exchange(CTMD.ti** _Val, void** _New_val)
+	internal static unsafe CTMD.CDrawingMarkPtr* Exchange(CTMD.CDrawingMarkPtr** _Val, void** _New_val)
 	{
-		CTMD.ti* result;
-		CTMD.ti* _Ret_val=*_Val;
+		CTMD.CDrawingMarkPtr* result;
+		CTMD.CDrawingMarkPtr* _Ret_val=*_Val;
 		*(long*)_Val=*(long*)_New_val;
 		result=_Ret_val;
 		return result;
@@ -32,17 +32,17 @@ internal partial class Module1
 		*_Ptr=*_Val;
 	}
 
-	internal static unsafe CTMD.ti* MoveRange(std.wi* _Al, CTMD.ti* _First, CTMD.ti* _Last, CTMD.ti* _Dest)
+	internal static unsafe CTMD.CDrawingMarkPtr* MoveRange(std.wi* _Al, CTMD.CDrawingMarkPtr* _First, CTMD.CDrawingMarkPtr* _Last, CTMD.CDrawingMarkPtr* _Dest)
 	{
-		CTMD.ti* result=(CTMD.ti*)ConstructRange(_First, _Last, _Dest, 8, &MoveReference);
+		CTMD.CDrawingMarkPtr* result=(CTMD.CDrawingMarkPtr*)ConstructRange(_First, _Last, _Dest, 8, &MoveReference);
 		return result;
 	}
 
-	internal static unsafe CTMD.ti* Allocate(std.wl* A_0, ulong _Count)
+	internal static unsafe CTMD.CDrawingMarkPtr* Allocate(std.wl* A_0, ulong _Count)
 	{
 		unchecked
 		{
-			CTMD.ti* result;
+			CTMD.CDrawingMarkPtr* result;
 			if (_Count>2305843009213693951uL)
 			{
 				ThrowBadArrayNewLength();
@@ -64,7 +64,7 @@ internal partial class Module1
 					_Ptr=@new(_Bytes);
 				}
 			}
-			result=(CTMD.ti*)_Ptr;
+			result=(CTMD.CDrawingMarkPtr*)_Ptr;
 			return result;
 		}
 	}
@@ -80,7 +80,7 @@ internal partial class Module1
 		return result;
 	}
 
-	internal static unsafe void CopyRange(std.wi* _Al, CTMD.ti* _First, CTMD.ti* _Last, CTMD.ti* _Dest, std.cl __unnamed003)
+	internal static unsafe void CopyRange(std.wi* _Al, CTMD.CDrawingMarkPtr* _First, CTMD.CDrawingMarkPtr* _Last, CTMD.CDrawingMarkPtr* _Dest, std.cl __unnamed003)
 	{
 		ConstructRange(_First, _Last, _Dest, 8, &CopyReference);
 	}
@@ -91,7 +91,7 @@ internal partial class Module1
 		return result;
 	}
 
-	internal static unsafe CTMD.CDrawingMark* GetPointer(CTMD.ti* A_0)
+	internal static unsafe CTMD.CDrawingMark* GetPointer(CTMD.CDrawingMarkPtr* A_0)
 	{
 		CTMD.CDrawingMark* result=*(CTMD.CDrawingMark**)A_0;
 		return result;
@@ -103,7 +103,7 @@ internal partial class Module1
 		return result;
 	}
 
-	internal static unsafe void* ToVoidPointer(CTMD.ti* _It)
+	internal static unsafe void* ToVoidPointer(CTMD.CDrawingMarkPtr* _It)
 	{
 		void* result=(void*)_It;
 		return result;
@@ -115,33 +115,33 @@ internal partial class Module1
 		return result;
 	}
 
-	internal static unsafe CTMD.ti** Forward(CTMD.ti** _Arg)
+	internal static unsafe CTMD.CDrawingMarkPtr** Forward(CTMD.CDrawingMarkPtr** _Arg)
 	{
-		CTMD.ti** result=_Arg;
+		CTMD.CDrawingMarkPtr** result=_Arg;
 		return result;
 	}
 
-	internal static unsafe CTMD.ti* Unwrap(CTMD.ti** _It)
+	internal static unsafe CTMD.CDrawingMarkPtr* Unwrap(CTMD.CDrawingMarkPtr** _It)
 	{
-		CTMD.ti* result=*_It;
+		CTMD.CDrawingMarkPtr* result=*_It;
 		return result;
 	}
 
-	internal static unsafe CTMD.ti* Forward(CTMD.ti* _Arg)
+	internal static unsafe CTMD.CDrawingMarkPtr* Forward(CTMD.CDrawingMarkPtr* _Arg)
 	{
-		CTMD.ti* result=_Arg;
+		CTMD.CDrawingMarkPtr* result=_Arg;
 		return result;
 	}
 
-	internal static unsafe CTMD.ti* Move(CTMD.ti* _Arg)
+	internal static unsafe CTMD.CDrawingMarkPtr* Move(CTMD.CDrawingMarkPtr* _Arg)
 	{
-		CTMD.ti* result=_Arg;
+		CTMD.CDrawingMarkPtr* result=_Arg;
 		return result;
 	}
 
-	internal static unsafe CTMD.ti* ForwardArg(CTMD.ti* _Arg)
+	internal static unsafe CTMD.CDrawingMarkPtr* ForwardArg(CTMD.CDrawingMarkPtr* _Arg)
 	{
-		CTMD.ti* result=_Arg;
+		CTMD.CDrawingMarkPtr* result=_Arg;
 		return result;
 	}
 
@@ -189,22 +189,22 @@ internal partial class Module1
 		}
 	}
 
-	internal static unsafe CTMD.ti* CopyRxObjectPtr(CTMD.ti* _Result, CTMD.ti* pObject)
+	internal static unsafe CTMD.CDrawingMarkPtr* CopyRxObjectPtr(CTMD.CDrawingMarkPtr* _Result, CTMD.CDrawingMarkPtr* pObject)
 	{
-		CTMD.ti* result;
+		CTMD.CDrawingMarkPtr* result;
 		CTMD.CDrawingMark* pObject2=*(CTMD.CDrawingMark**)pObject;
 		InitRxObjectPtr((CTMD.CDrawingRxObjectPtr*)_Result, (CTMD.CDrawingRxObject*)pObject2);
 		result=_Result;
 		return result;
 	}
 
-	internal static unsafe CTMD.CDrawingModelObject* GetPointer(CTMD.fx* A_0)
+	internal static unsafe CTMD.CDrawingModelObject* GetPointer(CTMD.CDrawingModelObjectPtr* A_0)
 	{
 		CTMD.CDrawingModelObject* result=*(CTMD.CDrawingModelObject**)A_0;
 		return result;
 	}
 
-	internal static unsafe CTMD.CDrawingMark* GetPointerConst(CTMD.ti* A_0)
+	internal static unsafe CTMD.CDrawingMark* GetPointerConst(CTMD.CDrawingMarkPtr* A_0)
 	{
 		CTMD.CDrawingMark* result=*(CTMD.CDrawingMark**)A_0;
 		return result;
@@ -238,7 +238,7 @@ internal partial class Module1
 		}
 	}
 
-	internal static unsafe CTMD.CDrawingMultiDrawing* GetPointer(CTMD.tk* A_0)
+	internal static unsafe CTMD.CDrawingMultiDrawing* GetPointer(CTMD.CDrawingMultiDrawingPtr* A_0)
 	{
 		CTMD.CDrawingMultiDrawing* result=*(CTMD.CDrawingMultiDrawing**)A_0;
 		return result;
@@ -282,7 +282,7 @@ internal partial class Module1
 		}
 	}
 
-	internal static unsafe CTMD.CDrawingObject* GetPointer(CTMD.cz* A_0)
+	internal static unsafe CTMD.CDrawingObject* GetPointer(CTMD.CDrawingObjectPtr* A_0)
 	{
 		CTMD.CDrawingObject* result=*(CTMD.CDrawingObject**)A_0;
 		return result;
@@ -326,19 +326,19 @@ internal partial class Module1
 		}
 	}
 
-	internal static unsafe CTMD.CDrawingRadiusDimension* GetPointer(CTMD.vz* A_0)
+	internal static unsafe CTMD.CDrawingRadiusDimension* GetPointer(CTMD.CDrawingRadiusDimensionPtr* A_0)
 	{
 		CTMD.CDrawingRadiusDimension* result=*(CTMD.CDrawingRadiusDimension**)A_0;
 		return result;
 	}
 
-	internal static unsafe CTMD.CDrawingRadiusDimension* GetPointerConst(CTMD.vz* A_0)
+	internal static unsafe CTMD.CDrawingRadiusDimension* GetPointerConst(CTMD.CDrawingRadiusDimensionPtr* A_0)
 	{
 		CTMD.CDrawingRadiusDimension* result=*(CTMD.CDrawingRadiusDimension**)A_0;
 		return result;
 	}
 
-	internal static unsafe CTMD.CDrawingRadiusDimension* GetTarget(CTMD.vz* A_0)
+	internal static unsafe CTMD.CDrawingRadiusDimension* GetTarget(CTMD.CDrawingRadiusDimensionPtr* A_0)
 	{
 		CTMD.CDrawingRadiusDimension* result=*(CTMD.CDrawingRadiusDimension**)A_0;
 		return result;
@@ -409,7 +409,7 @@ internal partial class Module1
 		DestroyVector(A_0, 8, null);
 	}
 
-	internal static unsafe CTMD.CDrawingRxClass* GetPointer(CTMD.cx* A_0)
+	internal static unsafe CTMD.CDrawingRxClass* GetPointer(CTMD.CDrawingRxClassPtr* A_0)
 	{
 		CTMD.CDrawingRxClass* result=*(CTMD.CDrawingRxClass**)A_0;
 		return result;
@@ -916,7 +916,7 @@ internal partial class Module1
 		}
 	}
 
-	internal static unsafe CTMD.CDrawingSectionMark* GetPointer(CTMD.gt* A_0)
+	internal static unsafe CTMD.CDrawingSectionMark* GetPointer(CTMD.CDrawingSectionMarkPtr* A_0)
 	{
 		CTMD.CDrawingSectionMark* result=*(CTMD.CDrawingSectionMark**)A_0;
 		return result;
@@ -1028,7 +1028,7 @@ internal partial class Module1
 		return result;
 	}
 
-	internal static unsafe CTMD.CDrawingSectionMarkBase* GetPointer(CTMD.gs* A_0)
+	internal static unsafe CTMD.CDrawingSectionMarkBase* GetPointer(CTMD.CDrawingSectionMarkBasePtr* A_0)
 	{
 		CTMD.CDrawingSectionMarkBase* result=*(CTMD.CDrawingSectionMarkBase**)A_0;
 		return result;
@@ -1080,13 +1080,13 @@ internal partial class Module1
 		}
 	}
 
-	internal static unsafe CTMD.CDrawingSinglePartDrawing* GetPointer(CTMD.tj* A_0)
+	internal static unsafe CTMD.CDrawingSinglePartDrawing* GetPointer(CTMD.CDrawingSinglePartDrawingPtr* A_0)
 	{
 		CTMD.CDrawingSinglePartDrawing* result=*(CTMD.CDrawingSinglePartDrawing**)A_0;
 		return result;
 	}
 
-	internal static unsafe CTMD.CDrawingSinglePartDrawing* GetPointerConst(CTMD.tj* A_0)
+	internal static unsafe CTMD.CDrawingSinglePartDrawing* GetPointerConst(CTMD.CDrawingSinglePartDrawingPtr* A_0)
 	{
 		CTMD.CDrawingSinglePartDrawing* result=*(CTMD.CDrawingSinglePartDrawing**)A_0;
 		return result;

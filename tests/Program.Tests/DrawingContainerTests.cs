@@ -25,13 +25,13 @@ namespace Program.Tests
         {
             void** source = Pointers(new Mark(), new Mark());
             void** copy = (void**)Native.Block(16), moved = (void**)Native.Block(16);
-            D.CopyTextsUninitialized(null, (gv*)source, (gv*)(source + 2), (gv*)copy, default);
+            D.CopyTextsUninitialized(null, (CDrawingTextPtr*)source, (CDrawingTextPtr*)(source + 2), (CDrawingTextPtr*)copy, default);
             Assert.True(copy[1] == source[1] && Native.Count(source[1]) == 2);
             void* first = source[0];
-            Assert.True(D.MoveTextsUninitialized(null, (gv*)source, (gv*)(source + 2), (gv*)moved) == moved + 2);
+            Assert.True(D.MoveTextsUninitialized(null, (CDrawingTextPtr*)source, (CDrawingTextPtr*)(source + 2), (CDrawingTextPtr*)moved) == moved + 2);
             Assert.True(moved[0] == first && source[0] == null && Native.Count(first) == 2);
-            Assert.True(D.UninitMoveGx(null, (gx*)moved, (gx*)(moved + 2), (gx*)source) == source + 2);
-            D.MoveGxRange(null, (gx*)source, (gx*)(source + 2), (gx*)copy);
+            Assert.True(D.UninitMoveGx(null, (CDrawingDrawingPtr*)moved, (CDrawingDrawingPtr*)(moved + 2), (CDrawingDrawingPtr*)source) == source + 2);
+            D.MoveGxRange(null, (CDrawingDrawingPtr*)source, (CDrawingDrawingPtr*)(source + 2), (CDrawingDrawingPtr*)copy);
             Assert.Equal(3, Native.Count(first));
         }
 
@@ -83,7 +83,7 @@ namespace Program.Tests
             Assert.True(*(byte**)(holder + 8) == null && Native.Count(mark) == 5);
 
             node = (byte*)Native.Block(64);
-            D.PushBackTi((std.wi*)(node + 40), (ti*)&mark);
+            D.PushBackTi((std.wi*)(node + 40), (CDrawingMarkPtr*)&mark);
             *(byte**)(holder + 8) = node;
             D.DestroyVu((std.vu*)holder);
             Assert.Equal(5, Native.Count(mark));
@@ -94,7 +94,7 @@ namespace Program.Tests
             pair[1] = mark;
             D.DestroyIntMapValue(null, (std.abo*)pair);
             void* vector = Vector();
-            D.PushBackTi((std.wi*)vector, (ti*)&mark);
+            D.PushBackTi((std.wi*)vector, (CDrawingMarkPtr*)&mark);
             D.ReleaseVd((std.vd*)&vector);
             Assert.Equal(3, Native.Count(mark));
         }

@@ -126,33 +126,33 @@ namespace Program.Tests
         [Fact]
         public void CastsGiveATypedPointerOrNull()
         {
-            Casts((t, o) => (IntPtr)M.InitFromRxObject((df*)t, (CDrawingRxObjectPtr*)o), new Angle3PDimension(), new StraightDimension());
-            Casts((t, o) => (IntPtr)M.InitFromRxObject((dd*)t, (CDrawingRxObjectPtr*)o), new View(1, 1), new Text());
-            Casts((t, o) => (IntPtr)M.InitFromRxObject((dd*)t, (CDrawingBaseObjectPtr*)o), new ContainerView(1, 1), new Text());
-            Casts((t, o) => (IntPtr)M.InitFromRxObject((dc*)t, (CDrawingRxObjectPtr*)o), new StraightDimension(), new StraightDimensionSet());
-            Casts((t, o) => (IntPtr)M.InitFromRxObject((db*)t, (CDrawingRxObjectPtr*)o), new Text(), new AssemblyDrawing(1));
-            Casts((t, o) => (IntPtr)M.InitFromRxObject((da*)t, (CDrawingRxObjectPtr*)o), new AssemblyDrawing(1), new Frame());
-            Casts((t, o) => (IntPtr)M.InitFromRxObject((gy*)t, (CDrawingRxObjectPtr*)o), new AssemblyDrawing(1), new Text());
-            Casts((t, o) => (IntPtr)M.InitFromRxObject((gx*)t, (CDrawingRxObjectPtr*)o), new AssemblyDrawing(1), new Text());
-            Casts((t, o) => (IntPtr)M.InitFromRxObject((gw*)t, (CDrawingRxObjectPtr*)o), new View(1, 1), new ContainerView(1, 1));
-            Casts((t, o) => (IntPtr)M.InitFromRxObject((gv*)t, (CDrawingRxObjectPtr*)o), new Text(), new Mark());
-            Casts((t, o) => (IntPtr)M.InitFromRxObject((gu*)t, (CDrawingRxObjectPtr*)o), new MarkSet(1), new LevelMark());
-            Casts((t, o) => (IntPtr)M.InitFromRxObject((gt*)t, (CDrawingRxObjectPtr*)o), new SectionMark(new Point(), new Point()), new Text());
-            Casts((t, o) => (IntPtr)M.InitFromRxObject((gs*)t, (CDrawingRxObjectPtr*)o), new SectionMark(new Point(), new Point()), new Mark());
-            Casts((t, o) => (IntPtr)M.InitFromRxObject((gr*)t, (CDrawingRxObjectPtr*)o), new StraightDimensionSet(), new StraightDimension());
-            Casts((t, o) => (IntPtr)M.InitFromRxObject((gq*)t, (CDrawingRxObjectPtr*)o), new StraightDimension(), new RadiusDimension());
-            Casts((t, o) => (IntPtr)M.InitFromRxObject((gp*)t, (CDrawingRxObjectPtr*)o), new ContainerElement(), new Frame());
-            Casts((t, o) => (IntPtr)M.InitFromRxObject((go*)t, (CDrawingRxObjectPtr*)o), new Frame(), new ContainerElement());
-            Casts((t, o) => (IntPtr)M.InitFromRxObject((gm*)t, (CDrawingRxObjectPtr*)o), new ContainerElement(), new Frame());
-            Casts((t, o) => (IntPtr)M.InitFromRxObject((gl*)t, (CDrawingRxObjectPtr*)o), new StraightDimensionSet(), new StraightDimension());
-            Casts((t, o) => (IntPtr)M.InitFromRxObject((fy*)t, (CDrawingRxObjectPtr*)o), new ContainerView(1, 1), new View(1, 1));
-            Casts((t, o) => (IntPtr)M.InitFromRxObject((fx*)t, (CDrawingRxObjectPtr*)o), new Part(1), new Text());
+            Casts((t, o) => (IntPtr)M.InitFromRxObject((CDrawingAngle3PDimensionPtr*)t, (CDrawingRxObjectPtr*)o), new Angle3PDimension(), new StraightDimension());
+            Casts((t, o) => (IntPtr)M.InitFromRxObject((CDrawingViewBasePtr*)t, (CDrawingRxObjectPtr*)o), new View(1, 1), new Text());
+            Casts((t, o) => (IntPtr)M.InitFromRxObject((CDrawingViewBasePtr*)t, (CDrawingBaseObjectPtr*)o), new ContainerView(1, 1), new Text());
+            Casts((t, o) => (IntPtr)M.InitFromRxObject((CDrawingDimensionBasePtr*)t, (CDrawingRxObjectPtr*)o), new StraightDimension(), new StraightDimensionSet());
+            Casts((t, o) => (IntPtr)M.InitFromRxObject((CDrawingDrawingObjectPtr*)t, (CDrawingRxObjectPtr*)o), new Text(), new AssemblyDrawing(1));
+            Casts((t, o) => (IntPtr)M.InitFromRxObject((CDrawingDatabaseObjectPtr*)t, (CDrawingRxObjectPtr*)o), new AssemblyDrawing(1), new Frame());
+            Casts((t, o) => (IntPtr)M.InitFromRxObject((CDrawingAssemblyDrawingPtr*)t, (CDrawingRxObjectPtr*)o), new AssemblyDrawing(1), new Text());
+            Casts((t, o) => (IntPtr)M.InitFromRxObject((CDrawingDrawingPtr*)t, (CDrawingRxObjectPtr*)o), new AssemblyDrawing(1), new Text());
+            Casts((t, o) => (IntPtr)M.InitFromRxObject((CDrawingViewPtr*)t, (CDrawingRxObjectPtr*)o), new View(1, 1), new ContainerView(1, 1));
+            Casts((t, o) => (IntPtr)M.InitFromRxObject((CDrawingTextPtr*)t, (CDrawingRxObjectPtr*)o), new Text(), new Mark());
+            Casts((t, o) => (IntPtr)M.InitFromRxObject((CDrawingMarkBasePtr*)t, (CDrawingRxObjectPtr*)o), new MarkSet(1), new LevelMark());
+            Casts((t, o) => (IntPtr)M.InitFromRxObject((CDrawingSectionMarkPtr*)t, (CDrawingRxObjectPtr*)o), new SectionMark(new Point(), new Point()), new Text());
+            Casts((t, o) => (IntPtr)M.InitFromRxObject((CDrawingSectionMarkBasePtr*)t, (CDrawingRxObjectPtr*)o), new SectionMark(new Point(), new Point()), new Mark());
+            Casts((t, o) => (IntPtr)M.InitFromRxObject((CDrawingStraightDimensionSetPtr*)t, (CDrawingRxObjectPtr*)o), new StraightDimensionSet(), new StraightDimension());
+            Casts((t, o) => (IntPtr)M.InitFromRxObject((CDrawingStraightDimensionPtr*)t, (CDrawingRxObjectPtr*)o), new StraightDimension(), new RadiusDimension());
+            Casts((t, o) => (IntPtr)M.InitFromRxObject((CDrawingContainerElementPtr*)t, (CDrawingRxObjectPtr*)o), new ContainerElement(), new Frame());
+            Casts((t, o) => (IntPtr)M.InitFromRxObject((CDrawingFramePtr*)t, (CDrawingRxObjectPtr*)o), new Frame(), new ContainerElement());
+            Casts((t, o) => (IntPtr)M.InitFromRxObject((CDrawingElementBasePtr*)t, (CDrawingRxObjectPtr*)o), new ContainerElement(), new Frame());
+            Casts((t, o) => (IntPtr)M.InitFromRxObject((CDrawingDimensionSetBasePtr*)t, (CDrawingRxObjectPtr*)o), new StraightDimensionSet(), new StraightDimension());
+            Casts((t, o) => (IntPtr)M.InitFromRxObject((CDrawingContainerViewPtr*)t, (CDrawingRxObjectPtr*)o), new ContainerView(1, 1), new View(1, 1));
+            Casts((t, o) => (IntPtr)M.InitFromRxObject((CDrawingModelObjectPtr*)t, (CDrawingRxObjectPtr*)o), new Part(1), new Text());
 
             void* target = Native.Block(8), frame = M.NewDrawingObject(new Frame()), rxClass = M.MarkRxClass;
-            Assert.True(*(void**)M.InitFromRxObject((cz*)target, (CDrawingRxObjectPtr*)&frame) == frame);
-            Assert.True(*(void**)M.InitFromRxObject((cz*)target, (CDrawingRxObjectPtr*)&rxClass) == null);
-            Assert.True(*(void**)M.InitFromRxObject((cx*)target, (CDrawingRxObjectPtr*)&rxClass) == M.MarkRxClass && ((void**)M.MarkRxClass)[2] == M.MarkBaseRxClass);
-            Assert.True(*(void**)M.InitFromRxObject((cx*)target, (CDrawingRxObjectPtr*)&frame) == null);
+            Assert.True(*(void**)M.InitFromRxObject((CDrawingObjectPtr*)target, (CDrawingRxObjectPtr*)&frame) == frame);
+            Assert.True(*(void**)M.InitFromRxObject((CDrawingObjectPtr*)target, (CDrawingRxObjectPtr*)&rxClass) == null);
+            Assert.True(*(void**)M.InitFromRxObject((CDrawingRxClassPtr*)target, (CDrawingRxObjectPtr*)&rxClass) == M.MarkRxClass && ((void**)M.MarkRxClass)[2] == M.MarkBaseRxClass);
+            Assert.True(*(void**)M.InitFromRxObject((CDrawingRxClassPtr*)target, (CDrawingRxObjectPtr*)&frame) == null);
         }
 
         [Fact]
@@ -212,14 +212,14 @@ namespace Program.Tests
         {
             void* part = Wrap<CDrawingModelObject>(new Part(1)), view = Wrap<CDrawingView>(new View(1, 1));
             void* parts = Vector(), views = Vector(), bases = Vector();
-            M.PushBack((std.pa*)parts, (fx*)&part);
-            M.PushBack((std.pa*)parts, (fx*)&part);
-            M.PushBack((std.rz*)views, (gw*)&view);
-            M.PushBack((std.oz*)bases, (dd*)&view);
+            M.PushBack((std.pa*)parts, (CDrawingModelObjectPtr*)&part);
+            M.PushBack((std.pa*)parts, (CDrawingModelObjectPtr*)&part);
+            M.PushBack((std.rz*)views, (CDrawingViewPtr*)&view);
+            M.PushBack((std.oz*)bases, (CDrawingViewBasePtr*)&view);
             Assert.Equal((3L, 3L), (Native.Count(part), Native.Count(view)));
             void** copy = (void**)Native.Block(16), moved = (void**)Native.Block(16);
-            M.MoveOrCopyRange((std.pa*)parts, *(fx**)parts, ((fx**)parts)[1], (fx*)copy, default);
-            Assert.True(M.MoveRange(null, (fx*)copy, (fx*)(copy + 2), (fx*)moved) == moved + 2 && copy[0] == null && moved[1] == part);
+            M.MoveOrCopyRange((std.pa*)parts, *(CDrawingModelObjectPtr**)parts, ((CDrawingModelObjectPtr**)parts)[1], (CDrawingModelObjectPtr*)copy, default);
+            Assert.True(M.MoveRange(null, (CDrawingModelObjectPtr*)copy, (CDrawingModelObjectPtr*)(copy + 2), (CDrawingModelObjectPtr*)moved) == moved + 2 && copy[0] == null && moved[1] == part);
             Assert.Equal(5, Native.Count(part));
             M.Tidy((std.pa*)parts);
             M.Tidy((std.rz*)views);

@@ -5,20 +5,20 @@ using static global::Module1;
 
 namespace CDrawing {
     internal partial class Module1 {
-        internal static unsafe CTMD.gw* InitViewPtr(CTMD.gw* h, CTMD.CDrawingView* pObject) {
-            CTMD.gw* k;
+        internal static unsafe CTMD.CDrawingViewPtr* InitViewPtr(CTMD.CDrawingViewPtr* h, CTMD.CDrawingView* pObject) {
+            CTMD.CDrawingViewPtr* k;
             InitRxObjectPtr((CTMD.CDrawingRxObjectPtr*)h, (CTMD.CDrawingRxObject*)pObject);
             k = h;
             return k;
         }
 
-        internal static unsafe CTMD.CDrawingText* GetTextFromPtr(CTMD.gv* h) {
+        internal static unsafe CTMD.CDrawingText* GetTextFromPtr(CTMD.CDrawingTextPtr* h) {
             CTMD.CDrawingText* k;
             k = (CTMD.CDrawingText*)*(long*)h;
             return k;
         }
 
-        internal static unsafe CTMD.gu* CastToMarkBase(CTMD.gu* h, CTMD.CDrawingBaseObjectPtr* pObject) {
+        internal static unsafe CTMD.CDrawingMarkBasePtr* CastToMarkBase(CTMD.CDrawingMarkBasePtr* h, CTMD.CDrawingBaseObjectPtr* pObject) {
             *(long*)h = 0L;
             CTMD.CDrawingRxObject* k;
             k = (CTMD.CDrawingRxObject*)*(long*)pObject;
@@ -27,19 +27,19 @@ namespace CDrawing {
             return h;
         }
 
-        internal static unsafe CTMD.CDrawingSectionMark* GetSectionMarkFromPtr(CTMD.gt* h) {
+        internal static unsafe CTMD.CDrawingSectionMark* GetSectionMarkFromPtr(CTMD.CDrawingSectionMarkPtr* h) {
             CTMD.CDrawingSectionMark* k;
             k = (CTMD.CDrawingSectionMark*)*(long*)h;
             return k;
         }
 
-        internal static unsafe CTMD.CDrawingDimensionBase* GetDimensionBaseFromPtr(CTMD.dc* h) {
+        internal static unsafe CTMD.CDrawingDimensionBase* GetDimensionBaseFromPtr(CTMD.CDrawingDimensionBasePtr* h) {
             CTMD.CDrawingDimensionBase* k;
             k = (CTMD.CDrawingDimensionBase*)*(long*)h;
             return k;
         }
 
-        internal static unsafe CTMD.CDrawingDimensionSetBase* GetDimensionSetBaseFromPtr(CTMD.gl* h) {
+        internal static unsafe CTMD.CDrawingDimensionSetBase* GetDimensionSetBaseFromPtr(CTMD.CDrawingDimensionSetBasePtr* h) {
             CTMD.CDrawingDimensionSetBase* k;
             k = (CTMD.CDrawingDimensionSetBase*)*(long*)h;
             return k;
@@ -51,8 +51,8 @@ namespace CDrawing {
             return k;
         }
 
-        internal static unsafe CTMD.fx* CopyModelObjectPtr(CTMD.fx* h, CTMD.fx* pObject) {
-            CTMD.fx* k;
+        internal static unsafe CTMD.CDrawingModelObjectPtr* CopyModelObjectPtr(CTMD.CDrawingModelObjectPtr* h, CTMD.CDrawingModelObjectPtr* pObject) {
+            CTMD.CDrawingModelObjectPtr* k;
             CTMD.CDrawingModelObject* t;
             t = (CTMD.CDrawingModelObject*)*(long*)pObject;
             InitRxObjectPtr((CTMD.CDrawingRxObjectPtr*)h, (CTMD.CDrawingRxObject*)t);
@@ -78,7 +78,7 @@ namespace CDrawing {
             return k;
         }
 
-        internal static unsafe void OrphanTextRange(std.zt* h, CTMD.gv* A_0, CTMD.gv* A_1) {
+        internal static unsafe void OrphanTextRange(std.zt* h, CTMD.CDrawingTextPtr* A_0, CTMD.CDrawingTextPtr* A_1) {
         }
 
         internal static unsafe std.aah* GetStraightDimensionSetAllocator(std.zs* h) {
@@ -87,7 +87,7 @@ namespace CDrawing {
             return k;
         }
 
-        internal static unsafe void OrphanStraightDimensionSetRange(std.zs* h, CTMD.gr* A_0, CTMD.gr* A_1) {
+        internal static unsafe void OrphanStraightDimensionSetRange(std.zs* h, CTMD.CDrawingStraightDimensionSetPtr* A_0, CTMD.CDrawingStraightDimensionSetPtr* A_1) {
         }
 
         internal static unsafe std.aai* GetDimensionSetBaseAllocator(std.zr* h) {
@@ -96,7 +96,7 @@ namespace CDrawing {
             return k;
         }
 
-        internal static unsafe void OrphanDimensionSetBaseRange(std.zr* h, CTMD.gl* A_0, CTMD.gl* A_1) {
+        internal static unsafe void OrphanDimensionSetBaseRange(std.zr* h, CTMD.CDrawingDimensionSetBasePtr* A_0, CTMD.CDrawingDimensionSetBasePtr* A_1) {
         }
 
         internal static unsafe std.aaj* GetDimensionBaseAllocator(std.zq* h) {
@@ -105,7 +105,7 @@ namespace CDrawing {
             return k;
         }
 
-        internal static unsafe void OrphanDimensionBaseRange(std.zq* h, CTMD.dc* A_0, CTMD.dc* A_1) {
+        internal static unsafe void OrphanDimensionBaseRange(std.zq* h, CTMD.CDrawingDimensionBasePtr* A_0, CTMD.CDrawingDimensionBasePtr* A_1) {
         }
 
         internal static unsafe std.aak* GetSectionMarkAllocator(std.zp* h) {
@@ -114,7 +114,7 @@ namespace CDrawing {
             return k;
         }
 
-        internal static unsafe void OrphanSectionMarkRange(std.zp* h, CTMD.gt* A_0, CTMD.gt* A_1) {
+        internal static unsafe void OrphanSectionMarkRange(std.zp* h, CTMD.CDrawingSectionMarkPtr* A_0, CTMD.CDrawingSectionMarkPtr* A_1) {
         }
 
         internal static unsafe std.aal* GetMarkBaseAllocator(std.zo* h) {
@@ -123,10 +123,10 @@ namespace CDrawing {
             return k;
         }
 
-        internal static unsafe void OrphanMarkBaseRange(std.zo* h, CTMD.gu* A_0, CTMD.gu* A_1) {
+        internal static unsafe void OrphanMarkBaseRange(std.zo* h, CTMD.CDrawingMarkBasePtr* A_0, CTMD.CDrawingMarkBasePtr* A_1) {
         }
 
-        internal static unsafe CTMD.CDrawingModelObject* GetModelObjectFromPtr(CTMD.fx* h) {
+        internal static unsafe CTMD.CDrawingModelObject* GetModelObjectFromPtr(CTMD.CDrawingModelObjectPtr* h) {
             CTMD.CDrawingModelObject* k;
             k = (CTMD.CDrawingModelObject*)*(long*)h;
             return k;
@@ -198,14 +198,14 @@ namespace CDrawing {
             return h;
         }
 
-        internal static unsafe CTMD.gv* ForwardText(CTMD.gv* _Arg) {
-            CTMD.gv* h;
+        internal static unsafe CTMD.CDrawingTextPtr* ForwardText(CTMD.CDrawingTextPtr* _Arg) {
+            CTMD.CDrawingTextPtr* h;
             h = _Arg;
             return h;
         }
 
-        internal static unsafe CTMD.gv* UnfancyText(CTMD.gv* _Ptr) {
-            CTMD.gv* h;
+        internal static unsafe CTMD.CDrawingTextPtr* UnfancyText(CTMD.CDrawingTextPtr* _Ptr) {
+            CTMD.CDrawingTextPtr* h;
             h = _Ptr;
             return h;
         }
@@ -216,23 +216,23 @@ namespace CDrawing {
             return h;
         }
 
-        internal static unsafe CTMD.gv* ExchangeTextPointer(CTMD.gv** _Val, void** _New_val) {
-            CTMD.gv* h;
-            CTMD.gv* k;
-            k = (CTMD.gv*)*(long*)_Val;
+        internal static unsafe CTMD.CDrawingTextPtr* ExchangeTextPointer(CTMD.CDrawingTextPtr** _Val, void** _New_val) {
+            CTMD.CDrawingTextPtr* h;
+            CTMD.CDrawingTextPtr* k;
+            k = (CTMD.CDrawingTextPtr*)*(long*)_Val;
             *(long*)_Val = *(long*)_New_val;
             h = k;
             return h;
         }
 
-        internal static unsafe CTMD.gr* ForwardStraightDimensionSet(CTMD.gr* _Arg) {
-            CTMD.gr* h;
+        internal static unsafe CTMD.CDrawingStraightDimensionSetPtr* ForwardStraightDimensionSet(CTMD.CDrawingStraightDimensionSetPtr* _Arg) {
+            CTMD.CDrawingStraightDimensionSetPtr* h;
             h = _Arg;
             return h;
         }
 
-        internal static unsafe CTMD.gr* UnfancyStraightDimensionSet(CTMD.gr* _Ptr) {
-            CTMD.gr* h;
+        internal static unsafe CTMD.CDrawingStraightDimensionSetPtr* UnfancyStraightDimensionSet(CTMD.CDrawingStraightDimensionSetPtr* _Ptr) {
+            CTMD.CDrawingStraightDimensionSetPtr* h;
             h = _Ptr;
             return h;
         }
@@ -243,23 +243,23 @@ namespace CDrawing {
             return h;
         }
 
-        internal static unsafe CTMD.gr* ExchangeStraightDimensionSetPointer(CTMD.gr** _Val, void** _New_val) {
-            CTMD.gr* h;
-            CTMD.gr* k;
-            k = (CTMD.gr*)*(long*)_Val;
+        internal static unsafe CTMD.CDrawingStraightDimensionSetPtr* ExchangeStraightDimensionSetPointer(CTMD.CDrawingStraightDimensionSetPtr** _Val, void** _New_val) {
+            CTMD.CDrawingStraightDimensionSetPtr* h;
+            CTMD.CDrawingStraightDimensionSetPtr* k;
+            k = (CTMD.CDrawingStraightDimensionSetPtr*)*(long*)_Val;
             *(long*)_Val = *(long*)_New_val;
             h = k;
             return h;
         }
 
-        internal static unsafe CTMD.gl* ForwardDimensionSetBase(CTMD.gl* _Arg) {
-            CTMD.gl* h;
+        internal static unsafe CTMD.CDrawingDimensionSetBasePtr* ForwardDimensionSetBase(CTMD.CDrawingDimensionSetBasePtr* _Arg) {
+            CTMD.CDrawingDimensionSetBasePtr* h;
             h = _Arg;
             return h;
         }
 
-        internal static unsafe CTMD.gl* UnfancyDimensionSetBase(CTMD.gl* _Ptr) {
-            CTMD.gl* h;
+        internal static unsafe CTMD.CDrawingDimensionSetBasePtr* UnfancyDimensionSetBase(CTMD.CDrawingDimensionSetBasePtr* _Ptr) {
+            CTMD.CDrawingDimensionSetBasePtr* h;
             h = _Ptr;
             return h;
         }
@@ -270,23 +270,23 @@ namespace CDrawing {
             return h;
         }
 
-        internal static unsafe CTMD.gl* ExchangeDimensionSetBasePointer(CTMD.gl** _Val, void** _New_val) {
-            CTMD.gl* h;
-            CTMD.gl* k;
-            k = (CTMD.gl*)*(long*)_Val;
+        internal static unsafe CTMD.CDrawingDimensionSetBasePtr* ExchangeDimensionSetBasePointer(CTMD.CDrawingDimensionSetBasePtr** _Val, void** _New_val) {
+            CTMD.CDrawingDimensionSetBasePtr* h;
+            CTMD.CDrawingDimensionSetBasePtr* k;
+            k = (CTMD.CDrawingDimensionSetBasePtr*)*(long*)_Val;
             *(long*)_Val = *(long*)_New_val;
             h = k;
             return h;
         }
 
-        internal static unsafe CTMD.dc* ForwardDimensionBase(CTMD.dc* _Arg) {
-            CTMD.dc* h;
+        internal static unsafe CTMD.CDrawingDimensionBasePtr* ForwardDimensionBase(CTMD.CDrawingDimensionBasePtr* _Arg) {
+            CTMD.CDrawingDimensionBasePtr* h;
             h = _Arg;
             return h;
         }
 
-        internal static unsafe CTMD.dc* UnfancyDimensionBase(CTMD.dc* _Ptr) {
-            CTMD.dc* h;
+        internal static unsafe CTMD.CDrawingDimensionBasePtr* UnfancyDimensionBase(CTMD.CDrawingDimensionBasePtr* _Ptr) {
+            CTMD.CDrawingDimensionBasePtr* h;
             h = _Ptr;
             return h;
         }
@@ -297,23 +297,23 @@ namespace CDrawing {
             return h;
         }
 
-        internal static unsafe CTMD.dc* ExchangeDimensionBasePointer(CTMD.dc** _Val, void** _New_val) {
-            CTMD.dc* h;
-            CTMD.dc* k;
-            k = (CTMD.dc*)*(long*)_Val;
+        internal static unsafe CTMD.CDrawingDimensionBasePtr* ExchangeDimensionBasePointer(CTMD.CDrawingDimensionBasePtr** _Val, void** _New_val) {
+            CTMD.CDrawingDimensionBasePtr* h;
+            CTMD.CDrawingDimensionBasePtr* k;
+            k = (CTMD.CDrawingDimensionBasePtr*)*(long*)_Val;
             *(long*)_Val = *(long*)_New_val;
             h = k;
             return h;
         }
 
-        internal static unsafe CTMD.gt* ForwardSectionMark(CTMD.gt* _Arg) {
-            CTMD.gt* h;
+        internal static unsafe CTMD.CDrawingSectionMarkPtr* ForwardSectionMark(CTMD.CDrawingSectionMarkPtr* _Arg) {
+            CTMD.CDrawingSectionMarkPtr* h;
             h = _Arg;
             return h;
         }
 
-        internal static unsafe CTMD.gt* UnfancySectionMark(CTMD.gt* _Ptr) {
-            CTMD.gt* h;
+        internal static unsafe CTMD.CDrawingSectionMarkPtr* UnfancySectionMark(CTMD.CDrawingSectionMarkPtr* _Ptr) {
+            CTMD.CDrawingSectionMarkPtr* h;
             h = _Ptr;
             return h;
         }
@@ -324,29 +324,29 @@ namespace CDrawing {
             return h;
         }
 
-        internal static unsafe CTMD.gt* ExchangeSectionMarkPointer(CTMD.gt** _Val, void** _New_val) {
-            CTMD.gt* h;
-            CTMD.gt* k;
-            k = (CTMD.gt*)*(long*)_Val;
+        internal static unsafe CTMD.CDrawingSectionMarkPtr* ExchangeSectionMarkPointer(CTMD.CDrawingSectionMarkPtr** _Val, void** _New_val) {
+            CTMD.CDrawingSectionMarkPtr* h;
+            CTMD.CDrawingSectionMarkPtr* k;
+            k = (CTMD.CDrawingSectionMarkPtr*)*(long*)_Val;
             *(long*)_Val = *(long*)_New_val;
             h = k;
             return h;
         }
 
-        internal static unsafe CTMD.gu* ForwardMarkBase(CTMD.gu* _Arg) {
-            CTMD.gu* h;
+        internal static unsafe CTMD.CDrawingMarkBasePtr* ForwardMarkBase(CTMD.CDrawingMarkBasePtr* _Arg) {
+            CTMD.CDrawingMarkBasePtr* h;
             h = _Arg;
             return h;
         }
 
-        internal static unsafe CTMD.gu* MoveMarkBase(CTMD.gu* _Arg) {
-            CTMD.gu* h;
+        internal static unsafe CTMD.CDrawingMarkBasePtr* MoveMarkBase(CTMD.CDrawingMarkBasePtr* _Arg) {
+            CTMD.CDrawingMarkBasePtr* h;
             h = _Arg;
             return h;
         }
 
-        internal static unsafe CTMD.gu* UnfancyMarkBase(CTMD.gu* _Ptr) {
-            CTMD.gu* h;
+        internal static unsafe CTMD.CDrawingMarkBasePtr* UnfancyMarkBase(CTMD.CDrawingMarkBasePtr* _Ptr) {
+            CTMD.CDrawingMarkBasePtr* h;
             h = _Ptr;
             return h;
         }
@@ -357,10 +357,10 @@ namespace CDrawing {
             return h;
         }
 
-        internal static unsafe CTMD.gu* ExchangeMarkBasePointer(CTMD.gu** _Val, void** _New_val) {
-            CTMD.gu* h;
-            CTMD.gu* k;
-            k = (CTMD.gu*)*(long*)_Val;
+        internal static unsafe CTMD.CDrawingMarkBasePtr* ExchangeMarkBasePointer(CTMD.CDrawingMarkBasePtr** _Val, void** _New_val) {
+            CTMD.CDrawingMarkBasePtr* h;
+            CTMD.CDrawingMarkBasePtr* k;
+            k = (CTMD.CDrawingMarkBasePtr*)*(long*)_Val;
             *(long*)_Val = *(long*)_New_val;
             h = k;
             return h;
@@ -406,16 +406,16 @@ namespace CDrawing {
             return v;
         }
 
-        internal static unsafe CTMD.gv* MoveTextsUninitialized(std.zt* h, CTMD.gv* _First, CTMD.gv* _Last, CTMD.gv* _Dest) {
-            CTMD.gv* k;
-            k = (CTMD.gv*)ConstructRange(_First, _Last, _Dest, 8, &MoveReference);
+        internal static unsafe CTMD.CDrawingTextPtr* MoveTextsUninitialized(std.zt* h, CTMD.CDrawingTextPtr* _First, CTMD.CDrawingTextPtr* _Last, CTMD.CDrawingTextPtr* _Dest) {
+            CTMD.CDrawingTextPtr* k;
+            k = (CTMD.CDrawingTextPtr*)ConstructRange(_First, _Last, _Dest, 8, &MoveReference);
             return k;
         }
 
-        internal static unsafe CTMD.gv* AllocateTexts(std.aag* h, ulong _Count) {
+        internal static unsafe CTMD.CDrawingTextPtr* AllocateTexts(std.aag* h, ulong _Count) {
             ulong k;
             void* t;
-            CTMD.gv* v;
+            CTMD.CDrawingTextPtr* v;
             if (_Count > 2305843009213693951ul) {
                 ThrowBadArrayNewLength();
             }
@@ -429,7 +429,7 @@ namespace CDrawing {
                 t = null;
             }
 
-            v = (CTMD.gv*)t;
+            v = (CTMD.CDrawingTextPtr*)t;
             return v;
         }
 
@@ -437,16 +437,16 @@ namespace CDrawing {
             return h;
         }
 
-        internal static unsafe CTMD.gr* MoveStraightDimensionSetsUninitialized(std.zs* h, CTMD.gr* _First, CTMD.gr* _Last, CTMD.gr* _Dest) {
-            CTMD.gr* k;
-            k = (CTMD.gr*)ConstructRange(_First, _Last, _Dest, 8, &MoveReference);
+        internal static unsafe CTMD.CDrawingStraightDimensionSetPtr* MoveStraightDimensionSetsUninitialized(std.zs* h, CTMD.CDrawingStraightDimensionSetPtr* _First, CTMD.CDrawingStraightDimensionSetPtr* _Last, CTMD.CDrawingStraightDimensionSetPtr* _Dest) {
+            CTMD.CDrawingStraightDimensionSetPtr* k;
+            k = (CTMD.CDrawingStraightDimensionSetPtr*)ConstructRange(_First, _Last, _Dest, 8, &MoveReference);
             return k;
         }
 
-        internal static unsafe CTMD.gr* AllocateStraightDimensionSets(std.aah* h, ulong _Count) {
+        internal static unsafe CTMD.CDrawingStraightDimensionSetPtr* AllocateStraightDimensionSets(std.aah* h, ulong _Count) {
             ulong k;
             void* t;
-            CTMD.gr* v;
+            CTMD.CDrawingStraightDimensionSetPtr* v;
             if (_Count > 2305843009213693951ul) {
                 ThrowBadArrayNewLength();
             }
@@ -460,7 +460,7 @@ namespace CDrawing {
                 t = null;
             }
 
-            v = (CTMD.gr*)t;
+            v = (CTMD.CDrawingStraightDimensionSetPtr*)t;
             return v;
         }
 
@@ -468,16 +468,16 @@ namespace CDrawing {
             return h;
         }
 
-        internal static unsafe CTMD.gl* MoveDimensionSetBasesUninitialized(std.zr* h, CTMD.gl* _First, CTMD.gl* _Last, CTMD.gl* _Dest) {
-            CTMD.gl* k;
-            k = (CTMD.gl*)ConstructRange(_First, _Last, _Dest, 8, &MoveReference);
+        internal static unsafe CTMD.CDrawingDimensionSetBasePtr* MoveDimensionSetBasesUninitialized(std.zr* h, CTMD.CDrawingDimensionSetBasePtr* _First, CTMD.CDrawingDimensionSetBasePtr* _Last, CTMD.CDrawingDimensionSetBasePtr* _Dest) {
+            CTMD.CDrawingDimensionSetBasePtr* k;
+            k = (CTMD.CDrawingDimensionSetBasePtr*)ConstructRange(_First, _Last, _Dest, 8, &MoveReference);
             return k;
         }
 
-        internal static unsafe CTMD.gl* AllocateDimensionSetBases(std.aai* h, ulong _Count) {
+        internal static unsafe CTMD.CDrawingDimensionSetBasePtr* AllocateDimensionSetBases(std.aai* h, ulong _Count) {
             ulong k;
             void* t;
-            CTMD.gl* v;
+            CTMD.CDrawingDimensionSetBasePtr* v;
             if (_Count > 2305843009213693951ul) {
                 ThrowBadArrayNewLength();
             }
@@ -491,7 +491,7 @@ namespace CDrawing {
                 t = null;
             }
 
-            v = (CTMD.gl*)t;
+            v = (CTMD.CDrawingDimensionSetBasePtr*)t;
             return v;
         }
 
@@ -499,16 +499,16 @@ namespace CDrawing {
             return h;
         }
 
-        internal static unsafe CTMD.dc* MoveDimensionBasesUninitialized(std.zq* h, CTMD.dc* _First, CTMD.dc* _Last, CTMD.dc* _Dest) {
-            CTMD.dc* k;
-            k = (CTMD.dc*)ConstructRange(_First, _Last, _Dest, 8, &MoveReference);
+        internal static unsafe CTMD.CDrawingDimensionBasePtr* MoveDimensionBasesUninitialized(std.zq* h, CTMD.CDrawingDimensionBasePtr* _First, CTMD.CDrawingDimensionBasePtr* _Last, CTMD.CDrawingDimensionBasePtr* _Dest) {
+            CTMD.CDrawingDimensionBasePtr* k;
+            k = (CTMD.CDrawingDimensionBasePtr*)ConstructRange(_First, _Last, _Dest, 8, &MoveReference);
             return k;
         }
 
-        internal static unsafe CTMD.dc* AllocateDimensionBases(std.aaj* h, ulong _Count) {
+        internal static unsafe CTMD.CDrawingDimensionBasePtr* AllocateDimensionBases(std.aaj* h, ulong _Count) {
             ulong k;
             void* t;
-            CTMD.dc* v;
+            CTMD.CDrawingDimensionBasePtr* v;
             if (_Count > 2305843009213693951ul) {
                 ThrowBadArrayNewLength();
             }
@@ -522,7 +522,7 @@ namespace CDrawing {
                 t = null;
             }
 
-            v = (CTMD.dc*)t;
+            v = (CTMD.CDrawingDimensionBasePtr*)t;
             return v;
         }
 
@@ -530,16 +530,16 @@ namespace CDrawing {
             return h;
         }
 
-        internal static unsafe CTMD.gt* MoveSectionMarksUninitialized(std.zp* h, CTMD.gt* _First, CTMD.gt* _Last, CTMD.gt* _Dest) {
-            CTMD.gt* k;
-            k = (CTMD.gt*)ConstructRange(_First, _Last, _Dest, 8, &MoveReference);
+        internal static unsafe CTMD.CDrawingSectionMarkPtr* MoveSectionMarksUninitialized(std.zp* h, CTMD.CDrawingSectionMarkPtr* _First, CTMD.CDrawingSectionMarkPtr* _Last, CTMD.CDrawingSectionMarkPtr* _Dest) {
+            CTMD.CDrawingSectionMarkPtr* k;
+            k = (CTMD.CDrawingSectionMarkPtr*)ConstructRange(_First, _Last, _Dest, 8, &MoveReference);
             return k;
         }
 
-        internal static unsafe CTMD.gt* AllocateSectionMarks(std.aak* h, ulong _Count) {
+        internal static unsafe CTMD.CDrawingSectionMarkPtr* AllocateSectionMarks(std.aak* h, ulong _Count) {
             ulong k;
             void* t;
-            CTMD.gt* v;
+            CTMD.CDrawingSectionMarkPtr* v;
             if (_Count > 2305843009213693951ul) {
                 ThrowBadArrayNewLength();
             }
@@ -553,7 +553,7 @@ namespace CDrawing {
                 t = null;
             }
 
-            v = (CTMD.gt*)t;
+            v = (CTMD.CDrawingSectionMarkPtr*)t;
             return v;
         }
 
@@ -561,16 +561,16 @@ namespace CDrawing {
             return h;
         }
 
-        internal static unsafe CTMD.gu* MoveMarkBasesUninitialized(std.zo* h, CTMD.gu* _First, CTMD.gu* _Last, CTMD.gu* _Dest) {
-            CTMD.gu* k;
-            k = (CTMD.gu*)ConstructRange(_First, _Last, _Dest, 8, &MoveReference);
+        internal static unsafe CTMD.CDrawingMarkBasePtr* MoveMarkBasesUninitialized(std.zo* h, CTMD.CDrawingMarkBasePtr* _First, CTMD.CDrawingMarkBasePtr* _Last, CTMD.CDrawingMarkBasePtr* _Dest) {
+            CTMD.CDrawingMarkBasePtr* k;
+            k = (CTMD.CDrawingMarkBasePtr*)ConstructRange(_First, _Last, _Dest, 8, &MoveReference);
             return k;
         }
 
-        internal static unsafe CTMD.gu* AllocateMarkBases(std.aal* h, ulong _Count) {
+        internal static unsafe CTMD.CDrawingMarkBasePtr* AllocateMarkBases(std.aal* h, ulong _Count) {
             ulong k;
             void* t;
-            CTMD.gu* v;
+            CTMD.CDrawingMarkBasePtr* v;
             if (_Count > 2305843009213693951ul) {
                 ThrowBadArrayNewLength();
             }
@@ -584,7 +584,7 @@ namespace CDrawing {
                 t = null;
             }
 
-            v = (CTMD.gu*)t;
+            v = (CTMD.CDrawingMarkBasePtr*)t;
             return v;
         }
 
@@ -602,7 +602,7 @@ namespace CDrawing {
             return k;
         }
 
-        internal static unsafe void CopyTextsUninitialized(std.zt* h, CTMD.gv* _First, CTMD.gv* _Last, CTMD.gv* _Dest, std.cl __unnamed003) {
+        internal static unsafe void CopyTextsUninitialized(std.zt* h, CTMD.CDrawingTextPtr* _First, CTMD.CDrawingTextPtr* _Last, CTMD.CDrawingTextPtr* _Dest, std.cl __unnamed003) {
             ConstructRange(_First, _Last, _Dest, 8, &CopyReference);
         }
 
@@ -618,7 +618,7 @@ namespace CDrawing {
             return k;
         }
 
-        internal static unsafe void CopyStraightDimensionSetsUninitialized(std.zs* h, CTMD.gr* _First, CTMD.gr* _Last, CTMD.gr* _Dest, std.cl __unnamed003) {
+        internal static unsafe void CopyStraightDimensionSetsUninitialized(std.zs* h, CTMD.CDrawingStraightDimensionSetPtr* _First, CTMD.CDrawingStraightDimensionSetPtr* _Last, CTMD.CDrawingStraightDimensionSetPtr* _Dest, std.cl __unnamed003) {
             ConstructRange(_First, _Last, _Dest, 8, &CopyReference);
         }
 
@@ -634,7 +634,7 @@ namespace CDrawing {
             return k;
         }
 
-        internal static unsafe void CopyDimensionSetBasesUninitialized(std.zr* h, CTMD.gl* _First, CTMD.gl* _Last, CTMD.gl* _Dest, std.cl __unnamed003) {
+        internal static unsafe void CopyDimensionSetBasesUninitialized(std.zr* h, CTMD.CDrawingDimensionSetBasePtr* _First, CTMD.CDrawingDimensionSetBasePtr* _Last, CTMD.CDrawingDimensionSetBasePtr* _Dest, std.cl __unnamed003) {
             ConstructRange(_First, _Last, _Dest, 8, &CopyReference);
         }
 
@@ -650,7 +650,7 @@ namespace CDrawing {
             return k;
         }
 
-        internal static unsafe void CopyDimensionBasesUninitialized(std.zq* h, CTMD.dc* _First, CTMD.dc* _Last, CTMD.dc* _Dest, std.cl __unnamed003) {
+        internal static unsafe void CopyDimensionBasesUninitialized(std.zq* h, CTMD.CDrawingDimensionBasePtr* _First, CTMD.CDrawingDimensionBasePtr* _Last, CTMD.CDrawingDimensionBasePtr* _Dest, std.cl __unnamed003) {
             ConstructRange(_First, _Last, _Dest, 8, &CopyReference);
         }
 
@@ -666,7 +666,7 @@ namespace CDrawing {
             return k;
         }
 
-        internal static unsafe void CopySectionMarksUninitialized(std.zp* h, CTMD.gt* _First, CTMD.gt* _Last, CTMD.gt* _Dest, std.cl __unnamed003) {
+        internal static unsafe void CopySectionMarksUninitialized(std.zp* h, CTMD.CDrawingSectionMarkPtr* _First, CTMD.CDrawingSectionMarkPtr* _Last, CTMD.CDrawingSectionMarkPtr* _Dest, std.cl __unnamed003) {
             ConstructRange(_First, _Last, _Dest, 8, &CopyReference);
         }
 
@@ -682,7 +682,7 @@ namespace CDrawing {
             return k;
         }
 
-        internal static unsafe void CopyMarkBasesUninitialized(std.zo* h, CTMD.gu* _First, CTMD.gu* _Last, CTMD.gu* _Dest, std.cl __unnamed003) {
+        internal static unsafe void CopyMarkBasesUninitialized(std.zo* h, CTMD.CDrawingMarkBasePtr* _First, CTMD.CDrawingMarkBasePtr* _Last, CTMD.CDrawingMarkBasePtr* _Dest, std.cl __unnamed003) {
             ConstructRange(_First, _Last, _Dest, 8, &CopyReference);
         }
 
@@ -692,31 +692,31 @@ namespace CDrawing {
             return h;
         }
 
-        internal static unsafe CTMD.CDrawingText* GetTextPointer(CTMD.gv* h) {
+        internal static unsafe CTMD.CDrawingText* GetTextPointer(CTMD.CDrawingTextPtr* h) {
             CTMD.CDrawingText* k;
             k = (CTMD.CDrawingText*)*(long*)h;
             return k;
         }
 
-        internal static unsafe CTMD.CDrawingMarkBase* GetMarkBasePointer(CTMD.gu* h) {
+        internal static unsafe CTMD.CDrawingMarkBase* GetMarkBasePointer(CTMD.CDrawingMarkBasePtr* h) {
             CTMD.CDrawingMarkBase* k;
             k = (CTMD.CDrawingMarkBase*)*(long*)h;
             return k;
         }
 
-        internal static unsafe CTMD.CDrawingSectionMark* GetSectionMarkPointer(CTMD.gt* h) {
+        internal static unsafe CTMD.CDrawingSectionMark* GetSectionMarkPointer(CTMD.CDrawingSectionMarkPtr* h) {
             CTMD.CDrawingSectionMark* k;
             k = (CTMD.CDrawingSectionMark*)*(long*)h;
             return k;
         }
 
-        internal static unsafe CTMD.CDrawingDimensionBase* GetDimensionBasePointer(CTMD.dc* h) {
+        internal static unsafe CTMD.CDrawingDimensionBase* GetDimensionBasePointer(CTMD.CDrawingDimensionBasePtr* h) {
             CTMD.CDrawingDimensionBase* k;
             k = (CTMD.CDrawingDimensionBase*)*(long*)h;
             return k;
         }
 
-        internal static unsafe CTMD.CDrawingDimensionSetBase* GetDimensionSetBasePointer(CTMD.gl* h) {
+        internal static unsafe CTMD.CDrawingDimensionSetBase* GetDimensionSetBasePointer(CTMD.CDrawingDimensionSetBasePtr* h) {
             CTMD.CDrawingDimensionSetBase* k;
             k = (CTMD.CDrawingDimensionSetBase*)*(long*)h;
             return k;
@@ -792,7 +792,7 @@ namespace CDrawing {
             return t;
         }
 
-        internal static unsafe void* VoidifyText(CTMD.gv* _It) {
+        internal static unsafe void* VoidifyText(CTMD.CDrawingTextPtr* _It) {
             void* h;
             h = (void*)_It;
             return h;
@@ -804,13 +804,13 @@ namespace CDrawing {
             return h;
         }
 
-        internal static unsafe CTMD.gv** ForwardTextPointer(CTMD.gv** _Arg) {
-            CTMD.gv** h;
+        internal static unsafe CTMD.CDrawingTextPtr** ForwardTextPointer(CTMD.CDrawingTextPtr** _Arg) {
+            CTMD.CDrawingTextPtr** h;
             h = _Arg;
             return h;
         }
 
-        internal static unsafe void* VoidifyStraightDimensionSet(CTMD.gr* _It) {
+        internal static unsafe void* VoidifyStraightDimensionSet(CTMD.CDrawingStraightDimensionSetPtr* _It) {
             void* h;
             h = (void*)_It;
             return h;
@@ -822,13 +822,13 @@ namespace CDrawing {
             return h;
         }
 
-        internal static unsafe CTMD.gr** ForwardStraightDimensionSetPointer(CTMD.gr** _Arg) {
-            CTMD.gr** h;
+        internal static unsafe CTMD.CDrawingStraightDimensionSetPtr** ForwardStraightDimensionSetPointer(CTMD.CDrawingStraightDimensionSetPtr** _Arg) {
+            CTMD.CDrawingStraightDimensionSetPtr** h;
             h = _Arg;
             return h;
         }
 
-        internal static unsafe void* VoidifyDimensionSetBase(CTMD.gl* _It) {
+        internal static unsafe void* VoidifyDimensionSetBase(CTMD.CDrawingDimensionSetBasePtr* _It) {
             void* h;
             h = (void*)_It;
             return h;
@@ -840,13 +840,13 @@ namespace CDrawing {
             return h;
         }
 
-        internal static unsafe CTMD.gl** ForwardDimensionSetBasePointer(CTMD.gl** _Arg) {
-            CTMD.gl** h;
+        internal static unsafe CTMD.CDrawingDimensionSetBasePtr** ForwardDimensionSetBasePointer(CTMD.CDrawingDimensionSetBasePtr** _Arg) {
+            CTMD.CDrawingDimensionSetBasePtr** h;
             h = _Arg;
             return h;
         }
 
-        internal static unsafe void* VoidifyDimensionBase(CTMD.dc* _It) {
+        internal static unsafe void* VoidifyDimensionBase(CTMD.CDrawingDimensionBasePtr* _It) {
             void* h;
             h = (void*)_It;
             return h;
@@ -858,13 +858,13 @@ namespace CDrawing {
             return h;
         }
 
-        internal static unsafe CTMD.dc** ForwardDimensionBasePointer(CTMD.dc** _Arg) {
-            CTMD.dc** h;
+        internal static unsafe CTMD.CDrawingDimensionBasePtr** ForwardDimensionBasePointer(CTMD.CDrawingDimensionBasePtr** _Arg) {
+            CTMD.CDrawingDimensionBasePtr** h;
             h = _Arg;
             return h;
         }
 
-        internal static unsafe void* VoidifySectionMark(CTMD.gt* _It) {
+        internal static unsafe void* VoidifySectionMark(CTMD.CDrawingSectionMarkPtr* _It) {
             void* h;
             h = (void*)_It;
             return h;
@@ -876,13 +876,13 @@ namespace CDrawing {
             return h;
         }
 
-        internal static unsafe CTMD.gt** ForwardSectionMarkPointer(CTMD.gt** _Arg) {
-            CTMD.gt** h;
+        internal static unsafe CTMD.CDrawingSectionMarkPtr** ForwardSectionMarkPointer(CTMD.CDrawingSectionMarkPtr** _Arg) {
+            CTMD.CDrawingSectionMarkPtr** h;
             h = _Arg;
             return h;
         }
 
-        internal static unsafe void* VoidifyMarkBase(CTMD.gu* _It) {
+        internal static unsafe void* VoidifyMarkBase(CTMD.CDrawingMarkBasePtr* _It) {
             void* h;
             h = (void*)_It;
             return h;
@@ -894,8 +894,8 @@ namespace CDrawing {
             return h;
         }
 
-        internal static unsafe CTMD.gu** ForwardMarkBasePointer(CTMD.gu** _Arg) {
-            CTMD.gu** h;
+        internal static unsafe CTMD.CDrawingMarkBasePtr** ForwardMarkBasePointer(CTMD.CDrawingMarkBasePtr** _Arg) {
+            CTMD.CDrawingMarkBasePtr** h;
             h = _Arg;
             return h;
         }
@@ -932,39 +932,39 @@ namespace CDrawing {
             return h;
         }
 
-        internal static unsafe CTMD.gv* DereferenceTextPointer(CTMD.gv** _It) {
-            CTMD.gv* h;
-            h = (CTMD.gv*)*(long*)_It;
+        internal static unsafe CTMD.CDrawingTextPtr* DereferenceTextPointer(CTMD.CDrawingTextPtr** _It) {
+            CTMD.CDrawingTextPtr* h;
+            h = (CTMD.CDrawingTextPtr*)*(long*)_It;
             return h;
         }
 
-        internal static unsafe CTMD.gr* DereferenceStraightDimensionSetPointer(CTMD.gr** _It) {
-            CTMD.gr* h;
-            h = (CTMD.gr*)*(long*)_It;
+        internal static unsafe CTMD.CDrawingStraightDimensionSetPtr* DereferenceStraightDimensionSetPointer(CTMD.CDrawingStraightDimensionSetPtr** _It) {
+            CTMD.CDrawingStraightDimensionSetPtr* h;
+            h = (CTMD.CDrawingStraightDimensionSetPtr*)*(long*)_It;
             return h;
         }
 
-        internal static unsafe CTMD.gl* DereferenceDimensionSetBasePointer(CTMD.gl** _It) {
-            CTMD.gl* h;
-            h = (CTMD.gl*)*(long*)_It;
+        internal static unsafe CTMD.CDrawingDimensionSetBasePtr* DereferenceDimensionSetBasePointer(CTMD.CDrawingDimensionSetBasePtr** _It) {
+            CTMD.CDrawingDimensionSetBasePtr* h;
+            h = (CTMD.CDrawingDimensionSetBasePtr*)*(long*)_It;
             return h;
         }
 
-        internal static unsafe CTMD.dc* DereferenceDimensionBasePointer(CTMD.dc** _It) {
-            CTMD.dc* h;
-            h = (CTMD.dc*)*(long*)_It;
+        internal static unsafe CTMD.CDrawingDimensionBasePtr* DereferenceDimensionBasePointer(CTMD.CDrawingDimensionBasePtr** _It) {
+            CTMD.CDrawingDimensionBasePtr* h;
+            h = (CTMD.CDrawingDimensionBasePtr*)*(long*)_It;
             return h;
         }
 
-        internal static unsafe CTMD.gt* DereferenceSectionMarkPointer(CTMD.gt** _It) {
-            CTMD.gt* h;
-            h = (CTMD.gt*)*(long*)_It;
+        internal static unsafe CTMD.CDrawingSectionMarkPtr* DereferenceSectionMarkPointer(CTMD.CDrawingSectionMarkPtr** _It) {
+            CTMD.CDrawingSectionMarkPtr* h;
+            h = (CTMD.CDrawingSectionMarkPtr*)*(long*)_It;
             return h;
         }
 
-        internal static unsafe CTMD.gu* DereferenceMarkBasePointer(CTMD.gu** _It) {
-            CTMD.gu* h;
-            h = (CTMD.gu*)*(long*)_It;
+        internal static unsafe CTMD.CDrawingMarkBasePtr* DereferenceMarkBasePointer(CTMD.CDrawingMarkBasePtr** _It) {
+            CTMD.CDrawingMarkBasePtr* h;
+            h = (CTMD.CDrawingMarkBasePtr*)*(long*)_It;
             return h;
         }
 
@@ -1042,32 +1042,32 @@ namespace CDrawing {
             return h;
         }
 
-        internal static unsafe CTMD.gv* MoveText(CTMD.gv* _Arg) {
-            CTMD.gv* h;
+        internal static unsafe CTMD.CDrawingTextPtr* MoveText(CTMD.CDrawingTextPtr* _Arg) {
+            CTMD.CDrawingTextPtr* h;
             h = _Arg;
             return h;
         }
 
-        internal static unsafe CTMD.gr* MoveStraightDimensionSet(CTMD.gr* _Arg) {
-            CTMD.gr* h;
+        internal static unsafe CTMD.CDrawingStraightDimensionSetPtr* MoveStraightDimensionSet(CTMD.CDrawingStraightDimensionSetPtr* _Arg) {
+            CTMD.CDrawingStraightDimensionSetPtr* h;
             h = _Arg;
             return h;
         }
 
-        internal static unsafe CTMD.gl* MoveDimensionSetBase(CTMD.gl* _Arg) {
-            CTMD.gl* h;
+        internal static unsafe CTMD.CDrawingDimensionSetBasePtr* MoveDimensionSetBase(CTMD.CDrawingDimensionSetBasePtr* _Arg) {
+            CTMD.CDrawingDimensionSetBasePtr* h;
             h = _Arg;
             return h;
         }
 
-        internal static unsafe CTMD.dc* MoveDimensionBase(CTMD.dc* _Arg) {
-            CTMD.dc* h;
+        internal static unsafe CTMD.CDrawingDimensionBasePtr* MoveDimensionBase(CTMD.CDrawingDimensionBasePtr* _Arg) {
+            CTMD.CDrawingDimensionBasePtr* h;
             h = _Arg;
             return h;
         }
 
-        internal static unsafe CTMD.gt* MoveSectionMark(CTMD.gt* _Arg) {
-            CTMD.gt* h;
+        internal static unsafe CTMD.CDrawingSectionMarkPtr* MoveSectionMark(CTMD.CDrawingSectionMarkPtr* _Arg) {
+            CTMD.CDrawingSectionMarkPtr* h;
             h = _Arg;
             return h;
         }
@@ -1095,68 +1095,68 @@ namespace CDrawing {
             return h;
         }
 
-        internal static unsafe CTMD.gv* ForwardTextArg(CTMD.gv* _Arg) {
-            CTMD.gv* h;
+        internal static unsafe CTMD.CDrawingTextPtr* ForwardTextArg(CTMD.CDrawingTextPtr* _Arg) {
+            CTMD.CDrawingTextPtr* h;
             h = _Arg;
             return h;
         }
 
-        internal static unsafe CTMD.gr* ForwardStraightDimensionSetArg(CTMD.gr* _Arg) {
-            CTMD.gr* h;
+        internal static unsafe CTMD.CDrawingStraightDimensionSetPtr* ForwardStraightDimensionSetArg(CTMD.CDrawingStraightDimensionSetPtr* _Arg) {
+            CTMD.CDrawingStraightDimensionSetPtr* h;
             h = _Arg;
             return h;
         }
 
-        internal static unsafe CTMD.gl* ForwardDimensionSetBaseArg(CTMD.gl* _Arg) {
-            CTMD.gl* h;
+        internal static unsafe CTMD.CDrawingDimensionSetBasePtr* ForwardDimensionSetBaseArg(CTMD.CDrawingDimensionSetBasePtr* _Arg) {
+            CTMD.CDrawingDimensionSetBasePtr* h;
             h = _Arg;
             return h;
         }
 
-        internal static unsafe CTMD.dc* ForwardDimensionBaseArg(CTMD.dc* _Arg) {
-            CTMD.dc* h;
+        internal static unsafe CTMD.CDrawingDimensionBasePtr* ForwardDimensionBaseArg(CTMD.CDrawingDimensionBasePtr* _Arg) {
+            CTMD.CDrawingDimensionBasePtr* h;
             h = _Arg;
             return h;
         }
 
-        internal static unsafe CTMD.gt* ForwardSectionMarkArg(CTMD.gt* _Arg) {
-            CTMD.gt* h;
+        internal static unsafe CTMD.CDrawingSectionMarkPtr* ForwardSectionMarkArg(CTMD.CDrawingSectionMarkPtr* _Arg) {
+            CTMD.CDrawingSectionMarkPtr* h;
             h = _Arg;
             return h;
         }
 
-        internal static unsafe CTMD.gv* MoveTextArg(CTMD.gv* _Arg) {
-            CTMD.gv* h;
+        internal static unsafe CTMD.CDrawingTextPtr* MoveTextArg(CTMD.CDrawingTextPtr* _Arg) {
+            CTMD.CDrawingTextPtr* h;
             h = _Arg;
             return h;
         }
 
-        internal static unsafe CTMD.gr* MoveStraightDimensionSetArg(CTMD.gr* _Arg) {
-            CTMD.gr* h;
+        internal static unsafe CTMD.CDrawingStraightDimensionSetPtr* MoveStraightDimensionSetArg(CTMD.CDrawingStraightDimensionSetPtr* _Arg) {
+            CTMD.CDrawingStraightDimensionSetPtr* h;
             h = _Arg;
             return h;
         }
 
-        internal static unsafe CTMD.gl* MoveDimensionSetBaseArg(CTMD.gl* _Arg) {
-            CTMD.gl* h;
+        internal static unsafe CTMD.CDrawingDimensionSetBasePtr* MoveDimensionSetBaseArg(CTMD.CDrawingDimensionSetBasePtr* _Arg) {
+            CTMD.CDrawingDimensionSetBasePtr* h;
             h = _Arg;
             return h;
         }
 
-        internal static unsafe CTMD.dc* MoveDimensionBaseArg(CTMD.dc* _Arg) {
-            CTMD.dc* h;
+        internal static unsafe CTMD.CDrawingDimensionBasePtr* MoveDimensionBaseArg(CTMD.CDrawingDimensionBasePtr* _Arg) {
+            CTMD.CDrawingDimensionBasePtr* h;
             h = _Arg;
             return h;
         }
 
-        internal static unsafe CTMD.gt* MoveSectionMarkArg(CTMD.gt* _Arg) {
-            CTMD.gt* h;
+        internal static unsafe CTMD.CDrawingSectionMarkPtr* MoveSectionMarkArg(CTMD.CDrawingSectionMarkPtr* _Arg) {
+            CTMD.CDrawingSectionMarkPtr* h;
             h = _Arg;
             return h;
         }
 
-        internal static unsafe CTMD.gu* MoveMarkBaseArg(CTMD.gu* _Arg) {
-            CTMD.gu* h;
+        internal static unsafe CTMD.CDrawingMarkBasePtr* MoveMarkBaseArg(CTMD.CDrawingMarkBasePtr* _Arg) {
+            CTMD.CDrawingMarkBasePtr* h;
             h = _Arg;
             return h;
         }
@@ -1172,7 +1172,7 @@ namespace CDrawing {
             return h;
         }
 
-        internal static unsafe CTMD.fx* InitModelObjectPtr(CTMD.fx* h) {
+        internal static unsafe CTMD.CDrawingModelObjectPtr* InitModelObjectPtr(CTMD.CDrawingModelObjectPtr* h) {
             *(long*)h = 0L;
 
             return h;
@@ -1233,7 +1233,7 @@ namespace CDrawing {
             ((ViewBase)GetViewBaseImpl((abz*)GetDrawingImplSlot((CTMD.CDrawingObject*)h)).m_TObject).ClearViewLineAndText();
         }
 
-        internal static unsafe void PushBackDwgObject(std.aby* h, CTMD.sl* _Val) {
+        internal static unsafe void PushBackDwgObject(std.aby* h, CTMD.CDrawingDwgObjectPtr* _Val) {
             StoreValue(h, _Val);
         }
 
