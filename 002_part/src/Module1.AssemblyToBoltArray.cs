@@ -27,12 +27,12 @@ internal static partial class Module1
 		return (Part)((GCHandle)new IntPtr(*(long*)handle)).Target;
 	}
 
-	internal unsafe static void AssignValue(NativeBlock24H* p, NativeLayouts.NativeBlob14* _Val)
+	internal unsafe static void AssignValue(NativeBlock24H* p, NativeLayouts.EntityHandle* _Val)
 	{
 		StoreValue(p, _Val);
 	}
 
-	internal unsafe static void AssignBlock(NativeBlock24H* p, NativeLayouts.NativeBlob14* _Val)
+	internal unsafe static void AssignBlock(NativeBlock24H* p, NativeLayouts.EntityHandle* _Val)
 	{
 		StoreValue(p, _Val);
 	}
@@ -90,12 +90,12 @@ internal static partial class Module1
 		return handle;
 	}
 
-	internal unsafe static NativeLayouts.CModelBoltXYList* GetBoltXYList(NativeLayouts.NativeBlob03* handle)
+	internal unsafe static NativeLayouts.CModelBoltXYList* GetBoltXYList(NativeLayouts.BoltXYListHandle* handle)
 	{
 		return *(NativeLayouts.CModelBoltXYList**)handle;
 	}
 
-	internal unsafe static NativeLayouts.NativeBlob03* SetBoltXYListObject(NativeLayouts.NativeBlob03* handle, NativeLayouts.CModelRxObjectPtr* pObject)
+	internal unsafe static NativeLayouts.BoltXYListHandle* SetBoltXYListObject(NativeLayouts.BoltXYListHandle* handle, NativeLayouts.CModelRxObjectPtr* pObject)
 	{
 		*(long*)handle = 0L;
 		NativeLayouts.CModelRxObject* target = *(NativeLayouts.CModelRxObject**)pObject;
@@ -103,12 +103,12 @@ internal static partial class Module1
 		return handle;
 	}
 
-	internal unsafe static NativeLayouts.CModelBoltCircle* GetBoltCircle(NativeLayouts.NativeBlob01* handle)
+	internal unsafe static NativeLayouts.CModelBoltCircle* GetBoltCircle(NativeLayouts.BoltCircleHandle* handle)
 	{
 		return *(NativeLayouts.CModelBoltCircle**)handle;
 	}
 
-	internal unsafe static NativeLayouts.NativeBlob01* SetBoltCircleObject(NativeLayouts.NativeBlob01* handle, NativeLayouts.CModelRxObjectPtr* pObject)
+	internal unsafe static NativeLayouts.BoltCircleHandle* SetBoltCircleObject(NativeLayouts.BoltCircleHandle* handle, NativeLayouts.CModelRxObjectPtr* pObject)
 	{
 		*(long*)handle = 0L;
 		NativeLayouts.CModelRxObject* target = *(NativeLayouts.CModelRxObject**)pObject;
@@ -129,7 +129,7 @@ internal static partial class Module1
 		return handle;
 	}
 
-	internal unsafe static NativeLayouts.NativeBlob02* SetSlotObject(NativeLayouts.NativeBlob02* handle, NativeLayouts.CModelRxObjectPtr* pObject)
+	internal unsafe static NativeLayouts.BoltGroupHandle* SetSlotObject(NativeLayouts.BoltGroupHandle* handle, NativeLayouts.CModelRxObjectPtr* pObject)
 	{
 		*(long*)handle = 0L;
 		NativeLayouts.CModelRxObject* target = *(NativeLayouts.CModelRxObject**)pObject;
@@ -137,12 +137,12 @@ internal static partial class Module1
 		return handle;
 	}
 
-	internal unsafe static NativeLayouts.CModelPolyBeam* GetPolyBeam(NativeLayouts.NativeBlob26* handle)
+	internal unsafe static NativeLayouts.CModelPolyBeam* GetPolyBeam(NativeLayouts.PolyBeamHandle* handle)
 	{
 		return *(NativeLayouts.CModelPolyBeam**)handle;
 	}
 
-	internal unsafe static NativeLayouts.NativeBlob26* SetPolyBeamObject(NativeLayouts.NativeBlob26* handle, NativeLayouts.CModelRxObjectPtr* pObject)
+	internal unsafe static NativeLayouts.PolyBeamHandle* SetPolyBeamObject(NativeLayouts.PolyBeamHandle* handle, NativeLayouts.CModelRxObjectPtr* pObject)
 	{
 		*(long*)handle = 0L;
 		NativeLayouts.CModelRxObject* target = *(NativeLayouts.CModelRxObject**)pObject;
@@ -150,12 +150,12 @@ internal static partial class Module1
 		return handle;
 	}
 
-	internal unsafe static NativeLayouts.CModelContourPlate* GetContourPlate(NativeLayouts.NativeBlob09* handle)
+	internal unsafe static NativeLayouts.CModelContourPlate* GetContourPlate(NativeLayouts.ContourPlateHandle* handle)
 	{
 		return *(NativeLayouts.CModelContourPlate**)handle;
 	}
 
-	internal unsafe static NativeLayouts.NativeBlob09* SetContourPlateObject(NativeLayouts.NativeBlob09* handle, NativeLayouts.CModelRxObjectPtr* pObject)
+	internal unsafe static NativeLayouts.ContourPlateHandle* SetContourPlateObject(NativeLayouts.ContourPlateHandle* handle, NativeLayouts.CModelRxObjectPtr* pObject)
 	{
 		*(long*)handle = 0L;
 		NativeLayouts.CModelRxObject* target = *(NativeLayouts.CModelRxObject**)pObject;
@@ -163,7 +163,7 @@ internal static partial class Module1
 		return handle;
 	}
 
-	internal unsafe static NativeLayouts.NativeBlob08* SetNativeBlob08Object(NativeLayouts.NativeBlob08* handle, NativeLayouts.CModelRxObjectPtr* pObject)
+	internal unsafe static NativeLayouts.ContourHandle* SetContourObject(NativeLayouts.ContourHandle* handle, NativeLayouts.CModelRxObjectPtr* pObject)
 	{
 		*(long*)handle = 0L;
 		NativeLayouts.CModelRxObject* target = *(NativeLayouts.CModelRxObject**)pObject;
@@ -171,7 +171,7 @@ internal static partial class Module1
 		return handle;
 	}
 
-	internal unsafe static NativeLayouts.NativeBlob10* SetNativeBlob10Object(NativeLayouts.NativeBlob10* handle, NativeLayouts.CModelRxObjectPtr* pObject)
+	internal unsafe static NativeLayouts.ContourPointHandle* SetContourPointObject(NativeLayouts.ContourPointHandle* handle, NativeLayouts.CModelRxObjectPtr* pObject)
 	{
 		*(long*)handle = 0L;
 		NativeLayouts.CModelRxObject* target = *(NativeLayouts.CModelRxObject**)pObject;
@@ -179,7 +179,7 @@ internal static partial class Module1
 		return handle;
 	}
 
-	internal unsafe static NativeLayouts.NativeBlob06* SetNativeBlob06Object(NativeLayouts.NativeBlob06* handle, NativeLayouts.CModelRxObjectPtr* pObject)
+	internal unsafe static NativeLayouts.ChamferHandle* SetChamferObject(NativeLayouts.ChamferHandle* handle, NativeLayouts.CModelRxObjectPtr* pObject)
 	{
 		*(long*)handle = 0L;
 		NativeLayouts.CModelRxObject* target = *(NativeLayouts.CModelRxObject**)pObject;
@@ -200,7 +200,7 @@ internal static partial class Module1
 		return handle;
 	}
 
-	internal unsafe static NativeLayouts.NativeBlob23* SetNativeBlob23Object(NativeLayouts.NativeBlob23* handle, NativeLayouts.CModelRxObjectPtr* pObject)
+	internal unsafe static NativeLayouts.OffsetHandle* SetOffsetObject(NativeLayouts.OffsetHandle* handle, NativeLayouts.CModelRxObjectPtr* pObject)
 	{
 		*(long*)handle = 0L;
 		NativeLayouts.CModelRxObject* target = *(NativeLayouts.CModelRxObject**)pObject;
@@ -208,12 +208,12 @@ internal static partial class Module1
 		return handle;
 	}
 
-	internal unsafe static NativeLayouts.CModelPart* GetPart(NativeLayouts.NativeBlob24* handle)
+	internal unsafe static NativeLayouts.CModelPart* GetPart(NativeLayouts.PartHandle* handle)
 	{
 		return *(NativeLayouts.CModelPart**)handle;
 	}
 
-	internal unsafe static NativeLayouts.NativeBlob24* SetPartObject(NativeLayouts.NativeBlob24* handle, NativeLayouts.CModelRxObjectPtr* pObject)
+	internal unsafe static NativeLayouts.PartHandle* SetPartObject(NativeLayouts.PartHandle* handle, NativeLayouts.CModelRxObjectPtr* pObject)
 	{
 		*(long*)handle = 0L;
 		NativeLayouts.CModelRxObject* target = *(NativeLayouts.CModelRxObject**)pObject;
@@ -221,7 +221,7 @@ internal static partial class Module1
 		return handle;
 	}
 
-	internal unsafe static NativeLayouts.NativeBlob31* SetNativeBlob31Object(NativeLayouts.NativeBlob31* handle, NativeLayouts.CModelRxObjectPtr* pObject)
+	internal unsafe static NativeLayouts.SolidHandle* SetSolidObject(NativeLayouts.SolidHandle* handle, NativeLayouts.CModelRxObjectPtr* pObject)
 	{
 		*(long*)handle = 0L;
 		NativeLayouts.CModelRxObject* target = *(NativeLayouts.CModelRxObject**)pObject;
@@ -229,7 +229,7 @@ internal static partial class Module1
 		return handle;
 	}
 
-	internal unsafe static NativeLayouts.NativeBlob15* SetNativeBlob15Object(NativeLayouts.NativeBlob15* handle, NativeLayouts.CModelRxObjectPtr* pObject)
+	internal unsafe static NativeLayouts.FaceHandle* SetFaceObject(NativeLayouts.FaceHandle* handle, NativeLayouts.CModelRxObjectPtr* pObject)
 	{
 		*(long*)handle = 0L;
 		NativeLayouts.CModelRxObject* target = *(NativeLayouts.CModelRxObject**)pObject;
@@ -237,7 +237,7 @@ internal static partial class Module1
 		return handle;
 	}
 
-	internal unsafe static NativeLayouts.NativeBlob19* SetNativeBlob19Object(NativeLayouts.NativeBlob19* handle, NativeLayouts.CModelRxObjectPtr* pObject)
+	internal unsafe static NativeLayouts.LoopHandle* SetLoopObject(NativeLayouts.LoopHandle* handle, NativeLayouts.CModelRxObjectPtr* pObject)
 	{
 		*(long*)handle = 0L;
 		NativeLayouts.CModelRxObject* target = *(NativeLayouts.CModelRxObject**)pObject;
@@ -245,7 +245,7 @@ internal static partial class Module1
 		return handle;
 	}
 
-	internal unsafe static NativeLayouts.NativeBlob29* SetNativeBlob29Object(NativeLayouts.NativeBlob29* handle, NativeLayouts.CModelRxObjectPtr* pObject)
+	internal unsafe static NativeLayouts.ProfileHandle* SetProfileObject(NativeLayouts.ProfileHandle* handle, NativeLayouts.CModelRxObjectPtr* pObject)
 	{
 		*(long*)handle = 0L;
 		NativeLayouts.CModelRxObject* target = *(NativeLayouts.CModelRxObject**)pObject;
@@ -253,7 +253,7 @@ internal static partial class Module1
 		return handle;
 	}
 
-	internal unsafe static NativeLayouts.NativeBlob20* SetNativeBlob20Object(NativeLayouts.NativeBlob20* handle, NativeLayouts.CModelRxObjectPtr* pObject)
+	internal unsafe static NativeLayouts.MaterialHandle* SetMaterialObject(NativeLayouts.MaterialHandle* handle, NativeLayouts.CModelRxObjectPtr* pObject)
 	{
 		*(long*)handle = 0L;
 		NativeLayouts.CModelRxObject* target = *(NativeLayouts.CModelRxObject**)pObject;
@@ -261,7 +261,7 @@ internal static partial class Module1
 		return handle;
 	}
 
-	internal unsafe static NativeLayouts.NativeBlob12* SetNativeBlob12Object(NativeLayouts.NativeBlob12* handle, NativeLayouts.CModelRxObjectPtr* pObject)
+	internal unsafe static NativeLayouts.DeformingDataHandle* SetDeformingDataObject(NativeLayouts.DeformingDataHandle* handle, NativeLayouts.CModelRxObjectPtr* pObject)
 	{
 		*(long*)handle = 0L;
 		NativeLayouts.CModelRxObject* target = *(NativeLayouts.CModelRxObject**)pObject;
@@ -269,7 +269,7 @@ internal static partial class Module1
 		return handle;
 	}
 
-	internal unsafe static NativeLayouts.NativeBlob28* SetNativeBlob28Object(NativeLayouts.NativeBlob28* handle, NativeLayouts.CModelRxObjectPtr* pObject)
+	internal unsafe static NativeLayouts.PositionHandle* SetPositionObject(NativeLayouts.PositionHandle* handle, NativeLayouts.CModelRxObjectPtr* pObject)
 	{
 		*(long*)handle = 0L;
 		NativeLayouts.CModelRxObject* target = *(NativeLayouts.CModelRxObject**)pObject;
@@ -295,12 +295,12 @@ internal static partial class Module1
 		return handle;
 	}
 
-	internal unsafe static NativeLayouts.CModelNumberingSeries* GetNumberingSeries(NativeLayouts.NativeBlob21* handle)
+	internal unsafe static NativeLayouts.CModelNumberingSeries* GetNumberingSeries(NativeLayouts.NumberingSeriesHandle* handle)
 	{
 		return *(NativeLayouts.CModelNumberingSeries**)handle;
 	}
 
-	internal unsafe static NativeLayouts.NativeBlob21* SetNumberingSeriesObject(NativeLayouts.NativeBlob21* handle, NativeLayouts.CModelRxObjectPtr* pObject)
+	internal unsafe static NativeLayouts.NumberingSeriesHandle* SetNumberingSeriesObject(NativeLayouts.NumberingSeriesHandle* handle, NativeLayouts.CModelRxObjectPtr* pObject)
 	{
 		*(long*)handle = 0L;
 		NativeLayouts.CModelRxObject* target = *(NativeLayouts.CModelRxObject**)pObject;
@@ -308,12 +308,12 @@ internal static partial class Module1
 		return handle;
 	}
 
-	internal unsafe static NativeLayouts.CModelEntity* GetEntity(NativeLayouts.NativeBlob14* handle)
+	internal unsafe static NativeLayouts.CModelEntity* GetEntity(NativeLayouts.EntityHandle* handle)
 	{
 		return *(NativeLayouts.CModelEntity**)handle;
 	}
 
-	internal unsafe static NativeLayouts.NativeBlob14* SetEntityObject(NativeLayouts.NativeBlob14* handle, NativeLayouts.CModelBaseObjectPtr* pObject)
+	internal unsafe static NativeLayouts.EntityHandle* SetEntityObject(NativeLayouts.EntityHandle* handle, NativeLayouts.CModelBaseObjectPtr* pObject)
 	{
 		*(long*)handle = 0L;
 		NativeLayouts.CModelRxObject* target = *(NativeLayouts.CModelRxObject**)pObject;
@@ -321,7 +321,7 @@ internal static partial class Module1
 		return handle;
 	}
 
-	internal unsafe static NativeLayouts.NativeBlob14* SetEntityObject(NativeLayouts.NativeBlob14* handle, NativeLayouts.CModelRxObjectPtr* pObject)
+	internal unsafe static NativeLayouts.EntityHandle* SetEntityObject(NativeLayouts.EntityHandle* handle, NativeLayouts.CModelRxObjectPtr* pObject)
 	{
 		*(long*)handle = 0L;
 		NativeLayouts.CModelRxObject* target = *(NativeLayouts.CModelRxObject**)pObject;
@@ -329,7 +329,7 @@ internal static partial class Module1
 		return handle;
 	}
 
-	internal unsafe static NativeLayouts.NativeBlob25* SetDsObject(NativeLayouts.NativeBlob25* handle, NativeLayouts.CModelRxObjectPtr* pObject)
+	internal unsafe static NativeLayouts.PhaseHandle* SetDsObject(NativeLayouts.PhaseHandle* handle, NativeLayouts.CModelRxObjectPtr* pObject)
 	{
 		*(long*)handle = 0L;
 		NativeLayouts.CModelRxObject* target = *(NativeLayouts.CModelRxObject**)pObject;
@@ -337,7 +337,7 @@ internal static partial class Module1
 		return handle;
 	}
 
-	internal unsafe static NativeLayouts.NativeBlob22* SetDrObject(NativeLayouts.NativeBlob22* handle, NativeLayouts.CModelRxObjectPtr* pObject)
+	internal unsafe static NativeLayouts.ModelObjectHandle* SetDrObject(NativeLayouts.ModelObjectHandle* handle, NativeLayouts.CModelRxObjectPtr* pObject)
 	{
 		*(long*)handle = 0L;
 		NativeLayouts.CModelRxObject* target = *(NativeLayouts.CModelRxObject**)pObject;
@@ -345,7 +345,7 @@ internal static partial class Module1
 		return handle;
 	}
 
-	internal unsafe static NativeLayouts.NativeBlob30* SetDpObject(NativeLayouts.NativeBlob30* handle, NativeLayouts.CModelRxObjectPtr* pObject)
+	internal unsafe static NativeLayouts.RxClassHandle* SetDpObject(NativeLayouts.RxClassHandle* handle, NativeLayouts.CModelRxObjectPtr* pObject)
 	{
 		*(long*)handle = 0L;
 		NativeLayouts.CModelRxObject* target = *(NativeLayouts.CModelRxObject**)pObject;
@@ -358,7 +358,7 @@ internal static partial class Module1
 		return (ContourAllocator*)self;
 	}
 
-	internal unsafe static void NoOpCopy(NativeBlock24H* self, NativeLayouts.NativeBlob14* first, NativeLayouts.NativeBlob14* last)
+	internal unsafe static void NoOpCopy(NativeBlock24H* self, NativeLayouts.EntityHandle* first, NativeLayouts.EntityHandle* last)
 	{
 	}
 
@@ -367,7 +367,7 @@ internal static partial class Module1
 		return *(NativeLayouts.CModelAssembly**)handle;
 	}
 
-	internal unsafe static NativeLayouts.CModelNumberingSeries* GetNumberingSeriesCopy(NativeLayouts.NativeBlob21* handle)
+	internal unsafe static NativeLayouts.CModelNumberingSeries* GetNumberingSeriesCopy(NativeLayouts.NumberingSeriesHandle* handle)
 	{
 		return *(NativeLayouts.CModelNumberingSeries**)handle;
 	}
@@ -382,22 +382,22 @@ internal static partial class Module1
 		return EqualsCString(_Left, _Right);
 	}
 
-	internal unsafe static NativeLayouts.NativeBlob14* ReturnArg(NativeLayouts.NativeBlob14* _Arg)
+	internal unsafe static NativeLayouts.EntityHandle* ReturnArg(NativeLayouts.EntityHandle* _Arg)
 	{
 		return _Arg;
 	}
 
-	internal unsafe static NativeLayouts.NativeBlob14* ReturnArgCopy(NativeLayouts.NativeBlob14* _Arg)
+	internal unsafe static NativeLayouts.EntityHandle* ReturnArgCopy(NativeLayouts.EntityHandle* _Arg)
 	{
 		return _Arg;
 	}
 
-	internal unsafe static NativeLayouts.NativeBlob14* ReturnPtr(NativeLayouts.NativeBlob14* _Ptr)
+	internal unsafe static NativeLayouts.EntityHandle* ReturnPtr(NativeLayouts.EntityHandle* _Ptr)
 	{
 		return _Ptr;
 	}
 
-	internal unsafe static NativeLayouts.NativeBlob14* ReturnArgGeneric(NativeLayouts.NativeBlob14* _Arg)
+	internal unsafe static NativeLayouts.EntityHandle* ReturnArgGeneric(NativeLayouts.EntityHandle* _Arg)
 	{
 		return _Arg;
 	}
@@ -407,26 +407,26 @@ internal static partial class Module1
 		return _Arg;
 	}
 
-	internal unsafe static NativeLayouts.NativeBlob14* SwapPointer(NativeLayouts.NativeBlob14** _Val, void** _New_val)
+	internal unsafe static NativeLayouts.EntityHandle* SwapPointer(NativeLayouts.EntityHandle** _Val, void** _New_val)
 	{
-		NativeLayouts.NativeBlob14* result = *_Val;
+		NativeLayouts.EntityHandle* result = *_Val;
 		*(long*)_Val = *(long*)_New_val;
 		return result;
 	}
 
-	internal unsafe static NativeLayouts.NativeBlob14* CopyRangeToDest(NativeBlock24H* self, NativeLayouts.NativeBlob14* _First, NativeLayouts.NativeBlob14* _Last, NativeLayouts.NativeBlob14* _Dest)
+	internal unsafe static NativeLayouts.EntityHandle* CopyRangeToDest(NativeBlock24H* self, NativeLayouts.EntityHandle* _First, NativeLayouts.EntityHandle* _Last, NativeLayouts.EntityHandle* _Dest)
 	{
 		return CopyRange(_First, _Last, _Dest, (ContourAllocator*)self);
 	}
 
-	internal unsafe static NativeLayouts.NativeBlob14* AllocateArray(ContourAllocator* self, ulong _Count)
+	internal unsafe static NativeLayouts.EntityHandle* AllocateArray(ContourAllocator* self, ulong _Count)
 	{
 		if (_Count > 2305843009213693951uL)
 		{
 			ThrowBadArrayNewLength();
 		}
 		ulong byteCount = _Count * 8;
-		return (NativeLayouts.NativeBlob14*)((byteCount >= 4096) ? AllocateAligned(byteCount) : ((byteCount != 0) ? @new(byteCount) : null));
+		return (NativeLayouts.EntityHandle*)((byteCount >= 4096) ? AllocateAligned(byteCount) : ((byteCount != 0) ? @new(byteCount) : null));
 	}
 
 	internal unsafe static ContourAllocator* ReturnStdSelf(ContourAllocator* self)
@@ -439,7 +439,7 @@ internal static partial class Module1
 		return (ContourAllocator*)self;
 	}
 
-	internal unsafe static void CopyRangeUnused(NativeBlock24H* self, NativeLayouts.NativeBlob14* _First, NativeLayouts.NativeBlob14* _Last, NativeLayouts.NativeBlob14* _Dest, CopyTag tag)
+	internal unsafe static void CopyRangeUnused(NativeBlock24H* self, NativeLayouts.EntityHandle* _First, NativeLayouts.EntityHandle* _Last, NativeLayouts.EntityHandle* _Dest, CopyTag tag)
 	{
 		MoveRange(_First, _Last, _Dest, (ContourAllocator*)self);
 	}
@@ -449,7 +449,7 @@ internal static partial class Module1
 		return 2305843009213693951uL;
 	}
 
-	internal unsafe static NativeLayouts.CModelEntity* GetEntityFromPtr(NativeLayouts.NativeBlob14* handle)
+	internal unsafe static NativeLayouts.CModelEntity* GetEntityFromPtr(NativeLayouts.EntityHandle* handle)
 	{
 		return *(NativeLayouts.CModelEntity**)handle;
 	}
@@ -459,7 +459,7 @@ internal static partial class Module1
 		return (ContourAllocator*)self;
 	}
 
-	internal unsafe static void* PointerFromIt(NativeLayouts.NativeBlob14* _It)
+	internal unsafe static void* PointerFromIt(NativeLayouts.EntityHandle* _It)
 	{
 		return _It;
 	}
@@ -469,12 +469,12 @@ internal static partial class Module1
 		return _Arg;
 	}
 
-	internal unsafe static NativeLayouts.NativeBlob14** ReturnPtrPtr(NativeLayouts.NativeBlob14** _Arg)
+	internal unsafe static NativeLayouts.EntityHandle** ReturnPtrPtr(NativeLayouts.EntityHandle** _Arg)
 	{
 		return _Arg;
 	}
 
-	internal unsafe static NativeLayouts.NativeBlob14* DerefIt(NativeLayouts.NativeBlob14** _It)
+	internal unsafe static NativeLayouts.EntityHandle* DerefIt(NativeLayouts.EntityHandle** _It)
 	{
 		return *_It;
 	}
@@ -488,7 +488,7 @@ internal static partial class Module1
 		return _Count * 8;
 	}
 
-	internal unsafe static NativeLayouts.NativeBlob14* ReturnArgAlt(NativeLayouts.NativeBlob14* _Arg)
+	internal unsafe static NativeLayouts.EntityHandle* ReturnArgAlt(NativeLayouts.EntityHandle* _Arg)
 	{
 		return _Arg;
 	}
@@ -888,12 +888,12 @@ internal static partial class Module1
 		return *(NativeLayouts.CModelBeam**)handle;
 	}
 
-	internal unsafe static NativeLayouts.CModelOffset* GetOffset(NativeLayouts.NativeBlob23* handle)
+	internal unsafe static NativeLayouts.CModelOffset* GetOffset(NativeLayouts.OffsetHandle* handle)
 	{
 		return *(NativeLayouts.CModelOffset**)handle;
 	}
 
-	internal unsafe static NativeLayouts.CModelOffset* GetOffsetAlt(NativeLayouts.NativeBlob23* handle)
+	internal unsafe static NativeLayouts.CModelOffset* GetOffsetAlt(NativeLayouts.OffsetHandle* handle)
 	{
 		return *(NativeLayouts.CModelOffset**)handle;
 	}

@@ -54,7 +54,7 @@ using Std;
       return thisarg;
     }
 
-    internal static unsafe CModelBoltCircle* GetBoltCirclePointer(NativeBlob01* thisarg)
+    internal static unsafe CModelBoltCircle* GetBoltCirclePointer(BoltCircleHandle* thisarg)
     {
       CModelBoltCircle* result = *(CModelBoltCircle**) thisarg;
       return result;
@@ -79,7 +79,7 @@ using Std;
       return result;
     }
 
-    internal static unsafe void PartVectorSwap(NativeBlock24K* thisarg, NativeBlob24* _Right)
+    internal static unsafe void PartVectorSwap(NativeBlock24K* thisarg, PartHandle* _Right)
     {
       StoreValue(thisarg, _Right);
     }
@@ -135,7 +135,7 @@ using Std;
       return thisarg;
     }
 
-    internal static unsafe CModelBoltGroup* GetBoltGroupPointer(NativeBlob02* thisarg)
+    internal static unsafe CModelBoltGroup* GetBoltGroupPointer(BoltGroupHandle* thisarg)
     {
       CModelBoltGroup* result = *(CModelBoltGroup**) thisarg;
       return result;
@@ -152,7 +152,7 @@ using Std;
       OrphanAllPoint3dIteratorsCore(thisarg);
     }
 
-    internal static unsafe CModelPosition* GetPositionPointer(NativeBlob28* thisarg)
+    internal static unsafe CModelPosition* GetPositionPointer(PositionHandle* thisarg)
     {
       CModelPosition* result = *(CModelPosition**) thisarg;
       return result;
@@ -163,12 +163,12 @@ using Std;
       return (PartAllocator*) thisarg;
     }
 
-    internal static unsafe void ReservePartVector(NativeBlock24K* thisarg, NativeBlob24* A_0, NativeBlob24* 
+    internal static unsafe void ReservePartVector(NativeBlock24K* thisarg, PartHandle* A_0, PartHandle* 
       A_1)
     {
     }
 
-    internal static unsafe CModelPart* GetPartPointer(NativeBlob24* thisarg)
+    internal static unsafe CModelPart* GetPartPointer(PartHandle* thisarg)
     {
       CModelPart* result = *(CModelPart**) thisarg;
       return result;
@@ -185,7 +185,7 @@ using Std;
     {
     }
 
-    internal static unsafe CModelPosition* ReadPositionPointer(NativeBlob28* thisarg)
+    internal static unsafe CModelPosition* ReadPositionPointer(PositionHandle* thisarg)
     {
       CModelPosition* result = *(CModelPosition**) thisarg;
       return result;
@@ -205,15 +205,15 @@ using Std;
     {
     }
 
-    internal static unsafe NativeBlob24* AddressOfPart(NativeBlob24* _Arg)
+    internal static unsafe PartHandle* AddressOfPart(PartHandle* _Arg)
     {
-      NativeBlob24* result = _Arg;
+      PartHandle* result = _Arg;
       return result;
     }
 
-    internal static unsafe NativeBlob24* UnfancyPart(NativeBlob24* _Ptr)
+    internal static unsafe PartHandle* UnfancyPart(PartHandle* _Ptr)
     {
-      NativeBlob24* result = _Ptr;
+      PartHandle* result = _Ptr;
       return result;
     }
 
@@ -223,10 +223,10 @@ using Std;
       return result;
     }
 
-    internal static unsafe NativeBlob24* ExchangePartPointer(NativeBlob24** _Val, void** _New_val)
+    internal static unsafe PartHandle* ExchangePartPointer(PartHandle** _Val, void** _New_val)
     {
-      NativeBlob24* result;
-      NativeBlob24* previous = *_Val;
+      PartHandle* result;
+      PartHandle* previous = *_Val;
       *(long*) _Val = *(long*) _New_val;
       result = previous;
       return result;
@@ -263,18 +263,18 @@ using Std;
     {
     }
 
-    internal static unsafe NativeBlob24* MovePartsUninitialized(NativeBlock24K* thisarg, NativeBlob24* _First, NativeBlob24* _Last, NativeBlob24* _Dest)
+    internal static unsafe PartHandle* MovePartsUninitialized(NativeBlock24K* thisarg, PartHandle* _First, PartHandle* _Last, PartHandle* _Dest)
     {
-      NativeBlob24* result = MoveRange(_First, _Last, _Dest, (PartAllocator*) thisarg);
+      PartHandle* result = MoveRange(_First, _Last, _Dest, (PartAllocator*) thisarg);
       return result;
     }
 
-    internal static unsafe NativeBlob24* AllocateParts(PartAllocator* 
+    internal static unsafe PartHandle* AllocateParts(PartAllocator* 
       thisarg, ulong _Count)
     {
       ulong num;
       void* ptr;
-      NativeBlob24* result;
+      PartHandle* result;
       bool flag2 = _Count > 2305843009213693951UL;
       if (flag2)
       {
@@ -298,7 +298,7 @@ using Std;
           ptr = null;
         }
       }
-      result = (NativeBlob24*) ptr;
+      result = (PartHandle*) ptr;
       return result;
     }
 
@@ -356,7 +356,7 @@ using Std;
       return (PartAllocator*) thisarg;
     }
 
-    internal static unsafe void CopyPartsUninitialized(NativeBlock24K* thisarg, NativeBlob24* _First, NativeBlob24* _Last, NativeBlob24* _Dest, 
+    internal static unsafe void CopyPartsUninitialized(NativeBlock24K* thisarg, PartHandle* _First, PartHandle* _Last, PartHandle* _Dest, 
       CopyTag __unnamed003)
     {
       CopyRange(_First, _Last, _Dest, (PartAllocator*) thisarg);
@@ -392,7 +392,7 @@ using Std;
       return (Point3dAllocator*) thisarg;
     }
 
-    internal static unsafe void* VoidifyPart(NativeBlob24* _It)
+    internal static unsafe void* VoidifyPart(PartHandle* _It)
     {
       void* result = (void*) _It;
       return result;
@@ -403,9 +403,9 @@ using Std;
       return (PartAllocator*) thisarg;
     }
 
-    internal static unsafe NativeBlob24** AddressOfPartPointer(NativeBlob24** _Arg)
+    internal static unsafe PartHandle** AddressOfPartPointer(PartHandle** _Arg)
     {
-      NativeBlob24** result = _Arg;
+      PartHandle** result = _Arg;
       return result;
     }
 
@@ -427,9 +427,9 @@ using Std;
       return result;
     }
 
-    internal static unsafe NativeBlob24* DereferencePartPointer(NativeBlob24** _It)
+    internal static unsafe PartHandle* DereferencePartPointer(PartHandle** _It)
     {
-      NativeBlob24* result = *_It;
+      PartHandle* result = *_It;
       return result;
     }
 
@@ -455,9 +455,9 @@ using Std;
     {
     }
 
-    internal static unsafe NativeBlob24* AddressOfConstPart(NativeBlob24* _Arg)
+    internal static unsafe PartHandle* AddressOfConstPart(PartHandle* _Arg)
     {
-      NativeBlob24* result = _Arg;
+      PartHandle* result = _Arg;
       return result;
     }
 
@@ -467,9 +467,9 @@ using Std;
       return result;
     }
 
-    internal static unsafe NativeBlob24* AddressOfPartCopy(NativeBlob24* _Arg)
+    internal static unsafe PartHandle* AddressOfPartCopy(PartHandle* _Arg)
     {
-      NativeBlob24* result = _Arg;
+      PartHandle* result = _Arg;
       return result;
     }
 
@@ -479,9 +479,9 @@ using Std;
       return result;
     }
 
-    internal static unsafe NativeBlob24* AddressOfPartAlt(NativeBlob24* _Arg)
+    internal static unsafe PartHandle* AddressOfPartAlt(PartHandle* _Arg)
     {
-      NativeBlob24* result = _Arg;
+      PartHandle* result = _Arg;
       return result;
     }
 
@@ -518,7 +518,7 @@ using Std;
       return thisarg;
     }
 
-    internal static unsafe CModelBoltXYList* GetBoltXYListPointer(NativeBlob03* thisarg)
+    internal static unsafe CModelBoltXYList* GetBoltXYListPointer(BoltXYListHandle* thisarg)
     {
       CModelBoltXYList* result = *(CModelBoltXYList**) thisarg;
       return result;
@@ -556,13 +556,13 @@ using Std;
       return thisarg;
     }
 
-    internal static unsafe CModelBoolean* GetBooleanPointer(NativeBlob04* thisarg)
+    internal static unsafe CModelBoolean* GetBooleanPointer(BooleanHandle* thisarg)
     {
       CModelBoolean* result = *(CModelBoolean**) thisarg;
       return result;
     }
 
-    internal static unsafe NativeBlob04* InitBoolean(NativeBlob04* thisarg, CModelRxObjectPtr* pObject)
+    internal static unsafe BooleanHandle* InitBoolean(BooleanHandle* thisarg, CModelRxObjectPtr* pObject)
     {
       *(long*) thisarg = 0L;
       CModelRxObject* pObject2 = *(CModelRxObject**) pObject;
@@ -603,13 +603,13 @@ using Std;
       return thisarg;
     }
 
-    internal static unsafe CModelBooleanPart* GetBooleanPartPointer(NativeBlob05* thisarg)
+    internal static unsafe CModelBooleanPart* GetBooleanPartPointer(BooleanPartHandle* thisarg)
     {
       CModelBooleanPart* result = *(CModelBooleanPart**) thisarg;
       return result;
     }
 
-    internal static unsafe NativeBlob05* InitBooleanPart(NativeBlob05* thisarg, CModelRxObjectPtr* pObject)
+    internal static unsafe BooleanPartHandle* InitBooleanPart(BooleanPartHandle* thisarg, CModelRxObjectPtr* pObject)
     {
       *(long*) thisarg = 0L;
       CModelRxObject* pObject2 = *(CModelRxObject**) pObject;
@@ -617,7 +617,7 @@ using Std;
       return thisarg;
     }
 
-    internal static unsafe NativeBlob24* SetPartObject(NativeBlob24* thisarg, CModelBaseObjectPtr* pObject)
+    internal static unsafe PartHandle* SetPartObject(PartHandle* thisarg, CModelBaseObjectPtr* pObject)
     {
       *(long*) thisarg = 0L;
       CModelRxObject* pObject2 = *(CModelRxObject**) pObject;
@@ -733,7 +733,7 @@ using Std;
       return thisarg;
     }
 
-    internal static unsafe CModelChamfer* GetChamferPointer(NativeBlob06* thisarg)
+    internal static unsafe CModelChamfer* GetChamferPointer(ChamferHandle* thisarg)
     {
       CModelChamfer* result = *(CModelChamfer**) thisarg;
       return result;
@@ -772,13 +772,13 @@ using Std;
       return thisarg;
     }
 
-    internal static unsafe CModelComponent* GetComponentPointer(NativeBlob07* thisarg)
+    internal static unsafe CModelComponent* GetComponentPointer(ComponentHandle* thisarg)
     {
       CModelComponent* result = *(CModelComponent**) thisarg;
       return result;
     }
 
-    internal static unsafe NativeBlob07* InitComponent(NativeBlob07* thisarg, CModelRxObjectPtr* pObject)
+    internal static unsafe ComponentHandle* InitComponent(ComponentHandle* thisarg, CModelRxObjectPtr* pObject)
     {
       *(long*) thisarg = 0L;
       CModelRxObject* pObject2 = *(CModelRxObject**) pObject;
@@ -786,18 +786,18 @@ using Std;
       return thisarg;
     }
 
-    internal static unsafe NativeBlob14* DefaultFillContours(NativeBlock24H* thisarg, NativeBlob14* _Dest, ulong _Count, Std._Value_init_tag __unnamed002)
+    internal static unsafe EntityHandle* DefaultFillContours(NativeBlock24H* thisarg, EntityHandle* _Dest, ulong _Count, Std._Value_init_tag __unnamed002)
     {
-      NativeBlob14* result = UninitializedValueConstructContours(_Dest, _Count, (ContourAllocator*) thisarg);
+      EntityHandle* result = UninitializedValueConstructContours(_Dest, _Count, (ContourAllocator*) thisarg);
       return result;
     }
 
-    internal static unsafe void ConstructContourSlot(ContourAllocator* __unnamed000, NativeBlob14* _Ptr)
+    internal static unsafe void ConstructContourSlot(ContourAllocator* __unnamed000, EntityHandle* _Ptr)
     {
       *(long*) _Ptr = 0L;
     }
 
-    internal static unsafe NativeBlob14* ClearContourSlot(NativeBlob14* 
+    internal static unsafe EntityHandle* ClearContourSlot(EntityHandle* 
       _Ptr)
     {
       *(long*) _Ptr = 0L;
@@ -859,7 +859,7 @@ using Std;
       return thisarg;
     }
 
-    internal static unsafe void ContourPointVectorSwap(NativeBlock24G* thisarg, NativeBlob10* _Val)
+    internal static unsafe void ContourPointVectorSwap(NativeBlock24G* thisarg, ContourPointHandle* _Val)
     {
       StoreValue(thisarg, _Val);
     }
@@ -882,19 +882,19 @@ using Std;
       return thisarg;
     }
 
-    internal static unsafe CModelContour* GetContourPointer(NativeBlob08* thisarg)
+    internal static unsafe CModelContour* GetContourPointer(ContourHandle* thisarg)
     {
       CModelContour* result = *(CModelContour**) thisarg;
       return result;
     }
 
-    internal static unsafe CModelContourPoint* GetContourPointPointer(NativeBlob10* thisarg)
+    internal static unsafe CModelContourPoint* GetContourPointPointer(ContourPointHandle* thisarg)
     {
       CModelContourPoint* result = *(CModelContourPoint**) thisarg;
       return result;
     }
 
-    internal static unsafe CModelChamfer* ReadChamferPointer(NativeBlob06* thisarg)
+    internal static unsafe CModelChamfer* ReadChamferPointer(ChamferHandle* thisarg)
     {
       CModelChamfer* result = *(CModelChamfer**) thisarg;
       return result;
@@ -905,7 +905,7 @@ using Std;
       return (ContourPointAllocator*) thisarg;
     }
 
-    internal static unsafe void ReserveContourPointVector(NativeBlock24G* thisarg, NativeBlob10* A_0, NativeBlob10* A_1)
+    internal static unsafe void ReserveContourPointVector(NativeBlock24G* thisarg, ContourPointHandle* A_0, ContourPointHandle* A_1)
     {
     }
 
@@ -915,15 +915,15 @@ using Std;
       return (ContourPointAllocator*) thisarg;
     }
 
-    internal static unsafe NativeBlob10* AddressOfContourPoint(NativeBlob10* _Arg)
+    internal static unsafe ContourPointHandle* AddressOfContourPoint(ContourPointHandle* _Arg)
     {
-      NativeBlob10* result = _Arg;
+      ContourPointHandle* result = _Arg;
       return result;
     }
 
-    internal static unsafe NativeBlob10* UnfancyContourPoint(NativeBlob10* _Ptr)
+    internal static unsafe ContourPointHandle* UnfancyContourPoint(ContourPointHandle* _Ptr)
     {
-      NativeBlob10* result = _Ptr;
+      ContourPointHandle* result = _Ptr;
       return result;
     }
 
@@ -933,27 +933,27 @@ using Std;
       return result;
     }
 
-    internal static unsafe NativeBlob10* ExchangeContourPointPointer(NativeBlob10** _Val, void** _New_val)
+    internal static unsafe ContourPointHandle* ExchangeContourPointPointer(ContourPointHandle** _Val, void** _New_val)
     {
-      NativeBlob10* result;
-      NativeBlob10* previous = *_Val;
+      ContourPointHandle* result;
+      ContourPointHandle* previous = *_Val;
       *(long*) _Val = *(long*) _New_val;
       result = previous;
       return result;
     }
 
-    internal static unsafe NativeBlob10* MoveContourPointsUninitialized(NativeBlock24G* thisarg, NativeBlob10* _First, NativeBlob10* _Last, NativeBlob10* _Dest)
+    internal static unsafe ContourPointHandle* MoveContourPointsUninitialized(NativeBlock24G* thisarg, ContourPointHandle* _First, ContourPointHandle* _Last, ContourPointHandle* _Dest)
     {
-      NativeBlob10* result = MoveRange(_First, _Last, _Dest, (ContourPointAllocator*) thisarg);
+      ContourPointHandle* result = MoveRange(_First, _Last, _Dest, (ContourPointAllocator*) thisarg);
       return result;
     }
 
-    internal static unsafe NativeBlob10* AllocateContourPoints(ContourPointAllocator* 
+    internal static unsafe ContourPointHandle* AllocateContourPoints(ContourPointAllocator* 
       thisarg, ulong _Count)
     {
       ulong num;
       void* ptr;
-      NativeBlob10* result;
+      ContourPointHandle* result;
       bool flag2 = _Count > 2305843009213693951UL;
       if (flag2)
       {
@@ -977,7 +977,7 @@ using Std;
           ptr = null;
         }
       }
-      result = (NativeBlob10*) ptr;
+      result = (ContourPointHandle*) ptr;
       return result;
     }
 
@@ -991,7 +991,7 @@ using Std;
       return (ContourPointAllocator*) thisarg;
     }
 
-    internal static unsafe void CopyContourPointsUninitialized(NativeBlock24G* thisarg, NativeBlob10* _First, NativeBlob10* _Last, NativeBlob10* _Dest, 
+    internal static unsafe void CopyContourPointsUninitialized(NativeBlock24G* thisarg, ContourPointHandle* _First, ContourPointHandle* _Last, ContourPointHandle* _Dest, 
       CopyTag __unnamed003)
     {
       CopyRange(_First, _Last, _Dest, (ContourPointAllocator*) thisarg);
@@ -1002,7 +1002,7 @@ using Std;
       return 2305843009213693951UL;
     }
 
-    internal static unsafe CModelContourPoint* ReadContourPointPointer(NativeBlob10* thisarg)
+    internal static unsafe CModelContourPoint* ReadContourPointPointer(ContourPointHandle* thisarg)
     {
       CModelContourPoint* result = *(CModelContourPoint**) thisarg;
       return result;
@@ -1013,7 +1013,7 @@ using Std;
       return (ContourPointAllocator*) thisarg;
     }
 
-    internal static unsafe void* VoidifyContourPoint(NativeBlob10* _It)
+    internal static unsafe void* VoidifyContourPoint(ContourPointHandle* _It)
     {
       void* result = (void*) _It;
       return result;
@@ -1025,21 +1025,21 @@ using Std;
       return (ContourPointAllocator*) thisarg;
     }
 
-    internal static unsafe NativeBlob10** AddressOfContourPointPointer(NativeBlob10** _Arg)
+    internal static unsafe ContourPointHandle** AddressOfContourPointPointer(ContourPointHandle** _Arg)
     {
-      NativeBlob10** result = _Arg;
+      ContourPointHandle** result = _Arg;
       return result;
     }
 
-    internal static unsafe NativeBlob10* DereferenceContourPointPointer(NativeBlob10** _It)
+    internal static unsafe ContourPointHandle* DereferenceContourPointPointer(ContourPointHandle** _It)
     {
-      NativeBlob10* result = *_It;
+      ContourPointHandle* result = *_It;
       return result;
     }
 
-    internal static unsafe NativeBlob10* AddressOfConstContourPoint(NativeBlob10* _Arg)
+    internal static unsafe ContourPointHandle* AddressOfConstContourPoint(ContourPointHandle* _Arg)
     {
-      NativeBlob10* result = _Arg;
+      ContourPointHandle* result = _Arg;
       return result;
     }
   }

@@ -2,18 +2,18 @@ using System;
 
 internal partial class Module1
 {
-    internal static unsafe NativeLayouts.NativeBlob10* IdentityElement(NativeLayouts.NativeBlob10* _Arg)
+    internal static unsafe NativeLayouts.ContourPointHandle* IdentityElement(NativeLayouts.ContourPointHandle* _Arg)
     {
         var p = _Arg;
 
-        return (NativeLayouts.NativeBlob10*)p;
+        return (NativeLayouts.ContourPointHandle*)p;
     }
 
-    internal static unsafe NativeLayouts.NativeBlob10* IdentityElementRef(NativeLayouts.NativeBlob10* _Arg)
+    internal static unsafe NativeLayouts.ContourPointHandle* IdentityElementRef(NativeLayouts.ContourPointHandle* _Arg)
     {
         var p = _Arg;
 
-        return (NativeLayouts.NativeBlob10*)p;
+        return (NativeLayouts.ContourPointHandle*)p;
     }
 
     internal static unsafe NativeLayouts.CModelRxClass* GetContourPlateRxClass()
@@ -64,21 +64,21 @@ internal partial class Module1
         return (PoolHandle*)p;
     }
 
-    internal static unsafe NativeLayouts.CModelContourPlate* ToContourPlate(NativeLayouts.NativeBlob09* p)
+    internal static unsafe NativeLayouts.CModelContourPlate* ToContourPlate(NativeLayouts.ContourPlateHandle* p)
     {
         var v1 = *(NativeLayouts.CModelContourPlate**)p;
 
         return (NativeLayouts.CModelContourPlate*)v1;
     }
 
-    internal static unsafe NativeLayouts.CModelContour* ToContour(NativeLayouts.NativeBlob08* p)
+    internal static unsafe NativeLayouts.CModelContour* ToContour(NativeLayouts.ContourHandle* p)
     {
         var v1 = *(NativeLayouts.CModelContour**)p;
 
         return (NativeLayouts.CModelContour*)v1;
     }
 
-    internal static unsafe NativeLayouts.CModelContour* ToContourHandle(NativeLayouts.NativeBlob08* p)
+    internal static unsafe NativeLayouts.CModelContour* ToContourHandle(NativeLayouts.ContourHandle* p)
     {
         var v1 = *(NativeLayouts.CModelContour**)p;
 
@@ -204,14 +204,14 @@ internal partial class Module1
         return (CursorHandle*)p;
     }
 
-    internal static unsafe NativeLayouts.CModelContourPoint* ToContourPoint(NativeLayouts.NativeBlob10* p)
+    internal static unsafe NativeLayouts.CModelContourPoint* ToContourPoint(NativeLayouts.ContourPointHandle* p)
     {
         var v1 = *(NativeLayouts.CModelContourPoint**)p;
 
         return (NativeLayouts.CModelContourPoint*)v1;
     }
 
-    internal static unsafe NativeLayouts.CModelChamfer* ToChamfer(NativeLayouts.NativeBlob06* p)
+    internal static unsafe NativeLayouts.CModelChamfer* ToChamfer(NativeLayouts.ChamferHandle* p)
     {
         var v1 = *(NativeLayouts.CModelChamfer**)p;
 
@@ -259,20 +259,20 @@ internal partial class Module1
         return (BufferHandle*)p;
     }
 
-    internal static unsafe NativeLayouts.CModelCutPlane* ToCutPlane(NativeLayouts.NativeBlob11* p)
+    internal static unsafe NativeLayouts.CModelCutPlane* ToCutPlane(NativeLayouts.CutPlaneHandle* p)
     {
         var v1 = *(NativeLayouts.CModelCutPlane**)p;
 
         return (NativeLayouts.CModelCutPlane*)v1;
     }
 
-    internal static unsafe NativeLayouts.NativeBlob11* InitCutPlaneRef(NativeLayouts.NativeBlob11* p, NativeLayouts.CModelRxObjectPtr* pObject)
+    internal static unsafe NativeLayouts.CutPlaneHandle* InitCutPlaneRef(NativeLayouts.CutPlaneHandle* p, NativeLayouts.CModelRxObjectPtr* pObject)
     {
         *(long*)p = 0L;
         var v1 = *(NativeLayouts.CModelRxObject**)pObject;
 
         Attach(p, v1, CutPlaneRxClass);
-        return (NativeLayouts.NativeBlob11*)p;
+        return (NativeLayouts.CutPlaneHandle*)p;
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
@@ -298,7 +298,7 @@ internal partial class Module1
         GetDataBaseImpl((ChannelHandle*)(*(long*)p)).m_TModel.CommitChanges();
     }
 
-    internal static unsafe void AssignValue(Std.NativeBlock24K* p, NativeLayouts.NativeBlob24* _Val)
+    internal static unsafe void AssignValue(Std.NativeBlock24K* p, NativeLayouts.PartHandle* _Val)
     {
         StoreValue((Std.NativeBlock24K*)p, _Val);
     }
@@ -442,21 +442,21 @@ internal partial class Module1
         DestroyReferenceVector(p);
     }
 
-    internal static unsafe NativeLayouts.NativeBlob14* GetVectorElement(Std.NativeBlock24H* p, ulong _Pos)
+    internal static unsafe NativeLayouts.EntityHandle* GetVectorElement(Std.NativeBlock24H* p, ulong _Pos)
     {
-        var v1 = default(NativeLayouts.NativeBlob14*);
+        var v1 = default(NativeLayouts.EntityHandle*);
 
         var v2 = (Std.Native24Block32*)p;
-        v1 = (NativeLayouts.NativeBlob14*)(*(long*)v2 + (long)(_Pos * 8uL));
+        v1 = (NativeLayouts.EntityHandle*)(*(long*)v2 + (long)(_Pos * 8uL));
 
-        return (NativeLayouts.NativeBlob14*)v1;
+        return (NativeLayouts.EntityHandle*)v1;
     }
 
-    internal static unsafe NativeLayouts.NativeBlob14* GetVectorBegin(Std.NativeBlock24H* p)
+    internal static unsafe NativeLayouts.EntityHandle* GetVectorBegin(Std.NativeBlock24H* p)
     {
-        var v1 = *(NativeLayouts.NativeBlob14**)p;
+        var v1 = *(NativeLayouts.EntityHandle**)p;
 
-        return (NativeLayouts.NativeBlob14*)v1;
+        return (NativeLayouts.EntityHandle*)v1;
     }
 
     [System.Security.SecuritySafeCritical]
@@ -479,108 +479,108 @@ internal partial class Module1
         return (ChannelHandle*)p;
     }
 
-    internal static unsafe NativeLayouts.CModelFitting* ToFitting(NativeLayouts.NativeBlob16* p)
+    internal static unsafe NativeLayouts.CModelFitting* ToFitting(NativeLayouts.FittingHandle* p)
     {
         var v1 = *(NativeLayouts.CModelFitting**)p;
 
         return (NativeLayouts.CModelFitting*)v1;
     }
 
-    internal static unsafe NativeLayouts.NativeBlob16* InitFittingRef(NativeLayouts.NativeBlob16* p, NativeLayouts.CModelRxObjectPtr* pObject)
+    internal static unsafe NativeLayouts.FittingHandle* InitFittingRef(NativeLayouts.FittingHandle* p, NativeLayouts.CModelRxObjectPtr* pObject)
     {
         *(long*)p = 0L;
         var v1 = *(NativeLayouts.CModelRxObject**)pObject;
 
         Attach(p, v1, FittingRxClass);
-        return (NativeLayouts.NativeBlob16*)p;
+        return (NativeLayouts.FittingHandle*)p;
     }
 
-    internal static unsafe NativeLayouts.CModelEdgeChamfer* ToEdgeChamfer(NativeLayouts.NativeBlob13* p)
+    internal static unsafe NativeLayouts.CModelEdgeChamfer* ToEdgeChamfer(NativeLayouts.EdgeChamferHandle* p)
     {
         var v1 = *(NativeLayouts.CModelEdgeChamfer**)p;
 
         return (NativeLayouts.CModelEdgeChamfer*)v1;
     }
 
-    internal static unsafe NativeLayouts.NativeBlob13* InitEdgeChamfer(NativeLayouts.NativeBlob13* p, NativeLayouts.CModelRxObjectPtr* pObject)
+    internal static unsafe NativeLayouts.EdgeChamferHandle* InitEdgeChamfer(NativeLayouts.EdgeChamferHandle* p, NativeLayouts.CModelRxObjectPtr* pObject)
     {
         *(long*)p = 0L;
         var v1 = *(NativeLayouts.CModelRxObject**)pObject;
 
         Attach(p, v1, EdgeChamferRxClass);
-        return (NativeLayouts.NativeBlob13*)p;
+        return (NativeLayouts.EdgeChamferHandle*)p;
     }
 
-    internal static unsafe NativeLayouts.CModelCutPlane* ToCutPlaneRef(NativeLayouts.NativeBlob11* p)
+    internal static unsafe NativeLayouts.CModelCutPlane* ToCutPlaneRef(NativeLayouts.CutPlaneHandle* p)
     {
         var v1 = *(NativeLayouts.CModelCutPlane**)p;
 
         return (NativeLayouts.CModelCutPlane*)v1;
     }
 
-    internal static unsafe NativeLayouts.CModelBooleanPart* ToBooleanPart(NativeLayouts.NativeBlob05* p)
+    internal static unsafe NativeLayouts.CModelBooleanPart* ToBooleanPart(NativeLayouts.BooleanPartHandle* p)
     {
         var v1 = *(NativeLayouts.CModelBooleanPart**)p;
 
         return (NativeLayouts.CModelBooleanPart*)v1;
     }
 
-    internal static unsafe NativeLayouts.CModelPolygonWeld* ToPolygonWeld(NativeLayouts.NativeBlob27* p)
+    internal static unsafe NativeLayouts.CModelPolygonWeld* ToPolygonWeld(NativeLayouts.PolygonWeldHandle* p)
     {
         var v1 = *(NativeLayouts.CModelPolygonWeld**)p;
 
         return (NativeLayouts.CModelPolygonWeld*)v1;
     }
 
-    internal static unsafe NativeLayouts.NativeBlob27* InitPolygonWeld(NativeLayouts.NativeBlob27* p, NativeLayouts.CModelRxObjectPtr* pObject)
+    internal static unsafe NativeLayouts.PolygonWeldHandle* InitPolygonWeld(NativeLayouts.PolygonWeldHandle* p, NativeLayouts.CModelRxObjectPtr* pObject)
     {
         *(long*)p = 0L;
         var v1 = *(NativeLayouts.CModelRxObject**)pObject;
 
         Attach(p, v1, PolygonWeldClassDescriptor);
-        return (NativeLayouts.NativeBlob27*)p;
+        return (NativeLayouts.PolygonWeldHandle*)p;
     }
 
-    internal static unsafe NativeLayouts.CModelWeld* ToWeld(NativeLayouts.NativeBlob35* p)
+    internal static unsafe NativeLayouts.CModelWeld* ToWeld(NativeLayouts.WeldHandle* p)
     {
         var v1 = *(NativeLayouts.CModelWeld**)p;
 
         return (NativeLayouts.CModelWeld*)v1;
     }
 
-    internal static unsafe NativeLayouts.NativeBlob35* InitWeld(NativeLayouts.NativeBlob35* p, NativeLayouts.CModelRxObjectPtr* pObject)
+    internal static unsafe NativeLayouts.WeldHandle* InitWeld(NativeLayouts.WeldHandle* p, NativeLayouts.CModelRxObjectPtr* pObject)
     {
         *(long*)p = 0L;
         var v1 = *(NativeLayouts.CModelRxObject**)pObject;
 
         Attach(p, v1, WeldRxClass);
-        return (NativeLayouts.NativeBlob35*)p;
+        return (NativeLayouts.WeldHandle*)p;
     }
 
-    internal static unsafe NativeLayouts.CModelLogicalWeld* ToLogicalWeld(NativeLayouts.NativeBlob18* p)
+    internal static unsafe NativeLayouts.CModelLogicalWeld* ToLogicalWeld(NativeLayouts.LogicalWeldHandle* p)
     {
         var v1 = *(NativeLayouts.CModelLogicalWeld**)p;
 
         return (NativeLayouts.CModelLogicalWeld*)v1;
     }
 
-    internal static unsafe NativeLayouts.NativeBlob18* InitLogicalWeld(NativeLayouts.NativeBlob18* p, NativeLayouts.CModelRxObjectPtr* pObject)
+    internal static unsafe NativeLayouts.LogicalWeldHandle* InitLogicalWeld(NativeLayouts.LogicalWeldHandle* p, NativeLayouts.CModelRxObjectPtr* pObject)
     {
         *(long*)p = 0L;
         var v1 = *(NativeLayouts.CModelRxObject**)pObject;
 
         Attach(p, v1, LogicalWeldRxClass);
-        return (NativeLayouts.NativeBlob18*)p;
+        return (NativeLayouts.LogicalWeldHandle*)p;
     }
 
-    internal static unsafe NativeLayouts.CModelBoltGroup* ToBoltGroup(NativeLayouts.NativeBlob02* p)
+    internal static unsafe NativeLayouts.CModelBoltGroup* ToBoltGroup(NativeLayouts.BoltGroupHandle* p)
     {
         var v1 = *(NativeLayouts.CModelBoltGroup**)p;
 
         return (NativeLayouts.CModelBoltGroup*)v1;
     }
 
-    internal static unsafe NativeLayouts.CModelPart* ToPart(NativeLayouts.NativeBlob24* p)
+    internal static unsafe NativeLayouts.CModelPart* ToPart(NativeLayouts.PartHandle* p)
     {
         var v1 = *(NativeLayouts.CModelPart**)p;
 
@@ -613,7 +613,7 @@ internal partial class Module1
         return (NativeLayouts.dv*)p;
     }
 
-    internal static unsafe NativeLayouts.CModelEntity* ToEntity(NativeLayouts.NativeBlob14* p)
+    internal static unsafe NativeLayouts.CModelEntity* ToEntity(NativeLayouts.EntityHandle* p)
     {
         var v1 = *(NativeLayouts.CModelEntity**)p;
 
@@ -726,14 +726,14 @@ internal partial class Module1
     {
     }
 
-    internal static unsafe NativeLayouts.CModelPolyBeam* ToPolyBeam(NativeLayouts.NativeBlob26* p)
+    internal static unsafe NativeLayouts.CModelPolyBeam* ToPolyBeam(NativeLayouts.PolyBeamHandle* p)
     {
         var v1 = *(NativeLayouts.CModelPolyBeam**)p;
 
         return (NativeLayouts.CModelPolyBeam*)v1;
     }
 
-    internal static unsafe NativeLayouts.CModelContourPlate* ToContourPlateRef(NativeLayouts.NativeBlob09* p)
+    internal static unsafe NativeLayouts.CModelContourPlate* ToContourPlateRef(NativeLayouts.ContourPlateHandle* p)
     {
         var v1 = *(NativeLayouts.CModelContourPlate**)p;
 

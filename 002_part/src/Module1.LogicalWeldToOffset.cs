@@ -4,7 +4,7 @@ using System.Security;
 
 internal partial class Module1
 {
-    internal static unsafe NativeLayouts.NativeBlob32* InitObjectHandle(NativeLayouts.NativeBlob32* p, NativeLayouts.CModelRxObjectPtr* pObject)
+    internal static unsafe NativeLayouts.TransformationPlaneHandle* InitObjectHandle(NativeLayouts.TransformationPlaneHandle* p, NativeLayouts.CModelRxObjectPtr* pObject)
     {
         *(long*)p = 0L;
         NativeLayouts.CModelRxObject* t = (NativeLayouts.CModelRxObject*)(*(long*)pObject);
@@ -12,13 +12,13 @@ internal partial class Module1
         return p;
     }
 
-    internal static unsafe NativeLayouts.CModelView* GetViewFromHandle(NativeLayouts.NativeBlob34* p)
+    internal static unsafe NativeLayouts.CModelView* GetViewFromHandle(NativeLayouts.ViewHandle* p)
     {
         NativeLayouts.CModelView* t = (NativeLayouts.CModelView*)(*(long*)p);
         return t;
     }
 
-    internal static unsafe NativeLayouts.NativeBlob34* InitViewHandle(NativeLayouts.NativeBlob34* p, NativeLayouts.CModelRxObjectPtr* pObject)
+    internal static unsafe NativeLayouts.ViewHandle* InitViewHandle(NativeLayouts.ViewHandle* p, NativeLayouts.CModelRxObjectPtr* pObject)
     {
         *(long*)p = 0L;
         NativeLayouts.CModelRxObject* t = (NativeLayouts.CModelRxObject*)(*(long*)pObject);
@@ -68,7 +68,7 @@ internal partial class Module1
         return t;
     }
 
-    internal static unsafe void NoOpRangeInit(Std.NativeBlock24L* p, NativeLayouts.NativeBlob34* first, NativeLayouts.NativeBlob34* last)
+    internal static unsafe void NoOpRangeInit(Std.NativeBlock24L* p, NativeLayouts.ViewHandle* first, NativeLayouts.ViewHandle* last)
     {
     }
 
@@ -114,7 +114,7 @@ internal partial class Module1
         return t;
     }
 
-    internal static unsafe NativeLayouts.CModelView* GetViewFromViewHandle(NativeLayouts.NativeBlob34* p)
+    internal static unsafe NativeLayouts.CModelView* GetViewFromViewHandle(NativeLayouts.ViewHandle* p)
     {
         NativeLayouts.CModelView* t = (NativeLayouts.CModelView*)(*(long*)p);
         return t;
@@ -253,15 +253,15 @@ internal partial class Module1
         return t;
     }
 
-    internal static unsafe NativeLayouts.NativeBlob34* PassViewHandle(NativeLayouts.NativeBlob34* _Arg)
+    internal static unsafe NativeLayouts.ViewHandle* PassViewHandle(NativeLayouts.ViewHandle* _Arg)
     {
-        NativeLayouts.NativeBlob34* p = _Arg;
+        NativeLayouts.ViewHandle* p = _Arg;
         return p;
     }
 
-    internal static unsafe NativeLayouts.NativeBlob34* PassViewPointer(NativeLayouts.NativeBlob34* _Ptr)
+    internal static unsafe NativeLayouts.ViewHandle* PassViewPointer(NativeLayouts.ViewHandle* _Ptr)
     {
-        NativeLayouts.NativeBlob34* p = _Ptr;
+        NativeLayouts.ViewHandle* p = _Ptr;
         return p;
     }
 
@@ -307,9 +307,9 @@ internal partial class Module1
         return p;
     }
 
-    internal static unsafe NativeLayouts.NativeBlob24* CopyEhRange(Std.NativeBlock24K* p, NativeLayouts.NativeBlob24* _First, NativeLayouts.NativeBlob24* _Last, NativeLayouts.NativeBlob24* _Dest)
+    internal static unsafe NativeLayouts.PartHandle* CopyEhRange(Std.NativeBlock24K* p, NativeLayouts.PartHandle* _First, NativeLayouts.PartHandle* _Last, NativeLayouts.PartHandle* _Dest)
     {
-        NativeLayouts.NativeBlob24* t = CopyRange(_First, _Last, _Dest, (Std.PartAllocator*)p);
+        NativeLayouts.PartHandle* t = CopyRange(_First, _Last, _Dest, (Std.PartAllocator*)p);
         return t;
     }
 
@@ -347,9 +347,9 @@ internal partial class Module1
     {
     }
 
-    internal static unsafe NativeLayouts.NativeBlob24* DerefEhIterator(NativeLayouts.NativeBlob24** _It)
+    internal static unsafe NativeLayouts.PartHandle* DerefEhIterator(NativeLayouts.PartHandle** _It)
     {
-        NativeLayouts.NativeBlob24* p = (NativeLayouts.NativeBlob24*)(*(long*)_It);
+        NativeLayouts.PartHandle* p = (NativeLayouts.PartHandle*)(*(long*)_It);
         return p;
     }
 
@@ -357,13 +357,13 @@ internal partial class Module1
     {
     }
 
-    internal static unsafe NativeLayouts.NativeBlob34* CopyViewRange(Std.NativeBlock24L* p, NativeLayouts.NativeBlob34* _First, NativeLayouts.NativeBlob34* _Last, NativeLayouts.NativeBlob34* _Dest)
+    internal static unsafe NativeLayouts.ViewHandle* CopyViewRange(Std.NativeBlock24L* p, NativeLayouts.ViewHandle* _First, NativeLayouts.ViewHandle* _Last, NativeLayouts.ViewHandle* _Dest)
     {
-        NativeLayouts.NativeBlob34* t = CopyRange(_First, _Last, _Dest, (Std.CastRange*)p);
+        NativeLayouts.ViewHandle* t = CopyRange(_First, _Last, _Dest, (Std.CastRange*)p);
         return t;
     }
 
-    internal static unsafe NativeLayouts.NativeBlob34* AllocViewArray(Std.CastRange* p, ulong _Count)
+    internal static unsafe NativeLayouts.ViewHandle* AllocViewArray(Std.CastRange* p, ulong _Count)
     {
         if (_Count > 2305843009213693951L)
         {
@@ -383,7 +383,7 @@ internal partial class Module1
         {
             result = null;
         }
-        return (NativeLayouts.NativeBlob34*)result;
+        return (NativeLayouts.ViewHandle*)result;
     }
 
     internal static unsafe Std.CastRange* AsCastRangeAlt(Std.NativeBlock24L* p)
@@ -392,7 +392,7 @@ internal partial class Module1
         return t;
     }
 
-    internal static unsafe void MoveViewRange(Std.NativeBlock24L* p, NativeLayouts.NativeBlob34* _First, NativeLayouts.NativeBlob34* _Last, NativeLayouts.NativeBlob34* _Dest, Std.CopyTag tag)
+    internal static unsafe void MoveViewRange(Std.NativeBlock24L* p, NativeLayouts.ViewHandle* _First, NativeLayouts.ViewHandle* _Last, NativeLayouts.ViewHandle* _Dest, Std.CopyTag tag)
     {
         CopyRange(_First, _Last, _Dest, (Std.CastRange*)p);
     }
@@ -409,7 +409,7 @@ internal partial class Module1
         return t;
     }
 
-    internal static unsafe void* ViewToVoidPointer(NativeLayouts.NativeBlob34* _It)
+    internal static unsafe void* ViewToVoidPointer(NativeLayouts.ViewHandle* _It)
     {
         void* p = (void*)_It;
         return p;
@@ -463,7 +463,7 @@ internal partial class Module1
     {
     }
 
-    internal static unsafe void NoOpEhIteratorDestroy(NativeLayouts.NativeBlob24** _First, NativeLayouts.NativeBlob24** _Last)
+    internal static unsafe void NoOpEhIteratorDestroy(NativeLayouts.PartHandle** _First, NativeLayouts.PartHandle** _Last)
     {
     }
 
@@ -489,9 +489,9 @@ internal partial class Module1
         DestroyReferenceVector((Std.NativeBlock24K*)_Ptr);
     }
 
-    internal static unsafe NativeLayouts.NativeBlob34* DerefViewIterator(NativeLayouts.NativeBlob34** _It)
+    internal static unsafe NativeLayouts.ViewHandle* DerefViewIterator(NativeLayouts.ViewHandle** _It)
     {
-        NativeLayouts.NativeBlob34* p = (NativeLayouts.NativeBlob34*)(*(long*)_It);
+        NativeLayouts.ViewHandle* p = (NativeLayouts.ViewHandle*)(*(long*)_It);
         return p;
     }
 
@@ -641,9 +641,9 @@ internal partial class Module1
         return p;
     }
 
-    internal static unsafe NativeLayouts.NativeBlob34* PassViewPointerAlt(NativeLayouts.NativeBlob34* _Arg)
+    internal static unsafe NativeLayouts.ViewHandle* PassViewPointerAlt(NativeLayouts.ViewHandle* _Arg)
     {
-        NativeLayouts.NativeBlob34* p = _Arg;
+        NativeLayouts.ViewHandle* p = _Arg;
         return p;
     }
 
@@ -674,15 +674,15 @@ internal partial class Module1
         return p;
     }
 
-    internal static unsafe NativeLayouts.NativeBlob24* AssignEhFromPart(NativeLayouts.NativeBlob24* p, NativeLayouts.NativeBlob24* pObject)
+    internal static unsafe NativeLayouts.PartHandle* AssignEhFromPart(NativeLayouts.PartHandle* p, NativeLayouts.PartHandle* pObject)
     {
         NativeLayouts.CModelPart* v = (NativeLayouts.CModelPart*)(*(long*)pObject);
         AssignReference(p, v);
-        NativeLayouts.NativeBlob24* t = p;
+        NativeLayouts.PartHandle* t = p;
         return t;
     }
 
-    internal static unsafe NativeLayouts.CModelPart* GetModelPartFromEh(NativeLayouts.NativeBlob24* p)
+    internal static unsafe NativeLayouts.CModelPart* GetModelPartFromEh(NativeLayouts.PartHandle* p)
     {
         NativeLayouts.CModelPart* t = (NativeLayouts.CModelPart*)(*(long*)p);
         return t;
@@ -731,20 +731,20 @@ internal partial class Module1
         *(long*)_Where = *(long*)_Where + _Off * 4L;
     }
 
-    internal static unsafe void AdvanceEhIterator(NativeLayouts.NativeBlob24** _Where, long _Off)
+    internal static unsafe void AdvanceEhIterator(NativeLayouts.PartHandle** _Where, long _Off)
     {
         *(long*)_Where = *(long*)_Where + _Off * 8L;
     }
 
-    internal static unsafe NativeLayouts.NativeBlob34* PassViewPointerB(NativeLayouts.NativeBlob34* _Arg)
+    internal static unsafe NativeLayouts.ViewHandle* PassViewPointerB(NativeLayouts.ViewHandle* _Arg)
     {
-        NativeLayouts.NativeBlob34* p = _Arg;
+        NativeLayouts.ViewHandle* p = _Arg;
         return p;
     }
 
-    internal static unsafe NativeLayouts.NativeBlob34* PassViewPointerC(NativeLayouts.NativeBlob34* _Arg)
+    internal static unsafe NativeLayouts.ViewHandle* PassViewPointerC(NativeLayouts.ViewHandle* _Arg)
     {
-        NativeLayouts.NativeBlob34* p = _Arg;
+        NativeLayouts.ViewHandle* p = _Arg;
         return p;
     }
 
@@ -853,7 +853,7 @@ internal partial class Module1
         return p;
     }
 
-    internal static unsafe NativeLayouts.CModelLogicalWeld* GetLogicalWeld(NativeLayouts.NativeBlob18* p)
+    internal static unsafe NativeLayouts.CModelLogicalWeld* GetLogicalWeld(NativeLayouts.LogicalWeldHandle* p)
     {
         NativeLayouts.CModelLogicalWeld* t = (NativeLayouts.CModelLogicalWeld*)(*(long*)p);
         return t;
@@ -917,7 +917,7 @@ internal partial class Module1
         return p;
     }
 
-    internal static unsafe NativeLayouts.CModelLoop* GetLoop(NativeLayouts.NativeBlob19* p)
+    internal static unsafe NativeLayouts.CModelLoop* GetLoop(NativeLayouts.LoopHandle* p)
     {
         NativeLayouts.CModelLoop* t = (NativeLayouts.CModelLoop*)(*(long*)p);
         return t;
@@ -976,7 +976,7 @@ internal partial class Module1
         return p;
     }
 
-    internal static unsafe NativeLayouts.CModelMaterial* GetMaterial(NativeLayouts.NativeBlob20* p)
+    internal static unsafe NativeLayouts.CModelMaterial* GetMaterial(NativeLayouts.MaterialHandle* p)
     {
         NativeLayouts.CModelMaterial* t = (NativeLayouts.CModelMaterial*)(*(long*)p);
         return t;
@@ -1033,7 +1033,7 @@ internal partial class Module1
         return p;
     }
 
-    internal static unsafe NativeLayouts.CModelNumberingSeries* GetNumberingSeries2(NativeLayouts.NativeBlob21* p)
+    internal static unsafe NativeLayouts.CModelNumberingSeries* GetNumberingSeries2(NativeLayouts.NumberingSeriesHandle* p)
     {
         NativeLayouts.CModelNumberingSeries* t = (NativeLayouts.CModelNumberingSeries*)(*(long*)p);
         return t;
@@ -1098,7 +1098,7 @@ internal partial class Module1
         return p;
     }
 
-    internal static unsafe NativeLayouts.CModelObject* GetModelObject(NativeLayouts.NativeBlob22* p)
+    internal static unsafe NativeLayouts.CModelObject* GetModelObject(NativeLayouts.ModelObjectHandle* p)
     {
         NativeLayouts.CModelObject* t = (NativeLayouts.CModelObject*)(*(long*)p);
         return t;

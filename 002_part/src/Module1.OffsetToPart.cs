@@ -57,7 +57,7 @@ partial class Module1
         return p;
     }
 
-    internal unsafe static CModelOffset* ReadOffsetPointer(NativeBlob23* p)
+    internal unsafe static CModelOffset* ReadOffsetPointer(OffsetHandle* p)
     {
         CModelOffset* t = (CModelOffset*)(*(long*)p);
         return t;
@@ -91,7 +91,7 @@ partial class Module1
     {
         CModelTransfPlaneOperator* t;
         CModelTransformationPlane* v = (CModelTransformationPlane*)(*(long*)A_0);
-        AssignReference((NativeBlob32*)p, v);
+        AssignReference((TransformationPlaneHandle*)p, v);
         t = p;
         return t;
     }
@@ -142,21 +142,21 @@ partial class Module1
         OrphanAllPoint3dIteratorsCore((NativeBlock24U*)p);
     }
 
-    internal unsafe static NativeBlob10* GetIuPointer(NativeBlock24G* p)
+    internal unsafe static ContourPointHandle* GetIuPointer(NativeBlock24G* p)
     {
-        NativeBlob10* t = (NativeBlob10*)(*(long*)p);
+        ContourPointHandle* t = (ContourPointHandle*)(*(long*)p);
         return t;
     }
 
-    internal unsafe static NativeBlob19* GetPfPointer(NativeBlock24J* p)
+    internal unsafe static LoopHandle* GetPfPointer(NativeBlock24J* p)
     {
-        NativeBlob19* t = (NativeBlob19*)(*(long*)p);
+        LoopHandle* t = (LoopHandle*)(*(long*)p);
         return t;
     }
 
-    internal unsafe static NativeBlob15* GetVvPointer(NativeBlock24I* p)
+    internal unsafe static FaceHandle* GetVvPointer(NativeBlock24I* p)
     {
-        NativeBlob15* t = (NativeBlob15*)(*(long*)p);
+        FaceHandle* t = (FaceHandle*)(*(long*)p);
         return t;
     }
 
@@ -217,7 +217,7 @@ partial class Module1
         return p;
     }
 
-    internal unsafe static CModelPolyBeam* GetPolyBeamPointer(NativeBlob26* p)
+    internal unsafe static CModelPolyBeam* GetPolyBeamPointer(PolyBeamHandle* p)
     {
         CModelPolyBeam* t = (CModelPolyBeam*)(*(long*)p);
         return t;
@@ -323,15 +323,15 @@ partial class Module1
         PushInt(p, _Val);
     }
 
-    internal unsafe static NativeBlob24* GetHsPointer(NativeBlock24K* p)
+    internal unsafe static PartHandle* GetHsPointer(NativeBlock24K* p)
     {
-        NativeBlob24* t = (NativeBlob24*)(*(long*)p);
+        PartHandle* t = (PartHandle*)(*(long*)p);
         return t;
     }
 
-    internal unsafe static NativeBlob32* AssignTransformationPlane(NativeBlob32* p, NativeBlob32* pObject)
+    internal unsafe static TransformationPlaneHandle* AssignTransformationPlane(TransformationPlaneHandle* p, TransformationPlaneHandle* pObject)
     {
-        NativeBlob32* t;
+        TransformationPlaneHandle* t;
         CModelTransformationPlane* v = (CModelTransformationPlane*)(*(long*)pObject);
         AssignReference(p, v);
         t = p;
@@ -339,7 +339,7 @@ partial class Module1
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal unsafe static bool IsEtNonZero(NativeBlob03* p)
+    internal unsafe static bool IsEtNonZero(BoltXYListHandle* p)
     {
         int v;
         if (*(long*)p != 0L)
@@ -356,7 +356,7 @@ partial class Module1
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal unsafe static bool IsEsNonZero(NativeBlob01* p)
+    internal unsafe static bool IsEsNonZero(BoltCircleHandle* p)
     {
         int v;
         if (*(long*)p != 0L)
@@ -395,31 +395,31 @@ partial class Module1
         return t;
     }
 
-    internal unsafe static CModelSolid* GetSolidPointer(NativeBlob31* p)
+    internal unsafe static CModelSolid* GetSolidPointer(SolidHandle* p)
     {
         CModelSolid* t = (CModelSolid*)(*(long*)p);
         return t;
     }
 
-    internal unsafe static CModelFace* GetFacePointer(NativeBlob15* p)
+    internal unsafe static CModelFace* GetFacePointer(FaceHandle* p)
     {
         CModelFace* t = (CModelFace*)(*(long*)p);
         return t;
     }
 
-    internal unsafe static CModelProfile* GetProfilePointer(NativeBlob29* p)
+    internal unsafe static CModelProfile* GetProfilePointer(ProfileHandle* p)
     {
         CModelProfile* t = (CModelProfile*)(*(long*)p);
         return t;
     }
 
-    internal unsafe static CModelMaterial* GetMaterialPointer(NativeBlob20* p)
+    internal unsafe static CModelMaterial* GetMaterialPointer(MaterialHandle* p)
     {
         CModelMaterial* t = (CModelMaterial*)(*(long*)p);
         return t;
     }
 
-    internal unsafe static CModelDeformingData* GetDeformingDataPointer(NativeBlob12* p)
+    internal unsafe static CModelDeformingData* GetDeformingDataPointer(DeformingDataHandle* p)
     {
         CModelDeformingData* t = (CModelDeformingData*)(*(long*)p);
         return t;
@@ -595,37 +595,37 @@ partial class Module1
     {
     }
 
-    internal unsafe static CModelTransformationPlane* GetTransformationPlane(NativeBlob32* p)
+    internal unsafe static CModelTransformationPlane* GetTransformationPlane(TransformationPlaneHandle* p)
     {
         CModelTransformationPlane* t = (CModelTransformationPlane*)(*(long*)p);
         return t;
     }
 
-    internal unsafe static CModelTransformationPlane* GetTransformationPlaneAlt(NativeBlob32* p)
+    internal unsafe static CModelTransformationPlane* GetTransformationPlaneAlt(TransformationPlaneHandle* p)
     {
         CModelTransformationPlane* t = (CModelTransformationPlane*)(*(long*)p);
         return t;
     }
 
-    internal unsafe static CModelSolid* GetSolidPointerAlt(NativeBlob31* p)
+    internal unsafe static CModelSolid* GetSolidPointerAlt(SolidHandle* p)
     {
         CModelSolid* t = (CModelSolid*)(*(long*)p);
         return t;
     }
 
-    internal unsafe static CModelProfile* GetProfilePointerAlt(NativeBlob29* p)
+    internal unsafe static CModelProfile* GetProfilePointerAlt(ProfileHandle* p)
     {
         CModelProfile* t = (CModelProfile*)(*(long*)p);
         return t;
     }
 
-    internal unsafe static CModelMaterial* GetMaterialPointerAlt(NativeBlob20* p)
+    internal unsafe static CModelMaterial* GetMaterialPointerAlt(MaterialHandle* p)
     {
         CModelMaterial* t = (CModelMaterial*)(*(long*)p);
         return t;
     }
 
-    internal unsafe static CModelDeformingData* GetDeformingDataAlt(NativeBlob12* p)
+    internal unsafe static CModelDeformingData* GetDeformingDataAlt(DeformingDataHandle* p)
     {
         CModelDeformingData* t = (CModelDeformingData*)(*(long*)p);
         return t;

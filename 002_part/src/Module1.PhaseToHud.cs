@@ -605,7 +605,7 @@ internal partial class Module1
         return slot;
     }
 
-    internal static unsafe NativeLayouts.CModelPhase* GetPhaseFromPointer(NativeLayouts.NativeBlob25* pointer)
+    internal static unsafe NativeLayouts.CModelPhase* GetPhaseFromPointer(NativeLayouts.PhaseHandle* pointer)
     {
         return *(NativeLayouts.CModelPhase**)pointer;
     }
@@ -685,19 +685,19 @@ internal partial class Module1
         return slot;
     }
 
-    internal static unsafe NativeLayouts.CModelPolygonWeld* GetPolygonWeldFromPointer(NativeLayouts.NativeBlob27* pointer)
+    internal static unsafe NativeLayouts.CModelPolygonWeld* GetPolygonWeldFromPointer(NativeLayouts.PolygonWeldHandle* pointer)
     {
         return *(NativeLayouts.CModelPolygonWeld**)pointer;
     }
 
-    internal static unsafe NativeLayouts.NativeBlob18* AssignLogicalWeld(NativeLayouts.NativeBlob18* self, NativeLayouts.NativeBlob18* source)
+    internal static unsafe NativeLayouts.LogicalWeldHandle* AssignLogicalWeld(NativeLayouts.LogicalWeldHandle* self, NativeLayouts.LogicalWeldHandle* source)
     {
         NativeLayouts.CModelLogicalWeld* weld = *(NativeLayouts.CModelLogicalWeld**)source;
         AssignReference(self, weld);
         return self;
     }
 
-    internal static unsafe NativeLayouts.CModelLogicalWeld* GetLogicalWeldFromPointer(NativeLayouts.NativeBlob18* pointer)
+    internal static unsafe NativeLayouts.CModelLogicalWeld* GetLogicalWeldFromPointer(NativeLayouts.LogicalWeldHandle* pointer)
     {
         return *(NativeLayouts.CModelLogicalWeld**)pointer;
     }
@@ -800,7 +800,7 @@ internal partial class Module1
         return slot;
     }
 
-    internal static unsafe NativeLayouts.CModelPosition* GetPositionFromPointer(NativeLayouts.NativeBlob28* pointer)
+    internal static unsafe NativeLayouts.CModelPosition* GetPositionFromPointer(NativeLayouts.PositionHandle* pointer)
     {
         return *(NativeLayouts.CModelPosition**)pointer;
     }
@@ -843,7 +843,7 @@ internal partial class Module1
         return slot;
     }
 
-    internal static unsafe NativeLayouts.CModelProfile* GetProfileFromPointer(NativeLayouts.NativeBlob29* pointer)
+    internal static unsafe NativeLayouts.CModelProfile* GetProfileFromPointer(NativeLayouts.ProfileHandle* pointer)
     {
         return *(NativeLayouts.CModelProfile**)pointer;
     }
@@ -905,7 +905,7 @@ internal partial class Module1
         OrphanAllPoint3dIteratorsCore(list);
     }
 
-    internal static unsafe NativeLayouts.CModelRxClass* GetRxClassFromPointer(NativeLayouts.NativeBlob30* pointer)
+    internal static unsafe NativeLayouts.CModelRxClass* GetRxClassFromPointer(NativeLayouts.RxClassHandle* pointer)
     {
         return *(NativeLayouts.CModelRxClass**)pointer;
     }

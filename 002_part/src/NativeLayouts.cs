@@ -98,43 +98,43 @@ namespace NativeLayouts
     internal struct CModelWeld { }
     internal struct dv { }
     internal struct ej { }
-    internal struct NativeBlob01 { }
-    internal struct NativeBlob02 { }
-    internal struct NativeBlob03 { }
-    internal struct NativeBlob04 { }
-    internal struct NativeBlob05 { }
-    internal struct NativeBlob06 { }
-    internal struct NativeBlob07 { }
-    internal struct NativeBlob08 { }
-    internal struct NativeBlob09 { }
-    internal struct NativeBlob10 { }
-    internal struct NativeBlob11 { }
-    internal struct NativeBlob12 { }
-    internal struct NativeBlob13 { }
-    internal struct NativeBlob14 { }
-    internal struct NativeBlob15 { }
-    internal struct NativeBlob16 { }
-    internal struct NativeBlob18 { }
-    internal struct NativeBlob19 { }
-    internal struct NativeBlob20 { }
-    internal struct NativeBlob21 { }
-    internal struct NativeBlob22 { }
-    internal struct NativeBlob23 { }
-    internal struct NativeBlob24 { }
-    internal struct NativeBlob25 { }
-    internal struct NativeBlob26 { }
-    internal struct NativeBlob27 { }
-    internal struct NativeBlob28 { }
-    internal struct NativeBlob29 { }
-    internal struct NativeBlob30 { }
-    internal struct NativeBlob31 { }
-    internal struct NativeBlob35 { }
+    internal struct BoltCircleHandle { }
+    internal struct BoltGroupHandle { }
+    internal struct BoltXYListHandle { }
+    internal struct BooleanHandle { }
+    internal struct BooleanPartHandle { }
+    internal struct ChamferHandle { }
+    internal struct ComponentHandle { }
+    internal struct ContourHandle { }
+    internal struct ContourPlateHandle { }
+    internal struct ContourPointHandle { }
+    internal struct CutPlaneHandle { }
+    internal struct DeformingDataHandle { }
+    internal struct EdgeChamferHandle { }
+    internal struct EntityHandle { }
+    internal struct FaceHandle { }
+    internal struct FittingHandle { }
+    internal struct LogicalWeldHandle { }
+    internal struct LoopHandle { }
+    internal struct MaterialHandle { }
+    internal struct NumberingSeriesHandle { }
+    internal struct ModelObjectHandle { }
+    internal struct OffsetHandle { }
+    internal struct PartHandle { }
+    internal struct PhaseHandle { }
+    internal struct PolyBeamHandle { }
+    internal struct PolygonWeldHandle { }
+    internal struct PositionHandle { }
+    internal struct ProfileHandle { }
+    internal struct RxClassHandle { }
+    internal struct SolidHandle { }
+    internal struct WeldHandle { }
     internal struct CModelMaterial { }
-    internal struct NativeBlob32 { }
+    internal struct TransformationPlaneHandle { }
     internal struct CModelLoop { }
     internal struct CModelView { }
     internal struct CModelPhase { }
-    internal struct NativeBlob34 { }
+    internal struct ViewHandle { }
     internal struct CModelProfile { }
     internal struct hj { }
 }

@@ -140,24 +140,24 @@ namespace Program.Tests
             void* plane = Module1.CreateWrapper(Module1.TransformationPlaneRxClass, new object());
             void* beam = Module1.NewModelObject(new Beam());
             long slot;
-            Module1.InitObjectHandle((NativeBlob32*)&slot, (CModelRxObjectPtr*)&plane);
-            Assert.True(Module1.GetTransformationPlane((NativeBlob32*)&slot) == plane);
+            Module1.InitObjectHandle((TransformationPlaneHandle*)&slot, (CModelRxObjectPtr*)&plane);
+            Assert.True(Module1.GetTransformationPlane((TransformationPlaneHandle*)&slot) == plane);
             long copy = 0;
-            Module1.AssignTransformationPlane((NativeBlob32*)&copy, (NativeBlob32*)&slot);
+            Module1.AssignTransformationPlane((TransformationPlaneHandle*)&copy, (TransformationPlaneHandle*)&slot);
             Assert.Equal(3, Native.Count(plane));
-            Module1.InitViewHandle((NativeBlob34*)&slot, (CModelRxObjectPtr*)&beam);
+            Module1.InitViewHandle((ViewHandle*)&slot, (CModelRxObjectPtr*)&beam);
             Assert.True(slot == 0);
 
             long part = 0;
-            Module1.AssignEhFromPart((NativeBlob24*)&part, (NativeBlob24*)&beam);
+            Module1.AssignEhFromPart((PartHandle*)&part, (PartHandle*)&beam);
             long weldSlot = 0;
             void* weld = Module1.NewModelObject(new LogicalWeld());
-            Module1.AssignLogicalWeld((NativeBlob18*)&weldSlot, (NativeBlob18*)&weld);
+            Module1.AssignLogicalWeld((LogicalWeldHandle*)&weldSlot, (LogicalWeldHandle*)&weld);
             Module1.CopyRxObjectPtr((CModelRxObjectPtr*)&copy, (CModelRxObjectPtr*)&beam);
             Assert.Equal((3L, 2L), (Native.Count(beam), Native.Count(weld)));
 
             var hits = (gxMiContext.MultiHInfo*)Native.Block(24);
-            Module1.PartVectorSwap((NativeBlock24K*)hits, (NativeBlob24*)&beam);
+            Module1.PartVectorSwap((NativeBlock24K*)hits, (PartHandle*)&beam);
             var copies = (gxMiContext.MultiHInfo*)Native.Block(48);
             Module1.CopyHInfoRange(null, hits, (gxMiContext.MultiHInfo*)((byte*)hits + 24), copies);
             Module1.AssignHInfoFrom((gxMiContext.MultiHInfo*)((byte*)copies + 24), copies);

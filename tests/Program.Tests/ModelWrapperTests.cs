@@ -98,7 +98,7 @@ namespace Program.Tests
             Assert.True(Module1.BoltCircleDescriptor((CModelBoltCircle*)circle) == Module1.BoltCircleRxClass);
             long descriptorSlot;
             void* beamClass = Module1.BeamRxClass;
-            Module1.SetDpObject((NativeBlob30*)&descriptorSlot, (CModelRxObjectPtr*)&beamClass);
+            Module1.SetDpObject((RxClassHandle*)&descriptorSlot, (CModelRxObjectPtr*)&beamClass);
             Assert.True(Module1.GetBeamObject((CModelBeam*)beam, Module1.RxClassDescriptor) == beam);
             Module1.ReleaseReference(&descriptorSlot);
             Assert.True(Module1.GetBeamObject((CModelBeam*)beam, Module1.RxClassDescriptor) == beam);
@@ -117,13 +117,13 @@ namespace Program.Tests
             long slot;
             Module1.SetBeamObject((BeamHandle*)&slot, (CModelRxObjectPtr*)&beam);
             Assert.True(Module1.GetBeam((BeamHandle*)&slot) == beam);
-            Module1.SetPartObject((NativeBlob24*)&slot, (CModelBaseObjectPtr*)&beam);
-            Assert.True(Module1.GetPartPointer((NativeBlob24*)&slot) == beam);
+            Module1.SetPartObject((PartHandle*)&slot, (CModelBaseObjectPtr*)&beam);
+            Assert.True(Module1.GetPartPointer((PartHandle*)&slot) == beam);
             Assert.Equal(3, Native.Count(beam));
 
-            Module1.SetBoltCircleObject((NativeBlob01*)&slot, (CModelRxObjectPtr*)&beam);
+            Module1.SetBoltCircleObject((BoltCircleHandle*)&slot, (CModelRxObjectPtr*)&beam);
             Assert.True(slot == 0);
-            Module1.InitBooleanPart((NativeBlob05*)&slot, (CModelRxObjectPtr*)&beam);
+            Module1.InitBooleanPart((BooleanPartHandle*)&slot, (CModelRxObjectPtr*)&beam);
             Assert.True(slot == 0);
             Assert.Equal(3, Native.Count(beam));
         }
@@ -136,17 +136,17 @@ namespace Program.Tests
             foreach (void* part in parts)
             {
                 void* local = part;
-                Module1.PartVectorSwap(list, (NativeBlob24*)&local);
+                Module1.PartVectorSwap(list, (PartHandle*)&local);
             }
             void** first = *(void***)list;
             Assert.True(first[0] == parts[0] && first[2] == parts[2] && ((void***)list)[1] == first + 3);
             Assert.Equal(2, Native.Count(parts[1]));
 
-            var copy = (NativeBlob24*)Native.Block(24);
-            Module1.CopyPartsUninitialized(list, (NativeBlob24*)first, (NativeBlob24*)(first + 3), copy, default(CopyTag));
+            var copy = (PartHandle*)Native.Block(24);
+            Module1.CopyPartsUninitialized(list, (PartHandle*)first, (PartHandle*)(first + 3), copy, default(CopyTag));
             Assert.Equal(3, Native.Count(parts[1]));
-            var moved = (NativeBlob24*)Native.Block(24);
-            Assert.True(Module1.MovePartsUninitialized(list, copy, (NativeBlob24*)((void**)copy + 3), moved) == (NativeBlob24*)((void**)moved + 3));
+            var moved = (PartHandle*)Native.Block(24);
+            Assert.True(Module1.MovePartsUninitialized(list, copy, (PartHandle*)((void**)copy + 3), moved) == (PartHandle*)((void**)moved + 3));
             Assert.True(((void**)copy)[1] == null && ((void**)moved)[1] == parts[1]);
             Assert.Equal(3, Native.Count(parts[1]));
 
@@ -181,10 +181,10 @@ namespace Program.Tests
         {
             void* beam = Module1.NewModelObject(new Beam());
             var entities = (NativeBlock24H*)Native.Block(24);
-            Module1.AssignValue(entities, (NativeBlob14*)&beam);
-            Module1.AssignBlock(entities, (NativeBlob14*)&beam);
+            Module1.AssignValue(entities, (EntityHandle*)&beam);
+            Module1.AssignBlock(entities, (EntityHandle*)&beam);
             var points = (NativeBlock24G*)Native.Block(24);
-            Module1.ContourPointVectorSwap(points, (NativeBlob10*)&beam);
+            Module1.ContourPointVectorSwap(points, (ContourPointHandle*)&beam);
             Assert.Equal(4, Native.Count(beam));
             Module1.ClearStorage(entities);
             Module1.OrphanAllContourPointIterators(points);
@@ -192,7 +192,7 @@ namespace Program.Tests
 
             var filled = (void**)Native.Block(16);
             filled[0] = filled[1] = beam;
-            Assert.True(Module1.DefaultFillContours(entities, (NativeBlob14*)filled, 2, default) == (NativeBlob14*)(filled + 2));
+            Assert.True(Module1.DefaultFillContours(entities, (EntityHandle*)filled, 2, default) == (EntityHandle*)(filled + 2));
             Assert.True(filled[0] == null && filled[1] == null);
         }
     
@@ -267,16 +267,16 @@ namespace Program.Tests
             void* fitting = Module1.NewModelObject(new Fitting());
             void* weld = Module1.NewModelObject(new PolygonWeld());
             long slot;
-            Module1.InitFittingRef((NativeBlob16*)&slot, (CModelRxObjectPtr*)&fitting);
-            Assert.True(Module1.ToFitting((NativeBlob16*)&slot) == fitting);
-            Module1.InitEdgeChamfer((NativeBlob13*)&slot, (CModelRxObjectPtr*)&fitting);
+            Module1.InitFittingRef((FittingHandle*)&slot, (CModelRxObjectPtr*)&fitting);
+            Assert.True(Module1.ToFitting((FittingHandle*)&slot) == fitting);
+            Module1.InitEdgeChamfer((EdgeChamferHandle*)&slot, (CModelRxObjectPtr*)&fitting);
             Assert.True(slot == 0);
-            Module1.InitCutPlaneRef((NativeBlob11*)&slot, (CModelRxObjectPtr*)&fitting);
+            Module1.InitCutPlaneRef((CutPlaneHandle*)&slot, (CModelRxObjectPtr*)&fitting);
             Assert.True(slot == 0);
-            Module1.InitPolygonWeld((NativeBlob27*)&slot, (CModelRxObjectPtr*)&weld);
-            Assert.True(Module1.ToPolygonWeld((NativeBlob27*)&slot) == weld);
-            Module1.InitWeld((NativeBlob35*)&slot, (CModelRxObjectPtr*)&weld);
-            Module1.InitLogicalWeld((NativeBlob18*)&slot, (CModelRxObjectPtr*)&weld);
+            Module1.InitPolygonWeld((PolygonWeldHandle*)&slot, (CModelRxObjectPtr*)&weld);
+            Assert.True(Module1.ToPolygonWeld((PolygonWeldHandle*)&slot) == weld);
+            Module1.InitWeld((WeldHandle*)&slot, (CModelRxObjectPtr*)&weld);
+            Module1.InitLogicalWeld((LogicalWeldHandle*)&slot, (CModelRxObjectPtr*)&weld);
             Assert.True(slot == 0);
             Assert.Equal(2, Native.Count(weld));
 
@@ -300,7 +300,7 @@ namespace Program.Tests
             Assert.Equal(3, Native.Count(assembly));
             void** copies = (void**)Native.Block(32);
             Module1.MoveRangeHandles(assemblies, *(dv**)assemblies, ((dv**)assemblies)[1], (dv*)copies, default);
-            Module1.MoveViewRange((NativeBlock24L*)assemblies, *(NativeBlob34**)assemblies, ((NativeBlob34**)assemblies)[1], (NativeBlob34*)(copies + 2), default);
+            Module1.MoveViewRange((NativeBlock24L*)assemblies, *(ViewHandle**)assemblies, ((ViewHandle**)assemblies)[1], (ViewHandle*)(copies + 2), default);
             Assert.True(copies[3] == assembly && **(void***)assemblies == assembly && Native.Count(assembly) == 7);
             for (int i = 0; i < 4; i++)
             {
