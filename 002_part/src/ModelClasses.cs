@@ -114,7 +114,7 @@ internal partial class Module1
     }
 
     [System.Security.SecuritySafeCritical]
-    internal static unsafe Phase ResolvePhaseHandle(ItemSlot* slot)
+    internal static unsafe Phase ResolvePhaseHandle(TeklaPhaseHandle* slot)
     {
         return (Phase)GCHandle.FromIntPtr(*(System.IntPtr*)slot).Target;
     }

@@ -22,7 +22,7 @@ internal static partial class Module1
 	}
 
 	[SecuritySafeCritical]
-	internal unsafe static Part PartFromHandle(ToolSlot* handle)
+	internal unsafe static Part PartFromHandle(TeklaPartHandle* handle)
 	{
 		return (Part)((GCHandle)new IntPtr(*(long*)handle)).Target;
 	}
@@ -43,48 +43,48 @@ internal static partial class Module1
 	}
 
 	[SecuritySafeCritical]
-	internal unsafe static ModelObject ModelObjectFromHandle(TurnSlot* handle)
+	internal unsafe static ModelObject ModelObjectFromHandle(TeklaModelObjectHandle* handle)
 	{
 		return (ModelObject)((GCHandle)new IntPtr(*(long*)handle)).Target;
 	}
 
-	internal unsafe static TurnSlot* ModelObjectToHandle(TurnSlot* handle, ModelObject target)
+	internal unsafe static TeklaModelObjectHandle* ModelObjectToHandle(TeklaModelObjectHandle* handle, ModelObject target)
 	{
 		*(long*)handle = ((IntPtr)GCHandle.Alloc(target)).ToInt64();
 		return handle;
 	}
 
 	[SecuritySafeCritical]
-	internal unsafe static Assembly AssemblyFromHandle(RouteSlot* handle)
+	internal unsafe static Assembly AssemblyFromHandle(TeklaAssemblyHandle* handle)
 	{
 		return (Assembly)((GCHandle)new IntPtr(*(long*)handle)).Target;
 	}
 
-	internal unsafe static RouteSlot* AssemblyToHandle(RouteSlot* handle, Assembly target)
+	internal unsafe static TeklaAssemblyHandle* AssemblyToHandle(TeklaAssemblyHandle* handle, Assembly target)
 	{
 		*(long*)handle = ((IntPtr)GCHandle.Alloc(target)).ToInt64();
 		return handle;
 	}
 
 	[SecuritySafeCritical]
-	internal unsafe static NumberingSeries NumberingSeriesFromHandle(RoundSlot* handle)
+	internal unsafe static NumberingSeries NumberingSeriesFromHandle(TeklaNumberingSeriesHandle* handle)
 	{
 		return (NumberingSeries)((GCHandle)new IntPtr(*(long*)handle)).Target;
 	}
 
-	internal unsafe static RoundSlot* NumberingSeriesToHandle(RoundSlot* handle, NumberingSeries target)
+	internal unsafe static TeklaNumberingSeriesHandle* NumberingSeriesToHandle(TeklaNumberingSeriesHandle* handle, NumberingSeries target)
 	{
 		*(long*)handle = ((IntPtr)GCHandle.Alloc(target)).ToInt64();
 		return handle;
 	}
 
 	[SecuritySafeCritical]
-	internal unsafe static CModelAssemblyImpl AssemblyImplFromHandle(TimerHandle* handle)
+	internal unsafe static CModelAssemblyImpl AssemblyImplFromHandle(AssemblyImplHandle* handle)
 	{
 		return (CModelAssemblyImpl)((GCHandle)new IntPtr(*(long*)handle)).Target;
 	}
 
-	internal unsafe static TimerHandle* AssemblyImplToHandle(TimerHandle* handle, CModelAssemblyImpl target)
+	internal unsafe static AssemblyImplHandle* AssemblyImplToHandle(AssemblyImplHandle* handle, CModelAssemblyImpl target)
 	{
 		*(long*)handle = ((IntPtr)GCHandle.Alloc(target)).ToInt64();
 		return handle;
@@ -765,12 +765,12 @@ internal static partial class Module1
 	}
 
 	[SecuritySafeCritical]
-	internal unsafe static CModelBaseComponentImpl BaseComponentFromHandle(ModuleHandle* handle)
+	internal unsafe static CModelBaseComponentImpl BaseComponentFromHandle(BaseComponentImplHandle* handle)
 	{
 		return (CModelBaseComponentImpl)((GCHandle)new IntPtr(*(long*)handle)).Target;
 	}
 
-	internal unsafe static ModuleHandle* BaseComponentToHandle(ModuleHandle* handle, CModelBaseComponentImpl target)
+	internal unsafe static BaseComponentImplHandle* BaseComponentToHandle(BaseComponentImplHandle* handle, CModelBaseComponentImpl target)
 	{
 		*(long*)handle = ((IntPtr)GCHandle.Alloc(target)).ToInt64();
 		return handle;
@@ -820,12 +820,12 @@ internal static partial class Module1
 	}
 
 	[SecuritySafeCritical]
-	internal unsafe static CModelBaseWeldImpl BaseWeldFromHandle(ThreadHandle* handle)
+	internal unsafe static CModelBaseWeldImpl BaseWeldFromHandle(BaseWeldImplHandle* handle)
 	{
 		return (CModelBaseWeldImpl)((GCHandle)new IntPtr(*(long*)handle)).Target;
 	}
 
-	internal unsafe static ThreadHandle* BaseWeldToHandle(ThreadHandle* handle, CModelBaseWeldImpl target)
+	internal unsafe static BaseWeldImplHandle* BaseWeldToHandle(BaseWeldImplHandle* handle, CModelBaseWeldImpl target)
 	{
 		*(long*)handle = ((IntPtr)GCHandle.Alloc(target)).ToInt64();
 		return handle;
@@ -860,24 +860,24 @@ internal static partial class Module1
 	}
 
 	[SecuritySafeCritical]
-	internal unsafe static Offset OffsetFromHandle(LabelSlot* handle)
+	internal unsafe static Offset OffsetFromHandle(TeklaOffsetHandle* handle)
 	{
 		return (Offset)((GCHandle)new IntPtr(*(long*)handle)).Target;
 	}
 
-	internal unsafe static LabelSlot* OffsetToHandle(LabelSlot* handle, Offset target)
+	internal unsafe static TeklaOffsetHandle* OffsetToHandle(TeklaOffsetHandle* handle, Offset target)
 	{
 		*(long*)handle = ((IntPtr)GCHandle.Alloc(target)).ToInt64();
 		return handle;
 	}
 
 	[SecuritySafeCritical]
-	internal unsafe static CModelBeamImpl BeamFromHandle(FileHandle* handle)
+	internal unsafe static CModelBeamImpl BeamFromHandle(BeamImplHandle* handle)
 	{
 		return (CModelBeamImpl)((GCHandle)new IntPtr(*(long*)handle)).Target;
 	}
 
-	internal unsafe static FileHandle* BeamToHandle(FileHandle* handle, CModelBeamImpl target)
+	internal unsafe static BeamImplHandle* BeamToHandle(BeamImplHandle* handle, CModelBeamImpl target)
 	{
 		*(long*)handle = ((IntPtr)GCHandle.Alloc(target)).ToInt64();
 		return handle;
@@ -914,7 +914,7 @@ internal static partial class Module1
 	}
 
 	[SecuritySafeCritical]
-	internal unsafe static CModelBoltArrayImpl BoltArrayFromHandle(EventHandle* handle)
+	internal unsafe static CModelBoltArrayImpl BoltArrayFromHandle(BoltArrayImplHandle* handle)
 	{
 		return (CModelBoltArrayImpl)((GCHandle)new IntPtr(*(long*)handle)).Target;
 	}

@@ -10,7 +10,7 @@ using NativeLayouts;
 using Std;
   internal partial class Module1
   {
-    internal static unsafe EventHandle* SetBoltArrayNative(EventHandle* thisarg, CModelBoltArrayImpl t)
+    internal static unsafe BoltArrayImplHandle* SetBoltArrayNative(BoltArrayImplHandle* thisarg, CModelBoltArrayImpl t)
     {
       *(long*) thisarg = (long) (IntPtr) GCHandle.Alloc((object) t);
       return thisarg;
@@ -42,13 +42,13 @@ using Std;
     }
 
     [SecuritySafeCritical]
-    internal static unsafe CModelBoltCircleImpl GetBoltCircleNative(MutexHandle* thisarg)
+    internal static unsafe CModelBoltCircleImpl GetBoltCircleNative(BoltCircleImplHandle* thisarg)
     {
       CModelBoltCircleImpl result = (CModelBoltCircleImpl) ((GCHandle) new IntPtr(*(long*) thisarg)).Target;
       return result;
     }
 
-    internal static unsafe MutexHandle* SetBoltCircleNative(MutexHandle* thisarg, CModelBoltCircleImpl t)
+    internal static unsafe BoltCircleImplHandle* SetBoltCircleNative(BoltCircleImplHandle* thisarg, CModelBoltCircleImpl t)
     {
       *(long*) thisarg = (long) (IntPtr) GCHandle.Alloc((object) t);
       return thisarg;
@@ -90,45 +90,45 @@ using Std;
     }
 
     [SecuritySafeCritical]
-    internal static unsafe Point GetPointNative(TrackSlot* thisarg)
+    internal static unsafe Point GetPointNative(TeklaPointHandle* thisarg)
     {
       Point result = (Point) ((GCHandle) new IntPtr(*(long*) thisarg)).Target;
       return result;
     }
 
-    internal static unsafe TrackSlot* SetPointNative(TrackSlot* thisarg, Point t)
+    internal static unsafe TeklaPointHandle* SetPointNative(TeklaPointHandle* thisarg, Point t)
     {
       *(long*) thisarg = (long) (IntPtr) GCHandle.Alloc((object) t);
       return thisarg;
     }
 
     [SecuritySafeCritical]
-    internal static unsafe Position GetPositionNative(CardSlot* thisarg)
+    internal static unsafe Position GetPositionNative(TeklaPositionHandle* thisarg)
     {
       Position result = (Position) ((GCHandle) new IntPtr(*(long*) thisarg)).Target;
       return result;
     }
 
-    internal static unsafe CardSlot* SetPositionNative(CardSlot* thisarg, Position t)
+    internal static unsafe TeklaPositionHandle* SetPositionNative(TeklaPositionHandle* thisarg, Position t)
     {
       *(long*) thisarg = (long) (IntPtr) GCHandle.Alloc((object) t);
       return thisarg;
     }
 
-    internal static unsafe ToolSlot* SetPartNative(ToolSlot* thisarg, Part t)
+    internal static unsafe TeklaPartHandle* SetPartNative(TeklaPartHandle* thisarg, Part t)
     {
       *(long*) thisarg = (long) (IntPtr) GCHandle.Alloc((object) t);
       return thisarg;
     }
 
     [SecuritySafeCritical]
-    internal static unsafe CModelBoltGroupImpl GetBoltGroupNative(PipeHandle* thisarg)
+    internal static unsafe CModelBoltGroupImpl GetBoltGroupNative(BoltGroupImplHandle* thisarg)
     {
       CModelBoltGroupImpl result = (CModelBoltGroupImpl) ((GCHandle) new IntPtr(*(long*) thisarg)).Target;
       return result;
     }
 
-    internal static unsafe PipeHandle* SetBoltGroupNative(PipeHandle* thisarg, 
+    internal static unsafe BoltGroupImplHandle* SetBoltGroupNative(BoltGroupImplHandle* thisarg, 
       CModelBoltGroupImpl t)
     {
       *(long*) thisarg = (long) (IntPtr) GCHandle.Alloc((object) t);
@@ -505,13 +505,13 @@ using Std;
     }
 
     [SecuritySafeCritical]
-    internal static unsafe CModelBoltXYListImpl GetBoltXYListNative(SocketHandle* thisarg)
+    internal static unsafe CModelBoltXYListImpl GetBoltXYListNative(BoltXYListImplHandle* thisarg)
     {
       CModelBoltXYListImpl result = (CModelBoltXYListImpl) ((GCHandle) new IntPtr(*(long*) thisarg)).Target;
       return result;
     }
 
-    internal static unsafe SocketHandle* SetBoltXYListNative(SocketHandle* thisarg, 
+    internal static unsafe BoltXYListImplHandle* SetBoltXYListNative(BoltXYListImplHandle* thisarg, 
       CModelBoltXYListImpl t)
     {
       *(long*) thisarg = (long) (IntPtr) GCHandle.Alloc((object) t);
@@ -544,13 +544,13 @@ using Std;
     }
 
     [SecuritySafeCritical]
-    internal static unsafe CModelBooleanImpl GetBooleanNative(TokenHandle* thisarg)
+    internal static unsafe CModelBooleanImpl GetBooleanNative(BooleanImplHandle* thisarg)
     {
       CModelBooleanImpl result = (CModelBooleanImpl) ((GCHandle) new IntPtr(*(long*) thisarg)).Target;
       return result;
     }
 
-    internal static unsafe TokenHandle* SetBooleanNative(TokenHandle* thisarg, CModelBooleanImpl t)
+    internal static unsafe BooleanImplHandle* SetBooleanNative(BooleanImplHandle* thisarg, CModelBooleanImpl t)
     {
       *(long*) thisarg = (long) (IntPtr) GCHandle.Alloc((object) t);
       return thisarg;
@@ -590,13 +590,13 @@ using Std;
     }
 
     [SecuritySafeCritical]
-    internal static unsafe CModelBooleanPartImpl GetBooleanPartNative(PortHandle* thisarg)
+    internal static unsafe CModelBooleanPartImpl GetBooleanPartNative(BooleanPartImplHandle* thisarg)
     {
       CModelBooleanPartImpl result = (CModelBooleanPartImpl) ((GCHandle) new IntPtr(*(long*) thisarg)).Target;
       return result;
     }
 
-    internal static unsafe PortHandle* SetBooleanPartNative(PortHandle* thisarg, 
+    internal static unsafe BooleanPartImplHandle* SetBooleanPartNative(BooleanPartImplHandle* thisarg, 
       CModelBooleanPartImpl t)
     {
       *(long*) thisarg = (long) (IntPtr) GCHandle.Alloc((object) t);
@@ -646,73 +646,73 @@ using Std;
 
     internal static unsafe CModelChamfer.ChamferTypeEnum GetChamferType(CModelChamfer* thisarg)
     {
-      CModelChamfer.ChamferTypeEnum result = (CModelChamfer.ChamferTypeEnum) GetChamferImplNative((KeyHandle*) GetImplementationHandle((CModelObject*) thisarg)).m_TChamfer.Type;
+      CModelChamfer.ChamferTypeEnum result = (CModelChamfer.ChamferTypeEnum) GetChamferImplNative((ChamferImplHandle*) GetImplementationHandle((CModelObject*) thisarg)).m_TChamfer.Type;
       return result;
     }
 
     internal static unsafe void SetChamferType(CModelChamfer* thisarg, CModelChamfer.ChamferTypeEnum v)
     {
-      GetChamferImplNative((KeyHandle*) GetImplementationHandle((CModelObject*) thisarg)).m_TChamfer.Type = (Chamfer.ChamferTypeEnum) v;
+      GetChamferImplNative((ChamferImplHandle*) GetImplementationHandle((CModelObject*) thisarg)).m_TChamfer.Type = (Chamfer.ChamferTypeEnum) v;
     }
 
     internal static unsafe double GetChamferX(CModelChamfer* thisarg)
     {
-      double result = GetChamferImplNative((KeyHandle*) GetImplementationHandle((CModelObject*) thisarg)).m_TChamfer.X;
+      double result = GetChamferImplNative((ChamferImplHandle*) GetImplementationHandle((CModelObject*) thisarg)).m_TChamfer.X;
       return result;
     }
 
     internal static unsafe void SetChamferX(CModelChamfer* thisarg, double v)
     {
-      GetChamferImplNative((KeyHandle*) GetImplementationHandle((CModelObject*) thisarg)).m_TChamfer.X = v;
+      GetChamferImplNative((ChamferImplHandle*) GetImplementationHandle((CModelObject*) thisarg)).m_TChamfer.X = v;
     }
 
     internal static unsafe double GetChamferY(CModelChamfer* thisarg)
     {
-      double result = GetChamferImplNative((KeyHandle*) GetImplementationHandle((CModelObject*) thisarg)).m_TChamfer.Y;
+      double result = GetChamferImplNative((ChamferImplHandle*) GetImplementationHandle((CModelObject*) thisarg)).m_TChamfer.Y;
       return result;
     }
 
     internal static unsafe void SetChamferY(CModelChamfer* thisarg, double v)
     {
-      GetChamferImplNative((KeyHandle*) GetImplementationHandle((CModelObject*) thisarg)).m_TChamfer.Y = v;
+      GetChamferImplNative((ChamferImplHandle*) GetImplementationHandle((CModelObject*) thisarg)).m_TChamfer.Y = v;
     }
 
     internal static unsafe double GetChamferDZ1(CModelChamfer* thisarg)
     {
-      double result = GetChamferImplNative((KeyHandle*) GetImplementationHandle((CModelObject*) thisarg)).m_TChamfer.DZ1;
+      double result = GetChamferImplNative((ChamferImplHandle*) GetImplementationHandle((CModelObject*) thisarg)).m_TChamfer.DZ1;
       return result;
     }
 
     internal static unsafe void SetChamferDZ1(CModelChamfer* thisarg, double v)
     {
-      GetChamferImplNative((KeyHandle*) GetImplementationHandle((CModelObject*) thisarg)).m_TChamfer.DZ1 = v;
+      GetChamferImplNative((ChamferImplHandle*) GetImplementationHandle((CModelObject*) thisarg)).m_TChamfer.DZ1 = v;
     }
 
     internal static unsafe double GetChamferDZ2(CModelChamfer* thisarg)
     {
-      double result = GetChamferImplNative((KeyHandle*) GetImplementationHandle((CModelObject*) thisarg)).m_TChamfer.DZ2;
+      double result = GetChamferImplNative((ChamferImplHandle*) GetImplementationHandle((CModelObject*) thisarg)).m_TChamfer.DZ2;
       return result;
     }
 
     internal static unsafe void SetChamferDZ2(CModelChamfer* thisarg, double v)
     {
-      GetChamferImplNative((KeyHandle*) GetImplementationHandle((CModelObject*) thisarg)).m_TChamfer.DZ2 = v;
+      GetChamferImplNative((ChamferImplHandle*) GetImplementationHandle((CModelObject*) thisarg)).m_TChamfer.DZ2 = v;
     }
 
     internal static unsafe void SetChamfer(CModelChamfer* thisarg, void* v)
     {
-      Chamfer result = GetChamferNative((StateSlot*) v);
-      GetChamferImplNative((KeyHandle*) GetImplementationHandle((CModelObject*) thisarg)).m_TChamfer = result;
+      Chamfer result = GetChamferNative((TeklaChamferHandle*) v);
+      GetChamferImplNative((ChamferImplHandle*) GetImplementationHandle((CModelObject*) thisarg)).m_TChamfer = result;
     }
 
     [SecuritySafeCritical]
-    internal static unsafe Chamfer GetChamferNative(StateSlot* thisarg)
+    internal static unsafe Chamfer GetChamferNative(TeklaChamferHandle* thisarg)
     {
       Chamfer result = (Chamfer) ((GCHandle) new IntPtr(*(long*) thisarg)).Target;
       return result;
     }
 
-    internal static unsafe StateSlot* SetChamferNative(StateSlot* thisarg, 
+    internal static unsafe TeklaChamferHandle* SetChamferNative(TeklaChamferHandle* thisarg, 
       Chamfer t)
     {
       *(long*) thisarg = (long) (IntPtr) GCHandle.Alloc((object) t);
@@ -720,13 +720,13 @@ using Std;
     }
 
     [SecuritySafeCritical]
-    internal static unsafe CModelChamferImpl GetChamferImplNative(KeyHandle* thisarg)
+    internal static unsafe CModelChamferImpl GetChamferImplNative(ChamferImplHandle* thisarg)
     {
       CModelChamferImpl result = (CModelChamferImpl) ((GCHandle) new IntPtr(*(long*) thisarg)).Target;
       return result;
     }
 
-    internal static unsafe KeyHandle* SetChamferImplNative(KeyHandle* thisarg, CModelChamferImpl 
+    internal static unsafe ChamferImplHandle* SetChamferImplNative(ChamferImplHandle* thisarg, CModelChamferImpl 
       t)
     {
       *(long*) thisarg = (long) (IntPtr) GCHandle.Alloc((object) t);
@@ -759,13 +759,13 @@ using Std;
     }
 
     [SecuritySafeCritical]
-    internal static unsafe CModelComponentImpl GetComponentNative(QueueHandle* thisarg)
+    internal static unsafe CModelComponentImpl GetComponentNative(ComponentImplHandle* thisarg)
     {
       CModelComponentImpl result = (CModelComponentImpl) ((GCHandle) new IntPtr(*(long*) thisarg)).Target;
       return result;
     }
 
-    internal static unsafe QueueHandle* SetComponentNative(QueueHandle* thisarg, CModelComponentImpl 
+    internal static unsafe ComponentImplHandle* SetComponentNative(ComponentImplHandle* thisarg, CModelComponentImpl 
       t)
     {
       *(long*) thisarg = (long) (IntPtr) GCHandle.Alloc((object) t);
@@ -827,33 +827,33 @@ using Std;
     internal static unsafe bool DeleteContourPoint(CModelContour* thisarg, int nIndex)
     {
       ArrayList contourPoints = null;
-      contourPoints = GetContourImplNative((RegionHandle*) GetImplementationHandle((CModelObject*) thisarg)).m_TContour.ContourPoints;
+      contourPoints = GetContourImplNative((ContourImplHandle*) GetImplementationHandle((CModelObject*) thisarg)).m_TContour.ContourPoints;
       contourPoints.RemoveAt(nIndex);
-      GetContourImplNative((RegionHandle*) GetImplementationHandle((CModelObject*) thisarg)).m_TContour.ContourPoints = contourPoints;
+      GetContourImplNative((ContourImplHandle*) GetImplementationHandle((CModelObject*) thisarg)).m_TContour.ContourPoints = contourPoints;
       return true;
     }
 
     internal static unsafe void SetContour(CModelContour* thisarg, void* v)
     {
-      Contour result = GetContourNative((ModeSlot*) v);
-      GetContourImplNative((RegionHandle*) GetImplementationHandle((CModelObject*) thisarg)).m_TContour = result;
+      Contour result = GetContourNative((TeklaContourHandle*) v);
+      GetContourImplNative((ContourImplHandle*) GetImplementationHandle((CModelObject*) thisarg)).m_TContour = result;
     }
 
     [SecuritySafeCritical]
-    internal static unsafe Contour GetContourNative(ModeSlot* thisarg)
+    internal static unsafe Contour GetContourNative(TeklaContourHandle* thisarg)
     {
       Contour result = (Contour) ((GCHandle) new IntPtr(*(long*) thisarg)).Target;
       return result;
     }
 
-    internal static unsafe ModeSlot* SetContourNative(ModeSlot* thisarg, 
+    internal static unsafe TeklaContourHandle* SetContourNative(TeklaContourHandle* thisarg, 
       Contour t)
     {
       *(long*) thisarg = (long) (IntPtr) GCHandle.Alloc((object) t);
       return thisarg;
     }
 
-    internal static unsafe FlagSlot* SetContourPointNative(FlagSlot* thisarg, ContourPoint t)
+    internal static unsafe TeklaContourPointHandle* SetContourPointNative(TeklaContourPointHandle* thisarg, ContourPoint t)
     {
       *(long*) thisarg = (long) (IntPtr) GCHandle.Alloc((object) t);
       return thisarg;
@@ -870,13 +870,13 @@ using Std;
     }
 
     [SecuritySafeCritical]
-    internal static unsafe CModelContourImpl GetContourImplNative(RegionHandle* thisarg)
+    internal static unsafe CModelContourImpl GetContourImplNative(ContourImplHandle* thisarg)
     {
       CModelContourImpl result = (CModelContourImpl) ((GCHandle) new IntPtr(*(long*) thisarg)).Target;
       return result;
     }
 
-    internal static unsafe RegionHandle* SetContourImplNative(RegionHandle* thisarg, CModelContourImpl t)
+    internal static unsafe ContourImplHandle* SetContourImplNative(ContourImplHandle* thisarg, CModelContourImpl t)
     {
       *(long*) thisarg = (long) (IntPtr) GCHandle.Alloc((object) t);
       return thisarg;

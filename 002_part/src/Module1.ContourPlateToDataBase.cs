@@ -39,13 +39,13 @@ internal partial class Module1
 
     internal static unsafe NativeLayouts.CModelContourPlate.ContourPlateTypeEnum GetContourPlateType(NativeLayouts.CModelContourPlate* p)
     {
-        var v1 = (NativeLayouts.CModelContourPlate.ContourPlateTypeEnum)(int)((Dynamic.Tekla.Structures.Model.ContourPlate)GetContourPlateImpl((PoolHandle*)GetImplementationHandle((NativeLayouts.CModelObject*)p)).m_TObject).Type;
+        var v1 = (NativeLayouts.CModelContourPlate.ContourPlateTypeEnum)(int)((Dynamic.Tekla.Structures.Model.ContourPlate)GetContourPlateImpl((ContourPlateImplHandle*)GetImplementationHandle((NativeLayouts.CModelObject*)p)).m_TObject).Type;
 
         return (NativeLayouts.CModelContourPlate.ContourPlateTypeEnum)(int)v1;
     }
 
     [System.Security.SecuritySafeCritical]
-    internal static unsafe CModelContourPlateImpl GetContourPlateImpl(PoolHandle* p)
+    internal static unsafe CModelContourPlateImpl GetContourPlateImpl(ContourPlateImplHandle* p)
     {
         var v1 = default(CModelContourPlateImpl);
 
@@ -56,12 +56,12 @@ internal partial class Module1
         return (CModelContourPlateImpl)v1;
     }
 
-    internal static unsafe PoolHandle* SetContourPlateImpl(PoolHandle* p, CModelContourPlateImpl t)
+    internal static unsafe ContourPlateImplHandle* SetContourPlateImpl(ContourPlateImplHandle* p, CModelContourPlateImpl t)
     {
         var v1 = (IntPtr)System.Runtime.InteropServices.GCHandle.Alloc((object)t);
         *(long*)p = (long)v1.ToPointer();
 
-        return (PoolHandle*)p;
+        return (ContourPlateImplHandle*)p;
     }
 
     internal static unsafe NativeLayouts.CModelContourPlate* ToContourPlate(NativeLayouts.ContourPlateHandle* p)
@@ -119,47 +119,47 @@ internal partial class Module1
 
     internal static unsafe double GetContourPointX(NativeLayouts.CModelContourPoint* p)
     {
-        var v1 = ((Dynamic.Tekla.Structures.Geometry3d.Point)GetContourPointImpl((CursorHandle*)GetImplementationHandle((NativeLayouts.CModelObject*)p)).m_TContourPoint).X;
+        var v1 = ((Dynamic.Tekla.Structures.Geometry3d.Point)GetContourPointImpl((ContourPointImplHandle*)GetImplementationHandle((NativeLayouts.CModelObject*)p)).m_TContourPoint).X;
 
         return v1;
     }
 
     internal static unsafe void SetContourPointX(NativeLayouts.CModelContourPoint* p, double v)
     {
-        ((Dynamic.Tekla.Structures.Geometry3d.Point)GetContourPointImpl((CursorHandle*)GetImplementationHandle((NativeLayouts.CModelObject*)p)).m_TContourPoint).X = v;
+        ((Dynamic.Tekla.Structures.Geometry3d.Point)GetContourPointImpl((ContourPointImplHandle*)GetImplementationHandle((NativeLayouts.CModelObject*)p)).m_TContourPoint).X = v;
     }
 
     internal static unsafe double GetContourPointY(NativeLayouts.CModelContourPoint* p)
     {
-        var v1 = ((Dynamic.Tekla.Structures.Geometry3d.Point)GetContourPointImpl((CursorHandle*)GetImplementationHandle((NativeLayouts.CModelObject*)p)).m_TContourPoint).Y;
+        var v1 = ((Dynamic.Tekla.Structures.Geometry3d.Point)GetContourPointImpl((ContourPointImplHandle*)GetImplementationHandle((NativeLayouts.CModelObject*)p)).m_TContourPoint).Y;
 
         return v1;
     }
 
     internal static unsafe void SetContourPointY(NativeLayouts.CModelContourPoint* p, double v)
     {
-        ((Dynamic.Tekla.Structures.Geometry3d.Point)GetContourPointImpl((CursorHandle*)GetImplementationHandle((NativeLayouts.CModelObject*)p)).m_TContourPoint).Y = v;
+        ((Dynamic.Tekla.Structures.Geometry3d.Point)GetContourPointImpl((ContourPointImplHandle*)GetImplementationHandle((NativeLayouts.CModelObject*)p)).m_TContourPoint).Y = v;
     }
 
     internal static unsafe double GetContourPointZ(NativeLayouts.CModelContourPoint* p)
     {
-        var v1 = ((Dynamic.Tekla.Structures.Geometry3d.Point)GetContourPointImpl((CursorHandle*)GetImplementationHandle((NativeLayouts.CModelObject*)p)).m_TContourPoint).Z;
+        var v1 = ((Dynamic.Tekla.Structures.Geometry3d.Point)GetContourPointImpl((ContourPointImplHandle*)GetImplementationHandle((NativeLayouts.CModelObject*)p)).m_TContourPoint).Z;
 
         return v1;
     }
 
     internal static unsafe void SetContourPointZ(NativeLayouts.CModelContourPoint* p, double v)
     {
-        ((Dynamic.Tekla.Structures.Geometry3d.Point)GetContourPointImpl((CursorHandle*)GetImplementationHandle((NativeLayouts.CModelObject*)p)).m_TContourPoint).Z = v;
+        ((Dynamic.Tekla.Structures.Geometry3d.Point)GetContourPointImpl((ContourPointImplHandle*)GetImplementationHandle((NativeLayouts.CModelObject*)p)).m_TContourPoint).Z = v;
     }
 
     internal static unsafe CGEO.CGeoPoint3d* ToGeoPoint3d(NativeLayouts.CModelContourPoint* p, CGEO.CGeoPoint3d* t)
     {
         var v1 = default(CGEO.CGeoPoint3d*);
 
-        var x = ((Dynamic.Tekla.Structures.Geometry3d.Point)GetContourPointImpl((CursorHandle*)GetImplementationHandle((NativeLayouts.CModelObject*)p)).m_TContourPoint).Z;
-        var y = ((Dynamic.Tekla.Structures.Geometry3d.Point)GetContourPointImpl((CursorHandle*)GetImplementationHandle((NativeLayouts.CModelObject*)p)).m_TContourPoint).Y;
-        var z = ((Dynamic.Tekla.Structures.Geometry3d.Point)GetContourPointImpl((CursorHandle*)GetImplementationHandle((NativeLayouts.CModelObject*)p)).m_TContourPoint).X;
+        var x = ((Dynamic.Tekla.Structures.Geometry3d.Point)GetContourPointImpl((ContourPointImplHandle*)GetImplementationHandle((NativeLayouts.CModelObject*)p)).m_TContourPoint).Z;
+        var y = ((Dynamic.Tekla.Structures.Geometry3d.Point)GetContourPointImpl((ContourPointImplHandle*)GetImplementationHandle((NativeLayouts.CModelObject*)p)).m_TContourPoint).Y;
+        var z = ((Dynamic.Tekla.Structures.Geometry3d.Point)GetContourPointImpl((ContourPointImplHandle*)GetImplementationHandle((NativeLayouts.CModelObject*)p)).m_TContourPoint).X;
         SetGeoPoint3d(t, z, y, x);
         v1 = (CGEO.CGeoPoint3d*)t;
 
@@ -168,12 +168,12 @@ internal partial class Module1
 
     internal static unsafe void SetContourPointHandle(NativeLayouts.CModelContourPoint* p, void* v)
     {
-        var t = GetModelContourPoint((FlagSlot*)v);
-        GetContourPointImpl((CursorHandle*)GetImplementationHandle((NativeLayouts.CModelObject*)p)).m_TContourPoint = t;
+        var t = GetModelContourPoint((TeklaContourPointHandle*)v);
+        GetContourPointImpl((ContourPointImplHandle*)GetImplementationHandle((NativeLayouts.CModelObject*)p)).m_TContourPoint = t;
     }
 
     [System.Security.SecuritySafeCritical]
-    internal static unsafe Dynamic.Tekla.Structures.Model.ContourPoint GetModelContourPoint(FlagSlot* p)
+    internal static unsafe Dynamic.Tekla.Structures.Model.ContourPoint GetModelContourPoint(TeklaContourPointHandle* p)
     {
         var v1 = default(Dynamic.Tekla.Structures.Model.ContourPoint);
 
@@ -185,7 +185,7 @@ internal partial class Module1
     }
 
     [System.Security.SecuritySafeCritical]
-    internal static unsafe CModelContourPointImpl GetContourPointImpl(CursorHandle* p)
+    internal static unsafe CModelContourPointImpl GetContourPointImpl(ContourPointImplHandle* p)
     {
         var v1 = default(CModelContourPointImpl);
 
@@ -196,12 +196,12 @@ internal partial class Module1
         return (CModelContourPointImpl)v1;
     }
 
-    internal static unsafe CursorHandle* SetContourPointImpl(CursorHandle* p, CModelContourPointImpl t)
+    internal static unsafe ContourPointImplHandle* SetContourPointImpl(ContourPointImplHandle* p, CModelContourPointImpl t)
     {
         var v1 = (IntPtr)System.Runtime.InteropServices.GCHandle.Alloc((object)t);
         *(long*)p = (long)v1.ToPointer();
 
-        return (CursorHandle*)p;
+        return (ContourPointImplHandle*)p;
     }
 
     internal static unsafe NativeLayouts.CModelContourPoint* ToContourPoint(NativeLayouts.ContourPointHandle* p)
@@ -240,7 +240,7 @@ internal partial class Module1
     }
 
     [System.Security.SecuritySafeCritical]
-    internal static unsafe CModelCutPlaneImpl GetCutPlaneImpl(BufferHandle* p)
+    internal static unsafe CModelCutPlaneImpl GetCutPlaneImpl(CutPlaneImplHandle* p)
     {
         var v1 = default(CModelCutPlaneImpl);
 
@@ -251,12 +251,12 @@ internal partial class Module1
         return (CModelCutPlaneImpl)v1;
     }
 
-    internal static unsafe BufferHandle* SetCutPlaneImpl(BufferHandle* p, CModelCutPlaneImpl t)
+    internal static unsafe CutPlaneImplHandle* SetCutPlaneImpl(CutPlaneImplHandle* p, CModelCutPlaneImpl t)
     {
         var v1 = (IntPtr)System.Runtime.InteropServices.GCHandle.Alloc((object)t);
         *(long*)p = (long)v1.ToPointer();
 
-        return (BufferHandle*)p;
+        return (CutPlaneImplHandle*)p;
     }
 
     internal static unsafe NativeLayouts.CModelCutPlane* ToCutPlane(NativeLayouts.CutPlaneHandle* p)
@@ -282,7 +282,7 @@ internal partial class Module1
 
         try
         {
-            var getConnectionStatus = GetDataBaseImpl((ChannelHandle*)(*(long*)p)).m_TModel.GetConnectionStatus();
+            var getConnectionStatus = GetDataBaseImpl((DataBaseImplHandle*)(*(long*)p)).m_TModel.GetConnectionStatus();
             v1 = getConnectionStatus;
         }
         catch (Exception)
@@ -295,7 +295,7 @@ internal partial class Module1
 
     internal static unsafe void CommitDataBase(NativeLayouts.CModelDataBase* p)
     {
-        GetDataBaseImpl((ChannelHandle*)(*(long*)p)).m_TModel.CommitChanges();
+        GetDataBaseImpl((DataBaseImplHandle*)(*(long*)p)).m_TModel.CommitChanges();
     }
 
     internal static unsafe void AssignValue(Std.NativeBlock24K* p, NativeLayouts.PartHandle* _Val)
@@ -460,7 +460,7 @@ internal partial class Module1
     }
 
     [System.Security.SecuritySafeCritical]
-    internal static unsafe CModelDataBaseImpl GetDataBaseImpl(ChannelHandle* p)
+    internal static unsafe CModelDataBaseImpl GetDataBaseImpl(DataBaseImplHandle* p)
     {
         var v1 = default(CModelDataBaseImpl);
 
@@ -471,12 +471,12 @@ internal partial class Module1
         return (CModelDataBaseImpl)v1;
     }
 
-    internal static unsafe ChannelHandle* SetDataBaseImpl(ChannelHandle* p, CModelDataBaseImpl t)
+    internal static unsafe DataBaseImplHandle* SetDataBaseImpl(DataBaseImplHandle* p, CModelDataBaseImpl t)
     {
         var v1 = (IntPtr)System.Runtime.InteropServices.GCHandle.Alloc((object)t);
         *(long*)p = (long)v1.ToPointer();
 
-        return (ChannelHandle*)p;
+        return (DataBaseImplHandle*)p;
     }
 
     internal static unsafe NativeLayouts.CModelFitting* ToFitting(NativeLayouts.FittingHandle* p)
@@ -1270,25 +1270,25 @@ internal partial class Module1
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool CompareEqualDq(Std.ListHandle* p, Std.ElementRef* _Left, Std.ElementRef* _Right)
+    internal static unsafe bool CompareEqualDq(Std.StringLessComparer* p, Std.ElementRef* _Left, Std.ElementRef* _Right)
     {
         bool v1 = StringLess(_Left, _Right);
 
         return v1;
     }
 
-    internal static unsafe Std.ListHandle* ToNo(Std.le* p)
+    internal static unsafe Std.StringLessComparer* ToNo(Std.le* p)
     {
-        var v1 = (Std.ListHandle*)p;
+        var v1 = (Std.StringLessComparer*)p;
 
-        return (Std.ListHandle*)v1;
+        return (Std.StringLessComparer*)v1;
     }
 
-    internal static unsafe Std.ListHandle* ToNoAlt(Std.StdBlob83* p)
+    internal static unsafe Std.StringLessComparer* ToNoAlt(Std.StdBlob83* p)
     {
-        var v1 = (Std.ListHandle*)p;
+        var v1 = (Std.StringLessComparer*)p;
 
-        return (Std.ListHandle*)v1;
+        return (Std.StringLessComparer*)v1;
     }
 
     internal static unsafe Std.lz* AllocateListNodes(Std.nb* p, ulong _Count)

@@ -826,13 +826,13 @@ internal partial class Module1
     }
 
     [SecuritySafeCritical]
-    internal static unsafe Dynamic.Tekla.Structures.Model.BaseWeld ResolveBaseWeldHandle(PathSlot* p)
+    internal static unsafe Dynamic.Tekla.Structures.Model.BaseWeld ResolveBaseWeldHandle(TeklaBaseWeldHandle* p)
     {
         System.Runtime.InteropServices.GCHandle gCHandle = (System.Runtime.InteropServices.GCHandle)new System.IntPtr(*(long*)p);
         return (Dynamic.Tekla.Structures.Model.BaseWeld)gCHandle.Target;
     }
 
-    internal static unsafe PathSlot* StoreBaseWeldHandle(PathSlot* p, Dynamic.Tekla.Structures.Model.BaseWeld t)
+    internal static unsafe TeklaBaseWeldHandle* StoreBaseWeldHandle(TeklaBaseWeldHandle* p, Dynamic.Tekla.Structures.Model.BaseWeld t)
     {
         System.IntPtr intPtr = (System.IntPtr)System.Runtime.InteropServices.GCHandle.Alloc(t);
         *(long*)p = (long)intPtr.ToPointer();
@@ -840,13 +840,13 @@ internal partial class Module1
     }
 
     [SecuritySafeCritical]
-    internal static unsafe CModelLogicalWeldImpl ResolveLogicalWeldHandle(ColorSlot* p)
+    internal static unsafe CModelLogicalWeldImpl ResolveLogicalWeldHandle(LogicalWeldImplHandle* p)
     {
         System.Runtime.InteropServices.GCHandle gCHandle = (System.Runtime.InteropServices.GCHandle)new System.IntPtr(*(long*)p);
         return (CModelLogicalWeldImpl)gCHandle.Target;
     }
 
-    internal static unsafe ColorSlot* StoreLogicalWeldHandle(ColorSlot* p, CModelLogicalWeldImpl t)
+    internal static unsafe LogicalWeldImplHandle* StoreLogicalWeldHandle(LogicalWeldImplHandle* p, CModelLogicalWeldImpl t)
     {
         System.IntPtr intPtr = (System.IntPtr)System.Runtime.InteropServices.GCHandle.Alloc(t);
         *(long*)p = (long)intPtr.ToPointer();
@@ -891,26 +891,26 @@ internal partial class Module1
 
     internal static unsafe void SetLoopSolidLoop(NativeLayouts.CModelLoop* p, void* v)
     {
-        Dynamic.Tekla.Structures.Solid.Loop t = ResolveSolidLoop((SquadSlot*)v);
-        CModelLoopImpl impl = ResolveLoopImpl((LayerSlot*)GetImplementationHandle((NativeLayouts.CModelObject*)p));
+        Dynamic.Tekla.Structures.Solid.Loop t = ResolveSolidLoop((TeklaLoopHandle*)v);
+        CModelLoopImpl impl = ResolveLoopImpl((LoopImplHandle*)GetImplementationHandle((NativeLayouts.CModelObject*)p));
         impl.m_TLoop = t;
     }
 
     [SecuritySafeCritical]
-    internal static unsafe Dynamic.Tekla.Structures.Solid.Loop ResolveSolidLoop(SquadSlot* p)
+    internal static unsafe Dynamic.Tekla.Structures.Solid.Loop ResolveSolidLoop(TeklaLoopHandle* p)
     {
         System.Runtime.InteropServices.GCHandle gCHandle = (System.Runtime.InteropServices.GCHandle)new System.IntPtr(*(long*)p);
         return (Dynamic.Tekla.Structures.Solid.Loop)gCHandle.Target;
     }
 
     [SecuritySafeCritical]
-    internal static unsafe CModelLoopImpl ResolveLoopImpl(LayerSlot* p)
+    internal static unsafe CModelLoopImpl ResolveLoopImpl(LoopImplHandle* p)
     {
         System.Runtime.InteropServices.GCHandle gCHandle = (System.Runtime.InteropServices.GCHandle)new System.IntPtr(*(long*)p);
         return (CModelLoopImpl)gCHandle.Target;
     }
 
-    internal static unsafe LayerSlot* StoreLoopImpl(LayerSlot* p, CModelLoopImpl t)
+    internal static unsafe LoopImplHandle* StoreLoopImpl(LoopImplHandle* p, CModelLoopImpl t)
     {
         System.IntPtr intPtr = (System.IntPtr)System.Runtime.InteropServices.GCHandle.Alloc(t);
         *(long*)p = (long)intPtr.ToPointer();
@@ -943,19 +943,19 @@ internal partial class Module1
 
     internal static unsafe void SetMaterialModelMaterial(NativeLayouts.CModelMaterial* p, void* v)
     {
-        Dynamic.Tekla.Structures.Model.Material t = ResolveModelMaterial((StageSlot*)v);
-        CModelMaterialImpl impl = ResolveMaterialImpl((FrameSlot*)GetImplementationHandle((NativeLayouts.CModelObject*)p));
+        Dynamic.Tekla.Structures.Model.Material t = ResolveModelMaterial((TeklaMaterialHandle*)v);
+        CModelMaterialImpl impl = ResolveMaterialImpl((MaterialImplHandle*)GetImplementationHandle((NativeLayouts.CModelObject*)p));
         impl.m_TMaterial = t;
     }
 
     [SecuritySafeCritical]
-    internal static unsafe Dynamic.Tekla.Structures.Model.Material ResolveModelMaterial(StageSlot* p)
+    internal static unsafe Dynamic.Tekla.Structures.Model.Material ResolveModelMaterial(TeklaMaterialHandle* p)
     {
         System.Runtime.InteropServices.GCHandle gCHandle = (System.Runtime.InteropServices.GCHandle)new System.IntPtr(*(long*)p);
         return (Dynamic.Tekla.Structures.Model.Material)gCHandle.Target;
     }
 
-    internal static unsafe StageSlot* StoreModelMaterial(StageSlot* p, Dynamic.Tekla.Structures.Model.Material t)
+    internal static unsafe TeklaMaterialHandle* StoreModelMaterial(TeklaMaterialHandle* p, Dynamic.Tekla.Structures.Model.Material t)
     {
         System.IntPtr intPtr = (System.IntPtr)System.Runtime.InteropServices.GCHandle.Alloc(t);
         *(long*)p = (long)intPtr.ToPointer();
@@ -963,13 +963,13 @@ internal partial class Module1
     }
 
     [SecuritySafeCritical]
-    internal static unsafe CModelMaterialImpl ResolveMaterialImpl(FrameSlot* p)
+    internal static unsafe CModelMaterialImpl ResolveMaterialImpl(MaterialImplHandle* p)
     {
         System.Runtime.InteropServices.GCHandle gCHandle = (System.Runtime.InteropServices.GCHandle)new System.IntPtr(*(long*)p);
         return (CModelMaterialImpl)gCHandle.Target;
     }
 
-    internal static unsafe FrameSlot* StoreMaterialImpl(FrameSlot* p, CModelMaterialImpl t)
+    internal static unsafe MaterialImplHandle* StoreMaterialImpl(MaterialImplHandle* p, CModelMaterialImpl t)
     {
         System.IntPtr intPtr = (System.IntPtr)System.Runtime.InteropServices.GCHandle.Alloc(t);
         *(long*)p = (long)intPtr.ToPointer();
@@ -1002,31 +1002,31 @@ internal partial class Module1
 
     internal static unsafe int GetStartNumber(NativeLayouts.CModelNumberingSeries* p)
     {
-        CModelNumberingSeriesImpl impl = ResolveNumberingSeriesImpl((TileSlot*)GetImplementationHandle((NativeLayouts.CModelObject*)p));
+        CModelNumberingSeriesImpl impl = ResolveNumberingSeriesImpl((NumberingSeriesImplHandle*)GetImplementationHandle((NativeLayouts.CModelObject*)p));
         return impl.m_TNumSer.StartNumber;
     }
 
     internal static unsafe void SetStartNumber(NativeLayouts.CModelNumberingSeries* p, int v)
     {
-        CModelNumberingSeriesImpl impl = ResolveNumberingSeriesImpl((TileSlot*)GetImplementationHandle((NativeLayouts.CModelObject*)p));
+        CModelNumberingSeriesImpl impl = ResolveNumberingSeriesImpl((NumberingSeriesImplHandle*)GetImplementationHandle((NativeLayouts.CModelObject*)p));
         impl.m_TNumSer.StartNumber = v;
     }
 
     internal static unsafe void SetNumberingSeries(NativeLayouts.CModelNumberingSeries* p, void* v)
     {
-        Dynamic.Tekla.Structures.Model.NumberingSeries t = NumberingSeriesFromHandle((RoundSlot*)v);
-        CModelNumberingSeriesImpl impl = ResolveNumberingSeriesImpl((TileSlot*)GetImplementationHandle((NativeLayouts.CModelObject*)p));
+        Dynamic.Tekla.Structures.Model.NumberingSeries t = NumberingSeriesFromHandle((TeklaNumberingSeriesHandle*)v);
+        CModelNumberingSeriesImpl impl = ResolveNumberingSeriesImpl((NumberingSeriesImplHandle*)GetImplementationHandle((NativeLayouts.CModelObject*)p));
         impl.m_TNumSer = t;
     }
 
     [SecuritySafeCritical]
-    internal static unsafe CModelNumberingSeriesImpl ResolveNumberingSeriesImpl(TileSlot* p)
+    internal static unsafe CModelNumberingSeriesImpl ResolveNumberingSeriesImpl(NumberingSeriesImplHandle* p)
     {
         System.Runtime.InteropServices.GCHandle gCHandle = (System.Runtime.InteropServices.GCHandle)new System.IntPtr(*(long*)p);
         return (CModelNumberingSeriesImpl)gCHandle.Target;
     }
 
-    internal static unsafe TileSlot* StoreNumberingSeriesImpl(TileSlot* p, CModelNumberingSeriesImpl t)
+    internal static unsafe NumberingSeriesImplHandle* StoreNumberingSeriesImpl(NumberingSeriesImplHandle* p, CModelNumberingSeriesImpl t)
     {
         System.IntPtr intPtr = (System.IntPtr)System.Runtime.InteropServices.GCHandle.Alloc(t);
         *(long*)p = (long)intPtr.ToPointer();
@@ -1059,25 +1059,25 @@ internal partial class Module1
 
     internal static unsafe int GetObjectId(NativeLayouts.CModelObject* p)
     {
-        CModelObjectImpl impl = ResolveModelObjectImpl((NodeSlot*)GetImplementationHandle(p));
+        CModelObjectImpl impl = ResolveModelObjectImpl((ModelObjectImplHandle*)GetImplementationHandle(p));
         return impl.m_TObject.Identifier.ID;
     }
 
     internal static unsafe void SetModelObject(NativeLayouts.CModelObject* p, void* v)
     {
-        Dynamic.Tekla.Structures.Model.Object t = ResolveModelObject((GroupSlot*)v);
-        CModelObjectImpl impl = ResolveModelObjectImpl((NodeSlot*)GetImplementationHandle(p));
+        Dynamic.Tekla.Structures.Model.Object t = ResolveModelObject((TeklaObjectHandle*)v);
+        CModelObjectImpl impl = ResolveModelObjectImpl((ModelObjectImplHandle*)GetImplementationHandle(p));
         impl.m_TObject = t;
     }
 
     [SecuritySafeCritical]
-    internal static unsafe Dynamic.Tekla.Structures.Model.Object ResolveModelObject(GroupSlot* p)
+    internal static unsafe Dynamic.Tekla.Structures.Model.Object ResolveModelObject(TeklaObjectHandle* p)
     {
         System.Runtime.InteropServices.GCHandle gCHandle = (System.Runtime.InteropServices.GCHandle)new System.IntPtr(*(long*)p);
         return (Dynamic.Tekla.Structures.Model.Object)gCHandle.Target;
     }
 
-    internal static unsafe GroupSlot* StoreModelObject(GroupSlot* p, Dynamic.Tekla.Structures.Model.Object t)
+    internal static unsafe TeklaObjectHandle* StoreModelObject(TeklaObjectHandle* p, Dynamic.Tekla.Structures.Model.Object t)
     {
         System.IntPtr intPtr = (System.IntPtr)System.Runtime.InteropServices.GCHandle.Alloc(t);
         *(long*)p = (long)intPtr.ToPointer();
@@ -1085,13 +1085,13 @@ internal partial class Module1
     }
 
     [SecuritySafeCritical]
-    internal static unsafe CModelObjectImpl ResolveModelObjectImpl(NodeSlot* p)
+    internal static unsafe CModelObjectImpl ResolveModelObjectImpl(ModelObjectImplHandle* p)
     {
         System.Runtime.InteropServices.GCHandle gCHandle = (System.Runtime.InteropServices.GCHandle)new System.IntPtr(*(long*)p);
         return (CModelObjectImpl)gCHandle.Target;
     }
 
-    internal static unsafe NodeSlot* StoreModelObjectImpl(NodeSlot* p, CModelObjectImpl t)
+    internal static unsafe ModelObjectImplHandle* StoreModelObjectImpl(ModelObjectImplHandle* p, CModelObjectImpl t)
     {
         System.IntPtr intPtr = (System.IntPtr)System.Runtime.InteropServices.GCHandle.Alloc(t);
         *(long*)p = (long)intPtr.ToPointer();
@@ -1134,7 +1134,7 @@ internal partial class Module1
 
     internal static unsafe double GetOffsetDx(NativeLayouts.CModelOffset* p)
     {
-        CModelOffsetImpl impl = ResolveOffsetImpl((EdgeSlot*)GetImplementationHandle((NativeLayouts.CModelObject*)p));
+        CModelOffsetImpl impl = ResolveOffsetImpl((OffsetImplHandle*)GetImplementationHandle((NativeLayouts.CModelObject*)p));
         return impl.m_TOffset.Dx;
     }
 }

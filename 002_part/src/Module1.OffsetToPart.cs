@@ -8,39 +8,39 @@ partial class Module1
 {
     internal unsafe static void SetOffsetDx(CModelOffset* p, double v)
     {
-        ResolveOffsetImpl((EdgeSlot*)GetImplementationHandle((CModelObject*)p)).m_TOffset.Dx = v;
+        ResolveOffsetImpl((OffsetImplHandle*)GetImplementationHandle((CModelObject*)p)).m_TOffset.Dx = v;
     }
 
     internal unsafe static double GetOffsetDy(CModelOffset* p)
     {
-        double t = ResolveOffsetImpl((EdgeSlot*)GetImplementationHandle((CModelObject*)p)).m_TOffset.Dy;
+        double t = ResolveOffsetImpl((OffsetImplHandle*)GetImplementationHandle((CModelObject*)p)).m_TOffset.Dy;
         return t;
     }
 
     internal unsafe static void SetOffsetDy(CModelOffset* p, double v)
     {
-        ResolveOffsetImpl((EdgeSlot*)GetImplementationHandle((CModelObject*)p)).m_TOffset.Dy = v;
+        ResolveOffsetImpl((OffsetImplHandle*)GetImplementationHandle((CModelObject*)p)).m_TOffset.Dy = v;
     }
 
     internal unsafe static double GetOffsetDz(CModelOffset* p)
     {
-        double t = ResolveOffsetImpl((EdgeSlot*)GetImplementationHandle((CModelObject*)p)).m_TOffset.Dz;
+        double t = ResolveOffsetImpl((OffsetImplHandle*)GetImplementationHandle((CModelObject*)p)).m_TOffset.Dz;
         return t;
     }
 
     internal unsafe static void SetOffsetDz(CModelOffset* p, double v)
     {
-        ResolveOffsetImpl((EdgeSlot*)GetImplementationHandle((CModelObject*)p)).m_TOffset.Dz = v;
+        ResolveOffsetImpl((OffsetImplHandle*)GetImplementationHandle((CModelObject*)p)).m_TOffset.Dz = v;
     }
 
     internal unsafe static void SetOffset(CModelOffset* p, void* v)
     {
-        Offset t = OffsetFromHandle((LabelSlot*)v);
-        ResolveOffsetImpl((EdgeSlot*)GetImplementationHandle((CModelObject*)p)).m_TOffset = t;
+        Offset t = OffsetFromHandle((TeklaOffsetHandle*)v);
+        ResolveOffsetImpl((OffsetImplHandle*)GetImplementationHandle((CModelObject*)p)).m_TOffset = t;
     }
 
     [System.Security.SecuritySafeCritical]
-    internal unsafe static CModelOffsetImpl ResolveOffsetImpl(EdgeSlot* p)
+    internal unsafe static CModelOffsetImpl ResolveOffsetImpl(OffsetImplHandle* p)
     {
         CModelOffsetImpl t;
         var v = (System.IntPtr)(*(long*)p);
@@ -50,7 +50,7 @@ partial class Module1
         return t;
     }
 
-    internal unsafe static EdgeSlot* StoreOffsetImpl(EdgeSlot* p, CModelOffsetImpl t)
+    internal unsafe static OffsetImplHandle* StoreOffsetImpl(OffsetImplHandle* p, CModelOffsetImpl t)
     {
         var v = (System.IntPtr)System.Runtime.InteropServices.GCHandle.Alloc(t);
         *(long*)p = (long)v;
@@ -176,7 +176,7 @@ partial class Module1
         PushBoltData(p, _Val);
     }
 
-    internal unsafe static DeckSlot* StoreSolidHandle(DeckSlot* p, Solid t)
+    internal unsafe static TeklaSolidHandle* StoreSolidHandle(TeklaSolidHandle* p, Solid t)
     {
         var v = (System.IntPtr)System.Runtime.InteropServices.GCHandle.Alloc(t);
         *(long*)p = (long)v;
@@ -184,7 +184,7 @@ partial class Module1
     }
 
     [System.Security.SecuritySafeCritical]
-    internal unsafe static Profile ResolveProfileHandle(PlaySlot* p)
+    internal unsafe static Profile ResolveProfileHandle(TeklaProfileHandle* p)
     {
         Profile t;
         var v = (System.IntPtr)(*(long*)p);
@@ -193,7 +193,7 @@ partial class Module1
         return t;
     }
 
-    internal unsafe static PlaySlot* StoreProfileHandle(PlaySlot* p, Profile t)
+    internal unsafe static TeklaProfileHandle* StoreProfileHandle(TeklaProfileHandle* p, Profile t)
     {
         var v = (System.IntPtr)System.Runtime.InteropServices.GCHandle.Alloc(t);
         *(long*)p = (long)v;
@@ -201,7 +201,7 @@ partial class Module1
     }
 
     [System.Security.SecuritySafeCritical]
-    internal unsafe static CModelPartImpl ResolvePartImplHandle(MeshSlot* p)
+    internal unsafe static CModelPartImpl ResolvePartImplHandle(PartImplHandle* p)
     {
         CModelPartImpl t;
         var v = (System.IntPtr)(*(long*)p);
@@ -210,7 +210,7 @@ partial class Module1
         return t;
     }
 
-    internal unsafe static MeshSlot* StorePartImplHandle(MeshSlot* p, CModelPartImpl t)
+    internal unsafe static PartImplHandle* StorePartImplHandle(PartImplHandle* p, CModelPartImpl t)
     {
         var v = (System.IntPtr)System.Runtime.InteropServices.GCHandle.Alloc(t);
         *(long*)p = (long)v;

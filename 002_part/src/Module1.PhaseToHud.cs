@@ -56,9 +56,9 @@ internal partial class Module1
         return (Std.Native16Block40*)list;
     }
 
-    internal static unsafe Std.ListHandle* ToNoPointer(Std.ListBase2* list)
+    internal static unsafe Std.StringLessComparer* ToNoPointer(Std.ListBase2* list)
     {
-        return (Std.ListHandle*)list;
+        return (Std.StringLessComparer*)list;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
@@ -77,9 +77,9 @@ internal partial class Module1
         return (Std.IteratorRef*)container;
     }
 
-    internal static unsafe Std.ListHandle* ToNoPointerFromAbr(Std.StdBlob87* blob)
+    internal static unsafe Std.StringLessComparer* ToNoPointerFromAbr(Std.StdBlob87* blob)
     {
-        return (Std.ListHandle*)blob;
+        return (Std.StringLessComparer*)blob;
     }
 
     internal static unsafe Std.IteratorRef* ToZpPointerFromAbt(Std.StdBlob78* blob)
@@ -568,38 +568,38 @@ internal partial class Module1
 
     internal static unsafe int GetPhaseNumber(NativeLayouts.CModelPhase* phase)
     {
-        return GetPhaseImpl((TextureSlot*)GetImplementationHandle((NativeLayouts.CModelObject*)phase)).m_TPhase.PhaseNumber;
+        return GetPhaseImpl((PhaseImplHandle*)GetImplementationHandle((NativeLayouts.CModelObject*)phase)).m_TPhase.PhaseNumber;
     }
 
     internal static unsafe void SetPhaseNumber(NativeLayouts.CModelPhase* phase, int value)
     {
-        GetPhaseImpl((TextureSlot*)GetImplementationHandle((NativeLayouts.CModelObject*)phase)).m_TPhase.PhaseNumber = value;
+        GetPhaseImpl((PhaseImplHandle*)GetImplementationHandle((NativeLayouts.CModelObject*)phase)).m_TPhase.PhaseNumber = value;
     }
 
     internal static unsafe int GetIsCurrentPhase(NativeLayouts.CModelPhase* phase)
     {
-        return GetPhaseImpl((TextureSlot*)GetImplementationHandle((NativeLayouts.CModelObject*)phase)).m_TPhase.IsCurrentPhase;
+        return GetPhaseImpl((PhaseImplHandle*)GetImplementationHandle((NativeLayouts.CModelObject*)phase)).m_TPhase.IsCurrentPhase;
     }
 
     internal static unsafe void SetIsCurrentPhase(NativeLayouts.CModelPhase* phase, int value)
     {
-        GetPhaseImpl((TextureSlot*)GetImplementationHandle((NativeLayouts.CModelObject*)phase)).m_TPhase.IsCurrentPhase = value;
+        GetPhaseImpl((PhaseImplHandle*)GetImplementationHandle((NativeLayouts.CModelObject*)phase)).m_TPhase.IsCurrentPhase = value;
     }
 
     internal static unsafe void SetPhase(NativeLayouts.CModelPhase* phase, void* value)
     {
-        Dynamic.Tekla.Structures.Model.Phase managedPhase = ResolvePhaseHandle((ItemSlot*)value);
-        GetPhaseImpl((TextureSlot*)GetImplementationHandle((NativeLayouts.CModelObject*)phase)).m_TPhase = managedPhase;
+        Dynamic.Tekla.Structures.Model.Phase managedPhase = ResolvePhaseHandle((TeklaPhaseHandle*)value);
+        GetPhaseImpl((PhaseImplHandle*)GetImplementationHandle((NativeLayouts.CModelObject*)phase)).m_TPhase = managedPhase;
     }
 
     [SecuritySafeCritical]
-    internal static unsafe CModelPhaseImpl GetPhaseImpl(TextureSlot* slot)
+    internal static unsafe CModelPhaseImpl GetPhaseImpl(PhaseImplHandle* slot)
     {
         GCHandle handle = GCHandle.FromIntPtr(*(IntPtr*)slot);
         return (CModelPhaseImpl)handle.Target;
     }
 
-    internal static unsafe TextureSlot* SetPhaseImplHandle(TextureSlot* slot, CModelPhaseImpl impl)
+    internal static unsafe PhaseImplHandle* SetPhaseImplHandle(PhaseImplHandle* slot, CModelPhaseImpl impl)
     {
         *(IntPtr*)slot = GCHandle.ToIntPtr(GCHandle.Alloc(impl));
         return slot;
@@ -630,13 +630,13 @@ internal partial class Module1
     }
 
     [SecuritySafeCritical]
-    internal static unsafe CModelPolyBeamImpl GetPolyBeamImpl(ShaderSlot* slot)
+    internal static unsafe CModelPolyBeamImpl GetPolyBeamImpl(PolyBeamImplHandle* slot)
     {
         GCHandle handle = GCHandle.FromIntPtr(*(IntPtr*)slot);
         return (CModelPolyBeamImpl)handle.Target;
     }
 
-    internal static unsafe ShaderSlot* SetPolyBeamImplHandle(ShaderSlot* slot, CModelPolyBeamImpl impl)
+    internal static unsafe PolyBeamImplHandle* SetPolyBeamImplHandle(PolyBeamImplHandle* slot, CModelPolyBeamImpl impl)
     {
         *(IntPtr*)slot = GCHandle.ToIntPtr(GCHandle.Alloc(impl));
         return slot;
@@ -666,20 +666,20 @@ internal partial class Module1
         return GetBaseWeldObject((NativeLayouts.CModelBaseWeld*)weld, protocolClass);
     }
 
-    internal static unsafe LevelSlot* SetLogicalWeldHandle(LevelSlot* slot, Dynamic.Tekla.Structures.Model.LogicalWeld weld)
+    internal static unsafe TeklaLogicalWeldHandle* SetLogicalWeldHandle(TeklaLogicalWeldHandle* slot, Dynamic.Tekla.Structures.Model.LogicalWeld weld)
     {
         *(IntPtr*)slot = GCHandle.ToIntPtr(GCHandle.Alloc(weld));
         return slot;
     }
 
     [SecuritySafeCritical]
-    internal static unsafe CModelPolygonWeldImpl GetPolygonWeldImpl(MaterialSlot* slot)
+    internal static unsafe CModelPolygonWeldImpl GetPolygonWeldImpl(PolygonWeldImplHandle* slot)
     {
         GCHandle handle = GCHandle.FromIntPtr(*(IntPtr*)slot);
         return (CModelPolygonWeldImpl)handle.Target;
     }
 
-    internal static unsafe MaterialSlot* SetPolygonWeldImplHandle(MaterialSlot* slot, CModelPolygonWeldImpl impl)
+    internal static unsafe PolygonWeldImplHandle* SetPolygonWeldImplHandle(PolygonWeldImplHandle* slot, CModelPolygonWeldImpl impl)
     {
         *(IntPtr*)slot = GCHandle.ToIntPtr(GCHandle.Alloc(impl));
         return slot;
@@ -723,78 +723,78 @@ internal partial class Module1
 
     internal static unsafe double GetPlaneOffset(NativeLayouts.CModelPosition* position)
     {
-        return GetPositionImpl((SkinSlot*)GetImplementationHandle((NativeLayouts.CModelObject*)position)).m_TPosition.PlaneOffset;
+        return GetPositionImpl((PositionImplHandle*)GetImplementationHandle((NativeLayouts.CModelObject*)position)).m_TPosition.PlaneOffset;
     }
 
     internal static unsafe void SetPlaneOffset(NativeLayouts.CModelPosition* position, double value)
     {
-        GetPositionImpl((SkinSlot*)GetImplementationHandle((NativeLayouts.CModelObject*)position)).m_TPosition.PlaneOffset = value;
+        GetPositionImpl((PositionImplHandle*)GetImplementationHandle((NativeLayouts.CModelObject*)position)).m_TPosition.PlaneOffset = value;
     }
 
     internal static unsafe double GetDepthOffset(NativeLayouts.CModelPosition* position)
     {
-        return GetPositionImpl((SkinSlot*)GetImplementationHandle((NativeLayouts.CModelObject*)position)).m_TPosition.DepthOffset;
+        return GetPositionImpl((PositionImplHandle*)GetImplementationHandle((NativeLayouts.CModelObject*)position)).m_TPosition.DepthOffset;
     }
 
     internal static unsafe void SetDepthOffset(NativeLayouts.CModelPosition* position, double value)
     {
-        GetPositionImpl((SkinSlot*)GetImplementationHandle((NativeLayouts.CModelObject*)position)).m_TPosition.DepthOffset = value;
+        GetPositionImpl((PositionImplHandle*)GetImplementationHandle((NativeLayouts.CModelObject*)position)).m_TPosition.DepthOffset = value;
     }
 
     internal static unsafe double GetRotationOffset(NativeLayouts.CModelPosition* position)
     {
-        return GetPositionImpl((SkinSlot*)GetImplementationHandle((NativeLayouts.CModelObject*)position)).m_TPosition.RotationOffset;
+        return GetPositionImpl((PositionImplHandle*)GetImplementationHandle((NativeLayouts.CModelObject*)position)).m_TPosition.RotationOffset;
     }
 
     internal static unsafe void SetRotationOffset(NativeLayouts.CModelPosition* position, double value)
     {
-        GetPositionImpl((SkinSlot*)GetImplementationHandle((NativeLayouts.CModelObject*)position)).m_TPosition.RotationOffset = value;
+        GetPositionImpl((PositionImplHandle*)GetImplementationHandle((NativeLayouts.CModelObject*)position)).m_TPosition.RotationOffset = value;
     }
 
     internal static unsafe NativeLayouts.CModelPosition.PlaneEnum GetPlane(NativeLayouts.CModelPosition* position)
     {
-        return (NativeLayouts.CModelPosition.PlaneEnum)GetPositionImpl((SkinSlot*)GetImplementationHandle((NativeLayouts.CModelObject*)position)).m_TPosition.Plane;
+        return (NativeLayouts.CModelPosition.PlaneEnum)GetPositionImpl((PositionImplHandle*)GetImplementationHandle((NativeLayouts.CModelObject*)position)).m_TPosition.Plane;
     }
 
     internal static unsafe void SetPlane(NativeLayouts.CModelPosition* position, NativeLayouts.CModelPosition.PlaneEnum value)
     {
-        GetPositionImpl((SkinSlot*)GetImplementationHandle((NativeLayouts.CModelObject*)position)).m_TPosition.Plane = (Dynamic.Tekla.Structures.Model.Position.PlaneEnum)value;
+        GetPositionImpl((PositionImplHandle*)GetImplementationHandle((NativeLayouts.CModelObject*)position)).m_TPosition.Plane = (Dynamic.Tekla.Structures.Model.Position.PlaneEnum)value;
     }
 
     internal static unsafe NativeLayouts.CModelPosition.DepthEnum GetDepth(NativeLayouts.CModelPosition* position)
     {
-        return (NativeLayouts.CModelPosition.DepthEnum)GetPositionImpl((SkinSlot*)GetImplementationHandle((NativeLayouts.CModelObject*)position)).m_TPosition.Depth;
+        return (NativeLayouts.CModelPosition.DepthEnum)GetPositionImpl((PositionImplHandle*)GetImplementationHandle((NativeLayouts.CModelObject*)position)).m_TPosition.Depth;
     }
 
     internal static unsafe void SetDepth(NativeLayouts.CModelPosition* position, NativeLayouts.CModelPosition.DepthEnum value)
     {
-        GetPositionImpl((SkinSlot*)GetImplementationHandle((NativeLayouts.CModelObject*)position)).m_TPosition.Depth = (Dynamic.Tekla.Structures.Model.Position.DepthEnum)value;
+        GetPositionImpl((PositionImplHandle*)GetImplementationHandle((NativeLayouts.CModelObject*)position)).m_TPosition.Depth = (Dynamic.Tekla.Structures.Model.Position.DepthEnum)value;
     }
 
     internal static unsafe NativeLayouts.CModelPosition.RotationEnum GetRotation(NativeLayouts.CModelPosition* position)
     {
-        return (NativeLayouts.CModelPosition.RotationEnum)GetPositionImpl((SkinSlot*)GetImplementationHandle((NativeLayouts.CModelObject*)position)).m_TPosition.Rotation;
+        return (NativeLayouts.CModelPosition.RotationEnum)GetPositionImpl((PositionImplHandle*)GetImplementationHandle((NativeLayouts.CModelObject*)position)).m_TPosition.Rotation;
     }
 
     internal static unsafe void SetRotation(NativeLayouts.CModelPosition* position, NativeLayouts.CModelPosition.RotationEnum value)
     {
-        GetPositionImpl((SkinSlot*)GetImplementationHandle((NativeLayouts.CModelObject*)position)).m_TPosition.Rotation = (Dynamic.Tekla.Structures.Model.Position.RotationEnum)value;
+        GetPositionImpl((PositionImplHandle*)GetImplementationHandle((NativeLayouts.CModelObject*)position)).m_TPosition.Rotation = (Dynamic.Tekla.Structures.Model.Position.RotationEnum)value;
     }
 
     internal static unsafe void SetPositionStruct(NativeLayouts.CModelPosition* position, void* value)
     {
-        Dynamic.Tekla.Structures.Model.Position managedPosition = GetPositionNative((CardSlot*)value);
-        GetPositionImpl((SkinSlot*)GetImplementationHandle((NativeLayouts.CModelObject*)position)).m_TPosition = managedPosition;
+        Dynamic.Tekla.Structures.Model.Position managedPosition = GetPositionNative((TeklaPositionHandle*)value);
+        GetPositionImpl((PositionImplHandle*)GetImplementationHandle((NativeLayouts.CModelObject*)position)).m_TPosition = managedPosition;
     }
 
     [SecuritySafeCritical]
-    internal static unsafe CModelPositionImpl GetPositionImpl(SkinSlot* slot)
+    internal static unsafe CModelPositionImpl GetPositionImpl(PositionImplHandle* slot)
     {
         GCHandle handle = GCHandle.FromIntPtr(*(IntPtr*)slot);
         return (CModelPositionImpl)handle.Target;
     }
 
-    internal static unsafe SkinSlot* SetPositionImplHandle(SkinSlot* slot, CModelPositionImpl impl)
+    internal static unsafe PositionImplHandle* SetPositionImplHandle(PositionImplHandle* slot, CModelPositionImpl impl)
     {
         *(IntPtr*)slot = GCHandle.ToIntPtr(GCHandle.Alloc(impl));
         return slot;
@@ -826,18 +826,18 @@ internal partial class Module1
 
     internal static unsafe void SetProfileStruct(NativeLayouts.CModelProfile* profile, void* value)
     {
-        Dynamic.Tekla.Structures.Model.Profile managedProfile = ResolveProfileHandle((PlaySlot*)value);
-        GetProfileImpl((RigSlot*)GetImplementationHandle((NativeLayouts.CModelObject*)profile)).m_TProfile = managedProfile;
+        Dynamic.Tekla.Structures.Model.Profile managedProfile = ResolveProfileHandle((TeklaProfileHandle*)value);
+        GetProfileImpl((ProfileImplHandle*)GetImplementationHandle((NativeLayouts.CModelObject*)profile)).m_TProfile = managedProfile;
     }
 
     [SecuritySafeCritical]
-    internal static unsafe CModelProfileImpl GetProfileImpl(RigSlot* slot)
+    internal static unsafe CModelProfileImpl GetProfileImpl(ProfileImplHandle* slot)
     {
         GCHandle handle = GCHandle.FromIntPtr(*(IntPtr*)slot);
         return (CModelProfileImpl)handle.Target;
     }
 
-    internal static unsafe RigSlot* SetProfileImplHandle(RigSlot* slot, CModelProfileImpl impl)
+    internal static unsafe ProfileImplHandle* SetProfileImplHandle(ProfileImplHandle* slot, CModelProfileImpl impl)
     {
         *(IntPtr*)slot = GCHandle.ToIntPtr(GCHandle.Alloc(impl));
         return slot;

@@ -10,30 +10,30 @@ internal struct be
     internal struct __clr_placement_new_t { }
 }
 
-internal struct BufferHandle { }
-internal struct ChannelHandle { }
-internal struct CursorHandle { }
-internal struct FlagSlot { }
-internal struct ModuleHandle { }
-internal struct PoolHandle { }
-internal struct NodeSlot { }
-internal struct StageSlot { }
+internal struct CutPlaneImplHandle { }
+internal struct DataBaseImplHandle { }
+internal struct ContourPointImplHandle { }
+internal struct TeklaContourPointHandle { }
+internal struct BaseComponentImplHandle { }
+internal struct ContourPlateImplHandle { }
+internal struct ModelObjectImplHandle { }
+internal struct TeklaMaterialHandle { }
 internal struct gxMiContext
 {
     internal struct MultiBoxInfo { }
     internal struct MultiHInfo { }
 }
-internal struct SquadSlot { }
+internal struct TeklaLoopHandle { }
 internal struct aw
 {
     internal struct __clr_placement_new_t { }
 }
-internal struct LayerSlot { }
-internal struct TileSlot { }
-internal struct PathSlot { }
-internal struct EdgeSlot { }
-internal struct ColorSlot { }
-internal struct FrameSlot { }
-internal struct GroupSlot { }
-internal struct ItemSlot { }
-internal struct RoundSlot { }
+internal struct LoopImplHandle { }
+internal struct NumberingSeriesImplHandle { }
+internal struct TeklaBaseWeldHandle { }
+internal struct OffsetImplHandle { }
+internal struct LogicalWeldImplHandle { }
+internal struct MaterialImplHandle { }
+internal struct TeklaObjectHandle { }
+internal struct TeklaPhaseHandle { }
+internal struct TeklaNumberingSeriesHandle { }

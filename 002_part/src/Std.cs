@@ -22,29 +22,29 @@ namespace Std
     internal struct _Fake_allocator { }
     internal struct _Fake_proxy_ptr_impl { }
     internal struct _Value_init_tag { }
-    internal struct CardSlot { }
+    internal struct TeklaPositionHandle { }
     internal struct CharAllocator { }
     internal struct ContourAllocator { }
     internal struct ContourPointAllocator { }
     internal struct CopyTag { }
     internal struct DeallocTag { }
     internal struct ElementRef { }
-    internal struct EventHandle { }
-    internal struct FileHandle { }
+    internal struct BoltArrayImplHandle { }
+    internal struct BeamImplHandle { }
     internal struct gt { }
-    internal struct KeyHandle { }
+    internal struct ChamferImplHandle { }
     internal struct kw { }
-    internal struct LabelSlot { }
+    internal struct TeklaOffsetHandle { }
     internal struct lb { }
     internal struct lc { }
     internal struct le { }
-    internal struct ListHandle { }
+    internal struct StringLessComparer { }
     internal struct lz { }
     internal struct md { }
     internal struct me { }
     internal struct mo { }
-    internal struct ModeSlot { }
-    internal struct MutexHandle { }
+    internal struct TeklaContourHandle { }
+    internal struct BoltCircleImplHandle { }
     internal struct my { }
     internal struct Native16Block19 { }
     internal struct Native16Block25 { }
@@ -68,14 +68,14 @@ namespace Std
     internal struct nl { }
     internal struct PartAllocator { }
     internal struct piecewise_construct_t { }
-    internal struct PipeHandle { }
+    internal struct BoltGroupImplHandle { }
     internal struct Point3dAllocator { }
-    internal struct PortHandle { }
-    internal struct QueueHandle { }
-    internal struct RegionHandle { }
-    internal struct RouteSlot { }
-    internal struct SocketHandle { }
-    internal struct StateSlot { }
+    internal struct BooleanPartImplHandle { }
+    internal struct ComponentImplHandle { }
+    internal struct ContourImplHandle { }
+    internal struct TeklaAssemblyHandle { }
+    internal struct BoltXYListImplHandle { }
+    internal struct TeklaChamferHandle { }
     internal struct StdBlob18 { }
     internal struct StdBlob20 { }
     internal struct StdBlob21 { }
@@ -86,12 +86,12 @@ namespace Std
     internal struct StdBlob65 { }
     internal struct StdBlob79 { }
     internal struct StdBlob83 { }
-    internal struct ThreadHandle { }
-    internal struct TimerHandle { }
-    internal struct TokenHandle { }
-    internal struct ToolSlot { }
-    internal struct TrackSlot { }
-    internal struct TurnSlot { }
+    internal struct BaseWeldImplHandle { }
+    internal struct AssemblyImplHandle { }
+    internal struct BooleanImplHandle { }
+    internal struct TeklaPartHandle { }
+    internal struct TeklaPointHandle { }
+    internal struct TeklaModelObjectHandle { }
     internal struct Native24Block32 { }
     internal struct StdBlob09 { }
     internal struct ValueRef { }
@@ -170,16 +170,16 @@ namespace Std
     internal struct NodeList2 { }
     internal struct Native16Block31 { }
     internal struct TypicalLineAllocator { }
-    internal struct MeshSlot { }
+    internal struct PartImplHandle { }
     internal struct PlacementTagOwnerA
     {
         internal struct __clr_placement_new_t { }
     }
-    internal struct DeckSlot { }
+    internal struct TeklaSolidHandle { }
     internal struct NativeBlock24X { }
     internal struct IteratorPair4 { }
     internal struct NativeList3 { }
-    internal struct RigSlot { }
+    internal struct ProfileImplHandle { }
     internal struct CModelTransformationPlane { }
     internal struct NativeBlock24C { }
     internal struct StdBlob38 { }
@@ -187,8 +187,8 @@ namespace Std
     internal struct NativeOwnerPtr { }
     internal struct StdBlob39 { }
     internal struct StdBlob53 { }
-    internal struct ShaderSlot { }
-    internal struct TextureSlot { }
+    internal struct PolyBeamImplHandle { }
+    internal struct PhaseImplHandle { }
     internal struct NativeBlock24AG { }
     internal struct PlacementTagOwnerB
     {
@@ -199,11 +199,11 @@ namespace Std
     internal struct em_view_vector { }
     internal struct st_RBoltData { }
     internal struct NodeList1 { }
-    internal struct PlaySlot { }
+    internal struct TeklaProfileHandle { }
     internal struct Native8Block07 { }
     internal struct IteratorPair1 { }
     internal struct AllocatorRefS { }
-    internal struct LevelSlot { }
+    internal struct TeklaLogicalWeldHandle { }
     internal struct NativeBlock24AC { }
     internal struct CModelSolid { }
     internal struct NativeList1 { }
@@ -218,12 +218,12 @@ namespace Std
     internal struct StdBlob54 { }
     internal struct Face3DAllocator { }
     internal struct IteratorPair3 { }
-    internal struct SkinSlot { }
+    internal struct PositionImplHandle { }
     internal struct StdBlob61 { }
     internal struct StdBlob42 { }
     internal struct ElementValue { }
     internal struct IteratorPair2 { }
-    internal struct MaterialSlot { }
+    internal struct PolygonWeldImplHandle { }
     internal struct NativeList4 { }
     internal struct CModelDeformingData { }
     internal struct NativeBlock24V { }

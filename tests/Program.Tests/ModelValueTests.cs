@@ -19,7 +19,7 @@ namespace Program.Tests
             var other = new Assembly();
             other.Identifier.ID = 99;
             long slot;
-            Module1.SetModelObject(wrapper, Module1.StoreModelObject((GroupSlot*)&slot, other));
+            Module1.SetModelObject(wrapper, Module1.StoreModelObject((TeklaObjectHandle*)&slot, other));
             Assert.Equal(99, Module1.GetObjectId(wrapper));
         }
 
@@ -34,7 +34,7 @@ namespace Program.Tests
             Module1.SetOffsetDz(wrapper, 6);
             Assert.Equal((4.0, 5.0, 6.0), (offset.Dx, offset.Dy, offset.Dz));
             long slot;
-            Module1.SetOffset(wrapper, Module1.OffsetToHandle((LabelSlot*)&slot, new Offset { Dx = 7 }));
+            Module1.SetOffset(wrapper, Module1.OffsetToHandle((TeklaOffsetHandle*)&slot, new Offset { Dx = 7 }));
             Assert.Equal(7, Module1.GetOffsetDx(wrapper));
         }
 
@@ -47,7 +47,7 @@ namespace Program.Tests
             Module1.SetStartNumber(wrapper, 20);
             Assert.Equal(20, series.StartNumber);
             long slot;
-            Module1.SetNumberingSeries(wrapper, Module1.NumberingSeriesToHandle((RoundSlot*)&slot, new NumberingSeries { StartNumber = 30 }));
+            Module1.SetNumberingSeries(wrapper, Module1.NumberingSeriesToHandle((TeklaNumberingSeriesHandle*)&slot, new NumberingSeries { StartNumber = 30 }));
             Assert.Equal(30, Module1.GetStartNumber(wrapper));
         }
 
@@ -83,7 +83,7 @@ namespace Program.Tests
             Assert.Equal((Position.PlaneEnum.RIGHT, Position.DepthEnum.FRONT, Position.RotationEnum.TOP), (position.Plane, position.Depth, position.Rotation));
             Assert.Equal((4.0, 5.0, 6.0), (position.PlaneOffset, position.DepthOffset, position.RotationOffset));
             long slot;
-            Module1.SetPositionStruct(wrapper, Module1.SetPositionNative((CardSlot*)&slot, new Position { PlaneOffset = 9 }));
+            Module1.SetPositionStruct(wrapper, Module1.SetPositionNative((TeklaPositionHandle*)&slot, new Position { PlaneOffset = 9 }));
             Assert.Equal(9, Module1.GetPlaneOffset(wrapper));
         }
 
@@ -93,20 +93,20 @@ namespace Program.Tests
             var material = (CModelMaterial*)Module1.NewModelObject(new Material());
             var replacementMaterial = new Material();
             long materialSlot;
-            Module1.SetMaterialModelMaterial(material, Module1.StoreModelMaterial((StageSlot*)&materialSlot, replacementMaterial));
-            Assert.Same(replacementMaterial, Module1.ResolveMaterialImpl((FrameSlot*)Module1.GetImplementationHandle(material)).m_TMaterial);
+            Module1.SetMaterialModelMaterial(material, Module1.StoreModelMaterial((TeklaMaterialHandle*)&materialSlot, replacementMaterial));
+            Assert.Same(replacementMaterial, Module1.ResolveMaterialImpl((MaterialImplHandle*)Module1.GetImplementationHandle(material)).m_TMaterial);
 
             var loop = (CModelLoop*)Module1.NewModelObject(new Loop());
             var replacementLoop = new Loop();
             long loopSlot = (long)System.Runtime.InteropServices.GCHandle.ToIntPtr(System.Runtime.InteropServices.GCHandle.Alloc(replacementLoop));
             Module1.SetLoopSolidLoop(loop, &loopSlot);
-            Assert.Same(replacementLoop, Module1.ResolveLoopImpl((LayerSlot*)Module1.GetImplementationHandle(loop)).m_TLoop);
+            Assert.Same(replacementLoop, Module1.ResolveLoopImpl((LoopImplHandle*)Module1.GetImplementationHandle(loop)).m_TLoop);
 
             var profile = (CModelProfile*)Module1.NewModelObject(new Profile());
             var replacementProfile = new Profile();
             long profileSlot;
-            Module1.SetProfileStruct(profile, Module1.StoreProfileHandle((PlaySlot*)&profileSlot, replacementProfile));
-            Assert.Same(replacementProfile, Module1.GetProfileImpl((RigSlot*)Module1.GetImplementationHandle(profile)).m_TProfile);
+            Module1.SetProfileStruct(profile, Module1.StoreProfileHandle((TeklaProfileHandle*)&profileSlot, replacementProfile));
+            Assert.Same(replacementProfile, Module1.GetProfileImpl((ProfileImplHandle*)Module1.GetImplementationHandle(profile)).m_TProfile);
         }
 
         [Fact]

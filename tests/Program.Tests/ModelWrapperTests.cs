@@ -27,8 +27,8 @@ namespace Program.Tests
 
             var replacement = new Chamfer { X = 5 };
             long slot;
-            Module1.SetChamferNative((StateSlot*)&slot, replacement);
-            Module1.SetChamfer(wrapper, (StateSlot*)&slot);
+            Module1.SetChamferNative((TeklaChamferHandle*)&slot, replacement);
+            Module1.SetChamfer(wrapper, (TeklaChamferHandle*)&slot);
             Assert.Equal(5, Module1.GetChamferX(wrapper));
             Module1.SetChamferY(wrapper, 6);
             Assert.Equal(6, replacement.Y);
@@ -45,8 +45,8 @@ namespace Program.Tests
 
             var replacement = new Contour();
             long slot;
-            Module1.SetContourNative((ModeSlot*)&slot, replacement);
-            Module1.SetContour(wrapper, (ModeSlot*)&slot);
+            Module1.SetContourNative((TeklaContourHandle*)&slot, replacement);
+            Module1.SetContour(wrapper, (TeklaContourHandle*)&slot);
             replacement.ContourPoints.Add(points[1]);
             Module1.DeleteContourPoint(wrapper, 0);
             Assert.Empty(replacement.ContourPoints);
@@ -58,33 +58,33 @@ namespace Program.Tests
         {
             long slot;
             var point = new Point(1, 2, 3);
-            Assert.Same(point, Module1.GetPointNative(Module1.SetPointNative((TrackSlot*)&slot, point)));
+            Assert.Same(point, Module1.GetPointNative(Module1.SetPointNative((TeklaPointHandle*)&slot, point)));
             var position = new Position();
-            Assert.Same(position, Module1.GetPositionNative(Module1.SetPositionNative((CardSlot*)&slot, position)));
+            Assert.Same(position, Module1.GetPositionNative(Module1.SetPositionNative((TeklaPositionHandle*)&slot, position)));
             var beam = new Beam();
-            Assert.Same(beam, Module1.PartFromHandle(Module1.SetPartNative((ToolSlot*)&slot, beam)));
-            Assert.Same(beam, Module1.ModelObjectFromHandle(Module1.ModelObjectToHandle((TurnSlot*)&slot, beam)));
+            Assert.Same(beam, Module1.PartFromHandle(Module1.SetPartNative((TeklaPartHandle*)&slot, beam)));
+            Assert.Same(beam, Module1.ModelObjectFromHandle(Module1.ModelObjectToHandle((TeklaModelObjectHandle*)&slot, beam)));
             var assembly = new Assembly();
-            Assert.Same(assembly, Module1.AssemblyFromHandle(Module1.AssemblyToHandle((RouteSlot*)&slot, assembly)));
+            Assert.Same(assembly, Module1.AssemblyFromHandle(Module1.AssemblyToHandle((TeklaAssemblyHandle*)&slot, assembly)));
             var series = new NumberingSeries();
-            Assert.Same(series, Module1.NumberingSeriesFromHandle(Module1.NumberingSeriesToHandle((RoundSlot*)&slot, series)));
+            Assert.Same(series, Module1.NumberingSeriesFromHandle(Module1.NumberingSeriesToHandle((TeklaNumberingSeriesHandle*)&slot, series)));
             var offset = new Offset();
-            Assert.Same(offset, Module1.OffsetFromHandle(Module1.OffsetToHandle((LabelSlot*)&slot, offset)));
+            Assert.Same(offset, Module1.OffsetFromHandle(Module1.OffsetToHandle((TeklaOffsetHandle*)&slot, offset)));
 
             var assemblyImpl = new CModelAssemblyImpl();
-            Assert.Same(assemblyImpl, Module1.AssemblyImplFromHandle(Module1.AssemblyImplToHandle((TimerHandle*)&slot, assemblyImpl)));
+            Assert.Same(assemblyImpl, Module1.AssemblyImplFromHandle(Module1.AssemblyImplToHandle((AssemblyImplHandle*)&slot, assemblyImpl)));
             var componentImpl = new CModelBaseComponentImpl();
-            Assert.Same(componentImpl, Module1.BaseComponentFromHandle(Module1.BaseComponentToHandle((ModuleHandle*)&slot, componentImpl)));
+            Assert.Same(componentImpl, Module1.BaseComponentFromHandle(Module1.BaseComponentToHandle((BaseComponentImplHandle*)&slot, componentImpl)));
             var weldImpl = new CModelBaseWeldImpl();
-            Assert.Same(weldImpl, Module1.BaseWeldFromHandle(Module1.BaseWeldToHandle((ThreadHandle*)&slot, weldImpl)));
+            Assert.Same(weldImpl, Module1.BaseWeldFromHandle(Module1.BaseWeldToHandle((BaseWeldImplHandle*)&slot, weldImpl)));
             var beamImpl = new CModelBeamImpl();
-            Assert.Same(beamImpl, Module1.BeamFromHandle(Module1.BeamToHandle((FileHandle*)&slot, beamImpl)));
+            Assert.Same(beamImpl, Module1.BeamFromHandle(Module1.BeamToHandle((BeamImplHandle*)&slot, beamImpl)));
             var boltArrayImpl = new CModelBoltArrayImpl();
-            Assert.Same(boltArrayImpl, Module1.BoltArrayFromHandle(Module1.SetBoltArrayNative((EventHandle*)&slot, boltArrayImpl)));
+            Assert.Same(boltArrayImpl, Module1.BoltArrayFromHandle(Module1.SetBoltArrayNative((BoltArrayImplHandle*)&slot, boltArrayImpl)));
             var boltCircleImpl = new CModelBoltCircleImpl();
-            Assert.Same(boltCircleImpl, Module1.GetBoltCircleNative(Module1.SetBoltCircleNative((MutexHandle*)&slot, boltCircleImpl)));
+            Assert.Same(boltCircleImpl, Module1.GetBoltCircleNative(Module1.SetBoltCircleNative((BoltCircleImplHandle*)&slot, boltCircleImpl)));
             var boltGroupImpl = new CModelBoltGroupImpl();
-            Assert.Same(boltGroupImpl, Module1.GetBoltGroupNative(Module1.SetBoltGroupNative((PipeHandle*)&slot, boltGroupImpl)));
+            Assert.Same(boltGroupImpl, Module1.GetBoltGroupNative(Module1.SetBoltGroupNative((BoltGroupImplHandle*)&slot, boltGroupImpl)));
         }
 
         [Fact]
@@ -215,8 +215,8 @@ namespace Program.Tests
 
             var replacement = new ContourPoint { X = 7 };
             long slot;
-            Module1.SetContourPointNative((FlagSlot*)&slot, replacement);
-            Module1.SetContourPointHandle(wrapper, (FlagSlot*)&slot);
+            Module1.SetContourPointNative((TeklaContourPointHandle*)&slot, replacement);
+            Module1.SetContourPointHandle(wrapper, (TeklaContourPointHandle*)&slot);
             Assert.Equal(7, Module1.GetContourPointX(wrapper));
         }
 
