@@ -30,8 +30,8 @@ namespace Program.Tests
             void* first = source[0];
             Assert.True(D.MoveTextsUninitialized(null, (CDrawingTextPtr*)source, (CDrawingTextPtr*)(source + 2), (CDrawingTextPtr*)moved) == moved + 2);
             Assert.True(moved[0] == first && source[0] == null && Native.Count(first) == 2);
-            Assert.True(D.UninitMoveGx(null, (CDrawingDrawingPtr*)moved, (CDrawingDrawingPtr*)(moved + 2), (CDrawingDrawingPtr*)source) == source + 2);
-            D.MoveGxRange(null, (CDrawingDrawingPtr*)source, (CDrawingDrawingPtr*)(source + 2), (CDrawingDrawingPtr*)copy);
+            Assert.True(D.UninitMoveDrawingPtrs(null, (CDrawingDrawingPtr*)moved, (CDrawingDrawingPtr*)(moved + 2), (CDrawingDrawingPtr*)source) == source + 2);
+            D.MoveDrawingPtrRange(null, (CDrawingDrawingPtr*)source, (CDrawingDrawingPtr*)(source + 2), (CDrawingDrawingPtr*)copy);
             Assert.Equal(3, Native.Count(first));
         }
 
@@ -83,7 +83,7 @@ namespace Program.Tests
             Assert.True(*(byte**)(holder + 8) == null && Native.Count(mark) == 5);
 
             node = (byte*)Native.Block(64);
-            D.PushBackTi((std.wi*)(node + 40), (CDrawingMarkPtr*)&mark);
+            D.PushBackMarkPtr((std.wi*)(node + 40), (CDrawingMarkPtr*)&mark);
             *(byte**)(holder + 8) = node;
             D.DestroyVu((std.vu*)holder);
             Assert.Equal(5, Native.Count(mark));
@@ -94,7 +94,7 @@ namespace Program.Tests
             pair[1] = mark;
             D.DestroyIntMapValue(null, (std.abo*)pair);
             void* vector = Vector();
-            D.PushBackTi((std.wi*)vector, (CDrawingMarkPtr*)&mark);
+            D.PushBackMarkPtr((std.wi*)vector, (CDrawingMarkPtr*)&mark);
             D.ReleaseVd((std.vd*)&vector);
             Assert.Equal(3, Native.Count(mark));
         }

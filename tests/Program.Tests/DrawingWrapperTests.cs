@@ -196,8 +196,8 @@ namespace Program.Tests
             Assert.Equal(2, Native.Count(set));
             Assert.True(D.GetMarkSet(D.CastToMarkSet((wb*)target, (CDrawingRxObjectPtr*)&level)) == null);
             Assert.True(D.GetLevelMark(D.CastToLevelMark((wa*)target, (CDrawingRxObjectPtr*)&level)) == level);
-            Assert.True(*(void**)D.CastToVz((CDrawingRadiusDimensionPtr*)target, (CDrawingRxObjectPtr*)&radius) == radius);
-            Assert.True(*(void**)D.CastToVz((CDrawingRadiusDimensionPtr*)target, (CDrawingRxObjectPtr*)&text) == null);
+            Assert.True(*(void**)D.CastToRadiusDimension((CDrawingRadiusDimensionPtr*)target, (CDrawingRxObjectPtr*)&radius) == radius);
+            Assert.True(*(void**)D.CastToRadiusDimension((CDrawingRadiusDimensionPtr*)target, (CDrawingRxObjectPtr*)&text) == null);
             Assert.True(*(void**)D.CastToMarkBase((CDrawingMarkBasePtr*)target, (CDrawingBaseObjectPtr*)&set) == set);
             Assert.True(*(void**)D.CastToMarkBase((CDrawingMarkBasePtr*)target, (CDrawingBaseObjectPtr*)&level) == null);
             Assert.Equal(3, Native.Count(set));
@@ -216,11 +216,11 @@ namespace Program.Tests
 
             void* mark = Wrap<CDrawingMark>(new Mark());
             void* marks = Vector(), dwgObjects = Vector();
-            D.PushBackTi((std.wi*)marks, (CDrawingMarkPtr*)&mark);
-            D.PushBackTi((std.wi*)marks, (CDrawingMarkPtr*)&mark);
+            D.PushBackMarkPtr((std.wi*)marks, (CDrawingMarkPtr*)&mark);
+            D.PushBackMarkPtr((std.wi*)marks, (CDrawingMarkPtr*)&mark);
             D.PushBackDwgObject((std.aby*)dwgObjects, (CDrawingDwgObjectPtr*)&mark);
             Assert.Equal(4, Native.Count(mark));
-            Assert.True(D.GetMarkFromTi(D.GetFirstTi((std.wi*)marks)) == mark);
+            Assert.True(D.GetMarkFromPtr(D.GetFirstMarkPtr((std.wi*)marks)) == mark);
             D.ClearWi((std.wi*)marks);
             D.ClearDwgObjects((std.aby*)dwgObjects);
             Assert.Equal((0L, 0L, 1L), (Size(marks, 8), Size(dwgObjects, 8), Native.Count(mark)));

@@ -70,7 +70,7 @@ namespace CDrawing
             return result;
         }
 
-        internal static global::CTMD.CDrawingDrawingPtr* UninitMoveGx(std.tl* self, global::CTMD.CDrawingDrawingPtr* _First, global::CTMD.CDrawingDrawingPtr* _Last, global::CTMD.CDrawingDrawingPtr* _Dest)
+        internal static global::CTMD.CDrawingDrawingPtr* UninitMoveDrawingPtrs(std.tl* self, global::CTMD.CDrawingDrawingPtr* _First, global::CTMD.CDrawingDrawingPtr* _Last, global::CTMD.CDrawingDrawingPtr* _Dest)
         {
             global::CTMD.CDrawingDrawingPtr* result = (global::CTMD.CDrawingDrawingPtr*)ConstructRange(_First, _Last, _Dest, 8, &MoveReference);
             return result;
@@ -177,7 +177,7 @@ namespace CDrawing
             return result;
         }
 
-        internal static void* VoidifyGx(global::CTMD.CDrawingDrawingPtr* _It)
+        internal static void* VoidifyDrawingPtr(global::CTMD.CDrawingDrawingPtr* _It)
         {
             void* result = (void*)_It;
             return result;
@@ -189,7 +189,7 @@ namespace CDrawing
             return result;
         }
 
-        internal static void* VoidifyDb(global::CTMD.CDrawingDrawingObjectPtr* _It)
+        internal static void* VoidifyDrawingObjectPtr(global::CTMD.CDrawingDrawingObjectPtr* _It)
         {
             void* result = (void*)_It;
             return result;
@@ -201,7 +201,7 @@ namespace CDrawing
             return result;
         }
 
-        internal static global::CTMD.CDrawingDrawingObjectPtr** ForwardDbPointer(global::CTMD.CDrawingDrawingObjectPtr** _Arg)
+        internal static global::CTMD.CDrawingDrawingObjectPtr** ForwardDrawingObjectPtrPointer(global::CTMD.CDrawingDrawingObjectPtr** _Arg)
         {
             global::CTMD.CDrawingDrawingObjectPtr** result = _Arg;
             return result;
@@ -246,7 +246,7 @@ namespace CDrawing
             return result;
         }
 
-        internal static global::CTMD.CDrawingDrawingPtr** ForwardGxPointer(global::CTMD.CDrawingDrawingPtr** _Arg)
+        internal static global::CTMD.CDrawingDrawingPtr** ForwardDrawingPtrPointer(global::CTMD.CDrawingDrawingPtr** _Arg)
         {
             global::CTMD.CDrawingDrawingPtr** result = _Arg;
             return result;
@@ -377,7 +377,7 @@ namespace CDrawing
             return byteCount;
         }
 
-        internal static global::CTMD.CDrawingDrawingPtr* MoveGxRange(std.tl* self, global::CTMD.CDrawingDrawingPtr* _First, global::CTMD.CDrawingDrawingPtr* _Last, global::CTMD.CDrawingDrawingPtr* _Dest)
+        internal static global::CTMD.CDrawingDrawingPtr* MoveDrawingPtrRange(std.tl* self, global::CTMD.CDrawingDrawingPtr* _First, global::CTMD.CDrawingDrawingPtr* _Last, global::CTMD.CDrawingDrawingPtr* _Dest)
         {
             global::CTMD.CDrawingDrawingPtr* result = (global::CTMD.CDrawingDrawingPtr*)ConstructRange(_First, _Last, _Dest, 8, &CopyReference);
             return result;
@@ -568,7 +568,7 @@ namespace CDrawing
             return result;
         }
 
-        internal static global::CTMD.CDrawingDrawingObjectPtr* ForwardDb(global::CTMD.CDrawingDrawingObjectPtr* _Arg)
+        internal static global::CTMD.CDrawingDrawingObjectPtr* ForwardDrawingObjectPtr(global::CTMD.CDrawingDrawingObjectPtr* _Arg)
         {
             global::CTMD.CDrawingDrawingObjectPtr* result = _Arg;
             return result;
@@ -821,7 +821,7 @@ namespace CDrawing
             return self;
         }
 
-        internal static global::CTMD.CDrawingRadiusDimensionPtr* CastToVz(global::CTMD.CDrawingRadiusDimensionPtr* self, global::CTMD.CDrawingRxObjectPtr* pObject)
+        internal static global::CTMD.CDrawingRadiusDimensionPtr* CastToRadiusDimension(global::CTMD.CDrawingRadiusDimensionPtr* self, global::CTMD.CDrawingRxObjectPtr* pObject)
         {
             *(long*)self = default;
             global::CTMD.CDrawingRxObject* rxObject = *(global::CTMD.CDrawingRxObject**)pObject;
@@ -950,7 +950,7 @@ namespace CDrawing
             return self;
         }
 
-        internal static global::CTMD.CDrawingMark* GetMarkFromTi(global::CTMD.CDrawingMarkPtr* self)
+        internal static global::CTMD.CDrawingMark* GetMarkFromPtr(global::CTMD.CDrawingMarkPtr* self)
         {
             global::CTMD.CDrawingMark* result = *(global::CTMD.CDrawingMark**)self;
             return result;
@@ -1069,7 +1069,7 @@ namespace CDrawing
             return result;
         }
 
-        internal static global::CTMD.CDrawingMarkBase* GetMarkBaseFromGu(global::CTMD.CDrawingMarkBasePtr* self)
+        internal static global::CTMD.CDrawingMarkBase* GetMarkBaseFromPtr(global::CTMD.CDrawingMarkBasePtr* self)
         {
             global::CTMD.CDrawingMarkBase* result = *(global::CTMD.CDrawingMarkBase**)self;
             return result;
@@ -1100,13 +1100,13 @@ namespace CDrawing
             return self;
         }
 
-        internal static global::CTMD.CDrawingMarkPtr* GetFirstTi(std.wi* self)
+        internal static global::CTMD.CDrawingMarkPtr* GetFirstMarkPtr(std.wi* self)
         {
             global::CTMD.CDrawingMarkPtr* result = *(global::CTMD.CDrawingMarkPtr**)self;
             return result;
         }
 
-        internal static void PushBackTi(std.wi* self, global::CTMD.CDrawingMarkPtr* _Val)
+        internal static void PushBackMarkPtr(std.wi* self, global::CTMD.CDrawingMarkPtr* _Val)
         {
             StoreValue(self, _Val);
         }
@@ -1158,7 +1158,7 @@ namespace CDrawing
             return result;
         }
 
-        internal static void DestroyRangeTi(std.wi* self, global::CTMD.CDrawingMarkPtr* _First, global::CTMD.CDrawingMarkPtr* _Last)
+        internal static void DestroyMarkPtrRange(std.wi* self, global::CTMD.CDrawingMarkPtr* _First, global::CTMD.CDrawingMarkPtr* _Last)
         {
         }
 
@@ -1168,7 +1168,7 @@ namespace CDrawing
             return result;
         }
 
-        internal static global::CTMD.CDrawingMarkPtr* ForwardTi(global::CTMD.CDrawingMarkPtr* _Arg)
+        internal static global::CTMD.CDrawingMarkPtr* ForwardMarkPtr(global::CTMD.CDrawingMarkPtr* _Arg)
         {
             global::CTMD.CDrawingMarkPtr* result = _Arg;
             return result;
