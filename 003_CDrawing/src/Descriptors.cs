@@ -7,37 +7,37 @@ using Dynamic.Tekla.Structures.Drawing;
 
 internal partial class Module1
 {
-    internal static unsafe CDrawingRxClass* RxClassRxClass; // RxClass
-    internal static unsafe CDrawingRxClass* ObjectRxClass; // Object
-    internal static unsafe CDrawingRxClass* DatabaseObjectRxClass; // DatabaseObject
-    internal static unsafe CDrawingRxClass* DrawingRxClass; // Drawing
-    internal static unsafe CDrawingRxClass* AssemblyDrawingRxClass; // AssemblyDrawing
-    internal static unsafe CDrawingRxClass* GADrawingRxClass; // GADrawing
-    internal static unsafe CDrawingRxClass* MultiDrawingRxClass; // MultiDrawing
-    internal static unsafe CDrawingRxClass* SinglePartDrawingRxClass; // SinglePartDrawing
-    internal static unsafe CDrawingRxClass* DrawingObjectRxClass; // DrawingObject
-    internal static unsafe CDrawingRxClass* DrawingModelObjectRxClass; // ModelObject
-    internal static unsafe CDrawingRxClass* MarkBaseRxClass; // MarkBase
-    internal static unsafe CDrawingRxClass* MarkRxClass; // Mark
-    internal static unsafe CDrawingRxClass* MarkSetRxClass; // MarkSet
-    internal static unsafe CDrawingRxClass* LevelMarkRxClass; // LevelMark
-    internal static unsafe CDrawingRxClass* TextRxClass; // Text
-    internal static unsafe CDrawingRxClass* ViewBaseRxClass; // ViewBase
-    internal static unsafe CDrawingRxClass* DrawingViewRxClass; // View
-    internal static unsafe CDrawingRxClass* ContainerViewRxClass; // ContainerView
-    internal static unsafe CDrawingRxClass* DimensionBaseRxClass; // DimensionBase
-    internal static unsafe CDrawingRxClass* StraightDimensionRxClass; // StraightDimension
-    internal static unsafe CDrawingRxClass* RadiusDimensionRxClass; // RadiusDimension
-    internal static unsafe CDrawingRxClass* Angle3PDimensionRxClass; // Angle3PDimension
-    internal static unsafe CDrawingRxClass* DimensionSetBaseRxClass; // DimensionSetBase
-    internal static unsafe CDrawingRxClass* StraightDimensionSetRxClass; // StraightDimensionSet
-    internal static unsafe CDrawingRxClass* SectionMarkBaseRxClass; // SectionMarkBase
-    internal static unsafe CDrawingRxClass* SectionMarkRxClass; // SectionMark
-    internal static unsafe CDrawingRxClass* EmbeddedObjectBaseRxClass; // EmbeddedObjectBase
-    internal static unsafe CDrawingRxClass* DwgObjectRxClass; // DwgObject
-    internal static unsafe CDrawingRxClass* ElementBaseRxClass; // ElementBase (the model side's fcs is another static)
-    internal static unsafe CDrawingRxClass* ContainerElementRxClass; // ContainerElement
-    internal static unsafe CDrawingRxClass* FrameRxClass; // Frame
+    internal static unsafe CDrawingRxClass* RxClassRxClass;
+    internal static unsafe CDrawingRxClass* ObjectRxClass;
+    internal static unsafe CDrawingRxClass* DatabaseObjectRxClass;
+    internal static unsafe CDrawingRxClass* DrawingRxClass;
+    internal static unsafe CDrawingRxClass* AssemblyDrawingRxClass;
+    internal static unsafe CDrawingRxClass* GADrawingRxClass;
+    internal static unsafe CDrawingRxClass* MultiDrawingRxClass;
+    internal static unsafe CDrawingRxClass* SinglePartDrawingRxClass;
+    internal static unsafe CDrawingRxClass* DrawingObjectRxClass;
+    internal static unsafe CDrawingRxClass* DrawingModelObjectRxClass;
+    internal static unsafe CDrawingRxClass* MarkBaseRxClass;
+    internal static unsafe CDrawingRxClass* MarkRxClass;
+    internal static unsafe CDrawingRxClass* MarkSetRxClass;
+    internal static unsafe CDrawingRxClass* LevelMarkRxClass;
+    internal static unsafe CDrawingRxClass* TextRxClass;
+    internal static unsafe CDrawingRxClass* ViewBaseRxClass;
+    internal static unsafe CDrawingRxClass* DrawingViewRxClass;
+    internal static unsafe CDrawingRxClass* ContainerViewRxClass;
+    internal static unsafe CDrawingRxClass* DimensionBaseRxClass;
+    internal static unsafe CDrawingRxClass* StraightDimensionRxClass;
+    internal static unsafe CDrawingRxClass* RadiusDimensionRxClass;
+    internal static unsafe CDrawingRxClass* Angle3PDimensionRxClass;
+    internal static unsafe CDrawingRxClass* DimensionSetBaseRxClass;
+    internal static unsafe CDrawingRxClass* StraightDimensionSetRxClass;
+    internal static unsafe CDrawingRxClass* SectionMarkBaseRxClass;
+    internal static unsafe CDrawingRxClass* SectionMarkRxClass;
+    internal static unsafe CDrawingRxClass* EmbeddedObjectBaseRxClass;
+    internal static unsafe CDrawingRxClass* DwgObjectRxClass;
+    internal static unsafe CDrawingRxClass* ElementBaseRxClass;
+    internal static unsafe CDrawingRxClass* ContainerElementRxClass;
+    internal static unsafe CDrawingRxClass* FrameRxClass;
 
     /// <summary>The drawing-handler singleton: at +0 a pointer to its impl slot.</summary>
     internal static unsafe CDrawingHandler* DrawingHandlerInstance;
