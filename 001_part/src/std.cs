@@ -114,33 +114,33 @@ namespace std
     internal struct vu { }
     internal struct vx { }
     internal struct wd { }
-    internal struct wi { }
-    internal struct wl { }
-    internal struct wm { }
-    internal struct zo { }
-    internal struct zp { }
-    internal struct zq { }
-    internal struct zr { }
-    internal struct zs { }
-    internal struct zt { }
+    internal struct MarkPtrVector { }
+    internal struct MarkPtrAllocator { }
+    internal struct MarkPtrVectorAllocPair { }
+    internal struct MarkBasePtrVector { }
+    internal struct SectionMarkPtrVector { }
+    internal struct DimensionBasePtrVector { }
+    internal struct DimensionSetBasePtrVector { }
+    internal struct StraightDimensionSetPtrVector { }
+    internal struct TextPtrVector { }
     internal struct zu { }
-    internal struct zv { }
+    internal struct LineSeg2dVector { }
     internal struct zw { }
     internal struct _Equal_allocators { }
     internal struct _Zero_then_variadic_args_t { }
-    internal struct cm { }
-    internal struct cy { }
-    internal struct dk { }
-    internal struct dl { }
-    internal struct dm { }
-    internal struct dp { }
+    internal struct MoveTag { }
+    internal struct NarrowString { }
+    internal struct IntValueAllocator { }
+    internal struct IntVectorAllocPair { }
+    internal struct NarrowCharAllocator { }
+    internal struct NarrowStringAllocPair { }
     internal struct dr { }
-    internal struct fh { }
-    internal struct fi { }
+    internal struct ViewVectorStringInitList { }
+    internal struct ViewVectorStringPair { }
     internal struct fj { }
     internal struct fk { }
-    internal struct fl { }
-    internal struct fm { }
+    internal struct ECodeStringInitList { }
+    internal struct ECodeStringPair { }
     internal struct fn { }
     internal struct fo { }
     internal struct gb { }
@@ -148,74 +148,74 @@ namespace std
     internal struct gd { }
     internal struct ge { }
     internal struct hn { }
-    internal struct ho { }
+    internal struct ECodeStringTree { }
     internal struct hp { }
-    internal struct hz { }
+    internal struct NarrowStringVector { }
     internal struct ig { }
-    internal struct ii { }
-    internal struct ij { }
-    internal struct il { }
-    internal struct im { }
+    internal struct ECodeStringMapNode { }
+    internal struct ECodeStringTreeVal { }
+    internal struct IntVectorTidyGuard { }
+    internal struct NarrowStringVectorTidyGuard { }
     internal struct iy { }
-    internal struct iz { }
+    internal struct ECodeStringMapIterator { }
     internal struct ja { }
-    internal struct jb { }
-    internal struct jc { }
-    internal struct jh { }
-    internal struct jx { }
-    internal struct kw { }
+    internal struct NarrowStringLess { }
+    internal struct ECodeStringMapNodeAllocator { }
+    internal struct ViewVectorStringMapNodeAllocator { }
+    internal struct ViewVectorStringTreeAllocPair { }
+    internal struct ECodeStringTreeComparePair { }
     internal struct kx { }
-    internal struct ky { }
+    internal struct ViewVectorStringTreeComparePair { }
     internal struct lb { }
     internal struct ms { }
     internal struct mt { }
     internal struct mu { }
     internal struct mv { }
-    internal struct nk { }
+    internal struct ViewVectorStringMapIterator { }
     internal struct nl { }
-    internal struct ow { }
-    internal struct oy { }
-    internal struct oz { }
-    internal struct pa { }
-    internal struct pb { }
-    internal struct pc { }
-    internal struct pd { }
-    internal struct pf { }
-    internal struct pi { }
-    internal struct pm { }
-    internal struct pn { }
-    internal struct po { }
-    internal struct pp { }
-    internal struct pu { }
+    internal struct IntVectorIterator { }
+    internal struct ContainerViewInfoIterator { }
+    internal struct ViewBasePtrVector { }
+    internal struct ModelObjectPtrVector { }
+    internal struct ContainerViewInfoVector { }
+    internal struct ContainerViewInfoConstIterator { }
+    internal struct IntVectorConstIterator { }
+    internal struct ContainerViewInfoAllocator { }
+    internal struct ModelObjectPtrAllocator { }
+    internal struct ContainerViewInfoVectorAllocPair { }
+    internal struct ModelObjectPtrVectorAllocPair { }
+    internal struct ViewBasePtrAllocator { }
+    internal struct ViewBasePtrVectorAllocPair { }
+    internal struct ContainerViewInfoVectorVal { }
     internal struct qc { }
-    internal struct se { }
+    internal struct ViewPtrVectorAllocPair { }
 
     internal struct wz { }
-    internal struct xa { }
-    internal struct xb { }
-    internal struct xc { }
+    internal struct RxClassNamePair { }
+    internal struct RxClassPointerVector { }
+    internal struct RxClassNameMap { }
     internal struct xd { }
-    internal struct xe { }
-    internal struct xf { }
-    internal struct xg { }
+    internal struct RxClassNameTree { }
+    internal struct RxClassNameMapNode { }
+    internal struct RxClassNameTreeVal { }
     internal struct xi { }
-    internal struct xj { }
-    internal struct xk { }
-    internal struct xl { }
-    internal struct xm { }
-    internal struct xp { }
+    internal struct RxClassNameMapNodeAllocator { }
+    internal struct RxClassPointerAllocator { }
+    internal struct RxClassNameTreeAllocPair { }
+    internal struct RxClassPointerVectorAllocPair { }
+    internal struct RxClassNameTreeComparePair { }
     internal struct xt { }
     internal struct xy { }
-    internal struct ta { }
-    internal struct tn { }
-    internal struct to { }
-    internal struct ts { }
+    internal struct DrawingTypeVectorInitList { }
+    internal struct IntPtrMap { }
+    internal struct IntPtrMapIterator { }
+    internal struct DrawingTypeVectorMap { }
     internal struct tw { }
-    internal struct ui { }
-    internal struct uj { }
-    internal struct uo { }
-    internal struct up { }
-    internal struct xq { }
+    internal struct DrawingPtrVectorAllocPair { }
+    internal struct DrawingObjectPtrVectorAllocPair { }
+    internal struct DrawingTypeVectorTreeComparePair { }
+    internal struct IntPtrTreeComparePair { }
+    internal struct RxClassPointerVectorVal { }
     internal struct xv { }
 
     internal struct es
@@ -226,7 +226,7 @@ namespace std
 
 namespace std.chrono
 {
-    internal struct hu { }
-    internal struct hx { }
-    internal struct kh { }
+    internal struct TicksDuration { }
+    internal struct SecondsDuration { }
+    internal struct MillisecondsDuration { }
 }

@@ -207,7 +207,7 @@ internal partial class Module1
     }
 
     /// <summary>Moves a range of 48-byte elements into raw storage, leaving the sources empty; returns the end of the move.</summary>
-    internal static unsafe Std.NativeBlock48C* MoveStringElements(Std.NativeBlock48C* first, Std.NativeBlock48C* last, Std.NativeBlock48C* dest, Std.md* allocator)
+    internal static unsafe Std.StringElement* MoveStringElements(Std.StringElement* first, Std.StringElement* last, Std.StringElement* dest, Std.md* allocator)
     {
         byte* target = (byte*)dest;
         for (byte* source = (byte*)first; source != (byte*)last; source += 48, target += 48)
@@ -215,11 +215,11 @@ internal partial class Module1
             TakeContents(target, source);
             memcpy(target + 32, source + 32, 16);
         }
-        return (Std.NativeBlock48C*)target;
+        return (Std.StringElement*)target;
     }
 
     /// <summary>Appends a copy of a 48-byte element.</summary>
-    internal static unsafe void PushStringElement(Std.NativeBlock24AE* vector, Std.NativeBlock48C* element)
+    internal static unsafe void PushStringElement(Std.StringElementVector* vector, Std.StringElement* element)
     {
         byte* copy = stackalloc byte[48];
         CopyStringElement(copy, element);
@@ -227,7 +227,7 @@ internal partial class Module1
     }
 
     /// <summary>Destroys a vector of 48-byte elements: destroys each, then frees the storage.</summary>
-    internal static unsafe void DestroyStringElementVector(Std.NativeBlock24AE* vector)
+    internal static unsafe void DestroyStringElementVector(Std.StringElementVector* vector)
     {
         DestroyVector(vector, 48, &ReleaseElement);
     }
@@ -375,7 +375,7 @@ internal partial class Module1
     }
 
     /// <summary>Resizes a vector of 32-bit words, filling new words with the value.</summary>
-    internal static unsafe void ResizeUintVector(Std.NativeBlock24AI* vector, ulong count, uint* value)
+    internal static unsafe void ResizeUintVector(Std.UintVector* vector, ulong count, uint* value)
     {
         uint** bounds = (uint**)vector;
         ulong size = (ulong)(bounds[1] - bounds[0]);
@@ -395,13 +395,13 @@ internal partial class Module1
     }
 
     /// <summary>Inserts count copies of a bit before the position; the result points at the first inserted bit.</summary>
-    internal static unsafe void InsertBits(Std.NativeBlock32C* bits, Std.Native16Block44* result, Std.Native16Block42 where, ulong count, bool* value)
+    internal static unsafe void InsertBits(Std.BitVector* bits, Std.BitVectorIterator* result, Std.BitVectorConstIterator where, ulong count, bool* value)
     {
         uint** words = (uint**)bits;
         ulong* size = (ulong*)((byte*)bits + 24);
         ulong position = (ulong)(where.Word - words[0]) * 32 + where.Bit;
         uint zero = 0;
-        ResizeUintVector((Std.NativeBlock24AI*)bits, (*size + count + 31) / 32, &zero);
+        ResizeUintVector((Std.UintVector*)bits, (*size + count + 31) / 32, &zero);
         for (ulong bit = *size; bit-- > position;)
         {
             SetBit(words[0], bit + count, GetBit(words[0], bit));
@@ -416,7 +416,7 @@ internal partial class Module1
     }
 
     /// <summary>Moves a bit iterator by an offset, forwards or backwards.</summary>
-    internal static unsafe void AdvanceBitIterator(Std.Native16Block42* iterator, long offset)
+    internal static unsafe void AdvanceBitIterator(Std.BitVectorConstIterator* iterator, long offset)
     {
         long bit = (long)iterator->Bit + offset;
         long words = bit >= 0 ? bit / 32 : (bit - 31) / 32;
@@ -425,7 +425,7 @@ internal partial class Module1
     }
 
     /// <summary>Sets every bit from first up to last to the value.</summary>
-    internal static unsafe void FillBits(Std.Native16Block44 first, Std.Native16Block44 last, bool* value)
+    internal static unsafe void FillBits(Std.BitVectorIterator first, Std.BitVectorIterator last, bool* value)
     {
         ulong end = (ulong)(last.Word - first.Word) * 32 + last.Bit;
         for (ulong bit = first.Bit; bit < end; bit++)

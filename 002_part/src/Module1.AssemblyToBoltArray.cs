@@ -27,17 +27,17 @@ internal static partial class Module1
 		return (Part)((GCHandle)new IntPtr(*(long*)handle)).Target;
 	}
 
-	internal unsafe static void AssignValue(NativeBlock24H* p, NativeLayouts.EntityHandle* _Val)
+	internal unsafe static void AssignValue(EntityHandleVector* p, NativeLayouts.EntityHandle* _Val)
 	{
 		StoreValue(p, _Val);
 	}
 
-	internal unsafe static void AssignBlock(NativeBlock24H* p, NativeLayouts.EntityHandle* _Val)
+	internal unsafe static void AssignBlock(EntityHandleVector* p, NativeLayouts.EntityHandle* _Val)
 	{
 		StoreValue(p, _Val);
 	}
 
-	internal unsafe static void ClearStorage(NativeBlock24H* p)
+	internal unsafe static void ClearStorage(EntityHandleVector* p)
 	{
 		DestroyReferenceVector(p);
 	}
@@ -353,12 +353,12 @@ internal static partial class Module1
 		return handle;
 	}
 
-	internal unsafe static ContourAllocator* CastToStdPtr(NativeBlock24H* self)
+	internal unsafe static ContourAllocator* CastToStdPtr(EntityHandleVector* self)
 	{
 		return (ContourAllocator*)self;
 	}
 
-	internal unsafe static void NoOpCopy(NativeBlock24H* self, NativeLayouts.EntityHandle* first, NativeLayouts.EntityHandle* last)
+	internal unsafe static void NoOpCopy(EntityHandleVector* self, NativeLayouts.EntityHandle* first, NativeLayouts.EntityHandle* last)
 	{
 	}
 
@@ -372,7 +372,7 @@ internal static partial class Module1
 		return *(NativeLayouts.CModelNumberingSeries**)handle;
 	}
 
-	internal unsafe static ContourAllocator* CastToStdFa(StdBlob22* self)
+	internal unsafe static ContourAllocator* CastToStdFa(EntityHandleVectorStorage* self)
 	{
 		return (ContourAllocator*)self;
 	}
@@ -414,7 +414,7 @@ internal static partial class Module1
 		return result;
 	}
 
-	internal unsafe static NativeLayouts.EntityHandle* CopyRangeToDest(NativeBlock24H* self, NativeLayouts.EntityHandle* _First, NativeLayouts.EntityHandle* _Last, NativeLayouts.EntityHandle* _Dest)
+	internal unsafe static NativeLayouts.EntityHandle* CopyRangeToDest(EntityHandleVector* self, NativeLayouts.EntityHandle* _First, NativeLayouts.EntityHandle* _Last, NativeLayouts.EntityHandle* _Dest)
 	{
 		return CopyRange(_First, _Last, _Dest, (ContourAllocator*)self);
 	}
@@ -434,12 +434,12 @@ internal static partial class Module1
 		return self;
 	}
 
-	internal unsafe static ContourAllocator* CastEuToFa(NativeBlock24H* self)
+	internal unsafe static ContourAllocator* CastEuToFa(EntityHandleVector* self)
 	{
 		return (ContourAllocator*)self;
 	}
 
-	internal unsafe static void CopyRangeUnused(NativeBlock24H* self, NativeLayouts.EntityHandle* _First, NativeLayouts.EntityHandle* _Last, NativeLayouts.EntityHandle* _Dest, CopyTag tag)
+	internal unsafe static void CopyRangeUnused(EntityHandleVector* self, NativeLayouts.EntityHandle* _First, NativeLayouts.EntityHandle* _Last, NativeLayouts.EntityHandle* _Dest, CopyTag tag)
 	{
 		MoveRange(_First, _Last, _Dest, (ContourAllocator*)self);
 	}
@@ -454,7 +454,7 @@ internal static partial class Module1
 		return *(NativeLayouts.CModelEntity**)handle;
 	}
 
-	internal unsafe static ContourAllocator* CastFbToFa(StdBlob22* self)
+	internal unsafe static ContourAllocator* CastFbToFa(EntityHandleVectorStorage* self)
 	{
 		return (ContourAllocator*)self;
 	}
@@ -616,7 +616,7 @@ internal static partial class Module1
 		return ulong.MaxValue;
 	}
 
-	internal unsafe static CharAllocator* CastGxToGt(StdBlob31* self)
+	internal unsafe static CharAllocator* CastGxToGt(StringStorage* self)
 	{
 		return (CharAllocator*)self;
 	}
@@ -722,7 +722,7 @@ internal static partial class Module1
 	{
 	}
 
-	internal unsafe static void NoOpGx(StdBlob31* self)
+	internal unsafe static void NoOpGx(StringStorage* self)
 	{
 	}
 
@@ -730,7 +730,7 @@ internal static partial class Module1
 	{
 	}
 
-	internal unsafe static CharAllocator* CastGxToGt2(StdBlob31* self)
+	internal unsafe static CharAllocator* CastGxToGt2(StringStorage* self)
 	{
 		return (CharAllocator*)self;
 	}

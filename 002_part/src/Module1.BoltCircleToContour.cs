@@ -79,12 +79,12 @@ using Std;
       return result;
     }
 
-    internal static unsafe void PartVectorSwap(NativeBlock24K* thisarg, PartHandle* _Right)
+    internal static unsafe void PartVectorSwap(PartHandleVector* thisarg, PartHandle* _Right)
     {
       StoreValue(thisarg, _Right);
     }
 
-    internal static unsafe void OrphanAllPartIterators(NativeBlock24K* thisarg)
+    internal static unsafe void OrphanAllPartIterators(PartHandleVector* thisarg)
     {
       DestroyReferenceVector(thisarg);
     }
@@ -141,13 +141,13 @@ using Std;
       return result;
     }
 
-    internal static unsafe void Point3dVectorSwap(NativeBlock24D* thisarg, 
+    internal static unsafe void Point3dVectorSwap(Point3dVector* thisarg, 
       CGeoPoint3d* _Right)
     {
       Point3dVectorSwapCore(thisarg, _Right);
     }
 
-    internal static unsafe void OrphanAllPoint3dIterators(NativeBlock24D* thisarg)
+    internal static unsafe void OrphanAllPoint3dIterators(Point3dVector* thisarg)
     {
       OrphanAllPoint3dIteratorsCore(thisarg);
     }
@@ -158,12 +158,12 @@ using Std;
       return result;
     }
 
-    internal static unsafe PartAllocator* GetPartAllocator(NativeBlock24K* thisarg)
+    internal static unsafe PartAllocator* GetPartAllocator(PartHandleVector* thisarg)
     {
       return (PartAllocator*) thisarg;
     }
 
-    internal static unsafe void ReservePartVector(NativeBlock24K* thisarg, PartHandle* A_0, PartHandle* 
+    internal static unsafe void ReservePartVector(PartHandleVector* thisarg, PartHandle* A_0, PartHandle* 
       A_1)
     {
     }
@@ -174,13 +174,13 @@ using Std;
       return result;
     }
 
-    internal static unsafe Point3dAllocator* GetPoint3dAllocator(NativeBlock24D* 
+    internal static unsafe Point3dAllocator* GetPoint3dAllocator(Point3dVector* 
       thisarg)
     {
       return (Point3dAllocator*) thisarg;
     }
 
-    internal static unsafe void ReservePoint3dVector(NativeBlock24D* thisarg, CGeoPoint3d* 
+    internal static unsafe void ReservePoint3dVector(Point3dVector* thisarg, CGeoPoint3d* 
       A_0, CGeoPoint3d* A_1)
     {
     }
@@ -191,17 +191,17 @@ using Std;
       return result;
     }
 
-    internal static unsafe PartAllocator* GetPartAllocator(StdBlob25* thisarg)
+    internal static unsafe PartAllocator* GetPartAllocator(PartHandleVectorStorage* thisarg)
     {
       return (PartAllocator*) thisarg;
     }
 
-    internal static unsafe Point3dAllocator* GetPoint3dAllocator(StdBlob18* thisarg)
+    internal static unsafe Point3dAllocator* GetPoint3dAllocator(Point3dVectorStorage* thisarg)
     {
       return (Point3dAllocator*) thisarg;
     }
 
-    internal static unsafe void SwapPoint3dRanges(NativeBlock24D* thisarg, CGeoPoint3d* _First, CGeoPoint3d* _Last)
+    internal static unsafe void SwapPoint3dRanges(Point3dVector* thisarg, CGeoPoint3d* _First, CGeoPoint3d* _Last)
     {
     }
 
@@ -263,7 +263,7 @@ using Std;
     {
     }
 
-    internal static unsafe PartHandle* MovePartsUninitialized(NativeBlock24K* thisarg, PartHandle* _First, PartHandle* _Last, PartHandle* _Dest)
+    internal static unsafe PartHandle* MovePartsUninitialized(PartHandleVector* thisarg, PartHandle* _First, PartHandle* _Last, PartHandle* _Dest)
     {
       PartHandle* result = MoveRange(_First, _Last, _Dest, (PartAllocator*) thisarg);
       return result;
@@ -307,7 +307,7 @@ using Std;
       return thisarg;
     }
 
-    internal static unsafe CGeoPoint3d* MovePoint3dsUninitialized(NativeBlock24D* thisarg, CGeoPoint3d* _First, CGeoPoint3d* _Last, CGeoPoint3d* _Dest)
+    internal static unsafe CGeoPoint3d* MovePoint3dsUninitialized(Point3dVector* thisarg, CGeoPoint3d* _First, CGeoPoint3d* _Last, CGeoPoint3d* _Dest)
     {
       CGeoPoint3d* result = UninitializedMovePoint3ds(_First, _Last, _Dest, (Point3dAllocator*) thisarg);
       return result;
@@ -351,12 +351,12 @@ using Std;
       return thisarg;
     }
 
-    internal static unsafe PartAllocator* PartAllocatorOf(NativeBlock24K* thisarg)
+    internal static unsafe PartAllocator* PartAllocatorOf(PartHandleVector* thisarg)
     {
       return (PartAllocator*) thisarg;
     }
 
-    internal static unsafe void CopyPartsUninitialized(NativeBlock24K* thisarg, PartHandle* _First, PartHandle* _Last, PartHandle* _Dest, 
+    internal static unsafe void CopyPartsUninitialized(PartHandleVector* thisarg, PartHandle* _First, PartHandle* _Last, PartHandle* _Dest, 
       CopyTag __unnamed003)
     {
       CopyRange(_First, _Last, _Dest, (PartAllocator*) thisarg);
@@ -367,12 +367,12 @@ using Std;
       return 2305843009213693951UL;
     }
 
-    internal static unsafe Point3dAllocator* Point3dAllocatorOf(NativeBlock24D* thisarg)
+    internal static unsafe Point3dAllocator* Point3dAllocatorOf(Point3dVector* thisarg)
     {
       return (Point3dAllocator*) thisarg;
     }
 
-    internal static unsafe void MovePoint3dsTagged(NativeBlock24D* thisarg, CGeoPoint3d* _First, CGeoPoint3d* _Last, CGeoPoint3d* _Dest, DeallocTag __unnamed003)
+    internal static unsafe void MovePoint3dsTagged(Point3dVector* thisarg, CGeoPoint3d* _First, CGeoPoint3d* _Last, CGeoPoint3d* _Dest, DeallocTag __unnamed003)
     {
       UninitializedMovePoint3ds(_First, _Last, _Dest, (Point3dAllocator*) thisarg);
     }
@@ -382,12 +382,12 @@ using Std;
       return 768614336404564650UL;
     }
 
-    internal static unsafe PartAllocator* PartAllocatorOf(StdBlob25* thisarg)
+    internal static unsafe PartAllocator* PartAllocatorOf(PartHandleVectorStorage* thisarg)
     {
       return (PartAllocator*) thisarg;
     }
 
-    internal static unsafe Point3dAllocator* Point3dAllocatorOf(StdBlob18* thisarg)
+    internal static unsafe Point3dAllocator* Point3dAllocatorOf(Point3dVectorStorage* thisarg)
     {
       return (Point3dAllocator*) thisarg;
     }
@@ -786,7 +786,7 @@ using Std;
       return thisarg;
     }
 
-    internal static unsafe EntityHandle* DefaultFillContours(NativeBlock24H* thisarg, EntityHandle* _Dest, ulong _Count, Std._Value_init_tag __unnamed002)
+    internal static unsafe EntityHandle* DefaultFillContours(EntityHandleVector* thisarg, EntityHandle* _Dest, ulong _Count, Std._Value_init_tag __unnamed002)
     {
       EntityHandle* result = UninitializedValueConstructContours(_Dest, _Count, (ContourAllocator*) thisarg);
       return result;
@@ -859,12 +859,12 @@ using Std;
       return thisarg;
     }
 
-    internal static unsafe void ContourPointVectorSwap(NativeBlock24G* thisarg, ContourPointHandle* _Val)
+    internal static unsafe void ContourPointVectorSwap(ContourPointHandleVector* thisarg, ContourPointHandle* _Val)
     {
       StoreValue(thisarg, _Val);
     }
 
-    internal static unsafe void OrphanAllContourPointIterators(NativeBlock24G* thisarg)
+    internal static unsafe void OrphanAllContourPointIterators(ContourPointHandleVector* thisarg)
     {
       DestroyReferenceVector(thisarg);
     }
@@ -900,16 +900,16 @@ using Std;
       return result;
     }
 
-    internal static unsafe ContourPointAllocator* GetContourPointAllocator(NativeBlock24G* thisarg)
+    internal static unsafe ContourPointAllocator* GetContourPointAllocator(ContourPointHandleVector* thisarg)
     {
       return (ContourPointAllocator*) thisarg;
     }
 
-    internal static unsafe void ReserveContourPointVector(NativeBlock24G* thisarg, ContourPointHandle* A_0, ContourPointHandle* A_1)
+    internal static unsafe void ReserveContourPointVector(ContourPointHandleVector* thisarg, ContourPointHandle* A_0, ContourPointHandle* A_1)
     {
     }
 
-    internal static unsafe ContourPointAllocator* GetContourPointAllocator(StdBlob21* 
+    internal static unsafe ContourPointAllocator* GetContourPointAllocator(ContourPointHandleVectorStorage* 
       thisarg)
     {
       return (ContourPointAllocator*) thisarg;
@@ -942,7 +942,7 @@ using Std;
       return result;
     }
 
-    internal static unsafe ContourPointHandle* MoveContourPointsUninitialized(NativeBlock24G* thisarg, ContourPointHandle* _First, ContourPointHandle* _Last, ContourPointHandle* _Dest)
+    internal static unsafe ContourPointHandle* MoveContourPointsUninitialized(ContourPointHandleVector* thisarg, ContourPointHandle* _First, ContourPointHandle* _Last, ContourPointHandle* _Dest)
     {
       ContourPointHandle* result = MoveRange(_First, _Last, _Dest, (ContourPointAllocator*) thisarg);
       return result;
@@ -986,12 +986,12 @@ using Std;
       return thisarg;
     }
 
-    internal static unsafe ContourPointAllocator* ContourPointAllocatorOf(NativeBlock24G* thisarg)
+    internal static unsafe ContourPointAllocator* ContourPointAllocatorOf(ContourPointHandleVector* thisarg)
     {
       return (ContourPointAllocator*) thisarg;
     }
 
-    internal static unsafe void CopyContourPointsUninitialized(NativeBlock24G* thisarg, ContourPointHandle* _First, ContourPointHandle* _Last, ContourPointHandle* _Dest, 
+    internal static unsafe void CopyContourPointsUninitialized(ContourPointHandleVector* thisarg, ContourPointHandle* _First, ContourPointHandle* _Last, ContourPointHandle* _Dest, 
       CopyTag __unnamed003)
     {
       CopyRange(_First, _Last, _Dest, (ContourPointAllocator*) thisarg);
@@ -1008,7 +1008,7 @@ using Std;
       return result;
     }
 
-    internal static unsafe ContourPointAllocator* ContourPointAllocatorOf(StdBlob21* thisarg)
+    internal static unsafe ContourPointAllocator* ContourPointAllocatorOf(ContourPointHandleVectorStorage* thisarg)
     {
       return (ContourPointAllocator*) thisarg;
     }

@@ -298,63 +298,63 @@ internal partial class Module1
         GetDataBaseImpl((DataBaseImplHandle*)(*(long*)p)).m_TModel.CommitChanges();
     }
 
-    internal static unsafe void AssignValue(Std.NativeBlock24K* p, NativeLayouts.PartHandle* _Val)
+    internal static unsafe void AssignValue(Std.PartHandleVector* p, NativeLayouts.PartHandle* _Val)
     {
-        StoreValue((Std.NativeBlock24K*)p, _Val);
+        StoreValue((Std.PartHandleVector*)p, _Val);
     }
 
     internal static unsafe Std.Native8Block20* ResetIterator(Std.Native8Block20* p)
     {
-        AdvanceTreeIterator((Std.Native8Block12*)p);
+        AdvanceTreeIterator((Std.StringMapIteratorBase*)p);
 
         return (Std.Native8Block20*)p;
     }
 
-    internal static unsafe Std.NativeBlock48A* GetEndSentinel(Std.Native8Block20* p)
+    internal static unsafe Std.StringMapEntry* GetEndSentinel(Std.Native8Block20* p)
     {
-        var v1 = (Std.NativeBlock48A*)(*(long*)p + 32L);
+        var v1 = (Std.StringMapEntry*)(*(long*)p + 32L);
 
-        return (Std.NativeBlock48A*)v1;
+        return (Std.StringMapEntry*)v1;
     }
 
-    internal static unsafe Std.NativeBlock48C* GetElementAt(Std.NativeBlock24AE* p, ulong _Pos)
+    internal static unsafe Std.StringElement* GetElementAt(Std.StringElementVector* p, ulong _Pos)
     {
-        var v1 = default(Std.NativeBlock48C*);
+        var v1 = default(Std.StringElement*);
 
-        var v2 = (Std.Native24Block53*)p;
-        v1 = (Std.NativeBlock48C*)(*(long*)v2 + (long)(_Pos * 48uL));
+        var v2 = (Std.StringElementVectorVal*)p;
+        v1 = (Std.StringElement*)(*(long*)v2 + (long)(_Pos * 48uL));
 
-        return (Std.NativeBlock48C*)v1;
+        return (Std.StringElement*)v1;
     }
 
-    internal static unsafe Std.Native8Block26* CopyLinkHead(Std.NativeBlock24AE* p, Std.Native8Block26* t)
+    internal static unsafe Std.StringElementVectorIterator* CopyLinkHead(Std.StringElementVector* p, Std.StringElementVectorIterator* t)
     {
-        var v1 = default(Std.Native8Block26*);
+        var v1 = default(Std.StringElementVectorIterator*);
 
-        var v2 = (Std.Native24Block53*)p;
+        var v2 = (Std.StringElementVectorVal*)p;
 
         var v5 = *(long*)v2;
         *(long*)t = v5;
-        v1 = (Std.Native8Block26*)t;
+        v1 = (Std.StringElementVectorIterator*)t;
 
-        return (Std.Native8Block26*)v1;
+        return (Std.StringElementVectorIterator*)v1;
     }
 
-    internal static unsafe void SetElement(Std.NativeBlock24AE* p, Std.NativeBlock48C* _Val)
+    internal static unsafe void SetElement(Std.StringElementVector* p, Std.StringElement* _Val)
     {
-        PushStringElement((Std.NativeBlock24AE*)p, _Val);
+        PushStringElement((Std.StringElementVector*)p, _Val);
     }
 
-    internal static unsafe void ClearContainer(Std.NativeBlock24AE* p)
+    internal static unsafe void ClearContainer(Std.StringElementVector* p)
     {
         DestroyStringElementVector(p);
     }
 
-    internal static unsafe Std.NativeBlock48A* GetSentinelNode(Std.kw* p)
+    internal static unsafe Std.StringMapEntry* GetSentinelNode(Std.kw* p)
     {
-        var v1 = (Std.NativeBlock48A*)(*(long*)p + 32L);
+        var v1 = (Std.StringMapEntry*)(*(long*)p + 32L);
 
-        return (Std.NativeBlock48A*)v1;
+        return (Std.StringMapEntry*)v1;
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
@@ -424,7 +424,7 @@ internal partial class Module1
 
         var v2 = default(Std.lz*);
 
-        var v3 = (Std.Native16Block36*)p;
+        var v3 = (Std.StringMapVal*)p;
         v2 = *(Std.lz**)v3;
         *(long*)t = (long)v2;
         v1 = (Std.kw*)t;
@@ -442,17 +442,17 @@ internal partial class Module1
         DestroyReferenceVector(p);
     }
 
-    internal static unsafe NativeLayouts.EntityHandle* GetVectorElement(Std.NativeBlock24H* p, ulong _Pos)
+    internal static unsafe NativeLayouts.EntityHandle* GetVectorElement(Std.EntityHandleVector* p, ulong _Pos)
     {
         var v1 = default(NativeLayouts.EntityHandle*);
 
-        var v2 = (Std.Native24Block32*)p;
+        var v2 = (Std.EntityHandleVectorVal*)p;
         v1 = (NativeLayouts.EntityHandle*)(*(long*)v2 + (long)(_Pos * 8uL));
 
         return (NativeLayouts.EntityHandle*)v1;
     }
 
-    internal static unsafe NativeLayouts.EntityHandle* GetVectorBegin(Std.NativeBlock24H* p)
+    internal static unsafe NativeLayouts.EntityHandle* GetVectorBegin(Std.EntityHandleVector* p)
     {
         var v1 = *(NativeLayouts.EntityHandle**)p;
 
@@ -620,99 +620,99 @@ internal partial class Module1
         return (NativeLayouts.CModelEntity*)v1;
     }
 
-    internal static unsafe Std.Native8Block26* InitIterator(Std.Native8Block26* p, Std.NativeBlock48C* node, Std._Container_base0* container)
+    internal static unsafe Std.StringElementVectorIterator* InitIterator(Std.StringElementVectorIterator* p, Std.StringElement* node, Std._Container_base0* container)
     {
         *(long*)p = (long)node;
 
-        return (Std.Native8Block26*)p;
+        return (Std.StringElementVectorIterator*)p;
     }
 
-    internal static unsafe Std.kw* InitListIterator(Std.kw* p, Std.lz* node, Std.Native16Block36* list)
+    internal static unsafe Std.kw* InitListIterator(Std.kw* p, Std.lz* node, Std.StringMapVal* list)
     {
         *(long*)p = (long)node;
 
         return (Std.kw*)p;
     }
 
-    internal static unsafe Std.Native8Block20* InitListHead(Std.Native8Block20* p, Std.lz* node, Std.Native16Block36* list)
+    internal static unsafe Std.Native8Block20* InitListHead(Std.Native8Block20* p, Std.lz* node, Std.StringMapVal* list)
     {
         *(long*)p = (long)node;
 
         return (Std.Native8Block20*)p;
     }
 
-    internal static unsafe Std.lc* InitIteratorRange(Std.lc* p, Std.lz* node, Std.Native16Block36* list)
+    internal static unsafe Std.lc* InitIteratorRange(Std.lc* p, Std.lz* node, Std.StringMapVal* list)
     {
         *(long*)p = (long)node;
 
         return (Std.lc*)p;
     }
 
-    internal static unsafe Std.NativeBlock48A* IdentityIterator(Std.NativeBlock48A* _Val)
+    internal static unsafe Std.StringMapEntry* IdentityIterator(Std.StringMapEntry* _Val)
     {
         var p = _Val;
 
-        return (Std.NativeBlock48A*)p;
+        return (Std.StringMapEntry*)p;
     }
 
-    internal static unsafe Std.Native8Block24* InitFromNode(Std.Native8Block24* p, Std.NativeBlock48C* _Parg, Std._Container_base0* _Pvector)
+    internal static unsafe Std.StringElementVectorConstIterator* InitFromNode(Std.StringElementVectorConstIterator* p, Std.StringElement* _Parg, Std._Container_base0* _Pvector)
     {
         *(long*)p = (long)_Parg;
 
-        return (Std.Native8Block24*)p;
+        return (Std.StringElementVectorConstIterator*)p;
     }
 
-    internal static unsafe Std.md* ToAllocatorBase(Std.NativeBlock24AE* p)
+    internal static unsafe Std.md* ToAllocatorBase(Std.StringElementVector* p)
     {
         var v1 = (Std.md*)p;
 
         return (Std.md*)v1;
     }
 
-    internal static unsafe void NoOpDeallocate(Std.NativeBlock24AE* p, Std.NativeBlock48C* first, Std.NativeBlock48C* last)
+    internal static unsafe void NoOpDeallocate(Std.StringElementVector* p, Std.StringElement* first, Std.StringElement* last)
     {
     }
 
-    internal static unsafe Std.NativeBlock48A* GetSentinelFromNode(Std.kw* p)
+    internal static unsafe Std.StringMapEntry* GetSentinelFromNode(Std.kw* p)
     {
-        var v1 = (Std.NativeBlock48A*)(*(long*)p + 32L);
+        var v1 = (Std.StringMapEntry*)(*(long*)p + 32L);
 
-        return (Std.NativeBlock48A*)v1;
+        return (Std.StringMapEntry*)v1;
     }
 
     internal static unsafe Std.lc* ResetIteratorHead(Std.lc* p)
     {
-        AdvanceTreeIterator((Std.Native8Block12*)p);
+        AdvanceTreeIterator((Std.StringMapIteratorBase*)p);
 
         return (Std.lc*)p;
     }
 
-    internal static unsafe Std.NativeBlock48A* GetNodeSentinel(Std.Native8Block12* p)
+    internal static unsafe Std.StringMapEntry* GetNodeSentinel(Std.StringMapIteratorBase* p)
     {
-        var v1 = (Std.NativeBlock48A*)(*(long*)p + 32L);
+        var v1 = (Std.StringMapEntry*)(*(long*)p + 32L);
 
-        return (Std.NativeBlock48A*)v1;
+        return (Std.StringMapEntry*)v1;
     }
 
-    internal static unsafe Std.Native8Block12* InitNodePair(Std.Native8Block12* p, Std.lz* _Pnode, Std.Native16Block36* _Plist)
+    internal static unsafe Std.StringMapIteratorBase* InitNodePair(Std.StringMapIteratorBase* p, Std.lz* _Pnode, Std.StringMapVal* _Plist)
     {
         *(long*)p = (long)_Pnode;
 
-        return (Std.Native8Block12*)p;
+        return (Std.StringMapIteratorBase*)p;
     }
 
-    internal static unsafe Std.Native16Block36* ToListBase(Std.le* p)
+    internal static unsafe Std.StringMapVal* ToListBase(Std.le* p)
     {
-        var v1 = (Std.Native16Block36*)p;
+        var v1 = (Std.StringMapVal*)p;
 
-        return (Std.Native16Block36*)v1;
+        return (Std.StringMapVal*)v1;
     }
 
-    internal static unsafe Std.Native16Block36* ToListBaseAlt(Std.le* p)
+    internal static unsafe Std.StringMapVal* ToListBaseAlt(Std.le* p)
     {
-        var v1 = (Std.Native16Block36*)p;
+        var v1 = (Std.StringMapVal*)p;
 
-        return (Std.Native16Block36*)v1;
+        return (Std.StringMapVal*)v1;
     }
 
     internal static unsafe Std.me* ToVectorBase(Std.NativeBlock24F* p)
@@ -754,18 +754,18 @@ internal partial class Module1
         return (NativeLayouts.CModelAssembly*)v1;
     }
 
-    internal static unsafe Std.md* ToAllocatorAlt(Std.StdBlob65* p)
+    internal static unsafe Std.md* ToAllocatorAlt(Std.StringElementVectorStorage* p)
     {
         var v1 = (Std.md*)p;
 
         return (Std.md*)v1;
     }
 
-    internal static unsafe Std.NativeBlock48A* GetNodeSentinelAlt(Std.lc* p)
+    internal static unsafe Std.StringMapEntry* GetNodeSentinelAlt(Std.lc* p)
     {
-        var v1 = (Std.NativeBlock48A*)(*(long*)p + 32L);
+        var v1 = (Std.StringMapEntry*)(*(long*)p + 32L);
 
-        return (Std.NativeBlock48A*)v1;
+        return (Std.StringMapEntry*)v1;
     }
 
     internal static unsafe Std.me* ToVectorBaseAlt(Std.StdBlob20* p)
@@ -780,44 +780,44 @@ internal partial class Module1
         return (Std.mo*)p;
     }
 
-    internal static unsafe Std.NativeBlock48C* GetIteratorPointer(Std.Native8Block26* _It)
+    internal static unsafe Std.StringElement* GetIteratorPointer(Std.StringElementVectorIterator* _It)
     {
-        var v1 = *(Std.NativeBlock48C**)_It;
+        var v1 = *(Std.StringElement**)_It;
 
-        return (Std.NativeBlock48C*)v1;
+        return (Std.StringElement*)v1;
     }
 
-    internal static unsafe Std.Native24Block53* IdentityValue(Std.Native24Block53* _Val)
+    internal static unsafe Std.StringElementVectorVal* IdentityValue(Std.StringElementVectorVal* _Val)
     {
         var p = _Val;
 
-        return (Std.Native24Block53*)p;
+        return (Std.StringElementVectorVal*)p;
     }
 
-    internal static unsafe Std.NativeBlock48C* IdentityArg(Std.NativeBlock48C* _Arg)
+    internal static unsafe Std.StringElement* IdentityArg(Std.StringElement* _Arg)
     {
         var p = _Arg;
 
-        return (Std.NativeBlock48C*)p;
+        return (Std.StringElement*)p;
     }
 
-    internal static unsafe Std.NativeBlock48C* IdentityArgAlt(Std.NativeBlock48C* _Arg)
+    internal static unsafe Std.StringElement* IdentityArgAlt(Std.StringElement* _Arg)
     {
         var p = _Arg;
 
-        return (Std.NativeBlock48C*)p;
+        return (Std.StringElement*)p;
     }
 
-    internal static unsafe Std.NativeBlock48C* IdentityPtr(Std.NativeBlock48C* _Ptr)
+    internal static unsafe Std.StringElement* IdentityPtr(Std.StringElement* _Ptr)
     {
         var p = _Ptr;
 
-        return (Std.NativeBlock48C*)p;
+        return (Std.StringElement*)p;
     }
 
-    internal static unsafe void ForwardPointerCopy(Std.md* allocator, Std.NativeBlock48C* _Ptr, Std.NativeBlock48C* p)
+    internal static unsafe void ForwardPointerCopy(Std.md* allocator, Std.StringElement* _Ptr, Std.StringElement* p)
     {
-        CopyStringElement((Std.NativeBlock48C*)_Ptr, (Std.NativeBlock48C*)p);
+        CopyStringElement((Std.StringElement*)_Ptr, (Std.StringElement*)p);
     }
 
     internal static unsafe NativeLayouts.dv* IdentityHandle(NativeLayouts.dv* _Arg)
@@ -859,25 +859,25 @@ internal partial class Module1
         return (Std.ElementRef*)p;
     }
 
-    internal static unsafe Std.NativeBlock48A* IdentityNodeSentinel(Std.NativeBlock48A* _Val)
+    internal static unsafe Std.StringMapEntry* IdentityNodeSentinel(Std.StringMapEntry* _Val)
     {
         var p = _Val;
 
-        return (Std.NativeBlock48A*)p;
+        return (Std.StringMapEntry*)p;
     }
 
-    internal static unsafe Std.Native16Block36* IdentityListBase(Std.Native16Block36* _Val)
+    internal static unsafe Std.StringMapVal* IdentityListBase(Std.StringMapVal* _Val)
     {
         var p = _Val;
 
-        return (Std.Native16Block36*)p;
+        return (Std.StringMapVal*)p;
     }
 
-    internal static unsafe Std.Native16Block36* IdentityListBaseAlt(Std.Native16Block36* _Val)
+    internal static unsafe Std.StringMapVal* IdentityListBaseAlt(Std.StringMapVal* _Val)
     {
         var p = _Val;
 
-        return (Std.Native16Block36*)p;
+        return (Std.StringMapVal*)p;
     }
 
     internal static unsafe void NoOpSwap(Std.gt* _Left, Std.gt* _Right)
@@ -903,11 +903,11 @@ internal partial class Module1
         return v2;
     }
 
-    internal static unsafe Std.Native16Block25* ToMz(Std.lb* p)
+    internal static unsafe Std.IntMapVal* ToMz(Std.lb* p)
     {
-        var v1 = (Std.Native16Block25*)p;
+        var v1 = (Std.IntMapVal*)p;
 
-        return (Std.Native16Block25*)v1;
+        return (Std.IntMapVal*)v1;
     }
 
     internal static unsafe Std.my* ToMy(Std.lb* p)
@@ -924,27 +924,27 @@ internal partial class Module1
         return (int*)p;
     }
 
-    internal static unsafe Std.NativeBlock48C* GetFirstNode(Std.Native8Block26* p)
+    internal static unsafe Std.StringElement* GetFirstNode(Std.StringElementVectorIterator* p)
     {
-        var v1 = *(Std.NativeBlock48C**)p;
+        var v1 = *(Std.StringElement**)p;
 
-        return (Std.NativeBlock48C*)v1;
+        return (Std.StringElement*)v1;
     }
 
-    internal static unsafe Std.NativeBlock48C* MoveRangeToVector(Std.NativeBlock24AE* p, Std.NativeBlock48C* _First, Std.NativeBlock48C* _Last, Std.NativeBlock48C* _Dest)
+    internal static unsafe Std.StringElement* MoveRangeToVector(Std.StringElementVector* p, Std.StringElement* _First, Std.StringElement* _Last, Std.StringElement* _Dest)
     {
         var v1 = MoveStringElements(_First, _Last, _Dest, (Std.md*)p);
 
-        return (Std.NativeBlock48C*)v1;
+        return (Std.StringElement*)v1;
     }
 
-    internal static unsafe Std.NativeBlock48C* AllocateNodes(Std.md* p, ulong _Count)
+    internal static unsafe Std.StringElement* AllocateNodes(Std.md* p, ulong _Count)
     {
         var v1 = default(ulong);
 
         var v2 = default(void*);
 
-        var v3 = default(Std.NativeBlock48C*);
+        var v3 = default(Std.StringElement*);
 
         var v5 = _Count > 384307168202282325uL;
         if (v5)
@@ -966,9 +966,9 @@ internal partial class Module1
             v2 = null;
         }
 
-        v3 = (Std.NativeBlock48C*)v2;
+        v3 = (Std.StringElement*)v2;
 
-        return (Std.NativeBlock48C*)v3;
+        return (Std.StringElement*)v3;
     }
 
     internal static unsafe Std.md* IdentityAllocatorAlt(Std.md* p)
@@ -1028,26 +1028,26 @@ internal partial class Module1
         return (Std.me*)p;
     }
 
-    internal static unsafe void FreeVectorBase(Std.Native16Block19* p)
+    internal static unsafe void FreeVectorBase(Std.StringMap* p)
     {
         DestroyStringKeyMap((Std.StdBlob09*)p);
     }
 
-    internal static unsafe Std.my* ToMyAlt(Std.StdBlob79* p)
+    internal static unsafe Std.my* ToMyAlt(Std.IntMapComparerPair* p)
     {
         var v1 = (Std.my*)p;
 
         return (Std.my*)v1;
     }
 
-    internal static unsafe Std.md* ToAllocator(Std.NativeBlock24AE* p)
+    internal static unsafe Std.md* ToAllocator(Std.StringElementVector* p)
     {
         var v1 = (Std.md*)p;
 
         return (Std.md*)v1;
     }
 
-    internal static unsafe void MoveRangeNodes(Std.NativeBlock24AE* p, Std.NativeBlock48C* _First, Std.NativeBlock48C* _Last, Std.NativeBlock48C* _Dest, Std.CopyTag tag)
+    internal static unsafe void MoveRangeNodes(Std.StringElementVector* p, Std.StringElement* _First, Std.StringElement* _Last, Std.StringElement* _Dest, Std.CopyTag tag)
     {
         ConstructRange(_First, _Last, _Dest, 48, &CopyStringElement);
     }
@@ -1059,7 +1059,7 @@ internal partial class Module1
         return v1;
     }
 
-    internal static unsafe Std.nb* ToNf(Std.StdBlob58* p)
+    internal static unsafe Std.nb* ToNf(Std.StringMapStorage* p)
     {
         var v1 = (Std.nb*)p;
 
@@ -1085,7 +1085,7 @@ internal partial class Module1
         return v1;
     }
 
-    internal static unsafe Std.md* ToMl(Std.StdBlob65* p)
+    internal static unsafe Std.md* ToMl(Std.StringElementVectorStorage* p)
     {
         var v1 = (Std.md*)p;
 
@@ -1113,7 +1113,7 @@ internal partial class Module1
         return (Std.me*)v1;
     }
 
-    internal static unsafe Std.nb* ToNfAlt(Std.StdBlob58* p)
+    internal static unsafe Std.nb* ToNfAlt(Std.StringMapStorage* p)
     {
         var v1 = (Std.nb*)p;
 
@@ -1134,7 +1134,7 @@ internal partial class Module1
         return (AssmblyInfo*)p;
     }
 
-    internal static unsafe void NoOpDestroyRange(Std.Native8Block26* _First, Std.Native8Block26* _Last)
+    internal static unsafe void NoOpDestroyRange(Std.StringElementVectorIterator* _First, Std.StringElementVectorIterator* _Last)
     {
     }
 
@@ -1143,21 +1143,21 @@ internal partial class Module1
         return (NativeLayouts.bl.__l99.ka*)p;
     }
 
-    internal static unsafe void* CastIteratorToPointer(Std.NativeBlock48C* _It)
+    internal static unsafe void* CastIteratorToPointer(Std.StringElement* _It)
     {
         var p = _It;
 
         return p;
     }
 
-    internal static unsafe Std.NativeBlock8B* InitExactArgs(Std.NativeBlock8B* p, Std.ElementRef* t)
+    internal static unsafe Std.StringKeyRefTuple* InitExactArgs(Std.StringKeyRefTuple* p, Std.ElementRef* t)
     {
-        var v1 = default(Std.NativeBlock8B*);
+        var v1 = default(Std.StringKeyRefTuple*);
 
         *(long*)p = (long)t;
-        v1 = (Std.NativeBlock8B*)p;
+        v1 = (Std.StringKeyRefTuple*)p;
 
-        return (Std.NativeBlock8B*)v1;
+        return (Std.StringKeyRefTuple*)v1;
     }
 
     internal static unsafe Std.nl* IdentityNl(Std.nl* p)
@@ -1186,18 +1186,18 @@ internal partial class Module1
         return (NativeLayouts.dv**)p;
     }
 
-    internal static unsafe void DestroyNodeAt(Std.md* allocator, Std.NativeBlock48C* _Ptr)
+    internal static unsafe void DestroyNodeAt(Std.md* allocator, Std.StringElement* _Ptr)
     {
-        ReleaseElement((Std.NativeBlock48C*)_Ptr);
+        ReleaseElement((Std.StringElement*)_Ptr);
     }
 
     internal static unsafe void NoOpDestroy(Std.lz** _Obj)
     {
     }
 
-    internal static unsafe void DestroyVectorElement(Std.nb* allocator, Std.NativeBlock48A* _Ptr)
+    internal static unsafe void DestroyVectorElement(Std.nb* allocator, Std.StringMapEntry* _Ptr)
     {
-        ReleaseElement((Std.NativeBlock48A*)_Ptr);
+        ReleaseElement((Std.StringMapEntry*)_Ptr);
     }
 
     internal static unsafe Std.lz* SwapNodePointers(Std.lz** _Val, void** _New_val)
@@ -1211,18 +1211,18 @@ internal partial class Module1
         return (Std.lz*)p;
     }
 
-    internal static unsafe Std.Native16Block25* IdentityMz(Std.Native16Block25* _Val)
+    internal static unsafe Std.IntMapVal* IdentityMz(Std.IntMapVal* _Val)
     {
         var p = _Val;
 
-        return (Std.Native16Block25*)p;
+        return (Std.IntMapVal*)p;
     }
 
-    internal static unsafe Std.NativeBlock48C* GetIteratorPointerPtr(Std.NativeBlock48C** _It)
+    internal static unsafe Std.StringElement* GetIteratorPointerPtr(Std.StringElement** _It)
     {
-        var p = *(Std.NativeBlock48C**)_It;
+        var p = *(Std.StringElement**)_It;
 
-        return (Std.NativeBlock48C*)p;
+        return (Std.StringElement*)p;
     }
 
     internal static ulong MaxNodeCountSimple(ulong _Count)
@@ -1247,26 +1247,26 @@ internal partial class Module1
         return (NativeLayouts.dv*)p;
     }
 
-    internal static unsafe void* DeallocateNode(Std.NativeBlock48C* p, uint flags)
+    internal static unsafe void* DeallocateNode(Std.StringElement* p, uint flags)
     {
-        ReleaseElement((Std.NativeBlock48C*)p);
+        ReleaseElement((Std.StringElement*)p);
         if ((flags & 1u) != 0u)
         {
             delete((void*)p, 48uL);
         }
 
-        return (Std.NativeBlock48C*)p;
+        return (Std.StringElement*)p;
     }
 
-    internal static unsafe void* DeallocateVectorElement(Std.NativeBlock48A* p, uint flags)
+    internal static unsafe void* DeallocateVectorElement(Std.StringMapEntry* p, uint flags)
     {
-        ReleaseElement((Std.NativeBlock48A*)p);
+        ReleaseElement((Std.StringMapEntry*)p);
         if ((flags & 1u) != 0u)
         {
             delete((void*)p, 48uL);
         }
 
-        return (Std.NativeBlock48A*)p;
+        return (Std.StringMapEntry*)p;
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
@@ -1284,7 +1284,7 @@ internal partial class Module1
         return (Std.StringLessComparer*)v1;
     }
 
-    internal static unsafe Std.StringLessComparer* ToNoAlt(Std.StdBlob83* p)
+    internal static unsafe Std.StringLessComparer* ToNoAlt(Std.StringMapComparerPair* p)
     {
         var v1 = (Std.StringLessComparer*)p;
 
@@ -1324,7 +1324,7 @@ internal partial class Module1
         return (Std.lz*)v3;
     }
 
-    internal static unsafe Std.ElementRef* ToDq(Std.NativeBlock48A* _Val)
+    internal static unsafe Std.ElementRef* ToDq(Std.StringMapEntry* _Val)
     {
         var p = (Std.ElementRef*)_Val;
 
@@ -1345,11 +1345,11 @@ internal partial class Module1
         return (bool*)p;
     }
 
-    internal static unsafe Std.NativeBlock8B* InitThisArg(Std.NativeBlock8B* p, Std.ElementRef* _This_arg)
+    internal static unsafe Std.StringKeyRefTuple* InitThisArg(Std.StringKeyRefTuple* p, Std.ElementRef* _This_arg)
     {
         *(long*)p = (long)_This_arg;
 
-        return (Std.NativeBlock8B*)p;
+        return (Std.StringKeyRefTuple*)p;
     }
 
     internal static unsafe Std.piecewise_construct_t* IdentityPiecewise(Std.piecewise_construct_t* _Arg)
@@ -1359,11 +1359,11 @@ internal partial class Module1
         return (Std.piecewise_construct_t*)p;
     }
 
-    internal static unsafe Std.NativeBlock8B* IdentityNk(Std.NativeBlock8B* _Arg)
+    internal static unsafe Std.StringKeyRefTuple* IdentityNk(Std.StringKeyRefTuple* _Arg)
     {
         var p = _Arg;
 
-        return (Std.NativeBlock8B*)p;
+        return (Std.StringKeyRefTuple*)p;
     }
 
     internal static unsafe Std.nl* IdentityNlAlt(Std.nl* _Arg)

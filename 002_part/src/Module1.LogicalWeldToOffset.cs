@@ -62,17 +62,17 @@ internal partial class Module1
         DestroyReferenceVector((void*)*(long*)p);
     }
 
-    internal static unsafe Std.CastRange* AsRangeCast(Std.NativeBlock24L* p)
+    internal static unsafe Std.CastRange* AsRangeCast(Std.ViewHandleVector* p)
     {
         Std.CastRange* t = (Std.CastRange*)p;
         return t;
     }
 
-    internal static unsafe void NoOpRangeInit(Std.NativeBlock24L* p, NativeLayouts.ViewHandle* first, NativeLayouts.ViewHandle* last)
+    internal static unsafe void NoOpRangeInit(Std.ViewHandleVector* p, NativeLayouts.ViewHandle* first, NativeLayouts.ViewHandle* last)
     {
     }
 
-    internal static unsafe Std.HInfoRange* AsHInfoRange(Std.NativeBlock24Q* p)
+    internal static unsafe Std.HInfoRange* AsHInfoRange(Std.HInfoVector* p)
     {
         Std.HInfoRange* t = (Std.HInfoRange*)p;
         return t;
@@ -84,7 +84,7 @@ internal partial class Module1
         return t;
     }
 
-    internal static unsafe Std.BoxInfoRange* AsBoxInfoRange(Std.NativeBlock24P* p)
+    internal static unsafe Std.BoxInfoRange* AsBoxInfoRange(Std.BoxInfoVector* p)
     {
         Std.BoxInfoRange* t = (Std.BoxInfoRange*)p;
         return t;
@@ -96,7 +96,7 @@ internal partial class Module1
         return t;
     }
 
-    internal static unsafe Std.IntRange* AsIntRange(Std.NativeBlock24S* p)
+    internal static unsafe Std.IntRange* AsIntRange(Std.IntVector* p)
     {
         Std.IntRange* t = (Std.IntRange*)p;
         return t;
@@ -120,19 +120,19 @@ internal partial class Module1
         return t;
     }
 
-    internal static unsafe Std.CastRange* AsRangeFromRm(Std.StdBlob26* p)
+    internal static unsafe Std.CastRange* AsRangeFromRm(Std.ViewHandleVectorStorage* p)
     {
         Std.CastRange* t = (Std.CastRange*)p;
         return t;
     }
 
-    internal static unsafe Std.HInfoRange* AsHInfoRangeFromRn(Std.StdBlob34* p)
+    internal static unsafe Std.HInfoRange* AsHInfoRangeFromRn(Std.HInfoVectorStorage* p)
     {
         Std.HInfoRange* t = (Std.HInfoRange*)p;
         return t;
     }
 
-    internal static unsafe Std.HInfoRange* AsHInfoRangeAlt(Std.NativeBlock24Q* p)
+    internal static unsafe Std.HInfoRange* AsHInfoRangeAlt(Std.HInfoVector* p)
     {
         Std.HInfoRange* t = (Std.HInfoRange*)p;
         return t;
@@ -161,13 +161,13 @@ internal partial class Module1
         return (gxMiContext.MultiHInfo*)result;
     }
 
-    internal static unsafe Std.BoxInfoRange* AsBoxRangeFromRo(Std.StdBlob33* p)
+    internal static unsafe Std.BoxInfoRange* AsBoxRangeFromRo(Std.BoxInfoVectorStorage* p)
     {
         Std.BoxInfoRange* t = (Std.BoxInfoRange*)p;
         return t;
     }
 
-    internal static unsafe Std.BoxInfoRange* AsBoxRangeAlt(Std.NativeBlock24P* p)
+    internal static unsafe Std.BoxInfoRange* AsBoxRangeAlt(Std.BoxInfoVector* p)
     {
         Std.BoxInfoRange* t = (Std.BoxInfoRange*)p;
         return t;
@@ -196,19 +196,19 @@ internal partial class Module1
         return (gxMiContext.MultiBoxInfo*)result;
     }
 
-    internal static unsafe Std.IntRange* AsIntRangeFromRp(Std.StdBlob36* p)
+    internal static unsafe Std.IntRange* AsIntRangeFromRp(Std.IntVectorStorage* p)
     {
         Std.IntRange* t = (Std.IntRange*)p;
         return t;
     }
 
-    internal static unsafe Std.IntRange* AsIntRangeAlt(Std.NativeBlock24S* p)
+    internal static unsafe Std.IntRange* AsIntRangeAlt(Std.IntVector* p)
     {
         Std.IntRange* t = (Std.IntRange*)p;
         return t;
     }
 
-    internal static unsafe void NoOpIntRangeFill(Std.NativeBlock24S* p, int* _First, int* _Last)
+    internal static unsafe void NoOpIntRangeFill(Std.IntVector* p, int* _First, int* _Last)
     {
     }
 
@@ -235,19 +235,19 @@ internal partial class Module1
         return (int*)result;
     }
 
-    internal static unsafe Std.HInfoRange* AsHInfoRangeAltN(Std.StdBlob34* p)
+    internal static unsafe Std.HInfoRange* AsHInfoRangeAltN(Std.HInfoVectorStorage* p)
     {
         Std.HInfoRange* t = (Std.HInfoRange*)p;
         return t;
     }
 
-    internal static unsafe Std.BoxInfoRange* AsBoxRangeAltO(Std.StdBlob33* p)
+    internal static unsafe Std.BoxInfoRange* AsBoxRangeAltO(Std.BoxInfoVectorStorage* p)
     {
         Std.BoxInfoRange* t = (Std.BoxInfoRange*)p;
         return t;
     }
 
-    internal static unsafe Std.IntRange* AsIntRangeAltP(Std.StdBlob36* p)
+    internal static unsafe Std.IntRange* AsIntRangeAltP(Std.IntVectorStorage* p)
     {
         Std.IntRange* t = (Std.IntRange*)p;
         return t;
@@ -265,49 +265,49 @@ internal partial class Module1
         return p;
     }
 
-    internal static unsafe Std.NativeBlock24Q* PassRangeBlock(Std.NativeBlock24Q* _Val)
+    internal static unsafe Std.HInfoVector* PassRangeBlock(Std.HInfoVector* _Val)
     {
-        Std.NativeBlock24Q* p = _Val;
+        Std.HInfoVector* p = _Val;
         return p;
     }
 
-    internal static unsafe gxMiContext.MultiHInfo* CopyHInfoRange(Std.NativeBlock24Q* p, gxMiContext.MultiHInfo* _First, gxMiContext.MultiHInfo* _Last, gxMiContext.MultiHInfo* _Dest)
+    internal static unsafe gxMiContext.MultiHInfo* CopyHInfoRange(Std.HInfoVector* p, gxMiContext.MultiHInfo* _First, gxMiContext.MultiHInfo* _Last, gxMiContext.MultiHInfo* _Dest)
     {
         gxMiContext.MultiHInfo* t = UninitializedCopyHInfos(_First, _Last, _Dest, (Std.HInfoRange*)p);
         return t;
     }
 
-    internal static unsafe Std.NativeBlock24P* PassBoxRange(Std.NativeBlock24P* _Val)
+    internal static unsafe Std.BoxInfoVector* PassBoxRange(Std.BoxInfoVector* _Val)
     {
-        Std.NativeBlock24P* p = _Val;
+        Std.BoxInfoVector* p = _Val;
         return p;
     }
 
-    internal static unsafe gxMiContext.MultiBoxInfo* CopyBoxInfoRange(Std.NativeBlock24P* p, gxMiContext.MultiBoxInfo* _First, gxMiContext.MultiBoxInfo* _Last, gxMiContext.MultiBoxInfo* _Dest)
+    internal static unsafe gxMiContext.MultiBoxInfo* CopyBoxInfoRange(Std.BoxInfoVector* p, gxMiContext.MultiBoxInfo* _First, gxMiContext.MultiBoxInfo* _Last, gxMiContext.MultiBoxInfo* _Dest)
     {
         gxMiContext.MultiBoxInfo* t = UninitializedCopyBoxInfos(_First, _Last, _Dest, (Std.BoxInfoRange*)p);
         return t;
     }
 
-    internal static unsafe Std.NativeBlock24S* PassIntRange(Std.NativeBlock24S* _Val)
+    internal static unsafe Std.IntVector* PassIntRange(Std.IntVector* _Val)
     {
-        Std.NativeBlock24S* p = _Val;
+        Std.IntVector* p = _Val;
         return p;
     }
 
-    internal static unsafe int* CopyIntRange(Std.NativeBlock24S* p, int* _First, int* _Last, int* _Dest)
+    internal static unsafe int* CopyIntRange(Std.IntVector* p, int* _First, int* _Last, int* _Dest)
     {
         int* t = UninitializedCopyInts(_First, _Last, _Dest, (Std.IntRange*)p);
         return t;
     }
 
-    internal static unsafe Std.NativeBlock24K* PassHsHandle(Std.NativeBlock24K* _Val)
+    internal static unsafe Std.PartHandleVector* PassHsHandle(Std.PartHandleVector* _Val)
     {
-        Std.NativeBlock24K* p = _Val;
+        Std.PartHandleVector* p = _Val;
         return p;
     }
 
-    internal static unsafe NativeLayouts.PartHandle* CopyEhRange(Std.NativeBlock24K* p, NativeLayouts.PartHandle* _First, NativeLayouts.PartHandle* _Last, NativeLayouts.PartHandle* _Dest)
+    internal static unsafe NativeLayouts.PartHandle* CopyEhRange(Std.PartHandleVector* p, NativeLayouts.PartHandle* _First, NativeLayouts.PartHandle* _Last, NativeLayouts.PartHandle* _Dest)
     {
         NativeLayouts.PartHandle* t = CopyRange(_First, _Last, _Dest, (Std.PartAllocator*)p);
         return t;
@@ -357,7 +357,7 @@ internal partial class Module1
     {
     }
 
-    internal static unsafe NativeLayouts.ViewHandle* CopyViewRange(Std.NativeBlock24L* p, NativeLayouts.ViewHandle* _First, NativeLayouts.ViewHandle* _Last, NativeLayouts.ViewHandle* _Dest)
+    internal static unsafe NativeLayouts.ViewHandle* CopyViewRange(Std.ViewHandleVector* p, NativeLayouts.ViewHandle* _First, NativeLayouts.ViewHandle* _Last, NativeLayouts.ViewHandle* _Dest)
     {
         NativeLayouts.ViewHandle* t = CopyRange(_First, _Last, _Dest, (Std.CastRange*)p);
         return t;
@@ -386,13 +386,13 @@ internal partial class Module1
         return (NativeLayouts.ViewHandle*)result;
     }
 
-    internal static unsafe Std.CastRange* AsCastRangeAlt(Std.NativeBlock24L* p)
+    internal static unsafe Std.CastRange* AsCastRangeAlt(Std.ViewHandleVector* p)
     {
         Std.CastRange* t = (Std.CastRange*)p;
         return t;
     }
 
-    internal static unsafe void MoveViewRange(Std.NativeBlock24L* p, NativeLayouts.ViewHandle* _First, NativeLayouts.ViewHandle* _Last, NativeLayouts.ViewHandle* _Dest, Std.CopyTag tag)
+    internal static unsafe void MoveViewRange(Std.ViewHandleVector* p, NativeLayouts.ViewHandle* _First, NativeLayouts.ViewHandle* _Last, NativeLayouts.ViewHandle* _Dest, Std.CopyTag tag)
     {
         CopyRange(_First, _Last, _Dest, (Std.CastRange*)p);
     }
@@ -403,7 +403,7 @@ internal partial class Module1
         return p;
     }
 
-    internal static unsafe Std.CastRange* AsCastRangeAltM(Std.StdBlob26* p)
+    internal static unsafe Std.CastRange* AsCastRangeAltM(Std.ViewHandleVectorStorage* p)
     {
         Std.CastRange* t = (Std.CastRange*)p;
         return t;
@@ -475,7 +475,7 @@ internal partial class Module1
 
     internal static unsafe void FreeHInfoArray(Std.HInfoRange* allocator, gxMiContext.MultiHInfo* _Ptr)
     {
-        DestroyReferenceVector((Std.NativeBlock24K*)_Ptr);
+        DestroyReferenceVector((Std.PartHandleVector*)_Ptr);
     }
 
     internal static unsafe gxMiContext.MultiBoxInfo* PassBoxInfoPointer(gxMiContext.MultiBoxInfo* _Ptr)
@@ -486,7 +486,7 @@ internal partial class Module1
 
     internal static unsafe void FreeBoxInfoArray(Std.BoxInfoRange* allocator, gxMiContext.MultiBoxInfo* _Ptr)
     {
-        DestroyReferenceVector((Std.NativeBlock24K*)_Ptr);
+        DestroyReferenceVector((Std.PartHandleVector*)_Ptr);
     }
 
     internal static unsafe NativeLayouts.ViewHandle* DerefViewIterator(NativeLayouts.ViewHandle** _It)
@@ -497,7 +497,7 @@ internal partial class Module1
 
     internal static unsafe void* ReleaseHInfo(gxMiContext.MultiHInfo* p, uint flags)
     {
-        DestroyReferenceVector((Std.NativeBlock24K*)p);
+        DestroyReferenceVector((Std.PartHandleVector*)p);
         if ((flags & 1U) != 0U)
         {
             delete(p, 24UL);
@@ -508,7 +508,7 @@ internal partial class Module1
 
     internal static unsafe void* ReleaseBoxInfo(gxMiContext.MultiBoxInfo* p, uint flags)
     {
-        DestroyReferenceVector((Std.NativeBlock24K*)p);
+        DestroyReferenceVector((Std.PartHandleVector*)p);
         if ((flags & 1U) != 0U)
         {
             delete(p, 48UL);
@@ -519,12 +519,12 @@ internal partial class Module1
 
     internal static unsafe void FreeHInfo(gxMiContext.MultiHInfo* p)
     {
-        DestroyReferenceVector((Std.NativeBlock24K*)p);
+        DestroyReferenceVector((Std.PartHandleVector*)p);
     }
 
     internal static unsafe void FreeBoxInfo(gxMiContext.MultiBoxInfo* p)
     {
-        DestroyReferenceVector((Std.NativeBlock24K*)p);
+        DestroyReferenceVector((Std.PartHandleVector*)p);
     }
 
     internal static unsafe void NoOpShDestroy(Std.Native24Block13* p)
@@ -696,7 +696,7 @@ internal partial class Module1
 
     internal static unsafe void AssignHInfo(Std.HInfoRange* allocator, gxMiContext.MultiHInfo* _Ptr, gxMiContext.MultiHInfo* p)
     {
-        AssignReferenceVector((Std.NativeBlock24K*)_Ptr, (Std.NativeBlock24K*)p);
+        AssignReferenceVector((Std.PartHandleVector*)_Ptr, (Std.PartHandleVector*)p);
     }
 
     internal static unsafe gxMiContext.MultiBoxInfo* PassBoxInfoPointerAlt(gxMiContext.MultiBoxInfo* _Arg)
@@ -751,7 +751,7 @@ internal partial class Module1
     [SpecialName]
     internal static unsafe gxMiContext.MultiHInfo* AssignHInfoFrom(gxMiContext.MultiHInfo* p, gxMiContext.MultiHInfo* other)
     {
-        AssignReferenceVector((Std.NativeBlock24K*)p, (Std.NativeBlock24K*)other);
+        AssignReferenceVector((Std.PartHandleVector*)p, (Std.PartHandleVector*)other);
         return p;
     }
 

@@ -63,16 +63,16 @@ partial class Module1
         return t;
     }
 
-    internal unsafe static void ReleaseBufferZn(NativeList4* p)
+    internal unsafe static void ReleaseBufferZn(ViewVectorMap* p)
     {
-        Native16Block32* t = (Native16Block32*)p;
-        DestroyMap(t, (AllocatorRefO*)p);
+        ViewVectorMapVal* t = (ViewVectorMapVal*)p;
+        DestroyMap(t, (ViewVectorMapNodeAllocator*)p);
     }
 
-    internal unsafe static void ReleaseBufferZl(NativeList3* p)
+    internal unsafe static void ReleaseBufferZl(StringWordMap* p)
     {
-        Native16Block40* t = (Native16Block40*)p;
-        DestroyStringKeyMap(t, (AllocatorRefM*)p);
+        StringWordMapVal* t = (StringWordMapVal*)p;
+        DestroyStringKeyMap(t, (StringWordMapNodeAllocator*)p);
     }
 
     internal unsafe static void ReleaseBufferXu(NativeList2* p)
@@ -116,7 +116,7 @@ partial class Module1
 
     internal unsafe static void ReleasePartData(st_RPartData_3D* p)
     {
-        DestroyFaceVector((NativeBlock24X*)p);
+        DestroyFaceVector((Face3DVector*)p);
     }
 
     internal unsafe static st_GeoPoint3d* AssignGeoPoint(st_GeoPoint3d* p, CGeoPoint3d oPt)
@@ -128,50 +128,50 @@ partial class Module1
 
     internal unsafe static void ClearNodeListVu(TreeNodeRef* p)
     {
-        Native16Block27* t = (Native16Block27*)p;
+        EntryTreeVal* t = (EntryTreeVal*)p;
         DestroyMap(t, (EntryAllocator*)p);
     }
 
     internal unsafe static void ReleaseFaceData(st_RData_Face3D* p)
     {
-        DestroyLoopVector((NativeBlock24Y*)p);
+        DestroyLoopVector((Loop3DVector*)p);
     }
 
     internal unsafe static void ReleaseLoopData(st_RData_Loop3D* p)
     {
-        OrphanAllPoint3dIteratorsCore((NativeBlock24U*)p);
+        OrphanAllPoint3dIteratorsCore((GeoPointVector*)p);
     }
 
-    internal unsafe static ContourPointHandle* GetIuPointer(NativeBlock24G* p)
+    internal unsafe static ContourPointHandle* GetIuPointer(ContourPointHandleVector* p)
     {
         ContourPointHandle* t = (ContourPointHandle*)(*(long*)p);
         return t;
     }
 
-    internal unsafe static LoopHandle* GetPfPointer(NativeBlock24J* p)
+    internal unsafe static LoopHandle* GetPfPointer(LoopHandleVector* p)
     {
         LoopHandle* t = (LoopHandle*)(*(long*)p);
         return t;
     }
 
-    internal unsafe static FaceHandle* GetVvPointer(NativeBlock24I* p)
+    internal unsafe static FaceHandle* GetVvPointer(FaceHandleVector* p)
     {
         FaceHandle* t = (FaceHandle*)(*(long*)p);
         return t;
     }
 
-    internal unsafe static void ClearVv(NativeBlock24I* p)
+    internal unsafe static void ClearVv(FaceHandleVector* p)
     {
         DestroyReferenceVector(p);
     }
 
-    internal unsafe static st_RBoltData* GetBoltDataPointer(NativeBlock24V* p)
+    internal unsafe static st_RBoltData* GetBoltDataPointer(BoltDataVector* p)
     {
         st_RBoltData* t = (st_RBoltData*)(*(long*)p);
         return t;
     }
 
-    internal unsafe static void SetBoltDataPointer(NativeBlock24V* p, st_RBoltData* _Val)
+    internal unsafe static void SetBoltDataPointer(BoltDataVector* p, st_RBoltData* _Val)
     {
         PushBoltData(p, _Val);
     }
@@ -228,70 +228,70 @@ partial class Module1
         OrphanAllPoint3dIteratorsCore(p);
     }
 
-    internal unsafe static void AssignFace(NativeBlock24X* p, st_RData_Face3D* _Val)
+    internal unsafe static void AssignFace(Face3DVector* p, st_RData_Face3D* _Val)
     {
         PushFace(p, _Val);
     }
 
-    internal unsafe static void ClearFaces(NativeBlock24X* p)
+    internal unsafe static void ClearFaces(Face3DVector* p)
     {
         DestroyFaceVector(p);
     }
 
-    internal unsafe static void AssignLoop(NativeBlock24Y* p, st_RData_Loop3D* _Val)
+    internal unsafe static void AssignLoop(Loop3DVector* p, st_RData_Loop3D* _Val)
     {
         PushLoop(p, _Val);
     }
 
-    internal unsafe static void ClearLoops(NativeBlock24Y* p)
+    internal unsafe static void ClearLoops(Loop3DVector* p)
     {
         DestroyLoopVector(p);
     }
 
-    internal unsafe static void AssignContourPoint(NativeBlock24W* p, st_RContourPointData* _Val)
+    internal unsafe static void AssignContourPoint(ContourPointDataVector* p, st_RContourPointData* _Val)
     {
         PushContourPoint(p, _Val);
     }
 
-    internal unsafe static void ClearContourPoints(NativeBlock24W* p)
+    internal unsafe static void ClearContourPoints(ContourPointDataVector* p)
     {
         OrphanAllPoint3dIteratorsCore(p);
     }
 
-    internal unsafe static void ClearTypicalLines(NativeBlock24AC* p)
+    internal unsafe static void ClearTypicalLines(TypicalLineVector* p)
     {
         OrphanAllPoint3dIteratorsCore(p);
     }
 
     internal unsafe static void ClearUy(TreeBase* p)
     {
-        Native16Block27* t = (Native16Block27*)p;
+        EntryTreeVal* t = (EntryTreeVal*)p;
         DestroyMap(t, (EntryAllocator*)p);
     }
 
-    internal unsafe static void ClearXe(NativeBlock24AG* p)
+    internal unsafe static void ClearXe(GeoPointVectorVector* p)
     {
         DestroyLoopVector(p);
     }
 
-    internal unsafe static void AssignLoopPoint(NativeBlock24U* p, st_GeoPoint3d* _Val)
+    internal unsafe static void AssignLoopPoint(GeoPointVector* p, st_GeoPoint3d* _Val)
     {
         Point3dVectorSwapCore(p, _Val);
     }
 
-    internal unsafe static void AssignPointSpan(NativeBlock24U* p, st_GeoPoint3d* _Val)
+    internal unsafe static void AssignPointSpan(GeoPointVector* p, st_GeoPoint3d* _Val)
     {
         Point3dVectorSwapCore(p, _Val);
     }
 
-    internal unsafe static void ClearLoopPoints(NativeBlock24U* p)
+    internal unsafe static void ClearLoopPoints(GeoPointVector* p)
     {
         OrphanAllPoint3dIteratorsCore(p);
     }
 
-    internal unsafe static void ClearXf(NativeBlock32C* p)
+    internal unsafe static void ClearXf(BitVector* p)
     {
-        OrphanAllPoint3dIteratorsCore((NativeBlock24AI*)p);
+        OrphanAllPoint3dIteratorsCore((UintVector*)p);
     }
 
     internal unsafe static void ReleaseXhList(NodeList1* p)
@@ -306,24 +306,24 @@ partial class Module1
         DestroyMap(t, (AllocatorRefJ*)p);
     }
 
-    internal unsafe static void ReleaseXjList(ListBase2* p)
+    internal unsafe static void ReleaseXjList(StringWordMapTree* p)
     {
-        Native16Block40* t = (Native16Block40*)p;
-        DestroyStringKeyMap(t, (AllocatorRefM*)p);
+        StringWordMapVal* t = (StringWordMapVal*)p;
+        DestroyStringKeyMap(t, (StringWordMapNodeAllocator*)p);
     }
 
     internal unsafe static void ReleaseXkList(ContainerRef* p)
     {
-        Native16Block32* t = (Native16Block32*)p;
-        DestroyMap(t, (AllocatorRefO*)p);
+        ViewVectorMapVal* t = (ViewVectorMapVal*)p;
+        DestroyMap(t, (ViewVectorMapNodeAllocator*)p);
     }
 
-    internal unsafe static void AssignInt(NativeBlock24S* p, int* _Val)
+    internal unsafe static void AssignInt(IntVector* p, int* _Val)
     {
         PushInt(p, _Val);
     }
 
-    internal unsafe static PartHandle* GetHsPointer(NativeBlock24K* p)
+    internal unsafe static PartHandle* GetHsPointer(PartHandleVector* p)
     {
         PartHandle* t = (PartHandle*)(*(long*)p);
         return t;
@@ -389,7 +389,7 @@ partial class Module1
         return t;
     }
 
-    internal unsafe static CGeoPoint3d* GetGeoPointPointer(NativeBlock24D* p)
+    internal unsafe static CGeoPoint3d* GetGeoPointPointer(Point3dVector* p)
     {
         CGeoPoint3d* t = (CGeoPoint3d*)(*(long*)p);
         return t;
@@ -425,57 +425,57 @@ partial class Module1
         return t;
     }
 
-    internal unsafe static void ReleaseXz(NativeOwnerPtr* p)
+    internal unsafe static void ReleaseXz(ContourPointDataVectorPtr* p)
     {
         if (*(long*)p != 0L)
         {
-            OrphanAllPoint3dIteratorsCore((NativeBlock24W*)(*(long*)p));
+            OrphanAllPoint3dIteratorsCore((ContourPointDataVector*)(*(long*)p));
         }
     }
 
-    internal unsafe static BoltAllocator* GetVtBase(NativeBlock24V* p)
+    internal unsafe static BoltAllocator* GetVtBase(BoltDataVector* p)
     {
         BoltAllocator* t = (BoltAllocator*)p;
         return t;
     }
 
-    internal unsafe static void SkipBoltRange(NativeBlock24V* p, st_RBoltData* A_0, st_RBoltData* A_1)
+    internal unsafe static void SkipBoltRange(BoltDataVector* p, st_RBoltData* A_0, st_RBoltData* A_1)
     {
     }
 
-    internal unsafe static Face3DAllocator* GetWeBase(NativeBlock24X* p)
+    internal unsafe static Face3DAllocator* GetWeBase(Face3DVector* p)
     {
         Face3DAllocator* t = (Face3DAllocator*)p;
         return t;
     }
 
-    internal unsafe static void SkipFaceRange(NativeBlock24X* p, st_RData_Face3D* A_0, st_RData_Face3D* A_1)
+    internal unsafe static void SkipFaceRange(Face3DVector* p, st_RData_Face3D* A_0, st_RData_Face3D* A_1)
     {
     }
 
-    internal unsafe static Loop3DAllocator* GetWfBase(NativeBlock24Y* p)
+    internal unsafe static Loop3DAllocator* GetWfBase(Loop3DVector* p)
     {
         Loop3DAllocator* t = (Loop3DAllocator*)p;
         return t;
     }
 
-    internal unsafe static void SkipLoopRange(NativeBlock24Y* p, st_RData_Loop3D* A_0, st_RData_Loop3D* A_1)
+    internal unsafe static void SkipLoopRange(Loop3DVector* p, st_RData_Loop3D* A_0, st_RData_Loop3D* A_1)
     {
     }
 
-    internal unsafe static ContourDataAllocator* GetWgBase(NativeBlock24W* p)
-    {
-        ContourDataAllocator* t = (ContourDataAllocator*)p;
-        return t;
-    }
-
-    internal unsafe static ContourDataAllocator* GetContourBase(NativeBlock24W* p)
+    internal unsafe static ContourDataAllocator* GetWgBase(ContourPointDataVector* p)
     {
         ContourDataAllocator* t = (ContourDataAllocator*)p;
         return t;
     }
 
-    internal unsafe static void SkipContourRange(NativeBlock24W* p, st_RContourPointData* A_0, st_RContourPointData* A_1)
+    internal unsafe static ContourDataAllocator* GetContourBase(ContourPointDataVector* p)
+    {
+        ContourDataAllocator* t = (ContourDataAllocator*)p;
+        return t;
+    }
+
+    internal unsafe static void SkipContourRange(ContourPointDataVector* p, st_RContourPointData* A_0, st_RContourPointData* A_1)
     {
     }
 
@@ -485,9 +485,9 @@ partial class Module1
         return t;
     }
 
-    internal unsafe static Native16Block27* GetUyAsXq(TreeBase* p)
+    internal unsafe static EntryTreeVal* GetUyAsXq(TreeBase* p)
     {
-        Native16Block27* t = (Native16Block27*)p;
+        EntryTreeVal* t = (EntryTreeVal*)p;
         return t;
     }
 
@@ -497,26 +497,26 @@ partial class Module1
         return t;
     }
 
-    internal unsafe static ReturnRefZa* GetViAsZa(NativeBlock24U* p)
+    internal unsafe static GeoPointAllocator* GetViAsZa(GeoPointVector* p)
     {
-        ReturnRefZa* t = (ReturnRefZa*)p;
+        GeoPointAllocator* t = (GeoPointAllocator*)p;
         return t;
     }
 
-    internal unsafe static void SkipLoopPointRange(NativeBlock24U* p, st_GeoPoint3d* A_0, st_GeoPoint3d* A_1)
+    internal unsafe static void SkipLoopPointRange(GeoPointVector* p, st_GeoPoint3d* A_0, st_GeoPoint3d* A_1)
     {
     }
 
-    internal unsafe static Native16Block44* InsertUs(NativeBlock32C* p, Native16Block44* t, Native16Block42 _Where, bool* _Val)
+    internal unsafe static BitVectorIterator* InsertUs(BitVector* p, BitVectorIterator* t, BitVectorConstIterator _Where, bool* _Val)
     {
         InsertBits(p, t, _Where, 1, _Val);
-        Native16Block44* v = t;
+        BitVectorIterator* v = t;
         return v;
     }
 
-    internal unsafe static void ReleaseZc(Native32Block01* p)
+    internal unsafe static void ReleaseZc(BitVectorVal* p)
     {
-        OrphanAllPoint3dIteratorsCore((NativeBlock24AI*)p);
+        OrphanAllPoint3dIteratorsCore((UintVector*)p);
     }
 
     internal unsafe static Native8Block14* InitZgNode(Native8Block14* p, Native72Block01* _Pnode, Native16Block39* _Plist)
@@ -567,31 +567,31 @@ partial class Module1
         return t;
     }
 
-    internal unsafe static Native16Block40* GetXjAsZl(ListBase2* p)
+    internal unsafe static StringWordMapVal* GetXjAsZl(StringWordMapTree* p)
     {
-        Native16Block40* t = (Native16Block40*)p;
+        StringWordMapVal* t = (StringWordMapVal*)p;
         return t;
     }
 
-    internal unsafe static AllocatorRefM* GetXjAsZm(ListBase2* p)
+    internal unsafe static StringWordMapNodeAllocator* GetXjAsZm(StringWordMapTree* p)
     {
-        AllocatorRefM* t = (AllocatorRefM*)p;
+        StringWordMapNodeAllocator* t = (StringWordMapNodeAllocator*)p;
         return t;
     }
 
-    internal unsafe static Native16Block32* GetXkAsZn(ContainerRef* p)
+    internal unsafe static ViewVectorMapVal* GetXkAsZn(ContainerRef* p)
     {
-        Native16Block32* t = (Native16Block32*)p;
+        ViewVectorMapVal* t = (ViewVectorMapVal*)p;
         return t;
     }
 
-    internal unsafe static AllocatorRefO* GetXkAsZo(ContainerRef* p)
+    internal unsafe static ViewVectorMapNodeAllocator* GetXkAsZo(ContainerRef* p)
     {
-        AllocatorRefO* t = (AllocatorRefO*)p;
+        ViewVectorMapNodeAllocator* t = (ViewVectorMapNodeAllocator*)p;
         return t;
     }
 
-    internal unsafe static void SkipIntRange(NativeBlock24S* p, int* A_0, int* A_1)
+    internal unsafe static void SkipIntRange(IntVector* p, int* A_0, int* A_1)
     {
     }
 
@@ -637,13 +637,13 @@ partial class Module1
         return v;
     }
 
-    internal unsafe static ArrayAllocator* GetVvAsZq(NativeBlock24I* p)
+    internal unsafe static ArrayAllocator* GetVvAsZq(FaceHandleVector* p)
     {
         ArrayAllocator* t = (ArrayAllocator*)p;
         return t;
     }
 
-    internal unsafe static BoltAllocator* GetZrAsYa(StdBlob39* p)
+    internal unsafe static BoltAllocator* GetZrAsYa(BoltDataVectorStorage* p)
     {
         BoltAllocator* t = (BoltAllocator*)p;
         return t;
@@ -655,31 +655,31 @@ partial class Module1
         return t;
     }
 
-    internal unsafe static Face3DAllocator* GetZuAsYf(StdBlob41* p)
+    internal unsafe static Face3DAllocator* GetZuAsYf(Face3DVectorStorage* p)
     {
         Face3DAllocator* t = (Face3DAllocator*)p;
         return t;
     }
 
-    internal unsafe static Loop3DAllocator* GetZvAsYg(StdBlob42* p)
+    internal unsafe static Loop3DAllocator* GetZvAsYg(Loop3DVectorStorage* p)
     {
         Loop3DAllocator* t = (Loop3DAllocator*)p;
         return t;
     }
 
-    internal unsafe static ContourDataAllocator* GetZwAsYh(StdBlob40* p)
+    internal unsafe static ContourDataAllocator* GetZwAsYh(ContourPointDataVectorStorage* p)
     {
         ContourDataAllocator* t = (ContourDataAllocator*)p;
         return t;
     }
 
-    internal unsafe static ContourDataAllocator* GetZwListBase(StdBlob40* p)
+    internal unsafe static ContourDataAllocator* GetZwListBase(ContourPointDataVectorStorage* p)
     {
         ContourDataAllocator* t = (ContourDataAllocator*)p;
         return t;
     }
 
-    internal unsafe static void SkipContourPointRange(NativeBlock24W* p, st_RContourPointData* _First, st_RContourPointData* _Last)
+    internal unsafe static void SkipContourPointRange(ContourPointDataVector* p, st_RContourPointData* _First, st_RContourPointData* _Last)
     {
     }
 
@@ -711,45 +711,45 @@ partial class Module1
         return t;
     }
 
-    internal unsafe static TypicalLineAllocator* GetWhAsZx(NativeBlock24AC* p)
+    internal unsafe static TypicalLineAllocator* GetWhAsZx(TypicalLineVector* p)
     {
         TypicalLineAllocator* t = (TypicalLineAllocator*)p;
         return t;
     }
 
-    internal unsafe static void SkipTypicalLineRange(NativeBlock24AC* p, st_typicalLine* _First, st_typicalLine* _Last)
+    internal unsafe static void SkipTypicalLineRange(TypicalLineVector* p, st_typicalLine* _First, st_typicalLine* _Last)
     {
     }
 
-    internal unsafe static EntryAllocator* GetAahAsYy(StdBlob49* p)
+    internal unsafe static EntryAllocator* GetAahAsYy(EntryTreeStorage* p)
     {
         EntryAllocator* t = (EntryAllocator*)p;
         return t;
     }
 
-    internal unsafe static Loop3DAllocatorRef* GetXeAsAai(NativeBlock24AG* p)
+    internal unsafe static Loop3DAllocatorRef* GetXeAsAai(GeoPointVectorVector* p)
     {
         Loop3DAllocatorRef* t = (Loop3DAllocatorRef*)p;
         return t;
     }
 
-    internal unsafe static ReturnRefZa* GetAajAsZa(StdBlob38* p)
+    internal unsafe static GeoPointAllocator* GetAajAsZa(GeoPointVectorStorage* p)
     {
-        ReturnRefZa* t = (ReturnRefZa*)p;
+        GeoPointAllocator* t = (GeoPointAllocator*)p;
         return t;
     }
 
-    internal unsafe static ReturnRefZa* GetViAsZaAlt(NativeBlock24U* p)
+    internal unsafe static GeoPointAllocator* GetViAsZaAlt(GeoPointVector* p)
     {
-        ReturnRefZa* t = (ReturnRefZa*)p;
+        GeoPointAllocator* t = (GeoPointAllocator*)p;
         return t;
     }
 
-    internal unsafe static void SkipLoopPointSpan(NativeBlock24U* p, st_GeoPoint3d* _First, st_GeoPoint3d* _Last)
+    internal unsafe static void SkipLoopPointSpan(GeoPointVector* p, st_GeoPoint3d* _First, st_GeoPoint3d* _Last)
     {
     }
 
-    internal unsafe static void ReleaseZb(NativeBlock24AI* p)
+    internal unsafe static void ReleaseZb(UintVector* p)
     {
         OrphanAllPoint3dIteratorsCore(p);
     }
@@ -778,38 +778,38 @@ partial class Module1
         return t;
     }
 
-    internal unsafe static NativeBlock40D* GetUjAsUk(IteratorPair2* p)
+    internal unsafe static StringWordMapEntry* GetUjAsUk(StringWordMapEntryPtr* p)
     {
-        NativeBlock40D* t = (NativeBlock40D*)(*(long*)p);
+        StringWordMapEntry* t = (StringWordMapEntry*)(*(long*)p);
         return t;
     }
 
-    internal unsafe static AllocatorRefM* GetAanAsZm(StdBlob62* p)
+    internal unsafe static StringWordMapNodeAllocator* GetAanAsZm(StringWordMapStorage* p)
     {
-        AllocatorRefM* t = (AllocatorRefM*)p;
+        StringWordMapNodeAllocator* t = (StringWordMapNodeAllocator*)p;
         return t;
     }
 
-    internal unsafe static VectorBase* GetUhAsUi(IteratorPair1* p)
+    internal unsafe static VectorBase* GetUhAsUi(ViewVectorMapEntryPtr* p)
     {
         VectorBase* t = (VectorBase*)(*(long*)p);
         return t;
     }
 
-    internal unsafe static AllocatorRefO* GetAaoAsZo(StdBlob54* p)
+    internal unsafe static ViewVectorMapNodeAllocator* GetAaoAsZo(ViewVectorMapStorage* p)
     {
-        AllocatorRefO* t = (AllocatorRefO*)p;
+        ViewVectorMapNodeAllocator* t = (ViewVectorMapNodeAllocator*)p;
         return t;
     }
 
-    internal unsafe static Native16Block44* OffsetUs(Native16Block44* p, long _Off)
+    internal unsafe static BitVectorIterator* OffsetUs(BitVectorIterator* p, long _Off)
     {
-        AdvanceBitIterator((Native16Block42*)p, _Off);
-        Native16Block44* t = p;
+        AdvanceBitIterator((BitVectorConstIterator*)p, _Off);
+        BitVectorIterator* t = p;
         return t;
     }
 
-    internal unsafe static ArrayAllocator* GetAapAsZq(StdBlob23* p)
+    internal unsafe static ArrayAllocator* GetAapAsZq(FaceHandleVectorStorage* p)
     {
         ArrayAllocator* t = (ArrayAllocator*)p;
         return t;
@@ -821,59 +821,59 @@ partial class Module1
         return t;
     }
 
-    internal unsafe static TypicalLineAllocator* GetAarAsZx(StdBlob44* p)
+    internal unsafe static TypicalLineAllocator* GetAarAsZx(TypicalLineVectorStorage* p)
     {
         TypicalLineAllocator* t = (TypicalLineAllocator*)p;
         return t;
     }
 
-    internal unsafe static Loop3DAllocatorRef* GetAavAsAai(StdBlob67* p)
+    internal unsafe static Loop3DAllocatorRef* GetAavAsAai(GeoPointVectorVectorStorage* p)
     {
         Loop3DAllocatorRef* t = (Loop3DAllocatorRef*)p;
         return t;
     }
 
-    internal unsafe static ReturnRefZa* GetAajAsZaAlt(StdBlob38* p)
+    internal unsafe static GeoPointAllocator* GetAajAsZaAlt(GeoPointVectorStorage* p)
     {
-        ReturnRefZa* t = (ReturnRefZa*)p;
+        GeoPointAllocator* t = (GeoPointAllocator*)p;
         return t;
     }
 
-    internal unsafe static IntAllocator* GetZbAsAaw(NativeBlock24AI* p)
-    {
-        IntAllocator* t = (IntAllocator*)p;
-        return t;
-    }
-
-    internal unsafe static IntAllocator* GetZbAsAawAlt(NativeBlock24AI* p)
+    internal unsafe static IntAllocator* GetZbAsAaw(UintVector* p)
     {
         IntAllocator* t = (IntAllocator*)p;
         return t;
     }
 
-    internal unsafe static uint* GetZbPointer(NativeBlock24AI* p)
+    internal unsafe static IntAllocator* GetZbAsAawAlt(UintVector* p)
+    {
+        IntAllocator* t = (IntAllocator*)p;
+        return t;
+    }
+
+    internal unsafe static uint* GetZbPointer(UintVector* p)
     {
         uint* t = (uint*)(*(long*)p);
         return t;
     }
 
-    internal unsafe static IntAllocator* GetAayAsAaw(StdBlob69* p)
+    internal unsafe static IntAllocator* GetAayAsAaw(UintVectorStorage* p)
     {
         IntAllocator* t = (IntAllocator*)p;
         return t;
     }
 
-    internal unsafe static IntAllocator* GetAayAsAawAlt(StdBlob69* p)
+    internal unsafe static IntAllocator* GetAayAsAawAlt(UintVectorStorage* p)
     {
         IntAllocator* t = (IntAllocator*)p;
         return t;
     }
 
-    internal unsafe static void SkipUintRange(NativeBlock24AI* p, uint* _First, uint* _Last)
+    internal unsafe static void SkipUintRange(UintVector* p, uint* _First, uint* _Last)
     {
     }
 
-    internal unsafe static void ResizeUintBuffer(NativeBlock24AI* p, ulong _Newsize, uint* _Val)
+    internal unsafe static void ResizeUintBuffer(UintVector* p, ulong _Newsize, uint* _Val)
     {
         ResizeUintVector(p, _Newsize, _Val);
     }
@@ -884,7 +884,7 @@ partial class Module1
         return t;
     }
 
-    internal unsafe static void SwapUr(Native16Block42* p, Native16Block42* _Right)
+    internal unsafe static void SwapUr(BitVectorConstIterator* p, BitVectorConstIterator* _Right)
     {
     }
 
@@ -894,9 +894,9 @@ partial class Module1
         return t;
     }
 
-    internal unsafe static NativeBlock24G* ReturnIu(NativeBlock24G* _Val)
+    internal unsafe static ContourPointHandleVector* ReturnIu(ContourPointHandleVector* _Val)
     {
-        NativeBlock24G* t = _Val;
+        ContourPointHandleVector* t = _Val;
         return t;
     }
 
@@ -948,9 +948,9 @@ partial class Module1
         AssignLoopFromLoop(t, p);
     }
 
-    internal unsafe static NativeBlock24W* ReturnWg(NativeBlock24W* _Val)
+    internal unsafe static ContourPointDataVector* ReturnWg(ContourPointDataVector* _Val)
     {
-        NativeBlock24W* t = _Val;
+        ContourPointDataVector* t = _Val;
         return t;
     }
 
@@ -966,15 +966,15 @@ partial class Module1
         return t;
     }
 
-    internal unsafe static st_RContourPointData* CopyContourPoints(NativeBlock24W* p, st_RContourPointData* _First, st_RContourPointData* _Last, st_RContourPointData* _Dest)
+    internal unsafe static st_RContourPointData* CopyContourPoints(ContourPointDataVector* p, st_RContourPointData* _First, st_RContourPointData* _Last, st_RContourPointData* _Dest)
     {
         st_RContourPointData* t = UninitializedCopyContour(_First, _Last, _Dest, (ContourDataAllocator*)p);
         return t;
     }
 
-    internal unsafe static NativeBlock24U* ReturnVi(NativeBlock24U* _Val)
+    internal unsafe static GeoPointVector* ReturnVi(GeoPointVector* _Val)
     {
-        NativeBlock24U* t = _Val;
+        GeoPointVector* t = _Val;
         return t;
     }
 
@@ -1002,9 +1002,9 @@ partial class Module1
         return t;
     }
 
-    internal unsafe static NativeBlock32C* ReturnXf(NativeBlock32C* _Val)
+    internal unsafe static BitVector* ReturnXf(BitVector* _Val)
     {
-        NativeBlock32C* t = _Val;
+        BitVector* t = _Val;
         return t;
     }
 
@@ -1044,13 +1044,13 @@ partial class Module1
         return t;
     }
 
-    internal unsafe static Native16Block27* ReturnXq(Native16Block27* _Val)
+    internal unsafe static EntryTreeVal* ReturnXq(EntryTreeVal* _Val)
     {
-        Native16Block27* t = _Val;
+        EntryTreeVal* t = _Val;
         return t;
     }
 
-    internal unsafe static void SwapZa(ReturnRefZa* _Left, ReturnRefZa* _Right)
+    internal unsafe static void SwapZa(GeoPointAllocator* _Left, GeoPointAllocator* _Right)
     {
     }
 
@@ -1060,9 +1060,9 @@ partial class Module1
         return t;
     }
 
-    internal unsafe static NativeBlock24AI* ReturnZb(NativeBlock24AI* _Val)
+    internal unsafe static UintVector* ReturnZb(UintVector* _Val)
     {
-        NativeBlock24AI* t = _Val;
+        UintVector* t = _Val;
         return t;
     }
 
@@ -1102,21 +1102,21 @@ partial class Module1
         return t;
     }
 
-    internal unsafe static Native16Block40* ReturnZl(Native16Block40* _Val)
+    internal unsafe static StringWordMapVal* ReturnZl(StringWordMapVal* _Val)
     {
-        Native16Block40* t = _Val;
+        StringWordMapVal* t = _Val;
         return t;
     }
 
-    internal unsafe static NativeBlock40D* DereferenceUkIter(NativeBlock40D** _It)
+    internal unsafe static StringWordMapEntry* DereferenceUkIter(StringWordMapEntry** _It)
     {
-        NativeBlock40D* t = (NativeBlock40D*)(*(long*)_It);
+        StringWordMapEntry* t = (StringWordMapEntry*)(*(long*)_It);
         return t;
     }
 
-    internal unsafe static Native16Block32* ReturnZn(Native16Block32* _Val)
+    internal unsafe static ViewVectorMapVal* ReturnZn(ViewVectorMapVal* _Val)
     {
-        Native16Block32* t = _Val;
+        ViewVectorMapVal* t = _Val;
         return t;
     }
 
@@ -1145,11 +1145,11 @@ partial class Module1
     {
     }
 
-    internal unsafe static void DestroyGeoRange(st_GeoPoint3d* _First, st_GeoPoint3d* _Last, ReturnRefZa* _Al)
+    internal unsafe static void DestroyGeoRange(st_GeoPoint3d* _First, st_GeoPoint3d* _Last, GeoPointAllocator* _Al)
     {
     }
 
-    internal unsafe static void FillUsRange(Native16Block44 _First, Native16Block44 _Last, bool* _Val)
+    internal unsafe static void FillUsRange(BitVectorIterator _First, BitVectorIterator _Last, bool* _Val)
     {
         FillBits(_First, _Last, _Val);
     }
@@ -1164,15 +1164,15 @@ partial class Module1
         return t;
     }
 
-    internal unsafe static Native16Block44* ReturnUsIter(Native16Block44* _It)
+    internal unsafe static BitVectorIterator* ReturnUsIter(BitVectorIterator* _It)
     {
-        Native16Block44* t = _It;
+        BitVectorIterator* t = _It;
         return t;
     }
 
-    internal unsafe static Native16Block44* OffsetUsIter(Native16Block44* _It, long _Off)
+    internal unsafe static BitVectorIterator* OffsetUsIter(BitVectorIterator* _It, long _Off)
     {
-        Native16Block44* t = _It;
+        BitVectorIterator* t = _It;
         return t;
     }
 
@@ -1188,11 +1188,11 @@ partial class Module1
 
     internal unsafe static st_RData_Loop3D* AssignLoopFromLoop(st_RData_Loop3D* p, st_RData_Loop3D* A_0)
     {
-        AssignPointVector((NativeBlock24U*)p, (NativeBlock24U*)A_0);
+        AssignPointVector((GeoPointVector*)p, (GeoPointVector*)A_0);
         return p;
     }
 
-    internal unsafe static st_RBoltData* CopyBoltDataRange(NativeBlock24V* p, st_RBoltData* _First, st_RBoltData* _Last, st_RBoltData* _Dest)
+    internal unsafe static st_RBoltData* CopyBoltDataRange(BoltDataVector* p, st_RBoltData* _First, st_RBoltData* _Last, st_RBoltData* _Dest)
     {
         st_RBoltData* t = UninitializedCopyBolts(_First, _Last, _Dest, (BoltAllocator*)p);
         return t;
@@ -1223,7 +1223,7 @@ partial class Module1
         return (st_RBoltData*)memory;
     }
 
-    internal unsafe static st_RData_Face3D* CopyFaceRange(NativeBlock24X* p, st_RData_Face3D* _First, st_RData_Face3D* _Last, st_RData_Face3D* _Dest)
+    internal unsafe static st_RData_Face3D* CopyFaceRange(Face3DVector* p, st_RData_Face3D* _First, st_RData_Face3D* _Last, st_RData_Face3D* _Dest)
     {
         st_RData_Face3D* t = UninitializedCopyFaces(_First, _Last, _Dest, (Face3DAllocator*)p);
         return t;
@@ -1254,7 +1254,7 @@ partial class Module1
         return (st_RData_Face3D*)memory;
     }
 
-    internal unsafe static st_RData_Loop3D* CopyLoopRange(NativeBlock24Y* p, st_RData_Loop3D* _First, st_RData_Loop3D* _Last, st_RData_Loop3D* _Dest)
+    internal unsafe static st_RData_Loop3D* CopyLoopRange(Loop3DVector* p, st_RData_Loop3D* _First, st_RData_Loop3D* _Last, st_RData_Loop3D* _Dest)
     {
         st_RData_Loop3D* t = UninitializedCopyLoops(_First, _Last, _Dest, (Loop3DAllocator*)p);
         return t;
@@ -1290,7 +1290,7 @@ partial class Module1
         return p;
     }
 
-    internal unsafe static st_RContourPointData* CopyContourRange(NativeBlock24W* p, st_RContourPointData* _First, st_RContourPointData* _Last, st_RContourPointData* _Dest)
+    internal unsafe static st_RContourPointData* CopyContourRange(ContourPointDataVector* p, st_RContourPointData* _First, st_RContourPointData* _Last, st_RContourPointData* _Dest)
     {
         st_RContourPointData* t = UninitializedCopyContour(_First, _Last, _Dest, (ContourDataAllocator*)p);
         return t;

@@ -40,23 +40,23 @@ internal partial class Module1
 
     #region Helper functions
 
-    internal static unsafe Std.Native8Block15* StoreNodePointer(Std.Native8Block15* self, Std.Native72Block02* node, Std.Native16Block40* list)
+    internal static unsafe Std.StringWordMapIterator* StoreNodePointer(Std.StringWordMapIterator* self, Std.StringWordMapNode* node, Std.StringWordMapVal* list)
     {
-        *(Std.Native72Block02**)self = node;
+        *(Std.StringWordMapNode**)self = node;
         return self;
     }
 
-    internal static unsafe Std.Native16Block27* ToXqPointer(Std.TreeBase* tree)
+    internal static unsafe Std.EntryTreeVal* ToXqPointer(Std.TreeBase* tree)
     {
-        return (Std.Native16Block27*)tree;
+        return (Std.EntryTreeVal*)tree;
     }
 
-    internal static unsafe Std.Native16Block40* ToZlPointer(Std.ListBase2* list)
+    internal static unsafe Std.StringWordMapVal* ToZlPointer(Std.StringWordMapTree* list)
     {
-        return (Std.Native16Block40*)list;
+        return (Std.StringWordMapVal*)list;
     }
 
-    internal static unsafe Std.StringLessComparer* ToNoPointer(Std.ListBase2* list)
+    internal static unsafe Std.StringLessComparer* ToNoPointer(Std.StringWordMapTree* list)
     {
         return (Std.StringLessComparer*)list;
     }
@@ -67,9 +67,9 @@ internal partial class Module1
         return *(int*)left < *(int*)right;
     }
 
-    internal static unsafe Std.Native16Block32* ToZnPointer(Std.ContainerRef* container)
+    internal static unsafe Std.ViewVectorMapVal* ToZnPointer(Std.ContainerRef* container)
     {
-        return (Std.Native16Block32*)container;
+        return (Std.ViewVectorMapVal*)container;
     }
 
     internal static unsafe Std.IteratorRef* ToZpPointer(Std.ContainerRef* container)
@@ -77,12 +77,12 @@ internal partial class Module1
         return (Std.IteratorRef*)container;
     }
 
-    internal static unsafe Std.StringLessComparer* ToNoPointerFromAbr(Std.StdBlob87* blob)
+    internal static unsafe Std.StringLessComparer* ToNoPointerFromAbr(Std.StringWordMapComparerPair* blob)
     {
         return (Std.StringLessComparer*)blob;
     }
 
-    internal static unsafe Std.IteratorRef* ToZpPointerFromAbt(Std.StdBlob78* blob)
+    internal static unsafe Std.IteratorRef* ToZpPointerFromAbt(Std.ViewVectorMapComparerPair* blob)
     {
         return (Std.IteratorRef*)blob;
     }
@@ -127,17 +127,17 @@ internal partial class Module1
         *target = *source;
     }
 
-    internal static unsafe Std.ElementRef* ToDqPointer(Std.NativeBlock40D* value)
+    internal static unsafe Std.ElementRef* ToDqPointer(Std.StringWordMapEntry* value)
     {
         return (Std.ElementRef*)value;
     }
 
-    internal static unsafe void AssignUkElement(Std.AllocatorRefM* allocator, Std.NativeBlock40D* target, Std.NativeBlock40D* source)
+    internal static unsafe void AssignUkElement(Std.StringWordMapNodeAllocator* allocator, Std.StringWordMapEntry* target, Std.StringWordMapEntry* source)
     {
         CopyUkElement(target, source);
     }
 
-    internal static unsafe void AssignAbuPointer(Std.Native72Block02** target, Std.Native72Block02** source)
+    internal static unsafe void AssignAbuPointer(Std.StringWordMapNode** target, Std.StringWordMapNode** source)
     {
         *target = *source;
     }
@@ -147,7 +147,7 @@ internal partial class Module1
         return (em_view_vector*)value;
     }
 
-    internal static unsafe void AssignUiElement(Std.AllocatorRefO* allocator, Std.VectorBase* target, Std.VectorBase* source)
+    internal static unsafe void AssignUiElement(Std.ViewVectorMapNodeAllocator* allocator, Std.VectorBase* target, Std.VectorBase* source)
     {
         CopyUoElement(target, source);
     }
@@ -184,7 +184,7 @@ internal partial class Module1
 
     internal static unsafe void AssignLoopElement(Std.Loop3DAllocator* allocator, st_RData_Loop3D* target, st_RData_Loop3D* source)
     {
-        AssignPointVector((Std.NativeBlock24U*)target, (Std.NativeBlock24U*)source);
+        AssignPointVector((Std.GeoPointVector*)target, (Std.GeoPointVector*)source);
     }
 
     internal static unsafe st_RContourPointData* ReturnContourPoint(st_RContourPointData* arg)
@@ -227,24 +227,24 @@ internal partial class Module1
         return arg;
     }
 
-    internal static unsafe Std.Native16Block27* ReturnXq2(Std.Native16Block27* value)
+    internal static unsafe Std.EntryTreeVal* ReturnXq2(Std.EntryTreeVal* value)
     {
         return value;
     }
 
-    internal static unsafe Std.Native16Block40* ReturnZl2(Std.Native16Block40* value)
+    internal static unsafe Std.StringWordMapVal* ReturnZl2(Std.StringWordMapVal* value)
     {
         return value;
     }
 
-    internal static unsafe Std.Native16Block32* ReturnZn2(Std.Native16Block32* value)
+    internal static unsafe Std.ViewVectorMapVal* ReturnZn2(Std.ViewVectorMapVal* value)
     {
         return value;
     }
 
     internal static unsafe st_RData_Loop3D* CopyLoop3D(st_RData_Loop3D* self, st_RData_Loop3D* source)
     {
-        AssignPointVector((Std.NativeBlock24U*)self, (Std.NativeBlock24U*)source);
+        AssignPointVector((Std.GeoPointVector*)self, (Std.GeoPointVector*)source);
         return self;
     }
 
@@ -274,12 +274,12 @@ internal partial class Module1
         return arg;
     }
 
-    internal static unsafe void* AsVoidPointerUk(Std.NativeBlock40D* item)
+    internal static unsafe void* AsVoidPointerUk(Std.StringWordMapEntry* item)
     {
         return item;
     }
 
-    internal static unsafe Std.Native72Block02** ReturnAbuPointerPointer(Std.Native72Block02** arg)
+    internal static unsafe Std.StringWordMapNode** ReturnAbuPointerPointer(Std.StringWordMapNode** arg)
     {
         return arg;
     }
@@ -301,7 +301,7 @@ internal partial class Module1
 
     internal static unsafe void MoveLoop3D(Std.Loop3DAllocator* allocator, st_RData_Loop3D* target, st_RData_Loop3D* source)
     {
-        MoveViContents((Std.NativeBlock24U*)target, (Std.NativeBlock24U*)source);
+        MoveViContents((Std.GeoPointVector*)target, (Std.GeoPointVector*)source);
     }
 
     internal static unsafe Std.EntryRef* LocateEntry(Std.TreeBase* tree, Std.ValueRef* value, Std.TreeBase._Copy_tag copyTag, Std.CopyTag tag)
@@ -309,12 +309,12 @@ internal partial class Module1
         return BuildEntry((Std.EntryAllocator*)tree, *(long*)tree, value);
     }
 
-    internal static unsafe Std.NativeBlock24U* ReturnVi2(Std.NativeBlock24U* arg)
+    internal static unsafe Std.GeoPointVector* ReturnVi2(Std.GeoPointVector* arg)
     {
         return arg;
     }
 
-    internal static unsafe void MoveVi(Std.Loop3DAllocatorRef* allocator, Std.NativeBlock24U* target, Std.NativeBlock24U* source)
+    internal static unsafe void MoveVi(Std.Loop3DAllocatorRef* allocator, Std.GeoPointVector* target, Std.GeoPointVector* source)
     {
         MoveViContents(target, source);
     }
@@ -371,14 +371,14 @@ internal partial class Module1
         return arg;
     }
 
-    internal static unsafe Std.NativeBlock24U* ExchangeViPointer(Std.NativeBlock24U** value, void** newValue)
+    internal static unsafe Std.GeoPointVector* ExchangeViPointer(Std.GeoPointVector** value, void** newValue)
     {
-        Std.NativeBlock24U* old = *value;
-        *value = (Std.NativeBlock24U*)*newValue;
+        Std.GeoPointVector* old = *value;
+        *value = (Std.GeoPointVector*)*newValue;
         return old;
     }
 
-    internal static unsafe Std.ReturnRefZa* ReturnZa(Std.ReturnRefZa* arg)
+    internal static unsafe Std.GeoPointAllocator* ReturnZa(Std.GeoPointAllocator* arg)
     {
         return arg;
     }
@@ -390,7 +390,7 @@ internal partial class Module1
         return old;
     }
 
-    internal static unsafe Std.NativeBlock32C* ReturnXf2(Std.NativeBlock32C* arg)
+    internal static unsafe Std.BitVector* ReturnXf2(Std.BitVector* arg)
     {
         return arg;
     }
@@ -412,7 +412,7 @@ internal partial class Module1
         return arg;
     }
 
-    internal static unsafe Std.NativeBlock24AI* ReturnZb2(Std.NativeBlock24AI* arg)
+    internal static unsafe Std.UintVector* ReturnZb2(Std.UintVector* arg)
     {
         return arg;
     }
@@ -443,7 +443,7 @@ internal partial class Module1
         return old;
     }
 
-    internal static unsafe void ResetXqEntry(Std.Native16Block27* self, Std.EntryRef* entry)
+    internal static unsafe void ResetXqEntry(Std.EntryTreeVal* self, Std.EntryRef* entry)
     {
     }
 
@@ -459,7 +459,7 @@ internal partial class Module1
         return BuildEntry((Std.EntryAllocator*)tree, *(long*)tree, value);
     }
 
-    internal static unsafe void* AsVoidPointerVi(Std.NativeBlock24U* item)
+    internal static unsafe void* AsVoidPointerVi(Std.GeoPointVector* item)
     {
         return item;
     }
@@ -469,7 +469,7 @@ internal partial class Module1
         return arg;
     }
 
-    internal static unsafe Std.NativeBlock24U** ReturnViPointerPointer(Std.NativeBlock24U** arg)
+    internal static unsafe Std.GeoPointVector** ReturnViPointerPointer(Std.GeoPointVector** arg)
     {
         return arg;
     }
@@ -642,7 +642,7 @@ internal partial class Module1
         return slot;
     }
 
-    internal static unsafe void StorePoint3d(Std.NativeBlock24D* self, CGEO.CGeoPoint3d* value)
+    internal static unsafe void StorePoint3d(Std.Point3dVector* self, CGEO.CGeoPoint3d* value)
     {
         Point3dVectorSwapCore(self, value);
     }
@@ -890,17 +890,17 @@ internal partial class Module1
         return false;
     }
 
-    internal static unsafe void ClearListNodes(Std.ListNodeAgm* list)
+    internal static unsafe void ClearListNodes(Std.StdList* list)
     {
-        FreeListNodes((Std.Native16Block37*)list, (Std.AgtRef*)list);
+        FreeListNodes((Std.StdListVal*)list, (Std.StdListNodeAllocator*)list);
     }
 
-    internal static unsafe void ClearAgoNodes(Std.ListBase* list)
+    internal static unsafe void ClearAgoNodes(Std.StdListBase* list)
     {
-        FreeListNodes((Std.Native16Block37*)list, (Std.AgtRef*)list);
+        FreeListNodes((Std.StdListVal*)list, (Std.StdListNodeAllocator*)list);
     }
 
-    internal static unsafe void ClearListHead(Std.NativeBlock24E* list)
+    internal static unsafe void ClearListHead(Std.RxClassPtrVector* list)
     {
         OrphanAllPoint3dIteratorsCore(list);
     }
@@ -910,33 +910,33 @@ internal partial class Module1
         return *(NativeLayouts.CModelRxClass**)pointer;
     }
 
-    internal static unsafe Std.Native16Block37* AsAgqFromAgo(Std.ListBase* list)
+    internal static unsafe Std.StdListVal* AsAgqFromAgo(Std.StdListBase* list)
     {
-        return (Std.Native16Block37*)list;
+        return (Std.StdListVal*)list;
     }
 
-    internal static unsafe Std.AgtRef* AsAgtFromAgo(Std.ListBase* list)
+    internal static unsafe Std.StdListNodeAllocator* AsAgtFromAgo(Std.StdListBase* list)
     {
-        return (Std.AgtRef*)list;
+        return (Std.StdListNodeAllocator*)list;
     }
 
-    internal static unsafe Std.AguRef* AsAguFromAgl(Std.NativeBlock24E* list)
+    internal static unsafe Std.RxClassPtrAllocator* AsAguFromAgl(Std.RxClassPtrVector* list)
     {
-        return (Std.AguRef*)list;
+        return (Std.RxClassPtrAllocator*)list;
     }
 
-    internal static unsafe void ResetListRange(Std.NativeBlock24E* list, NativeLayouts.CModelRxClass** first, NativeLayouts.CModelRxClass** last)
+    internal static unsafe void ResetListRange(Std.RxClassPtrVector* list, NativeLayouts.CModelRxClass** first, NativeLayouts.CModelRxClass** last)
     {
     }
 
-    internal static unsafe Std.AgtRef* AsAgtFromAgv(Std.StdBlob59* blob)
+    internal static unsafe Std.StdListNodeAllocator* AsAgtFromAgv(Std.StdListStorage* blob)
     {
-        return (Std.AgtRef*)blob;
+        return (Std.StdListNodeAllocator*)blob;
     }
 
-    internal static unsafe Std.AguRef* AsAguFromAgw(Std.StdBlob19* blob)
+    internal static unsafe Std.RxClassPtrAllocator* AsAguFromAgw(Std.RxClassPtrVectorStorage* blob)
     {
-        return (Std.AguRef*)blob;
+        return (Std.RxClassPtrAllocator*)blob;
     }
 
     internal static unsafe Std.NativeBlock40A* ReturnAgk(Std.NativeBlock40A* value)
@@ -944,16 +944,16 @@ internal partial class Module1
         return value;
     }
 
-    internal static unsafe Std.Native16Block37* ReturnAgq(Std.Native16Block37* value)
+    internal static unsafe Std.StdListVal* ReturnAgq(Std.StdListVal* value)
     {
         return value;
     }
 
-    internal static unsafe void DeallocateRange(NativeLayouts.CModelRxClass** first, NativeLayouts.CModelRxClass** last, Std.AguRef* allocator)
+    internal static unsafe void DeallocateRange(NativeLayouts.CModelRxClass** first, NativeLayouts.CModelRxClass** last, Std.RxClassPtrAllocator* allocator)
     {
     }
 
-    internal static unsafe Std.AgpRef* AllocateNodes(Std.AgtRef* allocator, ulong count)
+    internal static unsafe Std.StdListNode* AllocateNodes(Std.StdListNodeAllocator* allocator, ulong count)
     {
         if (count > 256204778801521550ul)
         {
@@ -973,46 +973,46 @@ internal partial class Module1
         {
             memory = null;
         }
-        return (Std.AgpRef*)memory;
+        return (Std.StdListNode*)memory;
     }
 
-    internal static unsafe Std.AguRef* ReturnAgu(Std.AguRef* value)
+    internal static unsafe Std.RxClassPtrAllocator* ReturnAgu(Std.RxClassPtrAllocator* value)
     {
         return value;
     }
 
-    internal static unsafe Std.AgpRef* ExchangeAgpPointer(Std.AgpRef** value, Std.AgpRef** newValue)
+    internal static unsafe Std.StdListNode* ExchangeAgpPointer(Std.StdListNode** value, Std.StdListNode** newValue)
     {
-        Std.AgpRef* old = *value;
+        Std.StdListNode* old = *value;
         *value = *newValue;
         return old;
     }
 
-    internal static unsafe void AssignAgpPointer(Std.AgpRef** target, Std.AgpRef** source)
+    internal static unsafe void AssignAgpPointer(Std.StdListNode** target, Std.StdListNode** source)
     {
         *target = *source;
     }
 
-    internal static unsafe Std.AgtRef* ReturnAgt(Std.AgtRef* value)
+    internal static unsafe Std.StdListNodeAllocator* ReturnAgt(Std.StdListNodeAllocator* value)
     {
         return value;
     }
 
-    internal static unsafe void ResetAgpPointer(Std.AgpRef** target)
+    internal static unsafe void ResetAgpPointer(Std.StdListNode** target)
     {
     }
 
-    internal static unsafe Std.AgpRef** ReturnAgpPointerPointer(Std.AgpRef** value)
+    internal static unsafe Std.StdListNode** ReturnAgpPointerPointer(Std.StdListNode** value)
     {
         return value;
     }
 
-    internal static unsafe void* AsVoidPointerAgp(Std.AgpRef** item)
+    internal static unsafe void* AsVoidPointerAgp(Std.StdListNode** item)
     {
         return item;
     }
 
-    internal static unsafe Std.AgpRef** ReturnAgpPointerRef(Std.AgpRef** arg)
+    internal static unsafe Std.StdListNode** ReturnAgpPointerRef(Std.StdListNode** arg)
     {
         return arg;
     }

@@ -3,12 +3,12 @@
 namespace Std
 {
     /// <summary>A vector&lt;bool&gt; iterator: the 32-bit word and the bit within it.</summary>
-    internal struct Native16Block42
+    internal struct BitVectorConstIterator
     {
         internal unsafe uint* Word;
         internal ulong Bit;
     }
-    internal struct Native16Block44
+    internal struct BitVectorIterator
     {
         internal unsafe uint* Word;
         internal ulong Bit;
@@ -46,24 +46,24 @@ namespace Std
     internal struct TeklaContourHandle { }
     internal struct BoltCircleImplHandle { }
     internal struct my { }
-    internal struct Native16Block19 { }
-    internal struct Native16Block25 { }
-    internal struct Native16Block36 { }
+    internal struct StringMap { }
+    internal struct IntMapVal { }
+    internal struct StringMapVal { }
     internal struct Native24Block01 { }
-    internal struct Native24Block53 { }
-    internal struct Native8Block12 { }
+    internal struct StringElementVectorVal { }
+    internal struct StringMapIteratorBase { }
     internal struct Native8Block20 { }
-    internal struct Native8Block24 { }
-    internal struct Native8Block26 { }
-    internal struct NativeBlock24AE { }
-    internal struct NativeBlock24D { }
+    internal struct StringElementVectorConstIterator { }
+    internal struct StringElementVectorIterator { }
+    internal struct StringElementVector { }
+    internal struct Point3dVector { }
     internal struct NativeBlock24F { }
-    internal struct NativeBlock24G { }
-    internal struct NativeBlock24H { }
-    internal struct NativeBlock24K { }
-    internal struct NativeBlock48A { }
-    internal struct NativeBlock48C { }
-    internal struct NativeBlock8B { }
+    internal struct ContourPointHandleVector { }
+    internal struct EntityHandleVector { }
+    internal struct PartHandleVector { }
+    internal struct StringMapEntry { }
+    internal struct StringElement { }
+    internal struct StringKeyRefTuple { }
     internal struct nb { }
     internal struct nl { }
     internal struct PartAllocator { }
@@ -76,92 +76,92 @@ namespace Std
     internal struct TeklaAssemblyHandle { }
     internal struct BoltXYListImplHandle { }
     internal struct TeklaChamferHandle { }
-    internal struct StdBlob18 { }
+    internal struct Point3dVectorStorage { }
     internal struct StdBlob20 { }
-    internal struct StdBlob21 { }
-    internal struct StdBlob22 { }
-    internal struct StdBlob25 { }
-    internal struct StdBlob31 { }
-    internal struct StdBlob58 { }
-    internal struct StdBlob65 { }
-    internal struct StdBlob79 { }
-    internal struct StdBlob83 { }
+    internal struct ContourPointHandleVectorStorage { }
+    internal struct EntityHandleVectorStorage { }
+    internal struct PartHandleVectorStorage { }
+    internal struct StringStorage { }
+    internal struct StringMapStorage { }
+    internal struct StringElementVectorStorage { }
+    internal struct IntMapComparerPair { }
+    internal struct StringMapComparerPair { }
     internal struct BaseWeldImplHandle { }
     internal struct AssemblyImplHandle { }
     internal struct BooleanImplHandle { }
     internal struct TeklaPartHandle { }
     internal struct TeklaPointHandle { }
     internal struct TeklaModelObjectHandle { }
-    internal struct Native24Block32 { }
+    internal struct EntityHandleVectorVal { }
     internal struct StdBlob09 { }
     internal struct ValueRef { }
     internal struct BoxInfoRange { }
-    internal struct StdBlob78 { }
+    internal struct ViewVectorMapComparerPair { }
     internal struct TreeNodeRef { }
     internal struct Native72Block01 { }
     internal struct AllocatorRefI { }
-    internal struct Native16Block37 { }
-    internal struct Native16Block27 { }
-    internal struct NativeBlock24Q { }
+    internal struct StdListVal { }
+    internal struct EntryTreeVal { }
+    internal struct HInfoVector { }
     internal struct SetHandle { }
-    internal struct AguRef { }
-    internal struct StdBlob26 { }
+    internal struct RxClassPtrAllocator { }
+    internal struct ViewHandleVectorStorage { }
     internal struct Loop3DAllocatorRef { }
-    internal struct AllocatorRefM { }
+    internal struct StringWordMapNodeAllocator { }
     internal struct sp { }
     internal struct Native24Block13 { }
-    internal struct StdBlob33 { }
-    internal struct NativeBlock24L { }
+    internal struct BoxInfoVectorStorage { }
+    internal struct ViewHandleVector { }
     internal struct _One_then_variadic_args_t { }
-    internal struct AgtRef { }
-    internal struct StdBlob34 { }
+    internal struct StdListNodeAllocator { }
+    internal struct HInfoVectorStorage { }
     internal struct _Iterator_base0 { }
-    internal struct StdBlob87 { }
+    internal struct StringWordMapComparerPair { }
     internal struct ReturnRefYz { }
     internal struct IntAllocator { }
     internal struct EntryRef { }
-    internal struct ReturnRefZa { }
+    internal struct GeoPointAllocator { }
     internal struct AllocatorRefJ { }
-    internal struct Native16Block40 { }
+    internal struct StringWordMapVal { }
     internal struct Loop3DAllocator { }
-    internal struct NativeBlock24U { }
+    internal struct GeoPointVector { }
     internal struct EntryAllocator { }
     internal struct IteratorRef { }
     internal struct CastRange { }
     internal struct BoltAllocator { }
-    internal struct StdBlob19 { }
-    internal struct Native8Block15 { }
-    internal struct Native16Block32 { }
-    internal struct StdBlob36 { }
-    internal struct NativeBlock24S { }
+    internal struct RxClassPtrVectorStorage { }
+    internal struct StringWordMapIterator { }
+    internal struct ViewVectorMapVal { }
+    internal struct IntVectorStorage { }
+    internal struct IntVector { }
     internal struct ListHandle2 { }
-    internal struct NativeBlock24P { }
-    internal struct ListBase2 { }
+    internal struct BoxInfoVector { }
+    internal struct StringWordMapTree { }
     internal struct NativeBlock40C { }
     internal struct PairHeadRef { }
     internal struct VectorRef { }
-    internal struct ListBase { }
+    internal struct StdListBase { }
     internal struct HInfoRange { }
-    internal struct AllocatorRefO { }
-    internal struct Native72Block02 { }
-    internal struct StdBlob59 { }
+    internal struct ViewVectorMapNodeAllocator { }
+    internal struct StringWordMapNode { }
+    internal struct StdListStorage { }
     internal struct BufferHandle { }
-    internal struct NativeBlock24AI { }
+    internal struct UintVector { }
     internal struct NodeHandle { }
     internal struct ContainerRef { }
-    internal struct ListNodeAgm { }
+    internal struct StdList { }
     internal struct NativeBlock40A { }
     internal struct VectorBase { }
     internal struct IntRange { }
     internal struct ElementRefUm { }
-    internal struct NativeBlock24E { }
-    internal struct AgpRef { }
+    internal struct RxClassPtrVector { }
+    internal struct StdListNode { }
     internal struct TreeBase
     {
         internal struct _Copy_tag { }
     }
-    internal struct NativeBlock40D { }
-    internal struct NativeBlock32C { }
+    internal struct StringWordMapEntry { }
+    internal struct BitVector { }
     internal struct st_GeoPoint3d { }
     internal struct CModelFace { }
     internal struct ArrayAllocator { }
@@ -176,66 +176,66 @@ namespace Std
         internal struct __clr_placement_new_t { }
     }
     internal struct TeklaSolidHandle { }
-    internal struct NativeBlock24X { }
+    internal struct Face3DVector { }
     internal struct IteratorPair4 { }
-    internal struct NativeList3 { }
+    internal struct StringWordMap { }
     internal struct ProfileImplHandle { }
     internal struct CModelTransformationPlane { }
     internal struct NativeBlock24C { }
-    internal struct StdBlob38 { }
+    internal struct GeoPointVectorStorage { }
     internal struct st_RData_Loop3D { }
-    internal struct NativeOwnerPtr { }
-    internal struct StdBlob39 { }
+    internal struct ContourPointDataVectorPtr { }
+    internal struct BoltDataVectorStorage { }
     internal struct StdBlob53 { }
     internal struct PolyBeamImplHandle { }
     internal struct PhaseImplHandle { }
-    internal struct NativeBlock24AG { }
+    internal struct GeoPointVectorVector { }
     internal struct PlacementTagOwnerB
     {
         internal struct __clr_placement_new_t { }
     }
-    internal struct NativeBlock24J { }
-    internal struct StdBlob23 { }
+    internal struct LoopHandleVector { }
+    internal struct FaceHandleVectorStorage { }
     internal struct em_view_vector { }
     internal struct st_RBoltData { }
     internal struct NodeList1 { }
     internal struct TeklaProfileHandle { }
     internal struct Native8Block07 { }
-    internal struct IteratorPair1 { }
+    internal struct ViewVectorMapEntryPtr { }
     internal struct AllocatorRefS { }
     internal struct TeklaLogicalWeldHandle { }
-    internal struct NativeBlock24AC { }
+    internal struct TypicalLineVector { }
     internal struct CModelSolid { }
     internal struct NativeList1 { }
-    internal struct StdBlob69 { }
-    internal struct NativeBlock24W { }
+    internal struct UintVectorStorage { }
+    internal struct ContourPointDataVector { }
     internal struct NativeList2 { }
     internal struct st_RData_Face3D { }
-    internal struct StdBlob41 { }
-    internal struct NativeBlock24Y { }
-    internal struct StdBlob62 { }
+    internal struct Face3DVectorStorage { }
+    internal struct Loop3DVector { }
+    internal struct StringWordMapStorage { }
     internal struct st_RContourPointData { }
-    internal struct StdBlob54 { }
+    internal struct ViewVectorMapStorage { }
     internal struct Face3DAllocator { }
     internal struct IteratorPair3 { }
     internal struct PositionImplHandle { }
     internal struct StdBlob61 { }
-    internal struct StdBlob42 { }
+    internal struct Loop3DVectorStorage { }
     internal struct ElementValue { }
-    internal struct IteratorPair2 { }
+    internal struct StringWordMapEntryPtr { }
     internal struct PolygonWeldImplHandle { }
-    internal struct NativeList4 { }
+    internal struct ViewVectorMap { }
     internal struct CModelDeformingData { }
-    internal struct NativeBlock24V { }
-    internal struct StdBlob67 { }
-    internal struct Native32Block01 { }
+    internal struct BoltDataVector { }
+    internal struct GeoPointVectorVectorStorage { }
+    internal struct BitVectorVal { }
     internal struct st_RPartData_3D { }
-    internal struct StdBlob49 { }
+    internal struct EntryTreeStorage { }
     internal struct StdBlob17 { }
-    internal struct StdBlob40 { }
-    internal struct StdBlob44 { }
+    internal struct ContourPointDataVectorStorage { }
+    internal struct TypicalLineVectorStorage { }
     internal struct CModelTransfPlaneOperator { }
     internal struct Native16Block39 { }
-    internal struct NativeBlock24I { }
+    internal struct FaceHandleVector { }
     internal struct Native8Block14 { }
 }

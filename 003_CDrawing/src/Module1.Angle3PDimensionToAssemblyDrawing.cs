@@ -145,7 +145,7 @@ internal partial class Module1
         return smartPtr;
     }
 
-    internal static unsafe std.dm* Self(std.dm* allocator)
+    internal static unsafe std.NarrowCharAllocator* Self(std.NarrowCharAllocator* allocator)
     {
         return allocator;
     }
@@ -167,19 +167,19 @@ internal partial class Module1
         return first1;
     }
 
-    internal static unsafe ulong MaxSize(std.dm* allocator)
+    internal static unsafe ulong MaxSize(std.NarrowCharAllocator* allocator)
     {
         return ulong.MaxValue;
     }
 
-    internal static unsafe std.dm* GetAllocator(std.dp* value)
+    internal static unsafe std.NarrowCharAllocator* GetAllocator(std.NarrowStringAllocPair* value)
     {
-        return (std.dm*)value;
+        return (std.NarrowCharAllocator*)value;
     }
 
-    internal static unsafe std.dm* GetAllocator(std.cy* value)
+    internal static unsafe std.NarrowCharAllocator* GetAllocator(std.NarrowString* value)
     {
-        return (std.dm*)value;
+        return (std.NarrowCharAllocator*)value;
     }
 
     internal static unsafe ulong* Max(ulong* left, ulong* right)
@@ -228,7 +228,7 @@ internal partial class Module1
         return count;
     }
 
-    internal static unsafe sbyte* AllocateChars(std.dm* allocator, ulong count)
+    internal static unsafe sbyte* AllocateChars(std.NarrowCharAllocator* allocator, ulong count)
     {
         void* block;
 
@@ -307,7 +307,7 @@ internal partial class Module1
     {
     }
 
-    internal static unsafe void Destruct(std.dp* value)
+    internal static unsafe void Destruct(std.NarrowStringAllocPair* value)
     {
     }
 
@@ -315,14 +315,14 @@ internal partial class Module1
     {
     }
 
-    internal static unsafe std.dm* GetAllocatorConst(std.dp* value)
+    internal static unsafe std.NarrowCharAllocator* GetAllocatorConst(std.NarrowStringAllocPair* value)
     {
-        return (std.dm*)value;
+        return (std.NarrowCharAllocator*)value;
     }
 
-    internal static unsafe std.dm* GetAllocatorConst(std.cy* value)
+    internal static unsafe std.NarrowCharAllocator* GetAllocatorConst(std.NarrowString* value)
     {
-        return (std.dm*)value;
+        return (std.NarrowCharAllocator*)value;
     }
 
     internal static unsafe void Destruct(sbyte** obj)
@@ -513,7 +513,7 @@ internal partial class Module1
         DestroyStringKeyMap(list, null);
     }
 
-    internal static unsafe void Tidy(std.ho* list)
+    internal static unsafe void Tidy(std.ECodeStringTree* list)
     {
         DestroyTree(list, &ReleaseNodeString);
     }
@@ -536,7 +536,7 @@ internal partial class Module1
         return smartPtr;
     }
 
-    internal static unsafe void Tidy(std.hz* vector)
+    internal static unsafe void Tidy(std.NarrowStringVector* vector)
     {
         DestroyVector(vector, 32, &ReleaseElement);
     }
@@ -554,16 +554,16 @@ internal partial class Module1
         return smartPtr;
     }
 
-    internal static unsafe void ReleaseOwned(std.il* owner)
+    internal static unsafe void ReleaseOwned(std.IntVectorTidyGuard* owner)
     {
         if (*(long*)owner != 0L)
             DestroyVector(*(std.dj**)owner, 4, null);
     }
 
-    internal static unsafe void ReleaseOwned(std.im* owner)
+    internal static unsafe void ReleaseOwned(std.NarrowStringVectorTidyGuard* owner)
     {
         if (*(long*)owner != 0L)
-            DestroyVector(*(std.hz**)owner, 32, &ReleaseElement);
+            DestroyVector(*(std.NarrowStringVector**)owner, 32, &ReleaseElement);
     }
 
     internal static unsafe CDrawingAssemblyDrawing* GetTarget(CTMD.CDrawingAssemblyDrawingPtr* smartPtr)
@@ -577,9 +577,9 @@ internal partial class Module1
         return iterator;
     }
 
-    internal static unsafe std.iz* InitIterator(std.iz* iterator, std.ii* node, std.ij* list)
+    internal static unsafe std.ECodeStringMapIterator* InitIterator(std.ECodeStringMapIterator* iterator, std.ECodeStringMapNode* node, std.ECodeStringTreeVal* list)
     {
-        *(std.ii**)iterator = node;
+        *(std.ECodeStringMapNode**)iterator = node;
         return iterator;
     }
 
@@ -598,19 +598,19 @@ internal partial class Module1
         return (std.ja*)list;
     }
 
-    internal static unsafe std.ij* GetListData(std.ho* list)
+    internal static unsafe std.ECodeStringTreeVal* GetListData(std.ECodeStringTree* list)
     {
-        return (std.ij*)list;
+        return (std.ECodeStringTreeVal*)list;
     }
 
-    internal static unsafe std.ij* GetListDataConst(std.ho* list)
+    internal static unsafe std.ECodeStringTreeVal* GetListDataConst(std.ECodeStringTree* list)
     {
-        return (std.ij*)list;
+        return (std.ECodeStringTreeVal*)list;
     }
 
-    internal static unsafe std.jc* GetAllocator(std.ho* list)
+    internal static unsafe std.ECodeStringMapNodeAllocator* GetAllocator(std.ECodeStringTree* list)
     {
-        return (std.jc*)list;
+        return (std.ECodeStringMapNodeAllocator*)list;
     }
 
     internal static unsafe std.je* GetListData(std.hp* list)
@@ -628,17 +628,17 @@ internal partial class Module1
         return (std.jg*)list;
     }
 
-    internal static unsafe std.jh* GetAllocator(std.hq* list)
+    internal static unsafe std.ViewVectorStringMapNodeAllocator* GetAllocator(std.hq* list)
     {
-        return (std.jh*)list;
+        return (std.ViewVectorStringMapNodeAllocator*)list;
     }
 
-    internal static unsafe std.jo* GetAllocator(std.hz* vector)
+    internal static unsafe std.jo* GetAllocator(std.NarrowStringVector* vector)
     {
         return (std.jo*)vector;
     }
 
-    internal static unsafe std.jo* GetAllocatorConst(std.hz* vector)
+    internal static unsafe std.jo* GetAllocatorConst(std.NarrowStringVector* vector)
     {
         return (std.jo*)vector;
     }
@@ -648,17 +648,17 @@ internal partial class Module1
         return allocator;
     }
 
-    internal static unsafe std.dk* GetAllocator(std.dj* vector)
+    internal static unsafe std.IntValueAllocator* GetAllocator(std.dj* vector)
     {
-        return (std.dk*)vector;
+        return (std.IntValueAllocator*)vector;
     }
 
-    internal static unsafe std.dk* GetAllocatorConst(std.dj* vector)
+    internal static unsafe std.IntValueAllocator* GetAllocatorConst(std.dj* vector)
     {
-        return (std.dk*)vector;
+        return (std.IntValueAllocator*)vector;
     }
 
-    internal static unsafe std.dk* CopyAllocator(std.dk* allocator, std.dk* source)
+    internal static unsafe std.IntValueAllocator* CopyAllocator(std.IntValueAllocator* allocator, std.IntValueAllocator* source)
     {
         return allocator;
     }
@@ -673,14 +673,14 @@ internal partial class Module1
         return (std.ja*)value;
     }
 
-    internal static unsafe std.fm* GetHead(std.fl* value)
+    internal static unsafe std.ECodeStringPair* GetHead(std.ECodeStringInitList* value)
     {
-        return *(std.fm**)value;
+        return *(std.ECodeStringPair**)value;
     }
 
-    internal static unsafe std.jc* GetNodeAllocator(std.jv* value)
+    internal static unsafe std.ECodeStringMapNodeAllocator* GetNodeAllocator(std.jv* value)
     {
-        return (std.jc*)value;
+        return (std.ECodeStringMapNodeAllocator*)value;
     }
 
     internal static unsafe std.fk* GetHead(std.fj* value)
@@ -693,14 +693,14 @@ internal partial class Module1
         return (std.jf*)value;
     }
 
-    internal static unsafe std.fi* GetHead(std.fh* value)
+    internal static unsafe std.ViewVectorStringPair* GetHead(std.ViewVectorStringInitList* value)
     {
-        return *(std.fi**)value;
+        return *(std.ViewVectorStringPair**)value;
     }
 
-    internal static unsafe std.jh* GetNodeAllocator(std.jx* value)
+    internal static unsafe std.ViewVectorStringMapNodeAllocator* GetNodeAllocator(std.ViewVectorStringTreeAllocPair* value)
     {
-        return (std.jh*)value;
+        return (std.ViewVectorStringMapNodeAllocator*)value;
     }
 
     internal static unsafe std.jo* GetAllocator(std.ka* value)
@@ -713,7 +713,7 @@ internal partial class Module1
         return (std.jo*)value;
     }
 
-    internal static unsafe std.cy* Allocate(std.jo* allocator, ulong count)
+    internal static unsafe std.NarrowString* Allocate(std.jo* allocator, ulong count)
     {
         ulong bytes;
         void* block;
@@ -727,24 +727,24 @@ internal partial class Module1
             block = @new(bytes);
         else
             block = null;
-        return (std.cy*)block;
+        return (std.NarrowString*)block;
     }
 
-    internal static unsafe std.dk* GetAllocator(std.dl* value)
+    internal static unsafe std.IntValueAllocator* GetAllocator(std.IntVectorAllocPair* value)
     {
-        return (std.dk*)value;
+        return (std.IntValueAllocator*)value;
     }
 
-    internal static unsafe std.dk* GetAllocatorConst(std.dl* value)
+    internal static unsafe std.IntValueAllocator* GetAllocatorConst(std.IntVectorAllocPair* value)
     {
-        return (std.dk*)value;
+        return (std.IntValueAllocator*)value;
     }
 
     internal static unsafe void DestroyRange(std.dj* vector, int* first, int* last)
     {
     }
 
-    internal static unsafe int* Allocate(std.dk* allocator, ulong count)
+    internal static unsafe int* Allocate(std.IntValueAllocator* allocator, ulong count)
     {
         ulong bytes;
         void* block;
@@ -761,17 +761,17 @@ internal partial class Module1
         return (int*)block;
     }
 
-    internal static unsafe std.hz* Move(std.hz* value)
+    internal static unsafe std.NarrowStringVector* Move(std.NarrowStringVector* value)
     {
         return value;
     }
 
-    internal static unsafe std.cy* Unfancy(std.cy* ptr)
+    internal static unsafe std.NarrowString* Unfancy(std.NarrowString* ptr)
     {
         return ptr;
     }
 
-    internal static unsafe std.hz* Forward(std.hz* value)
+    internal static unsafe std.NarrowStringVector* Forward(std.NarrowStringVector* value)
     {
         return value;
     }
@@ -781,16 +781,16 @@ internal partial class Module1
         return arg;
     }
 
-    internal static unsafe std.cy* Exchange(std.cy** value, void** newValue)
+    internal static unsafe std.NarrowString* Exchange(std.NarrowString** value, void** newValue)
     {
-        std.cy* old = *value;
-        *value = (std.cy*)*newValue;
+        std.NarrowString* old = *value;
+        *value = (std.NarrowString*)*newValue;
         return old;
     }
 
-    internal static unsafe std.cy* MoveRange(std.hz* vector, std.cy* first, std.cy* last, std.cy* dest)
+    internal static unsafe std.NarrowString* MoveRange(std.NarrowStringVector* vector, std.NarrowString* first, std.NarrowString* last, std.NarrowString* dest)
     {
-        return (std.cy*)ConstructRange(first, last, dest, 32, &TakeContents);
+        return (std.NarrowString*)ConstructRange(first, last, dest, 32, &TakeContents);
     }
 
     internal static unsafe std.dj* Move(std.dj* value)
@@ -808,7 +808,7 @@ internal partial class Module1
         return value;
     }
 
-    internal static unsafe std.dk* Forward(std.dk* arg)
+    internal static unsafe std.IntValueAllocator* Forward(std.IntValueAllocator* arg)
     {
         return arg;
     }
@@ -825,7 +825,7 @@ internal partial class Module1
         return UninitializedCopyInts(first, last, dest);
     }
 
-    internal static unsafe std.cy* Move(std.cy* value)
+    internal static unsafe std.NarrowString* Move(std.NarrowString* value)
     {
         return value;
     }
@@ -845,17 +845,17 @@ internal partial class Module1
         return *iterator;
     }
 
-    internal static unsafe std.ij* Move(std.ij* value)
+    internal static unsafe std.ECodeStringTreeVal* Move(std.ECodeStringTreeVal* value)
     {
         return value;
     }
 
-    internal static unsafe std.ij* Forward(std.ij* value)
+    internal static unsafe std.ECodeStringTreeVal* Forward(std.ECodeStringTreeVal* value)
     {
         return value;
     }
 
-    internal static unsafe std.fm* Unwrap(std.fm** iterator)
+    internal static unsafe std.ECodeStringPair* Unwrap(std.ECodeStringPair** iterator)
     {
         return *iterator;
     }
@@ -875,7 +875,7 @@ internal partial class Module1
         return value;
     }
 
-    internal static unsafe std.fi* Unwrap(std.fi** iterator)
+    internal static unsafe std.ViewVectorStringPair* Unwrap(std.ViewVectorStringPair** iterator)
     {
         return *iterator;
     }
@@ -884,7 +884,7 @@ internal partial class Module1
     {
     }
 
-    internal static unsafe std.cy* Unwrap(std.cy** iterator)
+    internal static unsafe std.NarrowString* Unwrap(std.NarrowString** iterator)
     {
         return *iterator;
     }
@@ -893,7 +893,7 @@ internal partial class Module1
     {
     }
 
-    internal static unsafe void CheckAllocators(std.dk* left, std.dk* right)
+    internal static unsafe void CheckAllocators(std.IntValueAllocator* left, std.IntValueAllocator* right)
     {
     }
 
@@ -902,11 +902,11 @@ internal partial class Module1
         return *iterator;
     }
 
-    internal static unsafe void PropagateAllocator(std.dk* left, std.dk* right)
+    internal static unsafe void PropagateAllocator(std.IntValueAllocator* left, std.IntValueAllocator* right)
     {
     }
 
-    internal static unsafe void CheckAllocators(std.dm* left, std.dm* right)
+    internal static unsafe void CheckAllocators(std.NarrowCharAllocator* left, std.NarrowCharAllocator* right)
     {
     }
 
@@ -917,7 +917,7 @@ internal partial class Module1
         return count * 32ul;
     }
 
-    internal static unsafe void DestroyRange(int* first, int* last, std.dk* allocator)
+    internal static unsafe void DestroyRange(int* first, int* last, std.IntValueAllocator* allocator)
     {
     }
 
@@ -938,7 +938,7 @@ internal partial class Module1
         return (std.ig*)block;
     }
 
-    internal static unsafe std.ii* Allocate(std.jc* allocator, ulong count)
+    internal static unsafe std.ECodeStringMapNode* Allocate(std.ECodeStringMapNodeAllocator* allocator, ulong count)
     {
         ulong bytes;
         void* block;
@@ -952,7 +952,7 @@ internal partial class Module1
             block = @new(bytes);
         else
             block = null;
-        return (std.ii*)block;
+        return (std.ECodeStringMapNode*)block;
     }
 
     internal static unsafe std.lb* Allocate(std.jf* allocator, ulong count)
@@ -972,7 +972,7 @@ internal partial class Module1
         return (std.lb*)block;
     }
 
-    internal static unsafe std.lc* Allocate(std.jh* allocator, ulong count)
+    internal static unsafe std.lc* Allocate(std.ViewVectorStringMapNodeAllocator* allocator, ulong count)
     {
         ulong bytes;
         void* block;
@@ -990,7 +990,7 @@ internal partial class Module1
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool Compare(std.jb* comparer, std.cy* left, std.cy* right)
+    internal static unsafe bool Compare(std.NarrowStringLess* comparer, std.NarrowString* left, std.NarrowString* right)
     {
         return LessString(left, right);
     }
@@ -1000,7 +1000,7 @@ internal partial class Module1
         return allocator;
     }
 
-    internal static unsafe std.dk* Self(std.dk* allocator)
+    internal static unsafe std.IntValueAllocator* Self(std.IntValueAllocator* allocator)
     {
         return allocator;
     }
@@ -1010,7 +1010,7 @@ internal partial class Module1
         return 576460752303423487ul;
     }
 
-    internal static unsafe ulong MaxSize(std.dk* allocator)
+    internal static unsafe ulong MaxSize(std.IntValueAllocator* allocator)
     {
         return 4611686018427387903ul;
     }
@@ -1055,7 +1055,7 @@ internal partial class Module1
         return arg;
     }
 
-    internal static unsafe void* ToVoidPointer(std.cy* iterator)
+    internal static unsafe void* ToVoidPointer(std.NarrowString* iterator)
     {
         return (void*)iterator;
     }
@@ -1065,12 +1065,12 @@ internal partial class Module1
         return arg;
     }
 
-    internal static unsafe std.cy** Forward(std.cy** arg)
+    internal static unsafe std.NarrowString** Forward(std.NarrowString** arg)
     {
         return arg;
     }
 
-    internal static unsafe std.cy* UnwrapFirst(std.cy** iterator)
+    internal static unsafe std.NarrowString* UnwrapFirst(std.NarrowString** iterator)
     {
         return *iterator;
     }
@@ -1080,7 +1080,7 @@ internal partial class Module1
         return (void*)iterator;
     }
 
-    internal static unsafe std.dk* ForwardArg(std.dk* arg)
+    internal static unsafe std.IntValueAllocator* ForwardArg(std.IntValueAllocator* arg)
     {
         return arg;
     }

@@ -2,27 +2,27 @@ using System;
 using System.Runtime.InteropServices;
 using System.Security;
 internal unsafe partial class Module1 {
-    internal static std.jb* Forward(std.jb* _Arg0) {
-        std.jb* _Result = _Arg0;
+    internal static std.NarrowStringLess* Forward(std.NarrowStringLess* _Arg0) {
+        std.NarrowStringLess* _Result = _Arg0;
         return _Result;
     }
-    internal static void DestroyRange(std.fm** _First, std.fm** _Last) {}
+    internal static void DestroyRange(std.ECodeStringPair** _First, std.ECodeStringPair** _Last) {}
     internal static std.jd* Forward(std.jd* _Arg0) {
         std.jd* _Result = _Arg0;
         return _Result;
     }
     internal static void DestroyRange(std.fk** _First, std.fk** _Last) {}
-    internal static void DestroyRange(std.fi** _First, std.fi** _Last) {}
+    internal static void DestroyRange(std.ViewVectorStringPair** _First, std.ViewVectorStringPair** _Last) {}
     internal static std.ji* Forward(std.ji* _Arg0) {
         std.ji* _Result = _Arg0;
         return _Result;
     }
-    internal static void DestroyRange(std.cy** _First, std.cy** _Last) {}
+    internal static void DestroyRange(std.NarrowString** _First, std.NarrowString** _Last) {}
     internal static void DestroyRange(int** _First, int** _Last) {}
     internal static void ConstructInPlace(std.ig** _Obj, std.ig** value) {
         *((long*)_Obj) = *((long*)value);
     }
-    internal static void ConstructInPlace(std.ii** _Obj, std.ii** value) {
+    internal static void ConstructInPlace(std.ECodeStringMapNode** _Obj, std.ECodeStringMapNode** value) {
         *((long*)_Obj) = *((long*)value);
     }
     internal static void ConstructInPlace(std.lb** _Obj, std.lb** value) {
@@ -38,28 +38,28 @@ internal unsafe partial class Module1 {
         return ((_Count * (ulong)(72)));
     }
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static bool LessString(std.cy* _Left, std.cy* _Right) {
+    internal static bool LessString(std.NarrowString* _Left, std.NarrowString* _Right) {
         return (CompareStrings(_Left, _Right) < 0);
     }
-    internal static em_view_vector* GetKey(std.fi* _Val) {
+    internal static em_view_vector* GetKey(std.ViewVectorStringPair* _Val) {
         em_view_vector* _Result = (em_view_vector*)_Val;
         return _Result;
     }
-    internal static std.cy* GetKey(std.fk* _Val) {
-        std.cy* _Result = (std.cy*)_Val;
+    internal static std.NarrowString* GetKey(std.fk* _Val) {
+        std.NarrowString* _Result = (std.NarrowString*)_Val;
         return _Result;
     }
-    internal static ECode* GetKey(std.fm* _Val) {
+    internal static ECode* GetKey(std.ECodeStringPair* _Val) {
         ECode* _Result = (ECode*)_Val;
         return _Result;
     }
-    internal static std.cy* GetKey(std.fo* _Val) {
-        std.cy* _Result = (std.cy*)_Val;
+    internal static std.NarrowString* GetKey(std.fo* _Val) {
+        std.NarrowString* _Result = (std.NarrowString*)_Val;
         return _Result;
     }
     internal static void Destruct(std.dr* x) {}
-    internal static std.jb* GetKeyCompare(std.hn* x) {
-        std.jb* _Result = (std.jb*)x;
+    internal static std.NarrowStringLess* GetKeyCompare(std.hn* x) {
+        std.NarrowStringLess* _Result = (std.NarrowStringLess*)x;
         return _Result;
     }
     internal static std.ja* Self(std.ja* x) {
@@ -69,17 +69,17 @@ internal unsafe partial class Module1 {
     internal static bool Compare(std.jd* comparer, ECode* _Left, ECode* _Right) {
         return (!(((*((int*)_Left)) >= (*((int*)_Right)))));
     }
-    internal static std.jd* GetKeyCompare(std.ho* x) {
+    internal static std.jd* GetKeyCompare(std.ECodeStringTree* x) {
         std.jd* _Result = (std.jd*)x;
         return _Result;
     }
-    internal static std.jc* Self(std.jc* x) {
+    internal static std.ECodeStringMapNodeAllocator* Self(std.ECodeStringMapNodeAllocator* x) {
         return x;
     }
     internal static std.jf* Self(std.jf* x) {
         return x;
     }
-    internal static std.jh* Self(std.jh* x) {
+    internal static std.ViewVectorStringMapNodeAllocator* Self(std.ViewVectorStringMapNodeAllocator* x) {
         return x;
     }
     internal static void Destruct(std.ms* x) {
@@ -94,11 +94,11 @@ internal unsafe partial class Module1 {
     internal static void Destruct(std.mv* x) {
         FreeTemporaryNode(x, &ReleaseNodeString);
     }
-    internal static std.jb* GetKeyCompare(std.kv* x) {
-        std.jb* _Result = (std.jb*)x;
+    internal static std.NarrowStringLess* GetKeyCompare(std.kv* x) {
+        std.NarrowStringLess* _Result = (std.NarrowStringLess*)x;
         return _Result;
     }
-    internal static std.jd* GetKeyCompare(std.kw* x) {
+    internal static std.jd* GetKeyCompare(std.ECodeStringTreeComparePair* x) {
         std.jd* _Result = (std.jd*)x;
         return _Result;
     }
@@ -110,11 +110,11 @@ internal unsafe partial class Module1 {
         ulong _Result = ((ulong)(256204778801521550));
         return _Result;
     }
-    internal static std.jc* GetAllocatorConst(std.ho* _First1) {
-        std.jc* _Result = (std.jc*)_First1;
+    internal static std.ECodeStringMapNodeAllocator* GetAllocatorConst(std.ECodeStringTree* _First1) {
+        std.ECodeStringMapNodeAllocator* _Result = (std.ECodeStringMapNodeAllocator*)_First1;
         return _Result;
     }
-    internal static ulong MaxSize(std.jc* allocator) {
+    internal static ulong MaxSize(std.ECodeStringMapNodeAllocator* allocator) {
         ulong _Result = ((ulong)(256204778801521550));
         return _Result;
     }
@@ -126,11 +126,11 @@ internal unsafe partial class Module1 {
         ulong _Result = ((ulong)(256204778801521550));
         return _Result;
     }
-    internal static std.jh* GetAllocatorConst(std.hq* _First3) {
-        std.jh* _Result = (std.jh*)_First3;
+    internal static std.ViewVectorStringMapNodeAllocator* GetAllocatorConst(std.hq* _First3) {
+        std.ViewVectorStringMapNodeAllocator* _Result = (std.ViewVectorStringMapNodeAllocator*)_First3;
         return _Result;
     }
-    internal static ulong MaxSize(std.jh* allocator) {
+    internal static ulong MaxSize(std.ViewVectorStringMapNodeAllocator* allocator) {
         ulong _Result = ((ulong)(256204778801521550));
         return _Result;
     }
@@ -138,20 +138,20 @@ internal unsafe partial class Module1 {
         std.ja* _Result = (std.ja*)x;
         return _Result;
     }
-    internal static std.jc* GetNodeAllocatorConst(std.jv* x) {
-        std.jc* _Result = (std.jc*)x;
+    internal static std.ECodeStringMapNodeAllocator* GetNodeAllocatorConst(std.jv* x) {
+        std.ECodeStringMapNodeAllocator* _Result = (std.ECodeStringMapNodeAllocator*)x;
         return _Result;
     }
     internal static std.jf* GetNodeAllocatorConst(std.jw* x) {
         std.jf* _Result = (std.jf*)x;
         return _Result;
     }
-    internal static std.jh* GetNodeAllocatorConst(std.jx* x) {
-        std.jh* _Result = (std.jh*)x;
+    internal static std.ViewVectorStringMapNodeAllocator* GetNodeAllocatorConst(std.ViewVectorStringTreeAllocPair* x) {
+        std.ViewVectorStringMapNodeAllocator* _Result = (std.ViewVectorStringMapNodeAllocator*)x;
         return _Result;
     }
-    internal static std.cy* GetKeyConst(std.fo* _Val) {
-        std.cy* _Result = (std.cy*)_Val;
+    internal static std.NarrowString* GetKeyConst(std.fo* _Val) {
+        std.NarrowString* _Result = (std.NarrowString*)_Val;
         return _Result;
     }
     internal static std.ig* Exchange(std.ig** _Val, std.ig** _New_val) {
@@ -160,16 +160,16 @@ internal unsafe partial class Module1 {
         return ((std.ig*)_Ptr);
     }
     internal static void Destruct(std.ig** _Obj) {}
-    internal static ECode* GetKeyConst(std.fm* _Val) {
+    internal static ECode* GetKeyConst(std.ECodeStringPair* _Val) {
         ECode* _Result = (ECode*)_Val;
         return _Result;
     }
-    internal static std.ii* Exchange(std.ii** _Val, std.ii** _New_val) {
-        std.ii* _Ptr = (std.ii*)(*((long*)_Val));
+    internal static std.ECodeStringMapNode* Exchange(std.ECodeStringMapNode** _Val, std.ECodeStringMapNode** _New_val) {
+        std.ECodeStringMapNode* _Ptr = (std.ECodeStringMapNode*)(*((long*)_Val));
         *((long*)_Val) = *((long*)_New_val);
-        return ((std.ii*)_Ptr);
+        return ((std.ECodeStringMapNode*)_Ptr);
     }
-    internal static void Destruct(std.ii** _Obj) {}
+    internal static void Destruct(std.ECodeStringMapNode** _Obj) {}
     internal static std.lb* Exchange(std.lb** _Val, std.lb** _New_val) {
         std.lb* _Ptr = (std.lb*)(*((long*)_Val));
         *((long*)_Val) = *((long*)_New_val);
@@ -190,16 +190,16 @@ internal unsafe partial class Module1 {
         std.fo* _Result = _Arg0;
         return _Result;
     }
-    internal static std.fm* Forward(std.fm* _Arg0) {
-        std.fm* _Result = _Arg0;
+    internal static std.ECodeStringPair* Forward(std.ECodeStringPair* _Arg0) {
+        std.ECodeStringPair* _Result = _Arg0;
         return _Result;
     }
     internal static std.fk* Forward(std.fk* _Arg0) {
         std.fk* _Result = _Arg0;
         return _Result;
     }
-    internal static std.fi* Forward(std.fi* _Arg0) {
-        std.fi* _Result = _Arg0;
+    internal static std.ViewVectorStringPair* Forward(std.ViewVectorStringPair* _Arg0) {
+        std.ViewVectorStringPair* _Result = _Arg0;
         return _Result;
     }
     internal static int* UnfancyConst(int* _Ptr) {
@@ -222,16 +222,16 @@ internal unsafe partial class Module1 {
         std.ig** _Result = _Arg0;
         return _Result;
     }
-    internal static std.ii** Move(std.ii** _Val) {
-        std.ii** _Result = _Val;
+    internal static std.ECodeStringMapNode** Move(std.ECodeStringMapNode** _Val) {
+        std.ECodeStringMapNode** _Result = _Val;
         return _Result;
     }
-    internal static void* ToVoidPointer(std.ii** _It) {
+    internal static void* ToVoidPointer(std.ECodeStringMapNode** _It) {
         void* _Result = ((void*)_It);
         return _Result;
     }
-    internal static std.ii** Forward(std.ii** _Arg0) {
-        std.ii** _Result = _Arg0;
+    internal static std.ECodeStringMapNode** Forward(std.ECodeStringMapNode** _Arg0) {
+        std.ECodeStringMapNode** _Result = _Arg0;
         return _Result;
     }
     internal static std.lb** Move(std.lb** _Val) {
@@ -258,8 +258,8 @@ internal unsafe partial class Module1 {
         std.lc** _Result = _Arg0;
         return _Result;
     }
-    internal static std.fi* Move(std.fi* _Val) {
-        std.fi* _Result = _Val;
+    internal static std.ViewVectorStringPair* Move(std.ViewVectorStringPair* _Val) {
+        std.ViewVectorStringPair* _Result = _Val;
         return _Result;
     }
     internal static std.lc* Exchange(std.lc** _Val, void** _New_val) {
@@ -276,14 +276,14 @@ internal unsafe partial class Module1 {
         *((long*)_Val) = *((long*)_New_val);
         return ((std.lb*)_Ptr);
     }
-    internal static std.fm* Move(std.fm* _Val) {
-        std.fm* _Result = _Val;
+    internal static std.ECodeStringPair* Move(std.ECodeStringPair* _Val) {
+        std.ECodeStringPair* _Result = _Val;
         return _Result;
     }
-    internal static std.ii* Exchange(std.ii** _Val, void** _New_val) {
-        std.ii* _Ptr = (std.ii*)(*((long*)_Val));
+    internal static std.ECodeStringMapNode* Exchange(std.ECodeStringMapNode** _Val, void** _New_val) {
+        std.ECodeStringMapNode* _Ptr = (std.ECodeStringMapNode*)(*((long*)_Val));
         *((long*)_Val) = *((long*)_New_val);
-        return ((std.ii*)_Ptr);
+        return ((std.ECodeStringMapNode*)_Ptr);
     }
     internal static std.fo* Move(std.fo* _Val) {
         std.fo* _Result = _Val;
@@ -294,7 +294,7 @@ internal unsafe partial class Module1 {
         *((long*)_Val) = *((long*)_New_val);
         return ((std.ig*)_Ptr);
     }
-    internal static std.nk* InitIterator(std.nk* self, std.lc* _Pnode, std.jg* _Plist) {
+    internal static std.ViewVectorStringMapIterator* InitIterator(std.ViewVectorStringMapIterator* self, std.lc* _Pnode, std.jg* _Plist) {
         (*((long*)self)) = ((long)_Pnode);
         return self;
     }
@@ -306,8 +306,8 @@ internal unsafe partial class Module1 {
         std.je* _Result = (std.je*)_First2;
         return _Result;
     }
-    internal static std.jb* GetKeyCompare(std.hp* x) {
-        std.jb* _Result = (std.jb*)x;
+    internal static std.NarrowStringLess* GetKeyCompare(std.hp* x) {
+        std.NarrowStringLess* _Result = (std.NarrowStringLess*)x;
         return _Result;
     }
     [return: MarshalAs(UnmanagedType.U1)]
@@ -322,23 +322,23 @@ internal unsafe partial class Module1 {
         std.ji* _Result = (std.ji*)x;
         return _Result;
     }
-    internal static std.jb* GetKeyCompare(std.kx* x) {
-        std.jb* _Result = (std.jb*)x;
+    internal static std.NarrowStringLess* GetKeyCompare(std.kx* x) {
+        std.NarrowStringLess* _Result = (std.NarrowStringLess*)x;
         return _Result;
     }
-    internal static std.ji* GetKeyCompare(std.ky* x) {
+    internal static std.ji* GetKeyCompare(std.ViewVectorStringTreeComparePair* x) {
         std.ji* _Result = (std.ji*)x;
         return _Result;
     }
-    internal static std.cy* ForwardArg(std.cy* _Arg0) {
-        std.cy* _Result = _Arg0;
+    internal static std.NarrowString* ForwardArg(std.NarrowString* _Arg0) {
+        std.NarrowString* _Result = _Arg0;
         return _Result;
     }
     internal static int* ForwardArg(int* _Arg0) {
         int* _Result = _Arg0;
         return _Result;
     }
-    internal static void Construct(std.dk* allocator, int* _Ptr, int* value) {
+    internal static void Construct(std.IntValueAllocator* allocator, int* _Ptr, int* value) {
         *_Ptr = *value;
     }
     internal static void Construct(std.ja* allocator, std.fo* _Ptr, std.fo* value) {
@@ -347,14 +347,14 @@ internal unsafe partial class Module1 {
     internal static void AssignValue(std.ig** _Obj, std.ig** value) {
         *((long*)_Obj) = *((long*)value);
     }
-    internal static void Construct(std.jc* allocator, std.fm* _Ptr, std.fm* value) {
+    internal static void Construct(std.ECodeStringMapNodeAllocator* allocator, std.ECodeStringPair* _Ptr, std.ECodeStringPair* value) {
         CopyStringValuePair(_Ptr, value);
     }
-    internal static void AssignValue(std.ii** _Obj, std.ii** value) {
+    internal static void AssignValue(std.ECodeStringMapNode** _Obj, std.ECodeStringMapNode** value) {
         *((long*)_Obj) = *((long*)value);
     }
-    internal static std.cy* GetKeyConst(std.fk* _Val) {
-        std.cy* _Result = (std.cy*)_Val;
+    internal static std.NarrowString* GetKeyConst(std.fk* _Val) {
+        std.NarrowString* _Result = (std.NarrowString*)_Val;
         return _Result;
     }
     internal static void Construct(std.jf* allocator, std.fk* _Ptr, std.fk* value) {
@@ -363,17 +363,17 @@ internal unsafe partial class Module1 {
     internal static void AssignValue(std.lb** _Obj, std.lb** value) {
         *((long*)_Obj) = *((long*)value);
     }
-    internal static em_view_vector* GetKeyConst(std.fi* _Val) {
+    internal static em_view_vector* GetKeyConst(std.ViewVectorStringPair* _Val) {
         em_view_vector* _Result = (em_view_vector*)_Val;
         return _Result;
     }
-    internal static void Construct(std.jh* allocator, std.fi* _Ptr, std.fi* value) {
+    internal static void Construct(std.ViewVectorStringMapNodeAllocator* allocator, std.ViewVectorStringPair* _Ptr, std.ViewVectorStringPair* value) {
         CopyStringValuePair(_Ptr, value);
     }
     internal static void AssignValue(std.lc** _Obj, std.lc** value) {
         *((long*)_Obj) = *((long*)value);
     }
-    internal static void Advance(std.cy** _Where, long _Off) {
+    internal static void Advance(std.NarrowString** _Where, long _Off) {
         *((long*)_Where) = *((long*)_Where) + (_Off * 32);
     }
     internal static void Advance(int** _Where, long _Off) {
@@ -395,12 +395,12 @@ internal unsafe partial class Module1 {
         std.ig** _Result = _Arg0;
         return _Result;
     }
-    internal static void* ToVoidPointer(std.fm* _It) {
+    internal static void* ToVoidPointer(std.ECodeStringPair* _It) {
         void* _Result = ((void*)_It);
         return _Result;
     }
-    internal static std.ii** ForwardArg(std.ii** _Arg0) {
-        std.ii** _Result = _Arg0;
+    internal static std.ECodeStringMapNode** ForwardArg(std.ECodeStringMapNode** _Arg0) {
+        std.ECodeStringMapNode** _Result = _Arg0;
         return _Result;
     }
     internal static void* ToVoidPointer(std.fk* _It) {
@@ -411,7 +411,7 @@ internal unsafe partial class Module1 {
         std.lb** _Result = _Arg0;
         return _Result;
     }
-    internal static void* ToVoidPointer(std.fi* _It) {
+    internal static void* ToVoidPointer(std.ViewVectorStringPair* _It) {
         void* _Result = ((void*)_It);
         return _Result;
     }
@@ -426,17 +426,17 @@ internal unsafe partial class Module1 {
         return ((_Count * (ulong)(4)));
     }
     internal static void Adopt(std._Iterator_base0* self, void* container) {}
-    internal static std.cy* AddressOf(std.cy* _Val) {
-        std.cy* _Result = _Val;
+    internal static std.NarrowString* AddressOf(std.NarrowString* _Val) {
+        std.NarrowString* _Result = _Val;
         return _Result;
     }
-    internal static void PropagateAllocator(std.dm* _Left, std.dm* _Right) {}
-    internal static void MoveAssign(std.cy* self, std.cy* _Right, std._Equal_allocators tag) {
+    internal static void PropagateAllocator(std.NarrowCharAllocator* _Left, std.NarrowCharAllocator* _Right) {}
+    internal static void MoveAssign(std.NarrowString* self, std.NarrowString* _Right, std._Equal_allocators tag) {
         ReleaseElement(self);
         TakeContents(self, _Right);
     }
-    internal static std.dm* Forward(std.dm* _Arg0) {
-        std.dm* _Result = _Arg0;
+    internal static std.NarrowCharAllocator* Forward(std.NarrowCharAllocator* _Arg0) {
+        std.NarrowCharAllocator* _Result = _Arg0;
         return _Result;
     }
     internal static std.es* Move(std.es* _Val) {
@@ -447,7 +447,7 @@ internal unsafe partial class Module1 {
         std.es* _Result = _Val;
         return _Result;
     }
-    internal static void CopyRepresentation(std.cy* self, std.cy* _Right) {
+    internal static void CopyRepresentation(std.NarrowString* self, std.NarrowString* _Right) {
         memcpy(self, _Right, 32);
     }
     internal static sbyte** ForwardArg(sbyte** _Arg0) {
@@ -458,13 +458,13 @@ internal unsafe partial class Module1 {
         *((long*)_Obj) = *((long*)value);
     }
     internal static void SwapProxyAndIterators(std._Container_base0* self, std._Container_base0* other) {}
-    internal static void SwapProxyAndIterators(std.cy* self, std.cy* _Right) {}
-    internal static std.dm* ForwardArg(std.dm* _Arg0) {
-        std.dm* _Result = _Arg0;
+    internal static void SwapProxyAndIterators(std.NarrowString* self, std.NarrowString* _Right) {}
+    internal static std.NarrowCharAllocator* ForwardArg(std.NarrowCharAllocator* _Arg0) {
+        std.NarrowCharAllocator* _Result = _Arg0;
         return _Result;
     }
-    internal static std.dm* CopyAllocator(std.dm* self, std.dm* _Al) {
-        std.dm* _Result = self;
+    internal static std.NarrowCharAllocator* CopyAllocator(std.NarrowCharAllocator* self, std.NarrowCharAllocator* _Al) {
+        std.NarrowCharAllocator* _Result = self;
         return _Result;
     }
     internal static void AllocateProxy(std._Container_base0* self, std._Fake_allocator* allocator) {}
@@ -527,28 +527,28 @@ internal unsafe partial class Module1 {
         (*((long*)self)) = ((long)value);
         return self;
     }
-    internal static NORREZA.ContainerViewInfo* Dereference(std.oy* x) {
+    internal static NORREZA.ContainerViewInfo* Dereference(std.ContainerViewInfoIterator* x) {
         NORREZA.ContainerViewInfo* _Result = (NORREZA.ContainerViewInfo*)((*((long*)x)));
         return _Result;
     }
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static bool NotEqualIterators(std.pc* self, std.pc* _Right) {
+    internal static bool NotEqualIterators(std.ContainerViewInfoConstIterator* self, std.ContainerViewInfoConstIterator* _Right) {
         return (!((*((long*)self)) == (*((long*)_Right))));
     }
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static bool NotEqualIterators(std.pd* self, std.pd* _Right) {
+    internal static bool NotEqualIterators(std.IntVectorConstIterator* self, std.IntVectorConstIterator* _Right) {
         return (!((*((long*)self)) == (*((long*)_Right))));
     }
-    internal static std.pf* GetAllocator(std.pb* x) {
-        std.pf* _Result = (std.pf*)x;
+    internal static std.ContainerViewInfoAllocator* GetAllocator(std.ContainerViewInfoVector* x) {
+        std.ContainerViewInfoAllocator* _Result = (std.ContainerViewInfoAllocator*)x;
         return _Result;
     }
-    internal static void OrphanRange(std.pb* self, NORREZA.ContainerViewInfo* first, NORREZA.ContainerViewInfo* last) {}
-    internal static std.oy* Begin(std.pb* self, std.oy* _Result) {
-        (*((long*)_Result)) = ((long)(*((std.pu**)(std.pu*)self)));
+    internal static void OrphanRange(std.ContainerViewInfoVector* self, NORREZA.ContainerViewInfo* first, NORREZA.ContainerViewInfo* last) {}
+    internal static std.ContainerViewInfoIterator* Begin(std.ContainerViewInfoVector* self, std.ContainerViewInfoIterator* _Result) {
+        (*((long*)_Result)) = ((long)(*((std.ContainerViewInfoVectorVal**)(std.ContainerViewInfoVectorVal*)self)));
         return _Result;
     }
-    internal static void Tidy(std.pb* self) {
+    internal static void Tidy(std.ContainerViewInfoVector* self) {
         DestroyVector(self, 176, &DestroyContainerViewInfo);
     }
     internal static pg* InitPartHandle(pg* self, Dynamic.Tekla.Structures.Drawing.Part _Target) {
@@ -559,15 +559,15 @@ internal unsafe partial class Module1 {
         (*((long*)self)) = (long)((((System.IntPtr)(System.Runtime.InteropServices.GCHandle.Alloc(_Target)))).ToPointer());
         return self;
     }
-    internal static std.pi* GetAllocator(std.pa* x) {
-        std.pi* _Result = (std.pi*)x;
+    internal static std.ModelObjectPtrAllocator* GetAllocator(std.ModelObjectPtrVector* x) {
+        std.ModelObjectPtrAllocator* _Result = (std.ModelObjectPtrAllocator*)x;
         return _Result;
     }
-    internal static void OrphanRange(std.pa* self, NORREZA.CDrawingModelObjectPtr* first, NORREZA.CDrawingModelObjectPtr* last) {}
-    internal static void PushBack(std.pa* self, NORREZA.CDrawingModelObjectPtr* _Val) {
+    internal static void OrphanRange(std.ModelObjectPtrVector* self, NORREZA.CDrawingModelObjectPtr* first, NORREZA.CDrawingModelObjectPtr* last) {}
+    internal static void PushBack(std.ModelObjectPtrVector* self, NORREZA.CDrawingModelObjectPtr* _Val) {
         StoreValue(self, _Val);
     }
-    internal static void Tidy(std.pa* self) {
+    internal static void Tidy(std.ModelObjectPtrVector* self) {
         DestroyReferenceVector(self);
     }
     internal static pj* InitContainerViewHandle(pj* self, Dynamic.Tekla.Structures.Drawing.ContainerView _Target) {
@@ -585,10 +585,10 @@ internal unsafe partial class Module1 {
         _Result = (CDrawingContainerViewImpl)(_Tmp.Target);
         return _Result;
     }
-    internal static void PushBack(std.oz* self, NORREZA.CDrawingViewBasePtr* _Val) {
+    internal static void PushBack(std.ViewBasePtrVector* self, NORREZA.CDrawingViewBasePtr* _Val) {
         StoreValue(self, _Val);
     }
-    internal static void Tidy(std.oz* self) {
+    internal static void Tidy(std.ViewBasePtrVector* self) {
         DestroyReferenceVector(self);
     }
     internal static NORREZA.CDrawingView* GetViewTarget(NORREZA.CDrawingViewPtr* x) {
@@ -603,9 +603,9 @@ internal unsafe partial class Module1 {
         NORREZA.CDrawingContainerView* _Result = (NORREZA.CDrawingContainerView*)((*((long*)x)));
         return _Result;
     }
-    internal static void OrphanRange(std.hz* x, std.cy* first, std.cy* last) {}
+    internal static void OrphanRange(std.NarrowStringVector* x, std.NarrowString* first, std.NarrowString* last) {}
     internal static void OrphanRange(std.dj* x, int* first, int* last) {}
-    internal static std.ow* Begin(std.dj* self, std.ow* _Result) {
+    internal static std.IntVectorIterator* Begin(std.dj* self, std.IntVectorIterator* _Result) {
         (*((long*)_Result)) = ((long)(*((std.dn**)(std.dn*)self)));
         return _Result;
     }
@@ -619,51 +619,51 @@ internal unsafe partial class Module1 {
         CastInto(self, rxObject, ViewBaseRxClass);
         return self;
     }
-    internal static std.oy* InitIterator(std.oy* self, NORREZA.ContainerViewInfo* _Parg, std._Container_base0* _Pvector) {
+    internal static std.ContainerViewInfoIterator* InitIterator(std.ContainerViewInfoIterator* self, NORREZA.ContainerViewInfo* _Parg, std._Container_base0* _Pvector) {
         (*((long*)self)) = ((long)_Parg);
         return self;
     }
-    internal static std.ow* InitIterator(std.ow* self, int* _Parg, std._Container_base0* _Pvector) {
+    internal static std.IntVectorIterator* InitIterator(std.IntVectorIterator* self, int* _Parg, std._Container_base0* _Pvector) {
         (*((long*)self)) = ((long)_Parg);
         return self;
     }
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static bool EqualIterators(std.pc* self, std.pc* _Right) {
+    internal static bool EqualIterators(std.ContainerViewInfoConstIterator* self, std.ContainerViewInfoConstIterator* _Right) {
         return ((*((long*)self)) == (*((long*)_Right)));
     }
-    internal static std.pc* InitIterator(std.pc* self, NORREZA.ContainerViewInfo* _Parg, std._Container_base0* _Pvector) {
+    internal static std.ContainerViewInfoConstIterator* InitIterator(std.ContainerViewInfoConstIterator* self, NORREZA.ContainerViewInfo* _Parg, std._Container_base0* _Pvector) {
         (*((long*)self)) = ((long)_Parg);
         return self;
     }
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static bool EqualIterators(std.pd* self, std.pd* _Right) {
+    internal static bool EqualIterators(std.IntVectorConstIterator* self, std.IntVectorConstIterator* _Right) {
         return ((*((long*)self)) == (*((long*)_Right)));
     }
-    internal static std.pd* InitIterator(std.pd* self, int* _Parg, std._Container_base0* _Pvector) {
+    internal static std.IntVectorConstIterator* InitIterator(std.IntVectorConstIterator* self, int* _Parg, std._Container_base0* _Pvector) {
         (*((long*)self)) = ((long)_Parg);
         return self;
     }
-    internal static std.pf* GetAllocator(std.pm* x) {
-        std.pf* _Result = (std.pf*)x;
+    internal static std.ContainerViewInfoAllocator* GetAllocator(std.ContainerViewInfoVectorAllocPair* x) {
+        std.ContainerViewInfoAllocator* _Result = (std.ContainerViewInfoAllocator*)x;
         return _Result;
     }
-    internal static std.pi* GetAllocator(std.pn* x) {
-        std.pi* _Result = (std.pi*)x;
+    internal static std.ModelObjectPtrAllocator* GetAllocator(std.ModelObjectPtrVectorAllocPair* x) {
+        std.ModelObjectPtrAllocator* _Result = (std.ModelObjectPtrAllocator*)x;
         return _Result;
     }
-    internal static std.po* GetAllocator(std.oz* x) {
-        std.po* _Result = (std.po*)x;
+    internal static std.ViewBasePtrAllocator* GetAllocator(std.ViewBasePtrVector* x) {
+        std.ViewBasePtrAllocator* _Result = (std.ViewBasePtrAllocator*)x;
         return _Result;
     }
-    internal static void OrphanRange(std.oz* self, NORREZA.CDrawingViewBasePtr* first, NORREZA.CDrawingViewBasePtr* last) {}
-    internal static void CheckCompatible(std.pc* x, std.pc* _Right) {}
-    internal static void CheckCompatible(std.pd* y, std.pd* _Right) {}
-    internal static std.po* GetAllocator(std.pp* x) {
-        std.po* _Result = (std.po*)x;
+    internal static void OrphanRange(std.ViewBasePtrVector* self, NORREZA.CDrawingViewBasePtr* first, NORREZA.CDrawingViewBasePtr* last) {}
+    internal static void CheckCompatible(std.ContainerViewInfoConstIterator* x, std.ContainerViewInfoConstIterator* _Right) {}
+    internal static void CheckCompatible(std.IntVectorConstIterator* y, std.IntVectorConstIterator* _Right) {}
+    internal static std.ViewBasePtrAllocator* GetAllocator(std.ViewBasePtrVectorAllocPair* x) {
+        std.ViewBasePtrAllocator* _Result = (std.ViewBasePtrAllocator*)x;
         return _Result;
     }
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static bool IsNotEqualCString(std.cy* _Left, sbyte* _Right) {
+    internal static bool IsNotEqualCString(std.NarrowString* _Left, sbyte* _Right) {
         return (!(EqualsCString(_Left, _Right)));
     }
     internal static NORREZA.CDrawingModelObjectPtr* Forward(NORREZA.CDrawingModelObjectPtr* _Arg0) {
@@ -674,11 +674,11 @@ internal unsafe partial class Module1 {
         NORREZA.CDrawingModelObjectPtr* _Result = _Ptr;
         return _Result;
     }
-    internal static int* Unwrap(std.ow* _It) {
+    internal static int* Unwrap(std.IntVectorIterator* _It) {
         int* _Result = (int*)((*((long*)_It)));
         return _Result;
     }
-    internal static int* UnwrapConst(std.ow* _It) {
+    internal static int* UnwrapConst(std.IntVectorIterator* _It) {
         int* _Result = (int*)((*((long*)_It)));
         return _Result;
     }
@@ -690,27 +690,27 @@ internal unsafe partial class Module1 {
         NORREZA.ContainerViewInfo* _Result = _Ptr;
         return _Result;
     }
-    internal static void Construct(std.pf* allocator, NORREZA.ContainerViewInfo* _Ptr, NORREZA.ContainerViewInfo* value) {
+    internal static void Construct(std.ContainerViewInfoAllocator* allocator, NORREZA.ContainerViewInfo* _Ptr, NORREZA.ContainerViewInfo* value) {
         CopyContainerViewInfo(_Ptr, value);
     }
-    internal static NORREZA.ContainerViewInfo* Unwrap(std.oy* _It) {
+    internal static NORREZA.ContainerViewInfo* Unwrap(std.ContainerViewInfoIterator* _It) {
         NORREZA.ContainerViewInfo* _Result = (NORREZA.ContainerViewInfo*)((*((long*)_It)));
         return _Result;
     }
-    internal static NORREZA.ContainerViewInfo* UnwrapConst(std.oy* _It) {
+    internal static NORREZA.ContainerViewInfo* UnwrapConst(std.ContainerViewInfoIterator* _It) {
         NORREZA.ContainerViewInfo* _Result = (NORREZA.ContainerViewInfo*)((*((long*)_It)));
         return _Result;
     }
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static bool IsEqualCString(std.cy* _Left, sbyte* _Right) {
+    internal static bool IsEqualCString(std.NarrowString* _Left, sbyte* _Right) {
         return (EqualsCString(_Left, _Right));
     }
-    internal static std.pu* Move(std.pu* _Val) {
-        std.pu* _Result = _Val;
+    internal static std.ContainerViewInfoVectorVal* Move(std.ContainerViewInfoVectorVal* _Val) {
+        std.ContainerViewInfoVectorVal* _Result = _Val;
         return _Result;
     }
-    internal static std.pf* Forward(std.pf* _Arg0) {
-        std.pf* _Result = _Arg0;
+    internal static std.ContainerViewInfoAllocator* Forward(std.ContainerViewInfoAllocator* _Arg0) {
+        std.ContainerViewInfoAllocator* _Result = _Arg0;
         return _Result;
     }
     internal static NORREZA.ContainerViewInfo* Exchange(NORREZA.ContainerViewInfo** _Val, void** _New_val) {
@@ -722,8 +722,8 @@ internal unsafe partial class Module1 {
         NORREZA.CDrawingModelObjectPtr* _Result = _Arg0;
         return _Result;
     }
-    internal static std.pi* Forward(std.pi* _Arg0) {
-        std.pi* _Result = _Arg0;
+    internal static std.ModelObjectPtrAllocator* Forward(std.ModelObjectPtrAllocator* _Arg0) {
+        std.ModelObjectPtrAllocator* _Result = _Arg0;
         return _Result;
     }
     internal static NORREZA.CDrawingModelObjectPtr* Exchange(NORREZA.CDrawingModelObjectPtr** _Val, void** _New_val) {
@@ -743,8 +743,8 @@ internal unsafe partial class Module1 {
         NORREZA.CDrawingViewBasePtr* _Result = _Ptr;
         return _Result;
     }
-    internal static std.po* Forward(std.po* _Arg0) {
-        std.po* _Result = _Arg0;
+    internal static std.ViewBasePtrAllocator* Forward(std.ViewBasePtrAllocator* _Arg0) {
+        std.ViewBasePtrAllocator* _Result = _Arg0;
         return _Result;
     }
     internal static NORREZA.CDrawingViewBasePtr* Exchange(NORREZA.CDrawingViewBasePtr** _Val, void** _New_val) {

@@ -5,30 +5,30 @@ using Dynamic.Tekla.Structures.Drawing;
 using Dynamic.Tekla.Structures.Drawing.UI;
 internal partial class Module1
 {
-	internal static unsafe void ConstructInPlace(std.dk* _, int* _Ptr, int* h)
+	internal static unsafe void ConstructInPlace(std.IntValueAllocator* _, int* _Ptr, int* h)
 	{
 		*_Ptr = *h;
 	}
 
-	internal static unsafe NORREZA.ContainerViewInfo* UnwrapContainerViewInfoIterator(std.oy* h)
+	internal static unsafe NORREZA.ContainerViewInfo* UnwrapContainerViewInfoIterator(std.ContainerViewInfoIterator* h)
 	{
 		NORREZA.ContainerViewInfo* result = *(NORREZA.ContainerViewInfo**)h;
 		return result;
 	}
 
-	internal static unsafe int* UnwrapIntIterator(std.ow* h)
+	internal static unsafe int* UnwrapIntIterator(std.IntVectorIterator* h)
 	{
 		int* result = *(int**)h;
 		return result;
 	}
 
-	internal static unsafe NORREZA.ContainerViewInfo* MoveRange(std.pb* h, NORREZA.ContainerViewInfo* _First, NORREZA.ContainerViewInfo* _Last, NORREZA.ContainerViewInfo* _Dest)
+	internal static unsafe NORREZA.ContainerViewInfo* MoveRange(std.ContainerViewInfoVector* h, NORREZA.ContainerViewInfo* _First, NORREZA.ContainerViewInfo* _Last, NORREZA.ContainerViewInfo* _Dest)
 	{
 		NORREZA.ContainerViewInfo* result = (NORREZA.ContainerViewInfo*)ConstructRange(_First, _Last, _Dest, 176, &MoveContainerViewInfo);
 		return result;
 	}
 
-	internal static unsafe NORREZA.ContainerViewInfo* Allocate(std.pf* h, ulong _Count)
+	internal static unsafe NORREZA.ContainerViewInfo* Allocate(std.ContainerViewInfoAllocator* h, ulong _Count)
 	{
 		if (_Count > 104811045873349725uL)
 		{
@@ -55,18 +55,18 @@ internal partial class Module1
 		return result;
 	}
 
-	internal static unsafe std.pf* Self(std.pf* h)
+	internal static unsafe std.ContainerViewInfoAllocator* Self(std.ContainerViewInfoAllocator* h)
 	{
 		return h;
 	}
 
-	internal static unsafe NORREZA.CDrawingModelObjectPtr* MoveRange(std.pa* h, NORREZA.CDrawingModelObjectPtr* _First, NORREZA.CDrawingModelObjectPtr* _Last, NORREZA.CDrawingModelObjectPtr* _Dest)
+	internal static unsafe NORREZA.CDrawingModelObjectPtr* MoveRange(std.ModelObjectPtrVector* h, NORREZA.CDrawingModelObjectPtr* _First, NORREZA.CDrawingModelObjectPtr* _Last, NORREZA.CDrawingModelObjectPtr* _Dest)
 	{
 		NORREZA.CDrawingModelObjectPtr* result = (NORREZA.CDrawingModelObjectPtr*)ConstructRange(_First, _Last, _Dest, 8, &MoveReference);
 		return result;
 	}
 
-	internal static unsafe NORREZA.CDrawingModelObjectPtr* Allocate(std.pi* h, ulong _Count)
+	internal static unsafe NORREZA.CDrawingModelObjectPtr* Allocate(std.ModelObjectPtrAllocator* h, ulong _Count)
 	{
 		if (_Count > 2305843009213693951uL)
 		{
@@ -93,18 +93,18 @@ internal partial class Module1
 		return result;
 	}
 
-	internal static unsafe std.pi* Self(std.pi* h)
+	internal static unsafe std.ModelObjectPtrAllocator* Self(std.ModelObjectPtrAllocator* h)
 	{
 		return h;
 	}
 
-	internal static unsafe NORREZA.CDrawingViewBasePtr* MoveRange(std.oz* h, NORREZA.CDrawingViewBasePtr* _First, NORREZA.CDrawingViewBasePtr* _Last, NORREZA.CDrawingViewBasePtr* _Dest)
+	internal static unsafe NORREZA.CDrawingViewBasePtr* MoveRange(std.ViewBasePtrVector* h, NORREZA.CDrawingViewBasePtr* _First, NORREZA.CDrawingViewBasePtr* _Last, NORREZA.CDrawingViewBasePtr* _Dest)
 	{
 		NORREZA.CDrawingViewBasePtr* result = (NORREZA.CDrawingViewBasePtr*)ConstructRange(_First, _Last, _Dest, 8, &MoveReference);
 		return result;
 	}
 
-	internal static unsafe NORREZA.CDrawingViewBasePtr* Allocate(std.po* h, ulong _Count)
+	internal static unsafe NORREZA.CDrawingViewBasePtr* Allocate(std.ViewBasePtrAllocator* h, ulong _Count)
 	{
 		if (_Count > 2305843009213693951uL)
 		{
@@ -131,14 +131,14 @@ internal partial class Module1
 		return result;
 	}
 
-	internal static unsafe std.po* Self(std.po* h)
+	internal static unsafe std.ViewBasePtrAllocator* Self(std.ViewBasePtrAllocator* h)
 	{
 		return h;
 	}
 
-	internal static unsafe std.cy* UninitializedMove(std.hz* h, std.cy* _First, std.cy* _Last, std.cy* _Dest)
+	internal static unsafe std.NarrowString* UninitializedMove(std.NarrowStringVector* h, std.NarrowString* _First, std.NarrowString* _Last, std.NarrowString* _Dest)
 	{
-		std.cy* result = (std.cy*)ConstructRange(_First, _Last, _Dest, 32, &TakeContents);
+		std.NarrowString* result = (std.NarrowString*)ConstructRange(_First, _Last, _Dest, 32, &TakeContents);
 		return result;
 	}
 
@@ -148,57 +148,57 @@ internal partial class Module1
 		return result;
 	}
 
-	internal static unsafe std.pf* GetAllocatorConst(std.pb* h)
+	internal static unsafe std.ContainerViewInfoAllocator* GetAllocatorConst(std.ContainerViewInfoVector* h)
 	{
-		return (std.pf*)h;
+		return (std.ContainerViewInfoAllocator*)h;
 	}
 
-	internal static unsafe void MoveOrCopyRange(std.pb* h, NORREZA.ContainerViewInfo* _First, NORREZA.ContainerViewInfo* _Last, NORREZA.ContainerViewInfo* _Dest, std.cm _)
+	internal static unsafe void MoveOrCopyRange(std.ContainerViewInfoVector* h, NORREZA.ContainerViewInfo* _First, NORREZA.ContainerViewInfo* _Last, NORREZA.ContainerViewInfo* _Dest, std.MoveTag _)
 	{
 		ConstructRange(_First, _Last, _Dest, 176, &MoveContainerViewInfo);
 	}
 
-	internal static unsafe ulong MaxSize(std.pf* _)
+	internal static unsafe ulong MaxSize(std.ContainerViewInfoAllocator* _)
 	{
 		return 104811045873349725uL;
 	}
 
-	internal static unsafe std.pi* GetAllocatorConst(std.pa* h)
+	internal static unsafe std.ModelObjectPtrAllocator* GetAllocatorConst(std.ModelObjectPtrVector* h)
 	{
-		return (std.pi*)h;
+		return (std.ModelObjectPtrAllocator*)h;
 	}
 
-	internal static unsafe void MoveOrCopyRange(std.pa* h, NORREZA.CDrawingModelObjectPtr* _First, NORREZA.CDrawingModelObjectPtr* _Last, NORREZA.CDrawingModelObjectPtr* _Dest, std.cl _)
-	{
-		ConstructRange(_First, _Last, _Dest, 8, &CopyReference);
-	}
-
-	internal static unsafe ulong MaxSize(std.pi* _)
-	{
-		return 2305843009213693951uL;
-	}
-
-	internal static unsafe std.po* GetAllocatorConst(std.oz* h)
-	{
-		return (std.po*)h;
-	}
-
-	internal static unsafe void MoveOrCopyRange(std.oz* h, NORREZA.CDrawingViewBasePtr* _First, NORREZA.CDrawingViewBasePtr* _Last, NORREZA.CDrawingViewBasePtr* _Dest, std.cl _)
+	internal static unsafe void MoveOrCopyRange(std.ModelObjectPtrVector* h, NORREZA.CDrawingModelObjectPtr* _First, NORREZA.CDrawingModelObjectPtr* _Last, NORREZA.CDrawingModelObjectPtr* _Dest, std.cl _)
 	{
 		ConstructRange(_First, _Last, _Dest, 8, &CopyReference);
 	}
 
-	internal static unsafe ulong MaxSize(std.po* _)
+	internal static unsafe ulong MaxSize(std.ModelObjectPtrAllocator* _)
 	{
 		return 2305843009213693951uL;
 	}
 
-	internal static unsafe void MoveOrCopyRange(std.hz* h, std.cy* _First, std.cy* _Last, std.cy* _Dest, std.cm _)
+	internal static unsafe std.ViewBasePtrAllocator* GetAllocatorConst(std.ViewBasePtrVector* h)
+	{
+		return (std.ViewBasePtrAllocator*)h;
+	}
+
+	internal static unsafe void MoveOrCopyRange(std.ViewBasePtrVector* h, NORREZA.CDrawingViewBasePtr* _First, NORREZA.CDrawingViewBasePtr* _Last, NORREZA.CDrawingViewBasePtr* _Dest, std.cl _)
+	{
+		ConstructRange(_First, _Last, _Dest, 8, &CopyReference);
+	}
+
+	internal static unsafe ulong MaxSize(std.ViewBasePtrAllocator* _)
+	{
+		return 2305843009213693951uL;
+	}
+
+	internal static unsafe void MoveOrCopyRange(std.NarrowStringVector* h, std.NarrowString* _First, std.NarrowString* _Last, std.NarrowString* _Dest, std.MoveTag _)
 	{
 		ConstructRange(_First, _Last, _Dest, 32, &TakeContents);
 	}
 
-	internal static unsafe void MoveOrCopyRange(std.dj* h, int* _First, int* _Last, int* _Dest, std.cm _)
+	internal static unsafe void MoveOrCopyRange(std.dj* h, int* _First, int* _Last, int* _Dest, std.MoveTag _)
 	{
 		UninitializedCopyInts(_First, _Last, _Dest);
 	}
@@ -215,19 +215,19 @@ internal partial class Module1
 		return result;
 	}
 
-	internal static unsafe std.pf* GetAllocatorConst(std.pm* _)
+	internal static unsafe std.ContainerViewInfoAllocator* GetAllocatorConst(std.ContainerViewInfoVectorAllocPair* _)
 	{
-		return (std.pf*)_;
+		return (std.ContainerViewInfoAllocator*)_;
 	}
 
-	internal static unsafe std.pi* GetAllocatorConst(std.pn* _)
+	internal static unsafe std.ModelObjectPtrAllocator* GetAllocatorConst(std.ModelObjectPtrVectorAllocPair* _)
 	{
-		return (std.pi*)_;
+		return (std.ModelObjectPtrAllocator*)_;
 	}
 
-	internal static unsafe std.po* GetAllocatorConst(std.pp* _)
+	internal static unsafe std.ViewBasePtrAllocator* GetAllocatorConst(std.ViewBasePtrVectorAllocPair* _)
 	{
-		return (std.po*)_;
+		return (std.ViewBasePtrAllocator*)_;
 	}
 
 	internal static unsafe void* ToVoidPointer(NORREZA.CDrawingModelObjectPtr* _It)
@@ -235,11 +235,11 @@ internal partial class Module1
 		return _It;
 	}
 
-	internal static unsafe void VerifyRange(std.ow* _First, std.ow* _Last)
+	internal static unsafe void VerifyRange(std.IntVectorIterator* _First, std.IntVectorIterator* _Last)
 	{
 	}
 
-	internal static unsafe void SeekTo(std.ow* _It, int** _UIt)
+	internal static unsafe void SeekTo(std.IntVectorIterator* _It, int** _UIt)
 	{
 		int* ptr = *(int**)_UIt;
 		*(int**)_It = ptr;
@@ -250,17 +250,17 @@ internal partial class Module1
 		return _It;
 	}
 
-	internal static unsafe void VerifyRange(std.oy* _First, std.oy* _Last)
+	internal static unsafe void VerifyRange(std.ContainerViewInfoIterator* _First, std.ContainerViewInfoIterator* _Last)
 	{
 	}
 
-	internal static unsafe void SeekTo(std.oy* _It, NORREZA.ContainerViewInfo** _UIt)
+	internal static unsafe void SeekTo(std.ContainerViewInfoIterator* _It, NORREZA.ContainerViewInfo** _UIt)
 	{
 		NORREZA.ContainerViewInfo* ptr = *(NORREZA.ContainerViewInfo**)_UIt;
 		*(NORREZA.ContainerViewInfo**)_It = ptr;
 	}
 
-	internal static unsafe std.pf* ForwardContainerViewInfoAllocator(std.pf* _Arg)
+	internal static unsafe std.ContainerViewInfoAllocator* ForwardContainerViewInfoAllocator(std.ContainerViewInfoAllocator* _Arg)
 	{
 		return _Arg;
 	}
@@ -270,7 +270,7 @@ internal partial class Module1
 		return _Arg;
 	}
 
-	internal static unsafe std.pi* ForwardModelObjectPtrAllocator(std.pi* _Arg)
+	internal static unsafe std.ModelObjectPtrAllocator* ForwardModelObjectPtrAllocator(std.ModelObjectPtrAllocator* _Arg)
 	{
 		return _Arg;
 	}
@@ -285,7 +285,7 @@ internal partial class Module1
 		return _It;
 	}
 
-	internal static unsafe std.po* ForwardViewBasePtrAllocator(std.po* _Arg)
+	internal static unsafe std.ViewBasePtrAllocator* ForwardViewBasePtrAllocator(std.ViewBasePtrAllocator* _Arg)
 	{
 		return _Arg;
 	}
@@ -295,7 +295,7 @@ internal partial class Module1
 		return _Arg;
 	}
 
-	internal static unsafe void Destroy(std.pf* _, NORREZA.ContainerViewInfo* _Ptr)
+	internal static unsafe void Destroy(std.ContainerViewInfoAllocator* _, NORREZA.ContainerViewInfo* _Ptr)
 	{
 		DestroyContainerViewInfo(_Ptr);
 	}
@@ -346,12 +346,12 @@ internal partial class Module1
 		return h;
 	}
 
-	internal static unsafe void InitIterator(std.pc* h, NORREZA.ContainerViewInfo* _It)
+	internal static unsafe void InitIterator(std.ContainerViewInfoConstIterator* h, NORREZA.ContainerViewInfo* _It)
 	{
 		*(NORREZA.ContainerViewInfo**)h = _It;
 	}
 
-	internal static unsafe void InitIterator(std.pd* h, int* _It)
+	internal static unsafe void InitIterator(std.IntVectorConstIterator* h, int* _It)
 	{
 		*(int**)h = _It;
 	}
@@ -439,7 +439,7 @@ internal partial class Module1
 		return _Arg;
 	}
 
-	internal static unsafe void ConstructInPlace(std.pf* _, NORREZA.ContainerViewInfo* _Ptr, NORREZA.ContainerViewInfo* _Src)
+	internal static unsafe void ConstructInPlace(std.ContainerViewInfoAllocator* _, NORREZA.ContainerViewInfo* _Ptr, NORREZA.ContainerViewInfo* _Src)
 	{
 		CopyContainerViewInfo(_Ptr, _Src);
 	}
@@ -449,7 +449,7 @@ internal partial class Module1
 		return _Arg;
 	}
 
-	internal static unsafe std.cy* ForwardString(std.cy* _Arg)
+	internal static unsafe std.NarrowString* ForwardString(std.NarrowString* _Arg)
 	{
 		return _Arg;
 	}
@@ -459,7 +459,7 @@ internal partial class Module1
 		return _Arg;
 	}
 
-	internal static unsafe std.dm* ForwardCharAllocator(std.dm* _Arg)
+	internal static unsafe std.NarrowCharAllocator* ForwardCharAllocator(std.NarrowCharAllocator* _Arg)
 	{
 		return _Arg;
 	}
@@ -485,7 +485,7 @@ internal partial class Module1
 		return -1;
 	}
 
-	internal static unsafe std.cy* ForwardStringArg(std.cy* _Arg)
+	internal static unsafe std.NarrowString* ForwardStringArg(std.NarrowString* _Arg)
 	{
 		return _Arg;
 	}
@@ -710,13 +710,13 @@ internal partial class Module1
 		return (ModelObject)gchandle.Target;
 	}
 
-	internal static unsafe NORREZA.CDrawingModelObjectPtr* GetVectorBegin(std.pa* h)
+	internal static unsafe NORREZA.CDrawingModelObjectPtr* GetVectorBegin(std.ModelObjectPtrVector* h)
 	{
 		NORREZA.CDrawingModelObjectPtr* result = *(NORREZA.CDrawingModelObjectPtr**)h;
 		return result;
 	}
 
-	internal static unsafe NORREZA.CDrawingViewBasePtr* GetVectorBegin(std.oz* h)
+	internal static unsafe NORREZA.CDrawingViewBasePtr* GetVectorBegin(std.ViewBasePtrVector* h)
 	{
 		NORREZA.CDrawingViewBasePtr* result = *(NORREZA.CDrawingViewBasePtr**)h;
 		return result;
@@ -751,7 +751,7 @@ internal partial class Module1
 		return result;
 	}
 
-	internal static unsafe long GetSecondsCount(std.chrono.hx* h)
+	internal static unsafe long GetSecondsCount(std.chrono.SecondsDuration* h)
 	{
 		long result = *(long*)h;
 		return result;
@@ -790,24 +790,24 @@ internal partial class Module1
 		return result;
 	}
 
-	internal static unsafe std.sd* GetAllocatorConst(std.se* _)
+	internal static unsafe std.sd* GetAllocatorConst(std.ViewPtrVectorAllocPair* _)
 	{
 		return (std.sd*)_;
 	}
 
-	internal static unsafe std.chrono.hu* InitTicksDuration(std.chrono.hu* h, long* _Val)
+	internal static unsafe std.chrono.TicksDuration* InitTicksDuration(std.chrono.TicksDuration* h, long* _Val)
 	{
 		*(long*)h = *(long*)_Val;
 		return h;
 	}
 
-	internal static unsafe std.chrono.hx* InitSecondsDuration(std.chrono.hx* h, long* _Val)
+	internal static unsafe std.chrono.SecondsDuration* InitSecondsDuration(std.chrono.SecondsDuration* h, long* _Val)
 	{
 		*(long*)h = *(long*)_Val;
 		return h;
 	}
 
-	internal static unsafe std.chrono.kh* InitMillisecondsDuration(std.chrono.kh* h, long* _Val)
+	internal static unsafe std.chrono.MillisecondsDuration* InitMillisecondsDuration(std.chrono.MillisecondsDuration* h, long* _Val)
 	{
 		*(long*)h = *(long*)_Val;
 		return h;
@@ -873,7 +873,7 @@ internal partial class Module1
 		return h;
 	}
 
-	internal static unsafe long GetTicksCount(std.chrono.hu* h)
+	internal static unsafe long GetTicksCount(std.chrono.TicksDuration* h)
 	{
 		long result = *(long*)h;
 		return result;
@@ -900,12 +900,12 @@ internal partial class Module1
 		return result;
 	}
 
-	internal static unsafe std.sd* GetAllocator(std.se* _)
+	internal static unsafe std.sd* GetAllocator(std.ViewPtrVectorAllocPair* _)
 	{
 		return (std.sd*)_;
 	}
 
-	internal static unsafe std.chrono.hu* SecondsToTicks(std.chrono.hu* h, std.chrono.hx* _Dur)
+	internal static unsafe std.chrono.TicksDuration* SecondsToTicks(std.chrono.TicksDuration* h, std.chrono.SecondsDuration* _Dur)
 	{
 		long value = *(long*)_Dur * 10000000L;
 		*(long*)h = value;
@@ -938,7 +938,7 @@ internal partial class Module1
 		return _Arg;
 	}
 
-	internal static unsafe std.chrono.hu* MillisecondsToTicks(std.chrono.hu* h, std.chrono.kh* _Dur)
+	internal static unsafe std.chrono.TicksDuration* MillisecondsToTicks(std.chrono.TicksDuration* h, std.chrono.MillisecondsDuration* _Dur)
 	{
 		long value = *(long*)_Dur * 10000L;
 		*(long*)h = value;
@@ -955,7 +955,7 @@ internal partial class Module1
 		return _Arg;
 	}
 
-	internal static unsafe long GetMillisecondsCount(std.chrono.kh* h)
+	internal static unsafe long GetMillisecondsCount(std.chrono.MillisecondsDuration* h)
 	{
 		long result = *(long*)h;
 		return result;

@@ -386,12 +386,12 @@ internal partial class Module1
         return result;
     }
 
-    internal static unsafe void Destruct(tn* h)
+    internal static unsafe void Destruct(IntPtrMap* h)
     {
         ub* h2 = (ub*)h;
         DestroyTree(h2, &ReleaseNodeReference);
     }
-    internal static unsafe void Destruct(ts* h)
+    internal static unsafe void Destruct(DrawingTypeVectorMap* h)
     {
         ud* h2 = (ud*)h;
         DestroyTree(h2, &DestroyNodeVector);
@@ -414,7 +414,7 @@ internal partial class Module1
         return h;
     }
 
-    internal static unsafe ts* Assign(ts* h, ts* _Right)
+    internal static unsafe DrawingTypeVectorMap* Assign(DrawingTypeVectorMap* h, DrawingTypeVectorMap* _Right)
     {
         CopyTree(h, _Right, 64, &DestroyNodeVector, &CopyNodeVector);
         return h;
@@ -440,19 +440,19 @@ internal partial class Module1
         DestroyVector(h, 40, &DestroyStringReferencePair);
     }
 
-    internal static unsafe to* AdvanceIntMapIterator(to* h)
+    internal static unsafe IntPtrMapIterator* AdvanceIntMapIterator(IntPtrMapIterator* h)
     {
         AdvanceTreeIterator(h);
-        to* result = h;
+        IntPtrMapIterator* result = h;
         return result;
     }
-    internal static unsafe tv* GetIteratorValue(to* h)
+    internal static unsafe tv* GetIteratorValue(IntPtrMapIterator* h)
     {
         tv* result = (tv*)(*(long*)h + 32L);
         return result;
     }
 
-    internal static unsafe tn* Assign(tn* h, tn* _Right)
+    internal static unsafe IntPtrMap* Assign(IntPtrMap* h, IntPtrMap* _Right)
     {
         CopyTree(h, _Right, 48, &ReleaseNodeReference, &AddNodeReference);
         return h;
@@ -610,7 +610,7 @@ internal partial class Module1
         return h;
     }
 
-    internal static unsafe to* InitIterator(to* h, ua* A_0, ub* A_1)
+    internal static unsafe IntPtrMapIterator* InitIterator(IntPtrMapIterator* h, ua* A_0, ub* A_1)
     {
         *(long*)h = (long)A_0;
         return h;
@@ -667,7 +667,7 @@ internal partial class Module1
         return result;
     }
 
-    internal static unsafe ty* GetAllocator(ui* h)
+    internal static unsafe ty* GetAllocator(DrawingPtrVectorAllocPair* h)
     {
         ty* result = (ty*)h;
         return result;
@@ -690,7 +690,7 @@ internal partial class Module1
         CDrawingView* result = (CDrawingView*)(*(long*)h);
         return result;
     }
-    internal static unsafe uc* GetAllocator(uj* h)
+    internal static unsafe uc* GetAllocator(DrawingObjectPtrVectorAllocPair* h)
     {
         uc* result = (uc*)h;
         return result;
@@ -735,7 +735,7 @@ internal partial class Module1
         return result;
     }
 
-    internal static unsafe tb* GetPointer(ta* h)
+    internal static unsafe tb* GetPointer(DrawingTypeVectorInitList* h)
     {
         tb* result = (tb*)(*(long*)h);
         return result;
@@ -801,7 +801,7 @@ internal partial class Module1
         return result;
     }
 
-    internal static unsafe uc* GetAllocatorConst(uj* h)
+    internal static unsafe uc* GetAllocatorConst(DrawingObjectPtrVectorAllocPair* h)
     {
         uc* result = (uc*)h;
         return result;
@@ -825,7 +825,7 @@ internal partial class Module1
         return result;
     }
 
-    internal static unsafe ty* GetAllocatorConst(ui* h)
+    internal static unsafe ty* GetAllocatorConst(DrawingPtrVectorAllocPair* h)
     {
         ty* result = (ty*)h;
         return result;
@@ -837,13 +837,13 @@ internal partial class Module1
         ConstructRange(_First, _Last, _Dest, 8, &CopyReference);
     }
 
-    internal static unsafe uf* GetComparer(uo* h)
+    internal static unsafe uf* GetComparer(DrawingTypeVectorTreeComparePair* h)
     {
         uf* result = (uf*)h;
         return result;
     }
 
-    internal static unsafe le* GetComparer(up* h)
+    internal static unsafe le* GetComparer(IntPtrTreeComparePair* h)
     {
         le* result = (le*)h;
         return result;
@@ -895,10 +895,10 @@ internal partial class Module1
     }
 
     internal static unsafe void ConstructInPlace(
-        tu* __unnamed000, tr* _Ptr, std.cy* h, CDrawingDrawingPtr* k)
+        tu* __unnamed000, tr* _Ptr, std.NarrowString* h, CDrawingDrawingPtr* k)
     {
         tr* ptr = _Ptr;
-        std.cy* ptr2 = h;
+        std.NarrowString* ptr2 = h;
         CDrawingDrawingPtr* ptr3 = k;
         ConstructStringReferencePair(ptr, ptr2, ptr3);
     }
@@ -954,9 +954,9 @@ internal partial class Module1
         em_DrawingType* result = _Arg;
         return result;
     }
-    internal static unsafe ts* Forward(ts* _Arg)
+    internal static unsafe DrawingTypeVectorMap* Forward(DrawingTypeVectorMap* _Arg)
     {
-        ts* result = _Arg;
+        DrawingTypeVectorMap* result = _Arg;
         return result;
     }
     internal static unsafe tu* Forward(tu* _Arg)
@@ -973,9 +973,9 @@ internal partial class Module1
         result = ptr;
         return result;
     }
-    internal static unsafe tn* Forward(tn* _Arg)
+    internal static unsafe IntPtrMap* Forward(IntPtrMap* _Arg)
     {
-        tn* result = _Arg;
+        IntPtrMap* result = _Arg;
         return result;
     }
 

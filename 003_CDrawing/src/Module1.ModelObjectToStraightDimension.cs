@@ -6,9 +6,9 @@ internal partial class Module1
 		return result;
 	}
 
-	internal static unsafe std.wl* Forward(std.wl* _Arg)
+	internal static unsafe std.MarkPtrAllocator* Forward(std.MarkPtrAllocator* _Arg)
 	{
-		std.wl* result=_Arg;
+		std.MarkPtrAllocator* result=_Arg;
 		return result;
 	}
 
@@ -27,18 +27,18 @@ internal partial class Module1
 		return result;
 	}
 
-	internal static unsafe void ConstructIntInPlace(std.dk* __unnamed000, int* _Ptr, int* _Val)
+	internal static unsafe void ConstructIntInPlace(std.IntValueAllocator* __unnamed000, int* _Ptr, int* _Val)
 	{
 		*_Ptr=*_Val;
 	}
 
-	internal static unsafe CTMD.CDrawingMarkPtr* MoveRange(std.wi* _Al, CTMD.CDrawingMarkPtr* _First, CTMD.CDrawingMarkPtr* _Last, CTMD.CDrawingMarkPtr* _Dest)
+	internal static unsafe CTMD.CDrawingMarkPtr* MoveRange(std.MarkPtrVector* _Al, CTMD.CDrawingMarkPtr* _First, CTMD.CDrawingMarkPtr* _Last, CTMD.CDrawingMarkPtr* _Dest)
 	{
 		CTMD.CDrawingMarkPtr* result=(CTMD.CDrawingMarkPtr*)ConstructRange(_First, _Last, _Dest, 8, &MoveReference);
 		return result;
 	}
 
-	internal static unsafe CTMD.CDrawingMarkPtr* Allocate(std.wl* A_0, ulong _Count)
+	internal static unsafe CTMD.CDrawingMarkPtr* Allocate(std.MarkPtrAllocator* A_0, ulong _Count)
 	{
 		unchecked
 		{
@@ -69,23 +69,23 @@ internal partial class Module1
 		}
 	}
 
-	internal static unsafe std.wl* Self(std.wl* A_0)
+	internal static unsafe std.MarkPtrAllocator* Self(std.MarkPtrAllocator* A_0)
 	{
 		return A_0;
 	}
 
-	internal static unsafe std.wl* GetAllocatorConst(std.wi* A_0)
+	internal static unsafe std.MarkPtrAllocator* GetAllocatorConst(std.MarkPtrVector* A_0)
 	{
-		std.wl* result=(std.wl*)A_0;
+		std.MarkPtrAllocator* result=(std.MarkPtrAllocator*)A_0;
 		return result;
 	}
 
-	internal static unsafe void CopyRange(std.wi* _Al, CTMD.CDrawingMarkPtr* _First, CTMD.CDrawingMarkPtr* _Last, CTMD.CDrawingMarkPtr* _Dest, std.cl __unnamed003)
+	internal static unsafe void CopyRange(std.MarkPtrVector* _Al, CTMD.CDrawingMarkPtr* _First, CTMD.CDrawingMarkPtr* _Last, CTMD.CDrawingMarkPtr* _Dest, std.cl __unnamed003)
 	{
 		ConstructRange(_First, _Last, _Dest, 8, &CopyReference);
 	}
 
-	internal static unsafe ulong MaxSize(std.wl* A_0)
+	internal static unsafe ulong MaxSize(std.MarkPtrAllocator* A_0)
 	{
 		ulong result=2305843009213693951uL;
 		return result;
@@ -97,9 +97,9 @@ internal partial class Module1
 		return result;
 	}
 
-	internal static unsafe std.wl* GetAllocatorConst(std.wm* A_0)
+	internal static unsafe std.MarkPtrAllocator* GetAllocatorConst(std.MarkPtrVectorAllocPair* A_0)
 	{
-		std.wl* result=(std.wl*)A_0;
+		std.MarkPtrAllocator* result=(std.MarkPtrAllocator*)A_0;
 		return result;
 	}
 
@@ -109,9 +109,9 @@ internal partial class Module1
 		return result;
 	}
 
-	internal static unsafe std.wl* ForwardArg(std.wl* _Arg)
+	internal static unsafe std.MarkPtrAllocator* ForwardArg(std.MarkPtrAllocator* _Arg)
 	{
-		std.wl* result=_Arg;
+		std.MarkPtrAllocator* result=_Arg;
 		return result;
 	}
 
@@ -392,19 +392,19 @@ internal partial class Module1
 		return false;
 	}
 
-	internal static unsafe void Destruct(std.xc* A_0)
+	internal static unsafe void Destruct(std.RxClassNameMap* A_0)
 	{
-		std.xg* node=(std.xg*)A_0;
+		std.RxClassNameTreeVal* node=(std.RxClassNameTreeVal*)A_0;
 		DestroyStringKeyMap(node, A_0);
 	}
 
-	internal static unsafe void Destruct(std.xe* A_0)
+	internal static unsafe void Destruct(std.RxClassNameTree* A_0)
 	{
-		std.xg* node=(std.xg*)A_0;
+		std.RxClassNameTreeVal* node=(std.RxClassNameTreeVal*)A_0;
 		DestroyStringKeyMap(node, A_0);
 	}
 
-	internal static unsafe void Tidy(std.xb* A_0)
+	internal static unsafe void Tidy(std.RxClassPointerVector* A_0)
 	{
 		DestroyVector(A_0, 8, null);
 	}
@@ -415,61 +415,61 @@ internal partial class Module1
 		return result;
 	}
 
-	internal static unsafe std.xg* GetTreeData(std.xe* A_0)
+	internal static unsafe std.RxClassNameTreeVal* GetTreeData(std.RxClassNameTree* A_0)
 	{
-		std.xg* result=(std.xg*)A_0;
+		std.RxClassNameTreeVal* result=(std.RxClassNameTreeVal*)A_0;
 		return result;
 	}
 
-	internal static unsafe std.xj* GetAllocator(std.xe* A_0)
+	internal static unsafe std.RxClassNameMapNodeAllocator* GetAllocator(std.RxClassNameTree* A_0)
 	{
-		std.xj* result=(std.xj*)A_0;
+		std.RxClassNameMapNodeAllocator* result=(std.RxClassNameMapNodeAllocator*)A_0;
 		return result;
 	}
 
-	internal static unsafe std.xk* GetAllocator(std.xb* A_0)
+	internal static unsafe std.RxClassPointerAllocator* GetAllocator(std.RxClassPointerVector* A_0)
 	{
-		std.xk* result=(std.xk*)A_0;
+		std.RxClassPointerAllocator* result=(std.RxClassPointerAllocator*)A_0;
 		return result;
 	}
 
-	internal static unsafe void DestroyRange(std.xb* _Al, CTMD.CDrawingRxClass** _First, CTMD.CDrawingRxClass** _Last)
+	internal static unsafe void DestroyRange(std.RxClassPointerVector* _Al, CTMD.CDrawingRxClass** _First, CTMD.CDrawingRxClass** _Last)
 	{
 	}
 
-	internal static unsafe std.xj* GetAllocator(std.xl* A_0)
+	internal static unsafe std.RxClassNameMapNodeAllocator* GetAllocator(std.RxClassNameTreeAllocPair* A_0)
 	{
-		std.xj* result=(std.xj*)A_0;
+		std.RxClassNameMapNodeAllocator* result=(std.RxClassNameMapNodeAllocator*)A_0;
 		return result;
 	}
 
-	internal static unsafe std.xk* GetAllocator(std.xm* A_0)
+	internal static unsafe std.RxClassPointerAllocator* GetAllocator(std.RxClassPointerVectorAllocPair* A_0)
 	{
-		std.xk* result=(std.xk*)A_0;
+		std.RxClassPointerAllocator* result=(std.RxClassPointerAllocator*)A_0;
 		return result;
 	}
 
-	internal static unsafe std.xa* AddressOf(std.xa* _Val)
+	internal static unsafe std.RxClassNamePair* AddressOf(std.RxClassNamePair* _Val)
 	{
-		std.xa* result=_Val;
+		std.RxClassNamePair* result=_Val;
 		return result;
 	}
 
-	internal static unsafe std.xg* AddressOf(std.xg* _Val)
+	internal static unsafe std.RxClassNameTreeVal* AddressOf(std.RxClassNameTreeVal* _Val)
 	{
-		std.xg* result=_Val;
+		std.RxClassNameTreeVal* result=_Val;
 		return result;
 	}
 
-	internal static unsafe void DestroyRange(CTMD.CDrawingRxClass** _First, CTMD.CDrawingRxClass** _Last, std.xk* _Al)
+	internal static unsafe void DestroyRange(CTMD.CDrawingRxClass** _First, CTMD.CDrawingRxClass** _Last, std.RxClassPointerAllocator* _Al)
 	{
 	}
 
-	internal static unsafe std.xf* Allocate(std.xj* A_0, ulong _Count)
+	internal static unsafe std.RxClassNameMapNode* Allocate(std.RxClassNameMapNodeAllocator* A_0, ulong _Count)
 	{
 		unchecked
 		{
-			std.xf* result;
+			std.RxClassNameMapNode* result;
 			if (_Count>256204778801521550uL)
 			{
 				ThrowBadArrayNewLength();
@@ -491,54 +491,54 @@ internal partial class Module1
 					_Ptr=@new(_Bytes);
 				}
 			}
-			result=(std.xf*)_Ptr;
+			result=(std.RxClassNameMapNode*)_Ptr;
 			return result;
 		}
 	}
 
-	internal static unsafe std.xk* Self(std.xk* A_0)
+	internal static unsafe std.RxClassPointerAllocator* Self(std.RxClassPointerAllocator* A_0)
 	{
 		return A_0;
 	}
 
-	internal static unsafe std.xf* Exchange(std.xf** _Val, std.xf** _New_val)
+	internal static unsafe std.RxClassNameMapNode* Exchange(std.RxClassNameMapNode** _Val, std.RxClassNameMapNode** _New_val)
 	{
-		std.xf* result;
-		std.xf* _Ret_val=*_Val;
+		std.RxClassNameMapNode* result;
+		std.RxClassNameMapNode* _Ret_val=*_Val;
 		*(long*)_Val=*(long*)_New_val;
 		result=_Ret_val;
 		return result;
 	}
 
-	internal static unsafe void ConstructInPlace(std.xf** _Obj, std.xf** _Other)
+	internal static unsafe void ConstructInPlace(std.RxClassNameMapNode** _Obj, std.RxClassNameMapNode** _Other)
 	{
 		*(long*)_Obj=*(long*)_Other;
 	}
 
-	internal static unsafe std.xj* Self(std.xj* A_0)
+	internal static unsafe std.RxClassNameMapNodeAllocator* Self(std.RxClassNameMapNodeAllocator* A_0)
 	{
 		return A_0;
 	}
 
-	internal static unsafe void Destruct(std.xf** _Obj)
+	internal static unsafe void Destruct(std.RxClassNameMapNode** _Obj)
 	{
 	}
 
-	internal static unsafe std.xf** AddressOf(std.xf** _Val)
+	internal static unsafe std.RxClassNameMapNode** AddressOf(std.RxClassNameMapNode** _Val)
 	{
-		std.xf** result=_Val;
+		std.RxClassNameMapNode** result=_Val;
 		return result;
 	}
 
-	internal static unsafe void* ToVoidPointer(std.xf** _It)
+	internal static unsafe void* ToVoidPointer(std.RxClassNameMapNode** _It)
 	{
 		void* result=(void*)_It;
 		return result;
 	}
 
-	internal static unsafe std.xf** Forward(std.xf** _Arg)
+	internal static unsafe std.RxClassNameMapNode** Forward(std.RxClassNameMapNode** _Arg)
 	{
-		std.xf** result=_Arg;
+		std.RxClassNameMapNode** result=_Arg;
 		return result;
 	}
 
@@ -599,44 +599,44 @@ internal partial class Module1
 	{
 	}
 
-	internal static unsafe CTMD.CDrawingRxClass** GetElementAt(std.xb* A_0, ulong _Pos)
+	internal static unsafe CTMD.CDrawingRxClass** GetElementAt(std.RxClassPointerVector* A_0, ulong _Pos)
 	{
 		CTMD.CDrawingRxClass** result;
-		std.xq* pVec=(std.xq*)A_0;
+		std.RxClassPointerVectorVal* pVec=(std.RxClassPointerVectorVal*)A_0;
 		result=*(CTMD.CDrawingRxClass***)pVec+_Pos;
 		return result;
 	}
 
-	internal static unsafe void PushBackRxClass(std.xb* h, CTMD.CDrawingRxClass** _Val)
+	internal static unsafe void PushBackRxClass(std.RxClassPointerVector* h, CTMD.CDrawingRxClass** _Val)
 	{
 		PushBackCopy(h, _Val, 8);
 	}
 
-	internal static unsafe std.wz* InitIterator(std.wz* this_, std.xf* A_0, std.xg* A_1)
+	internal static unsafe std.wz* InitIterator(std.wz* this_, std.RxClassNameMapNode* A_0, std.RxClassNameTreeVal* A_1)
 	{
-		*(std.xf**)this_=A_0;
+		*(std.RxClassNameMapNode**)this_=A_0;
 		return this_;
 	}
 
-	internal static unsafe std.xd* InitIterator(std.xd* this_, std.xf* A_0, std.xg* A_1)
+	internal static unsafe std.xd* InitIterator(std.xd* this_, std.RxClassNameMapNode* A_0, std.RxClassNameTreeVal* A_1)
 	{
-		*(std.xf**)this_=A_0;
+		*(std.RxClassNameMapNode**)this_=A_0;
 		return this_;
 	}
 
-	internal static unsafe std.xi* InitIterator(std.xi* _This, std.xf* _Pnode, std.xg* _Plist)
+	internal static unsafe std.xi* InitIterator(std.xi* _This, std.RxClassNameMapNode* _Pnode, std.RxClassNameTreeVal* _Plist)
 	{
-		*(std.xf**)_This=_Pnode;
+		*(std.RxClassNameMapNode**)_This=_Pnode;
 		return _This;
 	}
 
-	internal static unsafe void OrphanRange(std.xb* _Al, CTMD.CDrawingRxClass** A_0, CTMD.CDrawingRxClass** A_1)
+	internal static unsafe void OrphanRange(std.RxClassPointerVector* _Al, CTMD.CDrawingRxClass** A_0, CTMD.CDrawingRxClass** A_1)
 	{
 	}
 
-	internal static unsafe std.xg* GetTreeDataConst(std.xe* A_0)
+	internal static unsafe std.RxClassNameTreeVal* GetTreeDataConst(std.RxClassNameTree* A_0)
 	{
-		std.xg* result=(std.xg*)A_0;
+		std.RxClassNameTreeVal* result=(std.RxClassNameTreeVal*)A_0;
 		return result;
 	}
 
@@ -652,24 +652,24 @@ internal partial class Module1
 		return result;
 	}
 
-	internal static unsafe void ConstructInPlace(std.xk* __unnamed000, CTMD.CDrawingRxClass** _Ptr, CTMD.CDrawingRxClass** _Val)
+	internal static unsafe void ConstructInPlace(std.RxClassPointerAllocator* __unnamed000, CTMD.CDrawingRxClass** _Ptr, CTMD.CDrawingRxClass** _Val)
 	{
 		*(long*)_Ptr=*(long*)_Val;
 	}
 
-	internal static unsafe std.xg* AddressOfConst(std.xg* _Val)
+	internal static unsafe std.RxClassNameTreeVal* AddressOfConst(std.RxClassNameTreeVal* _Val)
 	{
-		std.xg* result=_Val;
+		std.RxClassNameTreeVal* result=_Val;
 		return result;
 	}
 
-	internal static unsafe CTMD.CDrawingRxClass** MoveRange(std.xb* _Al, CTMD.CDrawingRxClass** _First, CTMD.CDrawingRxClass** _Last, CTMD.CDrawingRxClass** _Dest)
+	internal static unsafe CTMD.CDrawingRxClass** MoveRange(std.RxClassPointerVector* _Al, CTMD.CDrawingRxClass** _First, CTMD.CDrawingRxClass** _Last, CTMD.CDrawingRxClass** _Dest)
 	{
 		CTMD.CDrawingRxClass** result=(CTMD.CDrawingRxClass**)ConstructRange(_First, _Last, _Dest, 8, &CopyPointer);
 		return result;
 	}
 
-	internal static unsafe CTMD.CDrawingRxClass** Allocate(std.xk* A_0, ulong _Count)
+	internal static unsafe CTMD.CDrawingRxClass** Allocate(std.RxClassPointerAllocator* A_0, ulong _Count)
 	{
 		unchecked
 		{
@@ -700,32 +700,32 @@ internal partial class Module1
 		}
 	}
 
-	internal static unsafe std.xk* GetAllocatorConst(std.xb* A_0)
+	internal static unsafe std.RxClassPointerAllocator* GetAllocatorConst(std.RxClassPointerVector* A_0)
 	{
-		std.xk* result=(std.xk*)A_0;
+		std.RxClassPointerAllocator* result=(std.RxClassPointerAllocator*)A_0;
 		return result;
 	}
 
-	internal static unsafe void CopyRange(std.xb* _Al, CTMD.CDrawingRxClass** _First, CTMD.CDrawingRxClass** _Last, CTMD.CDrawingRxClass** _Dest, std.cm __unnamed003)
+	internal static unsafe void CopyRange(std.RxClassPointerVector* _Al, CTMD.CDrawingRxClass** _First, CTMD.CDrawingRxClass** _Last, CTMD.CDrawingRxClass** _Dest, std.MoveTag __unnamed003)
 	{
 		ConstructRange(_First, _Last, _Dest, 8, &CopyPointer);
 	}
 
-	internal static unsafe ulong MaxSize(std.xk* A_0)
+	internal static unsafe ulong MaxSize(std.RxClassPointerAllocator* A_0)
 	{
 		ulong result=2305843009213693951uL;
 		return result;
 	}
 
-	internal static unsafe std.xk* GetAllocatorConst(std.xm* A_0)
+	internal static unsafe std.RxClassPointerAllocator* GetAllocatorConst(std.RxClassPointerVectorAllocPair* A_0)
 	{
-		std.xk* result=(std.xk*)A_0;
+		std.RxClassPointerAllocator* result=(std.RxClassPointerAllocator*)A_0;
 		return result;
 	}
 
-	internal static unsafe std.cy* Forward(std.cy* _Arg)
+	internal static unsafe std.NarrowString* Forward(std.NarrowString* _Arg)
 	{
-		std.cy* result=_Arg;
+		std.NarrowString* result=_Arg;
 		return result;
 	}
 
@@ -735,9 +735,9 @@ internal partial class Module1
 		return result;
 	}
 
-	internal static unsafe std.xa* AddressOfConst(std.xa* _Val)
+	internal static unsafe std.RxClassNamePair* AddressOfConst(std.RxClassNamePair* _Val)
 	{
-		std.xa* result=_Val;
+		std.RxClassNamePair* result=_Val;
 		return result;
 	}
 
@@ -757,15 +757,15 @@ internal partial class Module1
 	{
 	}
 
-	internal static unsafe std.cy* GetKey(std.xa* _Val)
+	internal static unsafe std.NarrowString* GetKey(std.RxClassNamePair* _Val)
 	{
-		std.cy* result=(std.cy*)_Val;
+		std.NarrowString* result=(std.NarrowString*)_Val;
 		return result;
 	}
 
-	internal static unsafe std.jb* GetComparer(std.xe* A_0)
+	internal static unsafe std.NarrowStringLess* GetComparer(std.RxClassNameTree* A_0)
 	{
-		std.jb* result=(std.jb*)A_0;
+		std.NarrowStringLess* result=(std.NarrowStringLess*)A_0;
 		return result;
 	}
 
@@ -774,33 +774,33 @@ internal partial class Module1
 		ReleaseElement(_Ptr);
 	}
 
-	internal static unsafe std.jb* GetComparer(std.xp* A_0)
+	internal static unsafe std.NarrowStringLess* GetComparer(std.RxClassNameTreeComparePair* A_0)
 	{
-		std.jb* result=(std.jb*)A_0;
+		std.NarrowStringLess* result=(std.NarrowStringLess*)A_0;
 		return result;
 	}
 
-	internal static unsafe std.xj* GetAllocatorConst(std.xe* A_0)
+	internal static unsafe std.RxClassNameMapNodeAllocator* GetAllocatorConst(std.RxClassNameTree* A_0)
 	{
-		std.xj* result=(std.xj*)A_0;
+		std.RxClassNameMapNodeAllocator* result=(std.RxClassNameMapNodeAllocator*)A_0;
 		return result;
 	}
 
-	internal static unsafe ulong MaxSize(std.xj* A_0)
+	internal static unsafe ulong MaxSize(std.RxClassNameMapNodeAllocator* A_0)
 	{
 		ulong result=256204778801521550uL;
 		return result;
 	}
 
-	internal static unsafe std.xj* GetAllocatorConst(std.xl* A_0)
+	internal static unsafe std.RxClassNameMapNodeAllocator* GetAllocatorConst(std.RxClassNameTreeAllocPair* A_0)
 	{
-		std.xj* result=(std.xj*)A_0;
+		std.RxClassNameMapNodeAllocator* result=(std.RxClassNameMapNodeAllocator*)A_0;
 		return result;
 	}
 
-	internal static unsafe std.xa* Forward(std.xa* _Arg)
+	internal static unsafe std.RxClassNamePair* Forward(std.RxClassNamePair* _Arg)
 	{
-		std.xa* result=_Arg;
+		std.RxClassNamePair* result=_Arg;
 		return result;
 	}
 
@@ -810,9 +810,9 @@ internal partial class Module1
 		return result;
 	}
 
-	internal static unsafe std.cy* GetKeyConst(std.xa* _Val)
+	internal static unsafe std.NarrowString* GetKeyConst(std.RxClassNamePair* _Val)
 	{
-		std.cy* result=(std.cy*)_Val;
+		std.NarrowString* result=(std.NarrowString*)_Val;
 		return result;
 	}
 
@@ -828,34 +828,34 @@ internal partial class Module1
 		return result;
 	}
 
-	internal static unsafe std.xf* Exchange(std.xf** _Val, void** _New_val)
+	internal static unsafe std.RxClassNameMapNode* Exchange(std.RxClassNameMapNode** _Val, void** _New_val)
 	{
-		std.xf* result;
-		std.xf* _Ret_val=*_Val;
+		std.RxClassNameMapNode* result;
+		std.RxClassNameMapNode* _Ret_val=*_Val;
 		*(long*)_Val=*(long*)_New_val;
 		result=_Ret_val;
 		return result;
 	}
 
-	internal static unsafe std.xf** ForwardArg(std.xf** _Arg)
+	internal static unsafe std.RxClassNameMapNode** ForwardArg(std.RxClassNameMapNode** _Arg)
 	{
-		std.xf** result=_Arg;
+		std.RxClassNameMapNode** result=_Arg;
 		return result;
 	}
 
-	internal static unsafe void ConstructInPlace(std.xj* __unnamed000, std.xa* _Ptr, std.xa* _Val)
+	internal static unsafe void ConstructInPlace(std.RxClassNameMapNodeAllocator* __unnamed000, std.RxClassNamePair* _Ptr, std.RxClassNamePair* _Val)
 	{
 		CopyStringKeyPair(_Ptr, _Val);
 	}
 
-	internal static unsafe void ConstructInPlaceAlt(std.xf** _Obj, std.xf** _Other)
+	internal static unsafe void ConstructInPlaceAlt(std.RxClassNameMapNode** _Obj, std.RxClassNameMapNode** _Other)
 	{
 		*(long*)_Obj=*(long*)_Other;
 	}
 
-	internal static unsafe std.xf** Move(std.xf** _Arg)
+	internal static unsafe std.RxClassNameMapNode** Move(std.RxClassNameMapNode** _Arg)
 	{
-		std.xf** result=_Arg;
+		std.RxClassNameMapNode** result=_Arg;
 		return result;
 	}
 
@@ -865,12 +865,12 @@ internal partial class Module1
 		return result;
 	}
 
-	internal static unsafe void ConstructInPlaceAlt(std.xk* __unnamed000, CTMD.CDrawingRxClass** _Ptr, CTMD.CDrawingRxClass** _Val)
+	internal static unsafe void ConstructInPlaceAlt(std.RxClassPointerAllocator* __unnamed000, CTMD.CDrawingRxClass** _Ptr, CTMD.CDrawingRxClass** _Val)
 	{
 		*(long*)_Ptr=*(long*)_Val;
 	}
 
-	internal static unsafe void* ToVoidPointer(std.xa* _It)
+	internal static unsafe void* ToVoidPointer(std.RxClassNamePair* _It)
 	{
 		void* result=(void*)_It;
 		return result;

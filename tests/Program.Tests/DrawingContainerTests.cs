@@ -83,7 +83,7 @@ namespace Program.Tests
             Assert.True(*(byte**)(holder + 8) == null && Native.Count(mark) == 5);
 
             node = (byte*)Native.Block(64);
-            D.PushBackMarkPtr((std.wi*)(node + 40), (CDrawingMarkPtr*)&mark);
+            D.PushBackMarkPtr((std.MarkPtrVector*)(node + 40), (CDrawingMarkPtr*)&mark);
             *(byte**)(holder + 8) = node;
             D.DestroyVu((std.vu*)holder);
             Assert.Equal(5, Native.Count(mark));
@@ -94,7 +94,7 @@ namespace Program.Tests
             pair[1] = mark;
             D.DestroyIntMapValue(null, (std.abo*)pair);
             void* vector = Vector();
-            D.PushBackMarkPtr((std.wi*)vector, (CDrawingMarkPtr*)&mark);
+            D.PushBackMarkPtr((std.MarkPtrVector*)vector, (CDrawingMarkPtr*)&mark);
             D.ReleaseVd((std.vd*)&vector);
             Assert.Equal(3, Native.Count(mark));
         }

@@ -161,12 +161,12 @@ namespace Program.Tests
             byte* alpha = (byte*)Native.Block(32), beta = (byte*)Native.Block(32);
             Native.WriteString(alpha, "alpha, a longer text");
             Native.WriteString(beta, "beta");
-            Assert.True(M.LessString((std.cy*)alpha, (std.cy*)beta) && !M.LessString((std.cy*)beta, (std.cy*)alpha));
+            Assert.True(M.LessString((std.NarrowString*)alpha, (std.NarrowString*)beta) && !M.LessString((std.NarrowString*)beta, (std.NarrowString*)alpha));
             fixed (byte* text = "beta\0"u8)
             {
-                Assert.True(M.IsEqualCString((std.cy*)beta, (sbyte*)text) && M.IsNotEqualCString((std.cy*)alpha, (sbyte*)text));
+                Assert.True(M.IsEqualCString((std.NarrowString*)beta, (sbyte*)text) && M.IsNotEqualCString((std.NarrowString*)alpha, (sbyte*)text));
             }
-            M.MoveAssign((std.cy*)beta, (std.cy*)alpha, default);
+            M.MoveAssign((std.NarrowString*)beta, (std.NarrowString*)alpha, default);
             Assert.Equal(("alpha, a longer text", ""), (Native.ReadString(beta), Native.ReadString(alpha)));
         }
 
@@ -193,7 +193,7 @@ namespace Program.Tests
 
             byte* codes = EnumKeyedMap((2, "two"), (1, "one, longer than fifteen"));
             node = *(byte**)*(byte**)codes;
-            M.Construct(null, (std.fm*)copy, (std.fm*)(node + 32));
+            M.Construct(null, (std.ECodeStringPair*)copy, (std.ECodeStringPair*)(node + 32));
             Assert.Equal((1, "one, longer than fifteen"), (*(int*)copy, Native.ReadString(copy + 8)));
             M.Tidy((std.gb*)codes);
 
@@ -212,18 +212,18 @@ namespace Program.Tests
         {
             void* part = Wrap<CDrawingModelObject>(new Part(1)), view = Wrap<CDrawingView>(new View(1, 1));
             void* parts = Vector(), views = Vector(), bases = Vector();
-            M.PushBack((std.pa*)parts, (CDrawingModelObjectPtr*)&part);
-            M.PushBack((std.pa*)parts, (CDrawingModelObjectPtr*)&part);
+            M.PushBack((std.ModelObjectPtrVector*)parts, (CDrawingModelObjectPtr*)&part);
+            M.PushBack((std.ModelObjectPtrVector*)parts, (CDrawingModelObjectPtr*)&part);
             M.PushBack((std.rz*)views, (CDrawingViewPtr*)&view);
-            M.PushBack((std.oz*)bases, (CDrawingViewBasePtr*)&view);
+            M.PushBack((std.ViewBasePtrVector*)bases, (CDrawingViewBasePtr*)&view);
             Assert.Equal((3L, 3L), (Native.Count(part), Native.Count(view)));
             void** copy = (void**)Native.Block(16), moved = (void**)Native.Block(16);
-            M.MoveOrCopyRange((std.pa*)parts, *(CDrawingModelObjectPtr**)parts, ((CDrawingModelObjectPtr**)parts)[1], (CDrawingModelObjectPtr*)copy, default);
+            M.MoveOrCopyRange((std.ModelObjectPtrVector*)parts, *(CDrawingModelObjectPtr**)parts, ((CDrawingModelObjectPtr**)parts)[1], (CDrawingModelObjectPtr*)copy, default);
             Assert.True(M.MoveRange(null, (CDrawingModelObjectPtr*)copy, (CDrawingModelObjectPtr*)(copy + 2), (CDrawingModelObjectPtr*)moved) == moved + 2 && copy[0] == null && moved[1] == part);
             Assert.Equal(5, Native.Count(part));
-            M.Tidy((std.pa*)parts);
+            M.Tidy((std.ModelObjectPtrVector*)parts);
             M.Tidy((std.rz*)views);
-            M.Tidy((std.oz*)bases);
+            M.Tidy((std.ViewBasePtrVector*)bases);
             Assert.Equal((3L, 1L), (Native.Count(part), Native.Count(view)));
 
             int* numbers = stackalloc int[] { 7, 8, 9 };
@@ -233,9 +233,9 @@ namespace Program.Tests
             byte* text = (byte*)M.AppendSlot(strings, 32);
             Native.WriteString(text, "a text longer than fifteen");
             byte* target = (byte*)Native.Block(32);
-            M.UninitializedMove(null, (std.cy*)text, (std.cy*)(text + 32), (std.cy*)target);
+            M.UninitializedMove(null, (std.NarrowString*)text, (std.NarrowString*)(text + 32), (std.NarrowString*)target);
             Assert.Equal(("", "a text longer than fifteen"), (Native.ReadString(text), Native.ReadString(target)));
-            M.Tidy((std.hz*)strings);
+            M.Tidy((std.NarrowStringVector*)strings);
             Assert.True(*(void**)strings == null);
         }
 
@@ -263,9 +263,9 @@ namespace Program.Tests
         public void DurationsConvertToTicks()
         {
             long seconds = 3, milliseconds = 7, ticks;
-            M.SecondsToTicks((std.chrono.hu*)&ticks, (std.chrono.hx*)&seconds);
-            Assert.Equal(30_000_000, M.GetTicksCount((std.chrono.hu*)&ticks));
-            M.MillisecondsToTicks((std.chrono.hu*)&ticks, (std.chrono.kh*)&milliseconds);
+            M.SecondsToTicks((std.chrono.TicksDuration*)&ticks, (std.chrono.SecondsDuration*)&seconds);
+            Assert.Equal(30_000_000, M.GetTicksCount((std.chrono.TicksDuration*)&ticks));
+            M.MillisecondsToTicks((std.chrono.TicksDuration*)&ticks, (std.chrono.MillisecondsDuration*)&milliseconds);
             Assert.Equal(70_000, ticks);
         }
     }

@@ -232,7 +232,7 @@ namespace Program.Tests
             byte* name = (byte*)Native.Block(32);
             Native.WriteString(name, "a drawing name longer than fifteen");
             byte* pair = M.AppendSlot(named, 40);
-            M.ConstructInPlace(null, (std.tr*)pair, (std.cy*)name, (CDrawingDrawingPtr*)&drawing);
+            M.ConstructInPlace(null, (std.tr*)pair, (std.NarrowString*)name, (CDrawingDrawingPtr*)&drawing);
             Assert.True(Native.ReadString(pair) == Native.ReadString(name) && *(void**)pair != *(void**)name && Native.Count(drawing) == 4);
             M.Tidy((std.tq*)named);
             Assert.True(*(void**)named == null && Native.Count(drawing) == 3);
@@ -253,18 +253,18 @@ namespace Program.Tests
             byte* copy = Native.NewMap(48);
             Native.InsertInt(copy, 99, (long)drawing);
             M.AddReference(&drawing);
-            Assert.True(M.Assign((std.tn*)copy, (std.tn*)byId) == (std.tn*)copy);
+            Assert.True(M.Assign((std.IntPtrMap*)copy, (std.IntPtrMap*)byId) == (std.IntPtrMap*)copy);
             Assert.Equal((3ul, 7L), (*(ulong*)(copy + 8), Native.Count(drawing)));
             byte* head = *(byte**)copy;
             byte* iterator = *(byte**)head;
             string keys = "";
-            for (; iterator != head; M.AdvanceIntMapIterator((std.to*)&iterator))
+            for (; iterator != head; M.AdvanceIntMapIterator((std.IntPtrMapIterator*)&iterator))
             {
-                keys += *(int*)M.GetIteratorValue((std.to*)&iterator) + " ";
+                keys += *(int*)M.GetIteratorValue((std.IntPtrMapIterator*)&iterator) + " ";
             }
             Assert.Equal("10 20 30 ", keys);
             M.Destruct((std.tx*)copy);
-            M.Destruct((std.tn*)byId);
+            M.Destruct((std.IntPtrMap*)byId);
             Assert.Equal(1, Native.Count(drawing));
 
             byte* byType = Native.NewMap(64);
@@ -272,11 +272,11 @@ namespace Program.Tests
             M.StoreValue(node + 40, &drawing);
             M.StoreValue(node + 40, &drawing);
             byte* typeCopy = Native.NewMap(64);
-            M.Assign((std.ts*)typeCopy, (std.ts*)byType);
+            M.Assign((std.DrawingTypeVectorMap*)typeCopy, (std.DrawingTypeVectorMap*)byType);
             byte* copied = *(byte**)(*(byte**)typeCopy + 8);
             Assert.True(*(int*)(copied + 32) == 2 && *(void**)(copied + 40) != *(void**)(node + 40) && Native.Count(drawing) == 5);
             M.Destruct((std.tt*)typeCopy);
-            M.Destruct((std.ts*)byType);
+            M.Destruct((std.DrawingTypeVectorMap*)byType);
             Assert.Equal(1, Native.Count(drawing));
         }
 
@@ -285,22 +285,22 @@ namespace Program.Tests
         {
             void* classes = Vector();
             CDrawingRxClass* mark = M.MarkRxClass, text = M.TextRxClass;
-            M.PushBackRxClass((std.xb*)classes, &mark);
-            M.PushBackRxClass((std.xb*)classes, &text);
-            Assert.True(*M.GetElementAt((std.xb*)classes, 1) == text);
+            M.PushBackRxClass((std.RxClassPointerVector*)classes, &mark);
+            M.PushBackRxClass((std.RxClassPointerVector*)classes, &text);
+            Assert.True(*M.GetElementAt((std.RxClassPointerVector*)classes, 1) == text);
             var moved = (CDrawingRxClass**)Native.Block(16);
             Assert.True(M.MoveRange(null, *(CDrawingRxClass***)classes, ((CDrawingRxClass***)classes)[1], moved) == moved + 2 && moved[0] == mark);
-            M.Tidy((std.xb*)classes);
+            M.Tidy((std.RxClassPointerVector*)classes);
             Assert.True(*(void**)classes == null && ((void**)mark)[2] == M.MarkBaseRxClass);
 
             byte* names = Native.NewMap(72);
             byte* node = Native.InsertString(names, "CDrawingMark, a longer name", (long)M.MarkRxClass);
             byte* pair = (byte*)Native.Block(40);
-            M.ConstructInPlace(null, (std.xa*)pair, (std.xa*)(node + 32));
+            M.ConstructInPlace(null, (std.RxClassNamePair*)pair, (std.RxClassNamePair*)(node + 32));
             Assert.True(Native.ReadString(pair) == "CDrawingMark, a longer name" && *(void**)(pair + 32) == M.MarkRxClass);
             M.Destruct((std.xy*)pair);
             Assert.Equal("", Native.ReadString(pair));
-            M.Destruct((std.xc*)names);
+            M.Destruct((std.RxClassNameMap*)names);
         }
     }
 }

@@ -216,21 +216,21 @@ namespace Program.Tests
 
             void* mark = Wrap<CDrawingMark>(new Mark());
             void* marks = Vector(), dwgObjects = Vector();
-            D.PushBackMarkPtr((std.wi*)marks, (CDrawingMarkPtr*)&mark);
-            D.PushBackMarkPtr((std.wi*)marks, (CDrawingMarkPtr*)&mark);
+            D.PushBackMarkPtr((std.MarkPtrVector*)marks, (CDrawingMarkPtr*)&mark);
+            D.PushBackMarkPtr((std.MarkPtrVector*)marks, (CDrawingMarkPtr*)&mark);
             D.PushBackDwgObject((std.aby*)dwgObjects, (CDrawingDwgObjectPtr*)&mark);
             Assert.Equal(4, Native.Count(mark));
-            Assert.True(D.GetMarkFromPtr(D.GetFirstMarkPtr((std.wi*)marks)) == mark);
-            D.ClearWi((std.wi*)marks);
+            Assert.True(D.GetMarkFromPtr(D.GetFirstMarkPtr((std.MarkPtrVector*)marks)) == mark);
+            D.ClearMarkPtrVector((std.MarkPtrVector*)marks);
             D.ClearDwgObjects((std.aby*)dwgObjects);
             Assert.Equal((0L, 0L, 1L), (Size(marks, 8), Size(dwgObjects, 8), Native.Count(mark)));
 
             void* segments = Vector();
             double* segment = stackalloc double[] { 1, 2, 3, 4 };
-            D.PushBackLineSeg((std.zv*)segments, (CGEO.CGeoLineSeg2d*)segment);
-            D.PushBackLineSeg((std.zv*)segments, (CGEO.CGeoLineSeg2d*)segment);
+            D.PushBackLineSeg((std.LineSeg2dVector*)segments, (CGEO.CGeoLineSeg2d*)segment);
+            D.PushBackLineSeg((std.LineSeg2dVector*)segments, (CGEO.CGeoLineSeg2d*)segment);
             Assert.Equal(4.0, (*(double**)segments)[7]);
-            D.ClearLineSegs((std.zv*)segments);
+            D.ClearLineSegs((std.LineSeg2dVector*)segments);
             Assert.Equal(0, Size(segments, 32));
         }
     }

@@ -157,7 +157,7 @@ namespace Program.Tests
             Assert.Equal((3L, 2L), (Native.Count(beam), Native.Count(weld)));
 
             var hits = (gxMiContext.MultiHInfo*)Native.Block(24);
-            Module1.PartVectorSwap((NativeBlock24K*)hits, (PartHandle*)&beam);
+            Module1.PartVectorSwap((PartHandleVector*)hits, (PartHandle*)&beam);
             var copies = (gxMiContext.MultiHInfo*)Native.Block(48);
             Module1.CopyHInfoRange(null, hits, (gxMiContext.MultiHInfo*)((byte*)hits + 24), copies);
             Module1.AssignHInfoFrom((gxMiContext.MultiHInfo*)((byte*)copies + 24), copies);
@@ -175,14 +175,14 @@ namespace Program.Tests
             for (int i = 0; i < 3; i++)
             {
                 point[0] = point[1] = point[2] = i;
-                Module1.AssignLoopPoint((NativeBlock24U*)loop, (st_GeoPoint3d*)point);
+                Module1.AssignLoopPoint((GeoPointVector*)loop, (st_GeoPoint3d*)point);
             }
             byte* face = (byte*)Native.Block(48);
-            Module1.AssignLoop((NativeBlock24Y*)face, (st_RData_Loop3D*)loop);
-            Module1.AssignLoop((NativeBlock24Y*)face, (st_RData_Loop3D*)loop);
+            Module1.AssignLoop((Loop3DVector*)face, (st_RData_Loop3D*)loop);
+            Module1.AssignLoop((Loop3DVector*)face, (st_RData_Loop3D*)loop);
             *(double*)(face + 24) = 42;
             byte* part = (byte*)Native.Block(24);
-            Module1.AssignFace((NativeBlock24X*)part, (st_RData_Face3D*)face);
+            Module1.AssignFace((Face3DVector*)part, (st_RData_Face3D*)face);
 
             byte* faceCopy = *(byte**)part;
             Assert.Equal(42, *(double*)(faceCopy + 24));
@@ -191,7 +191,7 @@ namespace Program.Tests
             Assert.Equal(2.0, ((double*)*(byte**)loopCopy)[6]);
 
             byte* copied = (byte*)Native.Block(48);
-            Module1.CopyFaceRange((NativeBlock24X*)part, (st_RData_Face3D*)faceCopy, (st_RData_Face3D*)(faceCopy + 48), (st_RData_Face3D*)copied);
+            Module1.CopyFaceRange((Face3DVector*)part, (st_RData_Face3D*)faceCopy, (st_RData_Face3D*)(faceCopy + 48), (st_RData_Face3D*)copied);
             Assert.True(*(byte**)copied != *(byte**)faceCopy);
             Module1.ReleasePartData((st_RPartData_3D*)part);
             Assert.True(*(void**)part == null);
@@ -203,21 +203,21 @@ namespace Program.Tests
         {
             byte* bolt = (byte*)Native.Block(448);
             bolt[447] = 7;
-            var bolts = (NativeBlock24V*)Native.Block(24);
+            var bolts = (BoltDataVector*)Native.Block(24);
             Module1.SetBoltDataPointer(bolts, (st_RBoltData*)bolt);
             Module1.SetBoltDataPointer(bolts, Module1.GetBoltDataPointer(bolts));
             byte* copy = (byte*)Native.Block(896);
             Module1.CopyBoltDataRange(bolts, Module1.GetBoltDataPointer(bolts), (st_RBoltData*)((byte*)Module1.GetBoltDataPointer(bolts) + 896), (st_RBoltData*)copy);
             Assert.Equal(7, copy[895]);
 
-            var contour = (NativeBlock24W*)Native.Block(24);
+            var contour = (ContourPointDataVector*)Native.Block(24);
             double* record = stackalloc double[8] { 1, 2, 3, 4, 5, 6, 7, 8 };
             Module1.AssignContourPoint(contour, (st_RContourPointData*)record);
             Assert.Equal(8, ((double*)*(byte**)contour)[7]);
             Module1.ClearContourPoints(contour);
             Assert.True(*(void**)contour == null);
 
-            var ints = (NativeBlock24S*)Native.Block(24);
+            var ints = (IntVector*)Native.Block(24);
             for (int i = 0; i < 5; i++)
             {
                 Module1.AssignInt(ints, &i);
@@ -231,25 +231,25 @@ namespace Program.Tests
         public void BitVectorInsertsFillsAndResizes()
         {
             byte* bits = (byte*)Native.Block(32);
-            Native16Block44 at;
+            BitVectorIterator at;
             for (int i = 0; i < 40; i++)
             {
                 bool value = i % 3 == 0;
-                Native16Block42 end = new Native16Block42 { Word = *(uint**)bits, Bit = *(ulong*)(bits + 24) };
+                BitVectorConstIterator end = new BitVectorConstIterator { Word = *(uint**)bits, Bit = *(ulong*)(bits + 24) };
                 Module1.AdvanceBitIterator(&end, 0);
-                Module1.InsertUs((NativeBlock32C*)bits, &at, end, &value);
+                Module1.InsertUs((BitVector*)bits, &at, end, &value);
             }
             Assert.Equal(40ul, *(ulong*)(bits + 24));
             Assert.Equal(2, (int)(((uint**)bits)[1] - *(uint**)bits));
             Assert.Equal(0b10010u, (*(uint**)bits)[1] & 0x1Fu);
 
             bool set = true;
-            Native16Block42 front = new Native16Block42 { Word = *(uint**)bits, Bit = 0 };
-            Module1.InsertUs((NativeBlock32C*)bits, &at, front, &set);
+            BitVectorConstIterator front = new BitVectorConstIterator { Word = *(uint**)bits, Bit = 0 };
+            Module1.InsertUs((BitVector*)bits, &at, front, &set);
             Assert.Equal(0b11u, (*(uint**)bits)[0] & 0b11u);
 
-            Native16Block44 first = new Native16Block44 { Word = *(uint**)bits, Bit = 30 };
-            Native16Block44 last = first;
+            BitVectorIterator first = new BitVectorIterator { Word = *(uint**)bits, Bit = 30 };
+            BitVectorIterator last = first;
             Module1.OffsetUs(&last, 4);
             Assert.True(last.Word == *(uint**)bits + 1 && last.Bit == 2);
             bool clear = false;
@@ -260,7 +260,7 @@ namespace Program.Tests
             Assert.True(last.Word == *(uint**)bits && last.Bit == 31);
 
             uint fill = 5;
-            Module1.ResizeUintBuffer((NativeBlock24AI*)bits, 4, &fill);
+            Module1.ResizeUintBuffer((UintVector*)bits, 4, &fill);
             Assert.Equal(5u, (*(uint**)bits)[3]);
         }
 

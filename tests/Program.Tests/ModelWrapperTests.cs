@@ -132,7 +132,7 @@ namespace Program.Tests
         public void PartListsKeepReferenceCountsRight()
         {
             void*[] parts = { Module1.NewModelObject(new Beam()), Module1.NewModelObject(new Beam()), Module1.NewModelObject(new Beam()) };
-            var list = (NativeBlock24K*)Native.Block(24);
+            var list = (PartHandleVector*)Native.Block(24);
             foreach (void* part in parts)
             {
                 void* local = part;
@@ -158,7 +158,7 @@ namespace Program.Tests
         [Fact]
         public void PointListsGrowAndMove()
         {
-            var list = (NativeBlock24D*)Native.Block(24);
+            var list = (Point3dVector*)Native.Block(24);
             double* point = stackalloc double[3];
             for (int i = 0; i < 5; i++)
             {
@@ -180,10 +180,10 @@ namespace Program.Tests
         public void EntityAndContourPointListsAppendAndClear()
         {
             void* beam = Module1.NewModelObject(new Beam());
-            var entities = (NativeBlock24H*)Native.Block(24);
+            var entities = (EntityHandleVector*)Native.Block(24);
             Module1.AssignValue(entities, (EntityHandle*)&beam);
             Module1.AssignBlock(entities, (EntityHandle*)&beam);
-            var points = (NativeBlock24G*)Native.Block(24);
+            var points = (ContourPointHandleVector*)Native.Block(24);
             Module1.ContourPointVectorSwap(points, (ContourPointHandle*)&beam);
             Assert.Equal(4, Native.Count(beam));
             Module1.ClearStorage(entities);
@@ -300,7 +300,7 @@ namespace Program.Tests
             Assert.Equal(3, Native.Count(assembly));
             void** copies = (void**)Native.Block(32);
             Module1.MoveRangeHandles(assemblies, *(dv**)assemblies, ((dv**)assemblies)[1], (dv*)copies, default);
-            Module1.MoveViewRange((NativeBlock24L*)assemblies, *(ViewHandle**)assemblies, ((ViewHandle**)assemblies)[1], (ViewHandle*)(copies + 2), default);
+            Module1.MoveViewRange((ViewHandleVector*)assemblies, *(ViewHandle**)assemblies, ((ViewHandle**)assemblies)[1], (ViewHandle*)(copies + 2), default);
             Assert.True(copies[3] == assembly && **(void***)assemblies == assembly && Native.Count(assembly) == 7);
             for (int i = 0; i < 4; i++)
             {
@@ -312,11 +312,11 @@ namespace Program.Tests
             Module1.ClearTree(assemblies);
             Assert.Equal(3, Native.Count(assembly));
 
-            var elements = (NativeBlock24AE*)Native.Block(24);
+            var elements = (StringElementVector*)Native.Block(24);
             byte* element = (byte*)Native.Block(48);
             Native.WriteString(element, "a name longer than sixteen");
             *(long*)(element + 32) = 42;
-            Module1.SetElement(elements, (NativeBlock48C*)element);
+            Module1.SetElement(elements, (StringElement*)element);
             Module1.SetElement(elements, Module1.GetElementAt(elements, 0));
             byte* second = (byte*)Module1.GetElementAt(elements, 1);
             Assert.Equal("a name longer than sixteen", Native.ReadString(second));
@@ -324,16 +324,16 @@ namespace Program.Tests
             Assert.Equal(42, *(long*)(second + 32));
             *(ulong*)(element + 16) = 5;
             (*(byte**)element)[5] = 0;
-            Module1.SetElement(elements, (NativeBlock48C*)element);
+            Module1.SetElement(elements, (StringElement*)element);
             Assert.Equal("a nam", Native.ReadString((byte*)Module1.GetElementAt(elements, 2)));
             byte* copied = (byte*)Native.Block(144);
-            Module1.MoveRangeNodes(elements, (NativeBlock48C*)*(byte**)elements, (NativeBlock48C*)((byte**)elements)[1], (NativeBlock48C*)copied, default);
+            Module1.MoveRangeNodes(elements, (StringElement*)*(byte**)elements, (StringElement*)((byte**)elements)[1], (StringElement*)copied, default);
             second = (byte*)Module1.GetElementAt(elements, 1);
             Assert.Equal(("a name longer than sixteen", "a name longer than sixteen"), (Native.ReadString(copied + 48), Native.ReadString(second)));
             Assert.True(*(byte**)(copied + 48) != *(byte**)second);
 
             byte* target = (byte*)Native.Block(144);
-            Module1.MoveRangeToVector(elements, (NativeBlock48C*)*(byte**)elements, (NativeBlock48C*)((byte**)elements)[1], (NativeBlock48C*)target);
+            Module1.MoveRangeToVector(elements, (StringElement*)*(byte**)elements, (StringElement*)((byte**)elements)[1], (StringElement*)target);
             Assert.Equal("a name longer than sixteen", Native.ReadString(target + 48));
             Assert.Equal("", Native.ReadString(*(byte**)elements));
             Module1.ClearContainer(elements);
@@ -368,7 +368,7 @@ namespace Program.Tests
             }
             Assert.Equal("assembly beam bolt plate ", order);
             Assert.True(Module1.CompareEqualDq(null, (ElementRef*)key, (ElementRef*)key) == false);
-            Module1.FreeVectorBase((Native16Block19*)map);
+            Module1.FreeVectorBase((StringMap*)map);
         }
 }
 }

@@ -1100,18 +1100,18 @@ namespace CDrawing
             return self;
         }
 
-        internal static global::CTMD.CDrawingMarkPtr* GetFirstMarkPtr(std.wi* self)
+        internal static global::CTMD.CDrawingMarkPtr* GetFirstMarkPtr(std.MarkPtrVector* self)
         {
             global::CTMD.CDrawingMarkPtr* result = *(global::CTMD.CDrawingMarkPtr**)self;
             return result;
         }
 
-        internal static void PushBackMarkPtr(std.wi* self, global::CTMD.CDrawingMarkPtr* _Val)
+        internal static void PushBackMarkPtr(std.MarkPtrVector* self, global::CTMD.CDrawingMarkPtr* _Val)
         {
             StoreValue(self, _Val);
         }
 
-        internal static void ClearWi(std.wi* self)
+        internal static void ClearMarkPtrVector(std.MarkPtrVector* self)
         {
             ClearReferences(self);
         }
@@ -1152,19 +1152,19 @@ namespace CDrawing
             PushInt(self, _Val);
         }
 
-        internal static std.wl* GetAllocatorWl(std.wi* self)
+        internal static std.MarkPtrAllocator* GetAllocatorMarkPtrAllocator(std.MarkPtrVector* self)
         {
-            std.wl* result = (std.wl*)self;
+            std.MarkPtrAllocator* result = (std.MarkPtrAllocator*)self;
             return result;
         }
 
-        internal static void DestroyMarkPtrRange(std.wi* self, global::CTMD.CDrawingMarkPtr* _First, global::CTMD.CDrawingMarkPtr* _Last)
+        internal static void DestroyMarkPtrRange(std.MarkPtrVector* self, global::CTMD.CDrawingMarkPtr* _First, global::CTMD.CDrawingMarkPtr* _Last)
         {
         }
 
-        internal static std.wl* GetAllocatorWlFromWm(std.wm* self)
+        internal static std.MarkPtrAllocator* GetAllocatorMarkPtrAllocatorFromMarkPtrVectorAllocPair(std.MarkPtrVectorAllocPair* self)
         {
-            std.wl* result = (std.wl*)self;
+            std.MarkPtrAllocator* result = (std.MarkPtrAllocator*)self;
             return result;
         }
 

@@ -72,58 +72,58 @@ namespace CDrawing {
             return k;
         }
 
-        internal static unsafe std.aag* GetTextAllocator(std.zt* h) {
+        internal static unsafe std.aag* GetTextAllocator(std.TextPtrVector* h) {
             std.aag* k;
             k = (std.aag*)h;
             return k;
         }
 
-        internal static unsafe void OrphanTextRange(std.zt* h, CTMD.CDrawingTextPtr* A_0, CTMD.CDrawingTextPtr* A_1) {
+        internal static unsafe void OrphanTextRange(std.TextPtrVector* h, CTMD.CDrawingTextPtr* A_0, CTMD.CDrawingTextPtr* A_1) {
         }
 
-        internal static unsafe std.aah* GetStraightDimensionSetAllocator(std.zs* h) {
+        internal static unsafe std.aah* GetStraightDimensionSetAllocator(std.StraightDimensionSetPtrVector* h) {
             std.aah* k;
             k = (std.aah*)h;
             return k;
         }
 
-        internal static unsafe void OrphanStraightDimensionSetRange(std.zs* h, CTMD.CDrawingStraightDimensionSetPtr* A_0, CTMD.CDrawingStraightDimensionSetPtr* A_1) {
+        internal static unsafe void OrphanStraightDimensionSetRange(std.StraightDimensionSetPtrVector* h, CTMD.CDrawingStraightDimensionSetPtr* A_0, CTMD.CDrawingStraightDimensionSetPtr* A_1) {
         }
 
-        internal static unsafe std.aai* GetDimensionSetBaseAllocator(std.zr* h) {
+        internal static unsafe std.aai* GetDimensionSetBaseAllocator(std.DimensionSetBasePtrVector* h) {
             std.aai* k;
             k = (std.aai*)h;
             return k;
         }
 
-        internal static unsafe void OrphanDimensionSetBaseRange(std.zr* h, CTMD.CDrawingDimensionSetBasePtr* A_0, CTMD.CDrawingDimensionSetBasePtr* A_1) {
+        internal static unsafe void OrphanDimensionSetBaseRange(std.DimensionSetBasePtrVector* h, CTMD.CDrawingDimensionSetBasePtr* A_0, CTMD.CDrawingDimensionSetBasePtr* A_1) {
         }
 
-        internal static unsafe std.aaj* GetDimensionBaseAllocator(std.zq* h) {
+        internal static unsafe std.aaj* GetDimensionBaseAllocator(std.DimensionBasePtrVector* h) {
             std.aaj* k;
             k = (std.aaj*)h;
             return k;
         }
 
-        internal static unsafe void OrphanDimensionBaseRange(std.zq* h, CTMD.CDrawingDimensionBasePtr* A_0, CTMD.CDrawingDimensionBasePtr* A_1) {
+        internal static unsafe void OrphanDimensionBaseRange(std.DimensionBasePtrVector* h, CTMD.CDrawingDimensionBasePtr* A_0, CTMD.CDrawingDimensionBasePtr* A_1) {
         }
 
-        internal static unsafe std.aak* GetSectionMarkAllocator(std.zp* h) {
+        internal static unsafe std.aak* GetSectionMarkAllocator(std.SectionMarkPtrVector* h) {
             std.aak* k;
             k = (std.aak*)h;
             return k;
         }
 
-        internal static unsafe void OrphanSectionMarkRange(std.zp* h, CTMD.CDrawingSectionMarkPtr* A_0, CTMD.CDrawingSectionMarkPtr* A_1) {
+        internal static unsafe void OrphanSectionMarkRange(std.SectionMarkPtrVector* h, CTMD.CDrawingSectionMarkPtr* A_0, CTMD.CDrawingSectionMarkPtr* A_1) {
         }
 
-        internal static unsafe std.aal* GetMarkBaseAllocator(std.zo* h) {
+        internal static unsafe std.aal* GetMarkBaseAllocator(std.MarkBasePtrVector* h) {
             std.aal* k;
             k = (std.aal*)h;
             return k;
         }
 
-        internal static unsafe void OrphanMarkBaseRange(std.zo* h, CTMD.CDrawingMarkBasePtr* A_0, CTMD.CDrawingMarkBasePtr* A_1) {
+        internal static unsafe void OrphanMarkBaseRange(std.MarkBasePtrVector* h, CTMD.CDrawingMarkBasePtr* A_0, CTMD.CDrawingMarkBasePtr* A_1) {
         }
 
         internal static unsafe CTMD.CDrawingModelObject* GetModelObjectFromPtr(CTMD.CDrawingModelObjectPtr* h) {
@@ -406,7 +406,7 @@ namespace CDrawing {
             return v;
         }
 
-        internal static unsafe CTMD.CDrawingTextPtr* MoveTextsUninitialized(std.zt* h, CTMD.CDrawingTextPtr* _First, CTMD.CDrawingTextPtr* _Last, CTMD.CDrawingTextPtr* _Dest) {
+        internal static unsafe CTMD.CDrawingTextPtr* MoveTextsUninitialized(std.TextPtrVector* h, CTMD.CDrawingTextPtr* _First, CTMD.CDrawingTextPtr* _Last, CTMD.CDrawingTextPtr* _Dest) {
             CTMD.CDrawingTextPtr* k;
             k = (CTMD.CDrawingTextPtr*)ConstructRange(_First, _Last, _Dest, 8, &MoveReference);
             return k;
@@ -437,7 +437,7 @@ namespace CDrawing {
             return h;
         }
 
-        internal static unsafe CTMD.CDrawingStraightDimensionSetPtr* MoveStraightDimensionSetsUninitialized(std.zs* h, CTMD.CDrawingStraightDimensionSetPtr* _First, CTMD.CDrawingStraightDimensionSetPtr* _Last, CTMD.CDrawingStraightDimensionSetPtr* _Dest) {
+        internal static unsafe CTMD.CDrawingStraightDimensionSetPtr* MoveStraightDimensionSetsUninitialized(std.StraightDimensionSetPtrVector* h, CTMD.CDrawingStraightDimensionSetPtr* _First, CTMD.CDrawingStraightDimensionSetPtr* _Last, CTMD.CDrawingStraightDimensionSetPtr* _Dest) {
             CTMD.CDrawingStraightDimensionSetPtr* k;
             k = (CTMD.CDrawingStraightDimensionSetPtr*)ConstructRange(_First, _Last, _Dest, 8, &MoveReference);
             return k;
@@ -468,7 +468,7 @@ namespace CDrawing {
             return h;
         }
 
-        internal static unsafe CTMD.CDrawingDimensionSetBasePtr* MoveDimensionSetBasesUninitialized(std.zr* h, CTMD.CDrawingDimensionSetBasePtr* _First, CTMD.CDrawingDimensionSetBasePtr* _Last, CTMD.CDrawingDimensionSetBasePtr* _Dest) {
+        internal static unsafe CTMD.CDrawingDimensionSetBasePtr* MoveDimensionSetBasesUninitialized(std.DimensionSetBasePtrVector* h, CTMD.CDrawingDimensionSetBasePtr* _First, CTMD.CDrawingDimensionSetBasePtr* _Last, CTMD.CDrawingDimensionSetBasePtr* _Dest) {
             CTMD.CDrawingDimensionSetBasePtr* k;
             k = (CTMD.CDrawingDimensionSetBasePtr*)ConstructRange(_First, _Last, _Dest, 8, &MoveReference);
             return k;
@@ -499,7 +499,7 @@ namespace CDrawing {
             return h;
         }
 
-        internal static unsafe CTMD.CDrawingDimensionBasePtr* MoveDimensionBasesUninitialized(std.zq* h, CTMD.CDrawingDimensionBasePtr* _First, CTMD.CDrawingDimensionBasePtr* _Last, CTMD.CDrawingDimensionBasePtr* _Dest) {
+        internal static unsafe CTMD.CDrawingDimensionBasePtr* MoveDimensionBasesUninitialized(std.DimensionBasePtrVector* h, CTMD.CDrawingDimensionBasePtr* _First, CTMD.CDrawingDimensionBasePtr* _Last, CTMD.CDrawingDimensionBasePtr* _Dest) {
             CTMD.CDrawingDimensionBasePtr* k;
             k = (CTMD.CDrawingDimensionBasePtr*)ConstructRange(_First, _Last, _Dest, 8, &MoveReference);
             return k;
@@ -530,7 +530,7 @@ namespace CDrawing {
             return h;
         }
 
-        internal static unsafe CTMD.CDrawingSectionMarkPtr* MoveSectionMarksUninitialized(std.zp* h, CTMD.CDrawingSectionMarkPtr* _First, CTMD.CDrawingSectionMarkPtr* _Last, CTMD.CDrawingSectionMarkPtr* _Dest) {
+        internal static unsafe CTMD.CDrawingSectionMarkPtr* MoveSectionMarksUninitialized(std.SectionMarkPtrVector* h, CTMD.CDrawingSectionMarkPtr* _First, CTMD.CDrawingSectionMarkPtr* _Last, CTMD.CDrawingSectionMarkPtr* _Dest) {
             CTMD.CDrawingSectionMarkPtr* k;
             k = (CTMD.CDrawingSectionMarkPtr*)ConstructRange(_First, _Last, _Dest, 8, &MoveReference);
             return k;
@@ -561,7 +561,7 @@ namespace CDrawing {
             return h;
         }
 
-        internal static unsafe CTMD.CDrawingMarkBasePtr* MoveMarkBasesUninitialized(std.zo* h, CTMD.CDrawingMarkBasePtr* _First, CTMD.CDrawingMarkBasePtr* _Last, CTMD.CDrawingMarkBasePtr* _Dest) {
+        internal static unsafe CTMD.CDrawingMarkBasePtr* MoveMarkBasesUninitialized(std.MarkBasePtrVector* h, CTMD.CDrawingMarkBasePtr* _First, CTMD.CDrawingMarkBasePtr* _Last, CTMD.CDrawingMarkBasePtr* _Dest) {
             CTMD.CDrawingMarkBasePtr* k;
             k = (CTMD.CDrawingMarkBasePtr*)ConstructRange(_First, _Last, _Dest, 8, &MoveReference);
             return k;
@@ -596,13 +596,13 @@ namespace CDrawing {
             DestroyTree(h, &ReleaseNodeReference);
         }
 
-        internal static unsafe std.aag* TextAllocatorOf(std.zt* h) {
+        internal static unsafe std.aag* TextAllocatorOf(std.TextPtrVector* h) {
             std.aag* k;
             k = (std.aag*)h;
             return k;
         }
 
-        internal static unsafe void CopyTextsUninitialized(std.zt* h, CTMD.CDrawingTextPtr* _First, CTMD.CDrawingTextPtr* _Last, CTMD.CDrawingTextPtr* _Dest, std.cl __unnamed003) {
+        internal static unsafe void CopyTextsUninitialized(std.TextPtrVector* h, CTMD.CDrawingTextPtr* _First, CTMD.CDrawingTextPtr* _Last, CTMD.CDrawingTextPtr* _Dest, std.cl __unnamed003) {
             ConstructRange(_First, _Last, _Dest, 8, &CopyReference);
         }
 
@@ -612,13 +612,13 @@ namespace CDrawing {
             return h;
         }
 
-        internal static unsafe std.aah* StraightDimensionSetAllocatorOf(std.zs* h) {
+        internal static unsafe std.aah* StraightDimensionSetAllocatorOf(std.StraightDimensionSetPtrVector* h) {
             std.aah* k;
             k = (std.aah*)h;
             return k;
         }
 
-        internal static unsafe void CopyStraightDimensionSetsUninitialized(std.zs* h, CTMD.CDrawingStraightDimensionSetPtr* _First, CTMD.CDrawingStraightDimensionSetPtr* _Last, CTMD.CDrawingStraightDimensionSetPtr* _Dest, std.cl __unnamed003) {
+        internal static unsafe void CopyStraightDimensionSetsUninitialized(std.StraightDimensionSetPtrVector* h, CTMD.CDrawingStraightDimensionSetPtr* _First, CTMD.CDrawingStraightDimensionSetPtr* _Last, CTMD.CDrawingStraightDimensionSetPtr* _Dest, std.cl __unnamed003) {
             ConstructRange(_First, _Last, _Dest, 8, &CopyReference);
         }
 
@@ -628,13 +628,13 @@ namespace CDrawing {
             return h;
         }
 
-        internal static unsafe std.aai* DimensionSetBaseAllocatorOf(std.zr* h) {
+        internal static unsafe std.aai* DimensionSetBaseAllocatorOf(std.DimensionSetBasePtrVector* h) {
             std.aai* k;
             k = (std.aai*)h;
             return k;
         }
 
-        internal static unsafe void CopyDimensionSetBasesUninitialized(std.zr* h, CTMD.CDrawingDimensionSetBasePtr* _First, CTMD.CDrawingDimensionSetBasePtr* _Last, CTMD.CDrawingDimensionSetBasePtr* _Dest, std.cl __unnamed003) {
+        internal static unsafe void CopyDimensionSetBasesUninitialized(std.DimensionSetBasePtrVector* h, CTMD.CDrawingDimensionSetBasePtr* _First, CTMD.CDrawingDimensionSetBasePtr* _Last, CTMD.CDrawingDimensionSetBasePtr* _Dest, std.cl __unnamed003) {
             ConstructRange(_First, _Last, _Dest, 8, &CopyReference);
         }
 
@@ -644,13 +644,13 @@ namespace CDrawing {
             return h;
         }
 
-        internal static unsafe std.aaj* DimensionBaseAllocatorOf(std.zq* h) {
+        internal static unsafe std.aaj* DimensionBaseAllocatorOf(std.DimensionBasePtrVector* h) {
             std.aaj* k;
             k = (std.aaj*)h;
             return k;
         }
 
-        internal static unsafe void CopyDimensionBasesUninitialized(std.zq* h, CTMD.CDrawingDimensionBasePtr* _First, CTMD.CDrawingDimensionBasePtr* _Last, CTMD.CDrawingDimensionBasePtr* _Dest, std.cl __unnamed003) {
+        internal static unsafe void CopyDimensionBasesUninitialized(std.DimensionBasePtrVector* h, CTMD.CDrawingDimensionBasePtr* _First, CTMD.CDrawingDimensionBasePtr* _Last, CTMD.CDrawingDimensionBasePtr* _Dest, std.cl __unnamed003) {
             ConstructRange(_First, _Last, _Dest, 8, &CopyReference);
         }
 
@@ -660,13 +660,13 @@ namespace CDrawing {
             return h;
         }
 
-        internal static unsafe std.aak* SectionMarkAllocatorOf(std.zp* h) {
+        internal static unsafe std.aak* SectionMarkAllocatorOf(std.SectionMarkPtrVector* h) {
             std.aak* k;
             k = (std.aak*)h;
             return k;
         }
 
-        internal static unsafe void CopySectionMarksUninitialized(std.zp* h, CTMD.CDrawingSectionMarkPtr* _First, CTMD.CDrawingSectionMarkPtr* _Last, CTMD.CDrawingSectionMarkPtr* _Dest, std.cl __unnamed003) {
+        internal static unsafe void CopySectionMarksUninitialized(std.SectionMarkPtrVector* h, CTMD.CDrawingSectionMarkPtr* _First, CTMD.CDrawingSectionMarkPtr* _Last, CTMD.CDrawingSectionMarkPtr* _Dest, std.cl __unnamed003) {
             ConstructRange(_First, _Last, _Dest, 8, &CopyReference);
         }
 
@@ -676,13 +676,13 @@ namespace CDrawing {
             return h;
         }
 
-        internal static unsafe std.aal* MarkBaseAllocatorOf(std.zo* h) {
+        internal static unsafe std.aal* MarkBaseAllocatorOf(std.MarkBasePtrVector* h) {
             std.aal* k;
             k = (std.aal*)h;
             return k;
         }
 
-        internal static unsafe void CopyMarkBasesUninitialized(std.zo* h, CTMD.CDrawingMarkBasePtr* _First, CTMD.CDrawingMarkBasePtr* _Last, CTMD.CDrawingMarkBasePtr* _Dest, std.cl __unnamed003) {
+        internal static unsafe void CopyMarkBasesUninitialized(std.MarkBasePtrVector* h, CTMD.CDrawingMarkBasePtr* _First, CTMD.CDrawingMarkBasePtr* _Last, CTMD.CDrawingMarkBasePtr* _Dest, std.cl __unnamed003) {
             ConstructRange(_First, _Last, _Dest, 8, &CopyReference);
         }
 
@@ -1241,11 +1241,11 @@ namespace CDrawing {
             ClearReferences(h);
         }
 
-        internal static unsafe void PushBackLineSeg(std.zv* h, CGEO.CGeoLineSeg2d* _Val) {
+        internal static unsafe void PushBackLineSeg(std.LineSeg2dVector* h, CGEO.CGeoLineSeg2d* _Val) {
             PushBackCopy(h, _Val, 32);
         }
 
-        internal static unsafe void ClearLineSegs(std.zv* h) {
+        internal static unsafe void ClearLineSegs(std.LineSeg2dVector* h) {
             ClearElements(h);
         }
     }
