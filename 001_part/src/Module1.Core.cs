@@ -188,7 +188,7 @@ internal partial class Module1
 		return result;
 	}
 
-	internal static unsafe int ToLowerByte(o.__l2.ci* self, byte c)
+	internal static unsafe int ToLowerByte(o.__l2.ToLowerLambda* self, byte c)
 	{
 		int result = tolower(c);
 		return result;
@@ -432,7 +432,7 @@ internal partial class Module1
 		macroBuilder.Run();
 	}
 
-	internal static unsafe CTMD.p.__l8.jz* StoreTeklaVersion(CTMD.p.__l8.jz* self, ETeklaVersion* pTeklaVersion)
+	internal static unsafe CTMD.p.__l8.TeklaVersionRefLambda* StoreTeklaVersion(CTMD.p.__l8.TeklaVersionRefLambda* self, ETeklaVersion* pTeklaVersion)
 	{
 		*(ETeklaVersion**)self = pTeklaVersion;
 		return self;

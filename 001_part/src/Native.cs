@@ -38,7 +38,7 @@ internal struct o
 {
     internal struct __l2
     {
-        internal struct ci { }
+        internal struct ToLowerLambda { }
     }
 }
 

@@ -176,9 +176,9 @@ internal partial class Module1
     }
 
     /// <summary>Find in a map with std::string keys (80-byte nodes).</summary>
-    internal static unsafe Std.lz* FindByStringKey(Std.le* self, Std.ElementRef* key)
+    internal static unsafe Std.StringMapNode* FindByStringKey(Std.StringMapTree* self, Std.ElementRef* key)
     {
-        return (Std.lz*)FindNode(self, key, &CompareStrings);
+        return (Std.StringMapNode*)FindNode(self, key, &CompareStrings);
     }
 
     /// <summary>Whether one std::string sorts before another.</summary>
@@ -207,7 +207,7 @@ internal partial class Module1
     }
 
     /// <summary>Moves a range of 48-byte elements into raw storage, leaving the sources empty; returns the end of the move.</summary>
-    internal static unsafe Std.StringElement* MoveStringElements(Std.StringElement* first, Std.StringElement* last, Std.StringElement* dest, Std.md* allocator)
+    internal static unsafe Std.StringElement* MoveStringElements(Std.StringElement* first, Std.StringElement* last, Std.StringElement* dest, Std.StringElementAllocator* allocator)
     {
         byte* target = (byte*)dest;
         for (byte* source = (byte*)first; source != (byte*)last; source += 48, target += 48)

@@ -350,7 +350,7 @@ internal partial class Module1
         DestroyStringElementVector(p);
     }
 
-    internal static unsafe Std.StringMapEntry* GetSentinelNode(Std.kw* p)
+    internal static unsafe Std.StringMapEntry* GetSentinelNode(Std.StringMapIterator* p)
     {
         var v1 = (Std.StringMapEntry*)(*(long*)p + 32L);
 
@@ -358,7 +358,7 @@ internal partial class Module1
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool NotEqualIterators(Std.lc* p, Std.lc* _Right)
+    internal static unsafe bool NotEqualIterators(Std.StringMapConstIterator* p, Std.StringMapConstIterator* _Right)
     {
         var v1 = default(int);
 
@@ -387,7 +387,7 @@ internal partial class Module1
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool EqualIterators(Std.lc* p, Std.lc* _Right)
+    internal static unsafe bool EqualIterators(Std.StringMapConstIterator* p, Std.StringMapConstIterator* _Right)
     {
         var v1 = default(int);
 
@@ -405,31 +405,31 @@ internal partial class Module1
         return v2;
     }
 
-    internal static unsafe Std.kw* InsertKeyValue(Std.le* p, Std.kw* t, Std.ElementRef* _Keyval)
+    internal static unsafe Std.StringMapIterator* InsertKeyValue(Std.StringMapTree* p, Std.StringMapIterator* t, Std.ElementRef* _Keyval)
     {
-        var v1 = default(Std.kw*);
+        var v1 = default(Std.StringMapIterator*);
 
-        var v2 = default(Std.lz*);
+        var v2 = default(Std.StringMapNode*);
 
-        v2 = FindByStringKey((Std.le*)p, _Keyval);
+        v2 = FindByStringKey((Std.StringMapTree*)p, _Keyval);
         *(long*)t = (long)v2;
-        v1 = (Std.kw*)t;
+        v1 = (Std.StringMapIterator*)t;
 
-        return (Std.kw*)v1;
+        return (Std.StringMapIterator*)v1;
     }
 
-    internal static unsafe Std.kw* CopyIteratorHead(Std.le* p, Std.kw* t)
+    internal static unsafe Std.StringMapIterator* CopyIteratorHead(Std.StringMapTree* p, Std.StringMapIterator* t)
     {
-        var v1 = default(Std.kw*);
+        var v1 = default(Std.StringMapIterator*);
 
-        var v2 = default(Std.lz*);
+        var v2 = default(Std.StringMapNode*);
 
         var v3 = (Std.StringMapVal*)p;
-        v2 = *(Std.lz**)v3;
+        v2 = *(Std.StringMapNode**)v3;
         *(long*)t = (long)v2;
-        v1 = (Std.kw*)t;
+        v1 = (Std.StringMapIterator*)t;
 
-        return (Std.kw*)v1;
+        return (Std.StringMapIterator*)v1;
     }
 
     internal static unsafe void SetItem(Std.NativeBlock24F* p, NativeLayouts.dv* _Val)
@@ -627,25 +627,25 @@ internal partial class Module1
         return (Std.StringElementVectorIterator*)p;
     }
 
-    internal static unsafe Std.kw* InitListIterator(Std.kw* p, Std.lz* node, Std.StringMapVal* list)
+    internal static unsafe Std.StringMapIterator* InitListIterator(Std.StringMapIterator* p, Std.StringMapNode* node, Std.StringMapVal* list)
     {
         *(long*)p = (long)node;
 
-        return (Std.kw*)p;
+        return (Std.StringMapIterator*)p;
     }
 
-    internal static unsafe Std.Native8Block20* InitListHead(Std.Native8Block20* p, Std.lz* node, Std.StringMapVal* list)
+    internal static unsafe Std.Native8Block20* InitListHead(Std.Native8Block20* p, Std.StringMapNode* node, Std.StringMapVal* list)
     {
         *(long*)p = (long)node;
 
         return (Std.Native8Block20*)p;
     }
 
-    internal static unsafe Std.lc* InitIteratorRange(Std.lc* p, Std.lz* node, Std.StringMapVal* list)
+    internal static unsafe Std.StringMapConstIterator* InitIteratorRange(Std.StringMapConstIterator* p, Std.StringMapNode* node, Std.StringMapVal* list)
     {
         *(long*)p = (long)node;
 
-        return (Std.lc*)p;
+        return (Std.StringMapConstIterator*)p;
     }
 
     internal static unsafe Std.StringMapEntry* IdentityIterator(Std.StringMapEntry* _Val)
@@ -662,29 +662,29 @@ internal partial class Module1
         return (Std.StringElementVectorConstIterator*)p;
     }
 
-    internal static unsafe Std.md* ToAllocatorBase(Std.StringElementVector* p)
+    internal static unsafe Std.StringElementAllocator* ToAllocatorBase(Std.StringElementVector* p)
     {
-        var v1 = (Std.md*)p;
+        var v1 = (Std.StringElementAllocator*)p;
 
-        return (Std.md*)v1;
+        return (Std.StringElementAllocator*)v1;
     }
 
     internal static unsafe void NoOpDeallocate(Std.StringElementVector* p, Std.StringElement* first, Std.StringElement* last)
     {
     }
 
-    internal static unsafe Std.StringMapEntry* GetSentinelFromNode(Std.kw* p)
+    internal static unsafe Std.StringMapEntry* GetSentinelFromNode(Std.StringMapIterator* p)
     {
         var v1 = (Std.StringMapEntry*)(*(long*)p + 32L);
 
         return (Std.StringMapEntry*)v1;
     }
 
-    internal static unsafe Std.lc* ResetIteratorHead(Std.lc* p)
+    internal static unsafe Std.StringMapConstIterator* ResetIteratorHead(Std.StringMapConstIterator* p)
     {
         AdvanceTreeIterator((Std.StringMapIteratorBase*)p);
 
-        return (Std.lc*)p;
+        return (Std.StringMapConstIterator*)p;
     }
 
     internal static unsafe Std.StringMapEntry* GetNodeSentinel(Std.StringMapIteratorBase* p)
@@ -694,32 +694,32 @@ internal partial class Module1
         return (Std.StringMapEntry*)v1;
     }
 
-    internal static unsafe Std.StringMapIteratorBase* InitNodePair(Std.StringMapIteratorBase* p, Std.lz* _Pnode, Std.StringMapVal* _Plist)
+    internal static unsafe Std.StringMapIteratorBase* InitNodePair(Std.StringMapIteratorBase* p, Std.StringMapNode* _Pnode, Std.StringMapVal* _Plist)
     {
         *(long*)p = (long)_Pnode;
 
         return (Std.StringMapIteratorBase*)p;
     }
 
-    internal static unsafe Std.StringMapVal* ToListBase(Std.le* p)
+    internal static unsafe Std.StringMapVal* ToListBase(Std.StringMapTree* p)
     {
         var v1 = (Std.StringMapVal*)p;
 
         return (Std.StringMapVal*)v1;
     }
 
-    internal static unsafe Std.StringMapVal* ToListBaseAlt(Std.le* p)
+    internal static unsafe Std.StringMapVal* ToListBaseAlt(Std.StringMapTree* p)
     {
         var v1 = (Std.StringMapVal*)p;
 
         return (Std.StringMapVal*)v1;
     }
 
-    internal static unsafe Std.me* ToVectorBase(Std.NativeBlock24F* p)
+    internal static unsafe Std.AssemblyPtrAllocator* ToVectorBase(Std.NativeBlock24F* p)
     {
-        var v1 = (Std.me*)p;
+        var v1 = (Std.AssemblyPtrAllocator*)p;
 
-        return (Std.me*)v1;
+        return (Std.AssemblyPtrAllocator*)v1;
     }
 
     internal static unsafe void NoOpVectorDeallocate(Std.NativeBlock24F* p, NativeLayouts.dv* first, NativeLayouts.dv* last)
@@ -754,25 +754,25 @@ internal partial class Module1
         return (NativeLayouts.CModelAssembly*)v1;
     }
 
-    internal static unsafe Std.md* ToAllocatorAlt(Std.StringElementVectorStorage* p)
+    internal static unsafe Std.StringElementAllocator* ToAllocatorAlt(Std.StringElementVectorStorage* p)
     {
-        var v1 = (Std.md*)p;
+        var v1 = (Std.StringElementAllocator*)p;
 
-        return (Std.md*)v1;
+        return (Std.StringElementAllocator*)v1;
     }
 
-    internal static unsafe Std.StringMapEntry* GetNodeSentinelAlt(Std.lc* p)
+    internal static unsafe Std.StringMapEntry* GetNodeSentinelAlt(Std.StringMapConstIterator* p)
     {
         var v1 = (Std.StringMapEntry*)(*(long*)p + 32L);
 
         return (Std.StringMapEntry*)v1;
     }
 
-    internal static unsafe Std.me* ToVectorBaseAlt(Std.StdBlob20* p)
+    internal static unsafe Std.AssemblyPtrAllocator* ToVectorBaseAlt(Std.StdBlob20* p)
     {
-        var v1 = (Std.me*)p;
+        var v1 = (Std.AssemblyPtrAllocator*)p;
 
-        return (Std.me*)v1;
+        return (Std.AssemblyPtrAllocator*)v1;
     }
 
     internal static unsafe Std.mo* IdentityAllocator(Std.mo* p, Std.mo* _Al)
@@ -815,7 +815,7 @@ internal partial class Module1
         return (Std.StringElement*)p;
     }
 
-    internal static unsafe void ForwardPointerCopy(Std.md* allocator, Std.StringElement* _Ptr, Std.StringElement* p)
+    internal static unsafe void ForwardPointerCopy(Std.StringElementAllocator* allocator, Std.StringElement* _Ptr, Std.StringElement* p)
     {
         CopyStringElement((Std.StringElement*)_Ptr, (Std.StringElement*)p);
     }
@@ -834,11 +834,11 @@ internal partial class Module1
         return (NativeLayouts.dv*)p;
     }
 
-    internal static unsafe Std.me* IdentityVectorBase(Std.me* _Arg)
+    internal static unsafe Std.AssemblyPtrAllocator* IdentityVectorBase(Std.AssemblyPtrAllocator* _Arg)
     {
         var p = _Arg;
 
-        return (Std.me*)p;
+        return (Std.AssemblyPtrAllocator*)p;
     }
 
     internal static unsafe NativeLayouts.dv* SwapPointers(NativeLayouts.dv** _Val, void** _New_val)
@@ -885,7 +885,7 @@ internal partial class Module1
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool LessThanInts(Std.my* p, int* _Left, int* _Right)
+    internal static unsafe bool LessThanInts(Std.IntLessComparer* p, int* _Left, int* _Right)
     {
         var v1 = default(int);
 
@@ -903,18 +903,18 @@ internal partial class Module1
         return v2;
     }
 
-    internal static unsafe Std.IntMapVal* ToMz(Std.lb* p)
+    internal static unsafe Std.IntMapVal* ToMz(Std.IntMapTree* p)
     {
         var v1 = (Std.IntMapVal*)p;
 
         return (Std.IntMapVal*)v1;
     }
 
-    internal static unsafe Std.my* ToMy(Std.lb* p)
+    internal static unsafe Std.IntLessComparer* ToMy(Std.IntMapTree* p)
     {
-        var v1 = (Std.my*)p;
+        var v1 = (Std.IntLessComparer*)p;
 
-        return (Std.my*)v1;
+        return (Std.IntLessComparer*)v1;
     }
 
     internal static unsafe int* IdentityIntPtr(int* _Val)
@@ -933,12 +933,12 @@ internal partial class Module1
 
     internal static unsafe Std.StringElement* MoveRangeToVector(Std.StringElementVector* p, Std.StringElement* _First, Std.StringElement* _Last, Std.StringElement* _Dest)
     {
-        var v1 = MoveStringElements(_First, _Last, _Dest, (Std.md*)p);
+        var v1 = MoveStringElements(_First, _Last, _Dest, (Std.StringElementAllocator*)p);
 
         return (Std.StringElement*)v1;
     }
 
-    internal static unsafe Std.StringElement* AllocateNodes(Std.md* p, ulong _Count)
+    internal static unsafe Std.StringElement* AllocateNodes(Std.StringElementAllocator* p, ulong _Count)
     {
         var v1 = default(ulong);
 
@@ -971,26 +971,26 @@ internal partial class Module1
         return (Std.StringElement*)v3;
     }
 
-    internal static unsafe Std.md* IdentityAllocatorAlt(Std.md* p)
+    internal static unsafe Std.StringElementAllocator* IdentityAllocatorAlt(Std.StringElementAllocator* p)
     {
-        return (Std.md*)p;
+        return (Std.StringElementAllocator*)p;
     }
 
-    internal static unsafe Std.nb* ToNb(Std.le* p)
+    internal static unsafe Std.StringMapNodeAllocator* ToNb(Std.StringMapTree* p)
     {
-        var v1 = (Std.nb*)p;
+        var v1 = (Std.StringMapNodeAllocator*)p;
 
-        return (Std.nb*)v1;
+        return (Std.StringMapNodeAllocator*)v1;
     }
 
     internal static unsafe NativeLayouts.dv* MoveRangeToHandles(Std.NativeBlock24F* p, NativeLayouts.dv* _First, NativeLayouts.dv* _Last, NativeLayouts.dv* _Dest)
     {
-        var v1 = MoveRange(_First, _Last, _Dest, (Std.me*)p);
+        var v1 = MoveRange(_First, _Last, _Dest, (Std.AssemblyPtrAllocator*)p);
 
         return (NativeLayouts.dv*)v1;
     }
 
-    internal static unsafe NativeLayouts.dv* AllocateHandles(Std.me* p, ulong _Count)
+    internal static unsafe NativeLayouts.dv* AllocateHandles(Std.AssemblyPtrAllocator* p, ulong _Count)
     {
         var v1 = default(ulong);
 
@@ -1023,9 +1023,9 @@ internal partial class Module1
         return (NativeLayouts.dv*)v3;
     }
 
-    internal static unsafe Std.me* IdentityVectorBaseAlt(Std.me* p)
+    internal static unsafe Std.AssemblyPtrAllocator* IdentityVectorBaseAlt(Std.AssemblyPtrAllocator* p)
     {
-        return (Std.me*)p;
+        return (Std.AssemblyPtrAllocator*)p;
     }
 
     internal static unsafe void FreeVectorBase(Std.StringMap* p)
@@ -1033,18 +1033,18 @@ internal partial class Module1
         DestroyStringKeyMap((Std.StdBlob09*)p);
     }
 
-    internal static unsafe Std.my* ToMyAlt(Std.IntMapComparerPair* p)
+    internal static unsafe Std.IntLessComparer* ToMyAlt(Std.IntMapComparerPair* p)
     {
-        var v1 = (Std.my*)p;
+        var v1 = (Std.IntLessComparer*)p;
 
-        return (Std.my*)v1;
+        return (Std.IntLessComparer*)v1;
     }
 
-    internal static unsafe Std.md* ToAllocator(Std.StringElementVector* p)
+    internal static unsafe Std.StringElementAllocator* ToAllocator(Std.StringElementVector* p)
     {
-        var v1 = (Std.md*)p;
+        var v1 = (Std.StringElementAllocator*)p;
 
-        return (Std.md*)v1;
+        return (Std.StringElementAllocator*)v1;
     }
 
     internal static unsafe void MoveRangeNodes(Std.StringElementVector* p, Std.StringElement* _First, Std.StringElement* _Last, Std.StringElement* _Dest, Std.CopyTag tag)
@@ -1052,72 +1052,72 @@ internal partial class Module1
         ConstructRange(_First, _Last, _Dest, 48, &CopyStringElement);
     }
 
-    internal static unsafe ulong MaxNodeCount(Std.md* allocator)
+    internal static unsafe ulong MaxNodeCount(Std.StringElementAllocator* allocator)
     {
         var v1 = 384307168202282325uL;
 
         return v1;
     }
 
-    internal static unsafe Std.nb* ToNf(Std.StringMapStorage* p)
+    internal static unsafe Std.StringMapNodeAllocator* ToNf(Std.StringMapStorage* p)
     {
-        var v1 = (Std.nb*)p;
+        var v1 = (Std.StringMapNodeAllocator*)p;
 
-        return (Std.nb*)v1;
+        return (Std.StringMapNodeAllocator*)v1;
     }
 
-    internal static unsafe Std.me* ToVectorBaseB(Std.NativeBlock24F* p)
+    internal static unsafe Std.AssemblyPtrAllocator* ToVectorBaseB(Std.NativeBlock24F* p)
     {
-        var v1 = (Std.me*)p;
+        var v1 = (Std.AssemblyPtrAllocator*)p;
 
-        return (Std.me*)v1;
+        return (Std.AssemblyPtrAllocator*)v1;
     }
 
     internal static unsafe void MoveRangeHandles(Std.NativeBlock24F* p, NativeLayouts.dv* _First, NativeLayouts.dv* _Last, NativeLayouts.dv* _Dest, Std.CopyTag tag)
     {
-        CopyRange((NativeLayouts.dv*)_First, (NativeLayouts.dv*)_Last, (NativeLayouts.dv*)_Dest, (Std.me*)p);
+        CopyRange((NativeLayouts.dv*)_First, (NativeLayouts.dv*)_Last, (NativeLayouts.dv*)_Dest, (Std.AssemblyPtrAllocator*)p);
     }
 
-    internal static unsafe ulong MaxHandleCount(Std.me* allocator)
+    internal static unsafe ulong MaxHandleCount(Std.AssemblyPtrAllocator* allocator)
     {
         var v1 = 2305843009213693951uL;
 
         return v1;
     }
 
-    internal static unsafe Std.md* ToMl(Std.StringElementVectorStorage* p)
+    internal static unsafe Std.StringElementAllocator* ToMl(Std.StringElementVectorStorage* p)
     {
-        var v1 = (Std.md*)p;
+        var v1 = (Std.StringElementAllocator*)p;
 
-        return (Std.md*)v1;
+        return (Std.StringElementAllocator*)v1;
     }
 
-    internal static unsafe Std.nb* ToLe(Std.le* p)
+    internal static unsafe Std.StringMapNodeAllocator* ToStringMapTree(Std.StringMapTree* p)
     {
-        var v1 = (Std.nb*)p;
+        var v1 = (Std.StringMapNodeAllocator*)p;
 
-        return (Std.nb*)v1;
+        return (Std.StringMapNodeAllocator*)v1;
     }
 
-    internal static unsafe ulong MaxNodeCountAlt(Std.nb* allocator)
+    internal static unsafe ulong MaxNodeCountAlt(Std.StringMapNodeAllocator* allocator)
     {
         var v1 = 230584300921369395uL;
 
         return v1;
     }
 
-    internal static unsafe Std.me* ToMm(Std.StdBlob20* p)
+    internal static unsafe Std.AssemblyPtrAllocator* ToMm(Std.StdBlob20* p)
     {
-        var v1 = (Std.me*)p;
+        var v1 = (Std.AssemblyPtrAllocator*)p;
 
-        return (Std.me*)v1;
+        return (Std.AssemblyPtrAllocator*)v1;
     }
 
-    internal static unsafe Std.nb* ToNfAlt(Std.StringMapStorage* p)
+    internal static unsafe Std.StringMapNodeAllocator* ToNfAlt(Std.StringMapStorage* p)
     {
-        var v1 = (Std.nb*)p;
+        var v1 = (Std.StringMapNodeAllocator*)p;
 
-        return (Std.nb*)v1;
+        return (Std.StringMapNodeAllocator*)v1;
     }
 
     internal static unsafe Std.ElementRef* IdentityDqAlt(Std.ElementRef* _Arg)
@@ -1172,11 +1172,11 @@ internal partial class Module1
         return p;
     }
 
-    internal static unsafe Std.me* IdentityVectorArg(Std.me* _Arg)
+    internal static unsafe Std.AssemblyPtrAllocator* IdentityVectorArg(Std.AssemblyPtrAllocator* _Arg)
     {
         var p = _Arg;
 
-        return (Std.me*)p;
+        return (Std.AssemblyPtrAllocator*)p;
     }
 
     internal static unsafe NativeLayouts.dv** IdentityHandlePtr(NativeLayouts.dv** _Arg)
@@ -1186,29 +1186,29 @@ internal partial class Module1
         return (NativeLayouts.dv**)p;
     }
 
-    internal static unsafe void DestroyNodeAt(Std.md* allocator, Std.StringElement* _Ptr)
+    internal static unsafe void DestroyNodeAt(Std.StringElementAllocator* allocator, Std.StringElement* _Ptr)
     {
         ReleaseElement((Std.StringElement*)_Ptr);
     }
 
-    internal static unsafe void NoOpDestroy(Std.lz** _Obj)
+    internal static unsafe void NoOpDestroy(Std.StringMapNode** _Obj)
     {
     }
 
-    internal static unsafe void DestroyVectorElement(Std.nb* allocator, Std.StringMapEntry* _Ptr)
+    internal static unsafe void DestroyVectorElement(Std.StringMapNodeAllocator* allocator, Std.StringMapEntry* _Ptr)
     {
         ReleaseElement((Std.StringMapEntry*)_Ptr);
     }
 
-    internal static unsafe Std.lz* SwapNodePointers(Std.lz** _Val, void** _New_val)
+    internal static unsafe Std.StringMapNode* SwapNodePointers(Std.StringMapNode** _Val, void** _New_val)
     {
-        var p = default(Std.lz*);
+        var p = default(Std.StringMapNode*);
 
-        var v1 = *(Std.lz**)_Val;
+        var v1 = *(Std.StringMapNode**)_Val;
         *(long*)_Val = *(long*)_New_val;
         p = v1;
 
-        return (Std.lz*)p;
+        return (Std.StringMapNode*)p;
     }
 
     internal static unsafe Std.IntMapVal* IdentityMz(Std.IntMapVal* _Val)
@@ -1277,7 +1277,7 @@ internal partial class Module1
         return v1;
     }
 
-    internal static unsafe Std.StringLessComparer* ToNo(Std.le* p)
+    internal static unsafe Std.StringLessComparer* ToNo(Std.StringMapTree* p)
     {
         var v1 = (Std.StringLessComparer*)p;
 
@@ -1291,13 +1291,13 @@ internal partial class Module1
         return (Std.StringLessComparer*)v1;
     }
 
-    internal static unsafe Std.lz* AllocateListNodes(Std.nb* p, ulong _Count)
+    internal static unsafe Std.StringMapNode* AllocateListNodes(Std.StringMapNodeAllocator* p, ulong _Count)
     {
         var v1 = default(ulong);
 
         var v2 = default(void*);
 
-        var v3 = default(Std.lz*);
+        var v3 = default(Std.StringMapNode*);
 
         var v5 = _Count > 230584300921369395uL;
         if (v5)
@@ -1319,9 +1319,9 @@ internal partial class Module1
             v2 = null;
         }
 
-        v3 = (Std.lz*)v2;
+        v3 = (Std.StringMapNode*)v2;
 
-        return (Std.lz*)v3;
+        return (Std.StringMapNode*)v3;
     }
 
     internal static unsafe Std.ElementRef* ToDq(Std.StringMapEntry* _Val)
@@ -1331,11 +1331,11 @@ internal partial class Module1
         return (Std.ElementRef*)p;
     }
 
-    internal static unsafe Std.lz** IdentityNodePtr(Std.lz** _Arg)
+    internal static unsafe Std.StringMapNode** IdentityNodePtr(Std.StringMapNode** _Arg)
     {
         var p = _Arg;
 
-        return (Std.lz**)p;
+        return (Std.StringMapNode**)p;
     }
 
     internal static unsafe bool* IdentityBoolPtr(bool* _Arg)
@@ -1373,15 +1373,15 @@ internal partial class Module1
         return (Std.nl*)p;
     }
 
-    internal static unsafe void AssignNodePointer(Std.lz** _Obj, Std.lz** p)
+    internal static unsafe void AssignNodePointer(Std.StringMapNode** _Obj, Std.StringMapNode** p)
     {
         *(long*)_Obj = *(long*)p;
     }
 
-    internal static unsafe Std.lz** IdentityNodePtrAlt(Std.lz** _Arg)
+    internal static unsafe Std.StringMapNode** IdentityNodePtrAlt(Std.StringMapNode** _Arg)
     {
         var p = _Arg;
 
-        return (Std.lz**)p;
+        return (Std.StringMapNode**)p;
     }
 }

@@ -33,19 +33,19 @@ namespace Std
     internal struct BeamImplHandle { }
     internal struct gt { }
     internal struct ChamferImplHandle { }
-    internal struct kw { }
+    internal struct StringMapIterator { }
     internal struct TeklaOffsetHandle { }
-    internal struct lb { }
-    internal struct lc { }
-    internal struct le { }
+    internal struct IntMapTree { }
+    internal struct StringMapConstIterator { }
+    internal struct StringMapTree { }
     internal struct StringLessComparer { }
-    internal struct lz { }
-    internal struct md { }
-    internal struct me { }
+    internal struct StringMapNode { }
+    internal struct StringElementAllocator { }
+    internal struct AssemblyPtrAllocator { }
     internal struct mo { }
     internal struct TeklaContourHandle { }
     internal struct BoltCircleImplHandle { }
-    internal struct my { }
+    internal struct IntLessComparer { }
     internal struct StringMap { }
     internal struct IntMapVal { }
     internal struct StringMapVal { }
@@ -64,7 +64,7 @@ namespace Std
     internal struct StringMapEntry { }
     internal struct StringElement { }
     internal struct StringKeyRefTuple { }
-    internal struct nb { }
+    internal struct StringMapNodeAllocator { }
     internal struct nl { }
     internal struct PartAllocator { }
     internal struct piecewise_construct_t { }

@@ -51,8 +51,8 @@ namespace CTMD
     internal struct CDrawingSinglePartDrawingPtr { }
     internal struct CDrawingMultiDrawingPtr { }
     internal struct CDrawingRadiusDimensionPtr { }
-    internal struct wa { }
-    internal struct wb { }
+    internal struct CDrawingLevelMarkPtr { }
+    internal struct CDrawingMarkSetPtr { }
     internal struct CDrawingAngle3PDimension { }
     internal struct CDrawingAssemblyDrawing { }
     internal struct CDrawingBaseObjectPtr { }
@@ -112,7 +112,7 @@ namespace CTMD
     {
         internal struct __l8
         {
-            internal struct jz { }
+            internal struct TeklaVersionRefLambda { }
         }
     }
 

@@ -121,7 +121,7 @@ internal partial class Module1
     {
         void** handler = (void**)@new(16);
         handler[0] = handler + 1;
-        InitDrawingHandlerImplHandle((tz*)(handler + 1), new CCDrawingHandlerImpl { m_DHandler = new DrawingHandler() });
+        InitDrawingHandlerImplHandle((DrawingHandlerImplHandle*)(handler + 1), new CCDrawingHandlerImpl { m_DHandler = new DrawingHandler() });
         DrawingHandlerInstance = (CDrawingHandler*)handler;
     }
 

@@ -15,7 +15,7 @@ internal partial class Module1
     }
 
     [SecuritySafeCritical]
-    internal static unsafe CDrawingViewBaseImpl GetViewBaseImpl(abz* h)
+    internal static unsafe CDrawingViewBaseImpl GetViewBaseImpl(ViewBaseImplHandle* h)
     {
         return (CDrawingViewBaseImpl)GCHandle.FromIntPtr(new IntPtr(*(long*)h)).Target;
     }
@@ -40,7 +40,7 @@ internal partial class Module1
     /// <summary>Fills a SectionMarkSymbol from the section mark's left or right symbol.</summary>
     internal static unsafe void GetSectionMarkSymbol(CDrawingSectionMarkBase* mark, SectionMarkSymbol* symbol, bool left)
     {
-        var host = (Dynamic.Tekla.Structures.Drawing.SectionMarkBase)GetSectionMarkBaseImpl((yf*)GetDrawingImplSlot((CDrawingObject*)mark)).m_TObject;
+        var host = (Dynamic.Tekla.Structures.Drawing.SectionMarkBase)GetSectionMarkBaseImpl((SectionMarkBaseImplHandle*)GetDrawingImplSlot((CDrawingObject*)mark)).m_TObject;
         Dynamic.Tekla.Structures.Geometry3d.Point point = left ? host.LeftSymPoint() : host.RightSymPoint();
         var attributes = left ? host.Attributes.LeftSymbol : host.Attributes.RightSymbol;
         InitPoint2d((CGEO.CGeoPoint2d*)symbol, point.X, point.Y);

@@ -20,7 +20,7 @@ internal partial class Module1
         return DimensionBaseQueryX((CDrawingDimensionBase*)dimension, protocolClass);
     }
 
-    internal static unsafe dg* InitAngleDimensionHandle(dg* handle, Dynamic.Tekla.Structures.Drawing.AngleDimension dimension)
+    internal static unsafe TeklaAngleDimensionHandle* InitAngleDimensionHandle(TeklaAngleDimensionHandle* handle, Dynamic.Tekla.Structures.Drawing.AngleDimension dimension)
     {
         IntPtr ptr = GCHandle.ToIntPtr(GCHandle.Alloc(dimension));
         *(void**)handle = ptr.ToPointer();
@@ -28,12 +28,12 @@ internal partial class Module1
     }
 
     [SecuritySafeCritical]
-    internal static unsafe Dynamic.Tekla.Structures.Drawing.ViewBase GetViewBaseFromHandle(dh* handle)
+    internal static unsafe Dynamic.Tekla.Structures.Drawing.ViewBase GetViewBaseFromHandle(TeklaViewBaseHandle* handle)
     {
         return (Dynamic.Tekla.Structures.Drawing.ViewBase)GCHandle.FromIntPtr(new IntPtr(*(void**)handle)).Target;
     }
 
-    internal static unsafe di* InitAngle3PDimensionImplHandle(di* handle, CDrawingAngle3PDimensionImpl impl)
+    internal static unsafe Angle3PDimensionImplHandle* InitAngle3PDimensionImplHandle(Angle3PDimensionImplHandle* handle, CDrawingAngle3PDimensionImpl impl)
     {
         IntPtr ptr = GCHandle.ToIntPtr(GCHandle.Alloc(impl));
         *(void**)handle = ptr.ToPointer();
@@ -371,10 +371,10 @@ internal partial class Module1
 
     internal static unsafe int GetAssemblyId(CDrawingAssemblyDrawing* drawing)
     {
-        return ((Dynamic.Tekla.Structures.Drawing.AssemblyDrawing)GetAssemblyDrawingImpl((ha*)GetDrawingImplSlot((CDrawingObject*)drawing)).m_TObject).AssemblyIdentifierID();
+        return ((Dynamic.Tekla.Structures.Drawing.AssemblyDrawing)GetAssemblyDrawingImpl((AssemblyDrawingImplHandle*)GetDrawingImplSlot((CDrawingObject*)drawing)).m_TObject).AssemblyIdentifierID();
     }
 
-    internal static unsafe gz* InitAssemblyDrawingHandle(gz* handle, Dynamic.Tekla.Structures.Drawing.AssemblyDrawing drawing)
+    internal static unsafe TeklaAssemblyDrawingHandle* InitAssemblyDrawingHandle(TeklaAssemblyDrawingHandle* handle, Dynamic.Tekla.Structures.Drawing.AssemblyDrawing drawing)
     {
         IntPtr ptr = GCHandle.ToIntPtr(GCHandle.Alloc(drawing));
         *(void**)handle = ptr.ToPointer();
@@ -382,12 +382,12 @@ internal partial class Module1
     }
 
     [SecuritySafeCritical]
-    internal static unsafe CDrawingAssemblyDrawingImpl GetAssemblyDrawingImpl(ha* handle)
+    internal static unsafe CDrawingAssemblyDrawingImpl GetAssemblyDrawingImpl(AssemblyDrawingImplHandle* handle)
     {
         return (CDrawingAssemblyDrawingImpl)GCHandle.FromIntPtr(new IntPtr(*(void**)handle)).Target;
     }
 
-    internal static unsafe ha* InitAssemblyDrawingImplHandle(ha* handle, CDrawingAssemblyDrawingImpl impl)
+    internal static unsafe AssemblyDrawingImplHandle* InitAssemblyDrawingImplHandle(AssemblyDrawingImplHandle* handle, CDrawingAssemblyDrawingImpl impl)
     {
         IntPtr ptr = GCHandle.ToIntPtr(GCHandle.Alloc(impl));
         *(void**)handle = ptr.ToPointer();

@@ -481,17 +481,17 @@ internal unsafe partial class Module1 {
         return _Result;
     }
     internal static int GetContainerElementCount(NORREZA.CDrawingContainerElement* x) {
-        int _Result = ((Dynamic.Tekla.Structures.Drawing.ContainerElement)(GetContainerElementImpl(((oo*)GetDrawingImplSlot(((NORREZA.CDrawingObject*)x)))).m_TObject)).Count;
+        int _Result = ((Dynamic.Tekla.Structures.Drawing.ContainerElement)(GetContainerElementImpl(((ContainerElementImplHandle*)GetDrawingImplSlot(((NORREZA.CDrawingObject*)x)))).m_TObject)).Count;
         return _Result;
     }
     [SecuritySafeCritical]
-    internal static CDrawingContainerElementImpl GetContainerElementImpl(oo* handle) {
+    internal static CDrawingContainerElementImpl GetContainerElementImpl(ContainerElementImplHandle* handle) {
         CDrawingContainerElementImpl _Result;
         System.Runtime.InteropServices.GCHandle _Tmp = (System.Runtime.InteropServices.GCHandle)(new System.IntPtr((*((long*)handle))));
         _Result = (CDrawingContainerElementImpl)(_Tmp.Target);
         return _Result;
     }
-    internal static op* InitFrameHandle(op* self, Dynamic.Tekla.Structures.Drawing.Frame _Target) {
+    internal static TeklaFrameHandle* InitFrameHandle(TeklaFrameHandle* self, Dynamic.Tekla.Structures.Drawing.Frame _Target) {
         (*((long*)self)) = (long)((((System.IntPtr)(System.Runtime.InteropServices.GCHandle.Alloc(_Target)))).ToPointer());
         return self;
     }
@@ -551,11 +551,11 @@ internal unsafe partial class Module1 {
     internal static void Tidy(std.ContainerViewInfoVector* self) {
         DestroyVector(self, 176, &DestroyContainerViewInfo);
     }
-    internal static pg* InitPartHandle(pg* self, Dynamic.Tekla.Structures.Drawing.Part _Target) {
+    internal static TeklaDrawingPartHandle* InitPartHandle(TeklaDrawingPartHandle* self, Dynamic.Tekla.Structures.Drawing.Part _Target) {
         (*((long*)self)) = (long)((((System.IntPtr)(System.Runtime.InteropServices.GCHandle.Alloc(_Target)))).ToPointer());
         return self;
     }
-    internal static ph* InitModelObjectHandle(ph* self, Dynamic.Tekla.Structures.Drawing.ModelObject _Target) {
+    internal static TeklaDrawingModelObjectHandle* InitModelObjectHandle(TeklaDrawingModelObjectHandle* self, Dynamic.Tekla.Structures.Drawing.ModelObject _Target) {
         (*((long*)self)) = (long)((((System.IntPtr)(System.Runtime.InteropServices.GCHandle.Alloc(_Target)))).ToPointer());
         return self;
     }
@@ -570,16 +570,16 @@ internal unsafe partial class Module1 {
     internal static void Tidy(std.ModelObjectPtrVector* self) {
         DestroyReferenceVector(self);
     }
-    internal static pj* InitContainerViewHandle(pj* self, Dynamic.Tekla.Structures.Drawing.ContainerView _Target) {
+    internal static TeklaContainerViewHandle* InitContainerViewHandle(TeklaContainerViewHandle* self, Dynamic.Tekla.Structures.Drawing.ContainerView _Target) {
         (*((long*)self)) = (long)((((System.IntPtr)(System.Runtime.InteropServices.GCHandle.Alloc(_Target)))).ToPointer());
         return self;
     }
-    internal static pk* InitViewHandle(pk* self, Dynamic.Tekla.Structures.Drawing.View _Target) {
+    internal static TeklaViewHandle* InitViewHandle(TeklaViewHandle* self, Dynamic.Tekla.Structures.Drawing.View _Target) {
         (*((long*)self)) = (long)((((System.IntPtr)(System.Runtime.InteropServices.GCHandle.Alloc(_Target)))).ToPointer());
         return self;
     }
     [SecuritySafeCritical]
-    internal static CDrawingContainerViewImpl GetContainerViewImpl(pl* handle) {
+    internal static CDrawingContainerViewImpl GetContainerViewImpl(ContainerViewImplHandle* handle) {
         CDrawingContainerViewImpl _Result;
         System.Runtime.InteropServices.GCHandle _Tmp = (System.Runtime.InteropServices.GCHandle)(new System.IntPtr((*((long*)handle))));
         _Result = (CDrawingContainerViewImpl)(_Tmp.Target);

@@ -519,41 +519,41 @@ internal partial class Module1
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal static unsafe bool DeleteDatabaseObject(NORREZA.CDrawingDatabaseObject* h)
 	{
-		return GetDatabaseObjectImpl((rq*)GetDrawingImplSlot((NORREZA.CDrawingObject*)h)).m_TObject.Delete();
+		return GetDatabaseObjectImpl((DatabaseObjectImplHandle*)GetDrawingImplSlot((NORREZA.CDrawingObject*)h)).m_TObject.Delete();
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal static unsafe bool InsertDatabaseObject(NORREZA.CDrawingDatabaseObject* h)
 	{
-		return GetDatabaseObjectImpl((rq*)GetDrawingImplSlot((NORREZA.CDrawingObject*)h)).m_TObject.Insert();
+		return GetDatabaseObjectImpl((DatabaseObjectImplHandle*)GetDrawingImplSlot((NORREZA.CDrawingObject*)h)).m_TObject.Insert();
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal static unsafe bool ModifyDatabaseObject(NORREZA.CDrawingDatabaseObject* h)
 	{
-		return GetDatabaseObjectImpl((rq*)GetDrawingImplSlot((NORREZA.CDrawingObject*)h)).m_TObject.Modify();
+		return GetDatabaseObjectImpl((DatabaseObjectImplHandle*)GetDrawingImplSlot((NORREZA.CDrawingObject*)h)).m_TObject.Modify();
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal static unsafe bool SelectDatabaseObject(NORREZA.CDrawingDatabaseObject* h)
 	{
-		return GetDatabaseObjectImpl((rq*)GetDrawingImplSlot((NORREZA.CDrawingObject*)h)).m_TObject.Select();
+		return GetDatabaseObjectImpl((DatabaseObjectImplHandle*)GetDrawingImplSlot((NORREZA.CDrawingObject*)h)).m_TObject.Select();
 	}
 
 	internal static unsafe void SetDatabaseObject(NORREZA.CDrawingDatabaseObject* h, void* v)
 	{
-		Dynamic.Tekla.Structures.Drawing.DatabaseObject target = GetDatabaseObjectFromHandle((rp*)v);
-		GetDatabaseObjectImpl((rq*)GetDrawingImplSlot((NORREZA.CDrawingObject*)h)).m_TObject = target;
+		Dynamic.Tekla.Structures.Drawing.DatabaseObject target = GetDatabaseObjectFromHandle((TeklaDatabaseObjectHandle*)v);
+		GetDatabaseObjectImpl((DatabaseObjectImplHandle*)GetDrawingImplSlot((NORREZA.CDrawingObject*)h)).m_TObject = target;
 	}
 
 	[SecuritySafeCritical]
-	internal static unsafe DatabaseObject GetDatabaseObjectFromHandle(rp* h)
+	internal static unsafe DatabaseObject GetDatabaseObjectFromHandle(TeklaDatabaseObjectHandle* h)
 	{
 		GCHandle gchandle = (GCHandle)new IntPtr(*(long*)h);
 		return (DatabaseObject)gchandle.Target;
 	}
 
-	internal static unsafe rp* InitDatabaseObjectHandle(rp* h, DatabaseObject obj)
+	internal static unsafe TeklaDatabaseObjectHandle* InitDatabaseObjectHandle(TeklaDatabaseObjectHandle* h, DatabaseObject obj)
 	{
 		IntPtr value = (IntPtr)GCHandle.Alloc(obj);
 		*(long*)h = (long)value.ToPointer();
@@ -561,7 +561,7 @@ internal partial class Module1
 	}
 
 	[SecuritySafeCritical]
-	internal static unsafe CDrawingDatabaseObjectImpl GetDatabaseObjectImpl(rq* h)
+	internal static unsafe CDrawingDatabaseObjectImpl GetDatabaseObjectImpl(DatabaseObjectImplHandle* h)
 	{
 		GCHandle gchandle = (GCHandle)new IntPtr(*(long*)h);
 		return (CDrawingDatabaseObjectImpl)gchandle.Target;
@@ -633,47 +633,47 @@ internal partial class Module1
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal static unsafe bool DeleteDrawing(NORREZA.CDrawingDrawing* h)
 	{
-		return GetDrawingImpl((sc*)GetDrawingImplSlot((NORREZA.CDrawingObject*)h)).m_TObject != null && GetDrawingImpl((sc*)GetDrawingImplSlot((NORREZA.CDrawingObject*)h)).m_TObject.Delete();
+		return GetDrawingImpl((DrawingImplHandle*)GetDrawingImplSlot((NORREZA.CDrawingObject*)h)).m_TObject != null && GetDrawingImpl((DrawingImplHandle*)GetDrawingImplSlot((NORREZA.CDrawingObject*)h)).m_TObject.Delete();
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal static unsafe bool CommitDrawingChanges(NORREZA.CDrawingDrawing* h)
 	{
-		return ((Dynamic.Tekla.Structures.Drawing.Drawing)GetDrawingImpl((sc*)GetDrawingImplSlot((NORREZA.CDrawingObject*)h)).m_TObject).CommitChanges();
+		return ((Dynamic.Tekla.Structures.Drawing.Drawing)GetDrawingImpl((DrawingImplHandle*)GetDrawingImplSlot((NORREZA.CDrawingObject*)h)).m_TObject).CommitChanges();
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal static unsafe bool PlaceDrawingViews(NORREZA.CDrawingDrawing* h)
 	{
-		return ((Dynamic.Tekla.Structures.Drawing.Drawing)GetDrawingImpl((sc*)GetDrawingImplSlot((NORREZA.CDrawingObject*)h)).m_TObject).PlaceViews();
+		return ((Dynamic.Tekla.Structures.Drawing.Drawing)GetDrawingImpl((DrawingImplHandle*)GetDrawingImplSlot((NORREZA.CDrawingObject*)h)).m_TObject).PlaceViews();
 	}
 
 	internal static unsafe void SetDrawingIsFrozen(NORREZA.CDrawingDrawing* h, [MarshalAs(UnmanagedType.U1)] bool bFrozen)
 	{
-		Dynamic.Tekla.Structures.Drawing.Drawing drawing = (Dynamic.Tekla.Structures.Drawing.Drawing)GetDrawingImpl((sc*)GetDrawingImplSlot((NORREZA.CDrawingObject*)h)).m_TObject;
+		Dynamic.Tekla.Structures.Drawing.Drawing drawing = (Dynamic.Tekla.Structures.Drawing.Drawing)GetDrawingImpl((DrawingImplHandle*)GetDrawingImplSlot((NORREZA.CDrawingObject*)h)).m_TObject;
 		drawing.IsFrozen = bFrozen;
 	}
 
 	internal static unsafe void SetDrawingIsLocked(NORREZA.CDrawingDrawing* h, [MarshalAs(UnmanagedType.U1)] bool bLocked)
 	{
-		Dynamic.Tekla.Structures.Drawing.Drawing drawing = (Dynamic.Tekla.Structures.Drawing.Drawing)GetDrawingImpl((sc*)GetDrawingImplSlot((NORREZA.CDrawingObject*)h)).m_TObject;
+		Dynamic.Tekla.Structures.Drawing.Drawing drawing = (Dynamic.Tekla.Structures.Drawing.Drawing)GetDrawingImpl((DrawingImplHandle*)GetDrawingImplSlot((NORREZA.CDrawingObject*)h)).m_TObject;
 		drawing.IsLocked = bLocked;
 	}
 
 	internal static unsafe NORREZA.DrawingUpToDateStatus GetDrawingUpToDateStatus(NORREZA.CDrawingDrawing* h)
 	{
-		NORREZA.DrawingUpToDateStatus result = (NORREZA.DrawingUpToDateStatus)((Dynamic.Tekla.Structures.Drawing.Drawing)GetDrawingImpl((sc*)GetDrawingImplSlot((NORREZA.CDrawingObject*)h)).m_TObject).UpToDateStatus;
+		NORREZA.DrawingUpToDateStatus result = (NORREZA.DrawingUpToDateStatus)((Dynamic.Tekla.Structures.Drawing.Drawing)GetDrawingImpl((DrawingImplHandle*)GetDrawingImplSlot((NORREZA.CDrawingObject*)h)).m_TObject).UpToDateStatus;
 		return result;
 	}
 
 	internal static unsafe void DeleteDrawingViews(NORREZA.CDrawingDrawing* h)
 	{
-		((Dynamic.Tekla.Structures.Drawing.Drawing)GetDrawingImpl((sc*)GetDrawingImplSlot((NORREZA.CDrawingObject*)h)).m_TObject).DeleteViews();
+		((Dynamic.Tekla.Structures.Drawing.Drawing)GetDrawingImpl((DrawingImplHandle*)GetDrawingImplSlot((NORREZA.CDrawingObject*)h)).m_TObject).DeleteViews();
 	}
 
 	internal static unsafe void CloseDrawingExportDialog(NORREZA.CDrawingDrawing* h)
 	{
-		((Dynamic.Tekla.Structures.Drawing.Drawing)GetDrawingImpl((sc*)GetDrawingImplSlot((NORREZA.CDrawingObject*)h)).m_TObject).closeExportDialog();
+		((Dynamic.Tekla.Structures.Drawing.Drawing)GetDrawingImpl((DrawingImplHandle*)GetDrawingImplSlot((NORREZA.CDrawingObject*)h)).m_TObject).closeExportDialog();
 	}
 
 	internal static void UnselectAllDrawingObjects()
@@ -697,14 +697,14 @@ internal partial class Module1
 	}
 
 	[SecuritySafeCritical]
-	internal static unsafe DrawingObject GetDrawingObjectFromHandle(sb* h)
+	internal static unsafe DrawingObject GetDrawingObjectFromHandle(TeklaDrawingObjectHandle* h)
 	{
 		GCHandle gchandle = (GCHandle)new IntPtr(*(long*)h);
 		return (DrawingObject)gchandle.Target;
 	}
 
 	[SecuritySafeCritical]
-	internal static unsafe ModelObject GetDrawingModelObject(ph* h)
+	internal static unsafe ModelObject GetDrawingModelObject(TeklaDrawingModelObjectHandle* h)
 	{
 		GCHandle gchandle = (GCHandle)new IntPtr(*(long*)h);
 		return (ModelObject)gchandle.Target;
@@ -739,7 +739,7 @@ internal partial class Module1
 	}
 
 	[SecuritySafeCritical]
-	internal static unsafe CDrawingDrawingImpl GetDrawingImpl(sc* h)
+	internal static unsafe CDrawingDrawingImpl GetDrawingImpl(DrawingImplHandle* h)
 	{
 		GCHandle gchandle = (GCHandle)new IntPtr(*(long*)h);
 		return (CDrawingDrawingImpl)gchandle.Target;

@@ -38,7 +38,7 @@ internal partial class Module1
         return num2;
     }
 
-    internal static unsafe si* InitDrawingHandle(si* h, Drawing t)
+    internal static unsafe TeklaDrawingHandle* InitDrawingHandle(TeklaDrawingHandle* h, Drawing t)
     {
         IntPtr intPtr = GCHandle.ToIntPtr(GCHandle.Alloc(t));
         *(long*)h = (long)intPtr.ToPointer();
@@ -46,7 +46,7 @@ internal partial class Module1
     }
 
     [System.Security.SecuritySafeCritical]
-    internal static unsafe CDrawingDrawingObjectImpl GetDrawingObjectImpl(sj* h)
+    internal static unsafe CDrawingDrawingObjectImpl GetDrawingObjectImpl(DrawingObjectImplHandle* h)
     {
         IntPtr intPtr = new IntPtr(*(long*)h);
         GCHandle gchandle = (GCHandle)intPtr;
@@ -97,14 +97,14 @@ internal partial class Module1
         return result;
     }
 
-    internal static unsafe sm* InitDwgObjectHandle(sm* h, DwgObject t)
+    internal static unsafe TeklaDwgObjectHandle* InitDwgObjectHandle(TeklaDwgObjectHandle* h, DwgObject t)
     {
         IntPtr intPtr = GCHandle.ToIntPtr(GCHandle.Alloc(t));
         *(long*)h = (long)intPtr.ToPointer();
         return h;
     }
 
-    internal static unsafe sn* InitDwgObjectImplHandle(sn* h, CDrawingDwgObjectImpl t)
+    internal static unsafe DwgObjectImplHandle* InitDwgObjectImplHandle(DwgObjectImplHandle* h, CDrawingDwgObjectImpl t)
     {
         IntPtr intPtr = GCHandle.ToIntPtr(GCHandle.Alloc(t));
         *(long*)h = (long)intPtr.ToPointer();
@@ -192,14 +192,14 @@ internal partial class Module1
     internal static unsafe double GetEmbeddedObjectAngle(CDrawingEmbeddedObjectBase* h)
     {
         double angle = ((EmbeddedObjectBase)GetEmbeddedObjectBaseImpl
-                ((sr*)GetDrawingImplSlot((CDrawingObject*)h)).m_TObject)
+                ((EmbeddedObjectBaseImplHandle*)GetDrawingImplSlot((CDrawingObject*)h)).m_TObject)
             .Angle;
         return angle;
     }
 
     internal static unsafe double GetEmbeddedObjectWidth(CDrawingEmbeddedObjectBase* h)
     {
-        double width = ((EmbeddedObjectBase)GetEmbeddedObjectBaseImpl((sr*)GetDrawingImplSlot((CDrawingObject*)h)).m_TObject).Size.Width;
+        double width = ((EmbeddedObjectBase)GetEmbeddedObjectBaseImpl((EmbeddedObjectBaseImplHandle*)GetDrawingImplSlot((CDrawingObject*)h)).m_TObject).Size.Width;
         return width;
     }
 
@@ -207,18 +207,18 @@ internal partial class Module1
     {
         Size size = null;
         double num = ((EmbeddedObjectBase)GetEmbeddedObjectBaseImpl
-                ((sr*)GetDrawingImplSlot((CDrawingObject*)h)).m_TObject)
+                ((EmbeddedObjectBaseImplHandle*)GetDrawingImplSlot((CDrawingObject*)h)).m_TObject)
             .Size.Height;
         size = new Size(width, num);
         ((EmbeddedObjectBase)GetEmbeddedObjectBaseImpl
-                ((sr*)GetDrawingImplSlot((CDrawingObject*)h)).m_TObject)
+                ((EmbeddedObjectBaseImplHandle*)GetDrawingImplSlot((CDrawingObject*)h)).m_TObject)
             .Size = size;
     }
 
     internal static unsafe double GetEmbeddedObjectHeight(CDrawingEmbeddedObjectBase* h)
     {
         double height = ((EmbeddedObjectBase)GetEmbeddedObjectBaseImpl
-                ((sr*)GetDrawingImplSlot((CDrawingObject*)h)).m_TObject)
+                ((EmbeddedObjectBaseImplHandle*)GetDrawingImplSlot((CDrawingObject*)h)).m_TObject)
             .Size.Height;
         return height;
     }
@@ -227,16 +227,16 @@ internal partial class Module1
     {
         Size size = null;
         double num = ((EmbeddedObjectBase)GetEmbeddedObjectBaseImpl
-                ((sr*)GetDrawingImplSlot((CDrawingObject*)h)).m_TObject)
+                ((EmbeddedObjectBaseImplHandle*)GetDrawingImplSlot((CDrawingObject*)h)).m_TObject)
             .Size.Width;
         size = new Size(num, height);
         ((EmbeddedObjectBase)GetEmbeddedObjectBaseImpl
-                ((sr*)GetDrawingImplSlot((CDrawingObject*)h)).m_TObject)
+                ((EmbeddedObjectBaseImplHandle*)GetDrawingImplSlot((CDrawingObject*)h)).m_TObject)
             .Size = size;
     }
 
     [System.Security.SecuritySafeCritical]
-    internal static unsafe CDrawingEmbeddedObjectBaseImpl GetEmbeddedObjectBaseImpl(sr* h)
+    internal static unsafe CDrawingEmbeddedObjectBaseImpl GetEmbeddedObjectBaseImpl(EmbeddedObjectBaseImplHandle* h)
     {
         IntPtr intPtr = new IntPtr(*(long*)h);
         GCHandle gchandle = (GCHandle)intPtr;
@@ -270,7 +270,7 @@ internal partial class Module1
     }
 
     [System.Security.SecuritySafeCritical]
-    internal static unsafe CDrawingFrameImpl GetFrameImpl(ss* h)
+    internal static unsafe CDrawingFrameImpl GetFrameImpl(FrameImplHandle* h)
     {
         IntPtr intPtr = new IntPtr(*(long*)h);
         GCHandle gchandle = (GCHandle)intPtr;
@@ -306,12 +306,12 @@ internal partial class Module1
     internal static unsafe int GetGADrawingPartId(CDrawingGADrawing* h)
     {
         int id = ((SinglePartDrawing)GetGADrawingImpl
-                ((sv*)GetDrawingImplSlot((CDrawingObject*)h)).m_TObject)
+                ((GADrawingImplHandle*)GetDrawingImplSlot((CDrawingObject*)h)).m_TObject)
             .PartIdentifier.ID;
         return id;
     }
 
-    internal static unsafe su* InitSinglePartDrawingHandle(su* h, SinglePartDrawing t)
+    internal static unsafe TeklaSinglePartDrawingHandle* InitSinglePartDrawingHandle(TeklaSinglePartDrawingHandle* h, SinglePartDrawing t)
     {
         IntPtr handle = GCHandle.ToIntPtr(GCHandle.Alloc(t));
         *(long*)h = (long)handle.ToPointer();
@@ -319,7 +319,7 @@ internal partial class Module1
     }
 
     [System.Security.SecuritySafeCritical]
-    internal static unsafe CDrawingGADrawingImpl GetGADrawingImpl(sv* h)
+    internal static unsafe CDrawingGADrawingImpl GetGADrawingImpl(GADrawingImplHandle* h)
     {
         IntPtr intPtr = new IntPtr(*(long*)h);
         GCHandle gchandle = (GCHandle)intPtr;
@@ -327,7 +327,7 @@ internal partial class Module1
         return result;
     }
 
-    internal static unsafe sv* InitGADrawingImplHandle(sv* h, CDrawingGADrawingImpl t)
+    internal static unsafe GADrawingImplHandle* InitGADrawingImplHandle(GADrawingImplHandle* h, CDrawingGADrawingImpl t)
     {
         IntPtr intPtr = GCHandle.ToIntPtr(GCHandle.Alloc(t));
         *(long*)h = (long)intPtr.ToPointer();
@@ -368,21 +368,21 @@ internal partial class Module1
     internal static unsafe bool CloseActiveDrawing(
         CDrawingHandler* h, [MarshalAs(UnmanagedType.U1)] bool Save)
     {
-        bool result = GetDrawingHandlerImpl((tz*)(*(long*)h)).m_DHandler.CloseActiveDrawing(Save);
+        bool result = GetDrawingHandlerImpl((DrawingHandlerImplHandle*)(*(long*)h)).m_DHandler.CloseActiveDrawing(Save);
         return result;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool GetConnectionStatus(CDrawingHandler* h)
     {
-        bool connectionStatus = GetDrawingHandlerImpl((tz*)(*(long*)h)).m_DHandler.GetConnectionStatus();
+        bool connectionStatus = GetDrawingHandlerImpl((DrawingHandlerImplHandle*)(*(long*)h)).m_DHandler.GetConnectionStatus();
         return connectionStatus;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool SaveActiveDrawing(CDrawingHandler* h)
     {
-        bool result = GetDrawingHandlerImpl((tz*)(*(long*)h)).m_DHandler.SaveActiveDrawing();
+        bool result = GetDrawingHandlerImpl((DrawingHandlerImplHandle*)(*(long*)h)).m_DHandler.SaveActiveDrawing();
         return result;
     }
 
@@ -407,7 +407,7 @@ internal partial class Module1
         DestroyReferenceVector(h);
     }
 
-    internal static unsafe sb* InitDrawingObjectHandle(sb* h, DrawingObject t)
+    internal static unsafe TeklaDrawingObjectHandle* InitDrawingObjectHandle(TeklaDrawingObjectHandle* h, DrawingObject t)
     {
         IntPtr handle = GCHandle.ToIntPtr(GCHandle.Alloc(t));
         *(long*)h = (long)handle.ToPointer();
@@ -490,7 +490,7 @@ internal partial class Module1
     }
 
     [System.Security.SecuritySafeCritical]
-    internal static unsafe Drawing GetDrawingFromHandle(si* h)
+    internal static unsafe Drawing GetDrawingFromHandle(TeklaDrawingHandle* h)
     {
         IntPtr intPtr = new IntPtr(*(long*)h);
         GCHandle gchandle = (GCHandle)intPtr;
@@ -499,7 +499,7 @@ internal partial class Module1
     }
 
     [System.Security.SecuritySafeCritical]
-    internal static unsafe CCDrawingHandlerImpl GetDrawingHandlerImpl(tz* h)
+    internal static unsafe CCDrawingHandlerImpl GetDrawingHandlerImpl(DrawingHandlerImplHandle* h)
     {
         IntPtr intPtr = new IntPtr(*(long*)h);
         GCHandle gchandle = (GCHandle)intPtr;
@@ -507,7 +507,7 @@ internal partial class Module1
         return result;
     }
 
-    internal static unsafe tz* InitDrawingHandlerImplHandle(tz* h, CCDrawingHandlerImpl t)
+    internal static unsafe DrawingHandlerImplHandle* InitDrawingHandlerImplHandle(DrawingHandlerImplHandle* h, CCDrawingHandlerImpl t)
     {
         IntPtr intPtr = GCHandle.ToIntPtr(GCHandle.Alloc(t));
         *(long*)h = (long)intPtr.ToPointer();

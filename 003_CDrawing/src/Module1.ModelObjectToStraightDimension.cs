@@ -165,12 +165,12 @@ internal partial class Module1
 
 	internal static unsafe int GetModelId(CTMD.CDrawingModelObject* A_0)
 	{
-		int result=((Dynamic.Tekla.Structures.Drawing.ModelObject)GetDrawingModelObjectImpl((wr*)GetDrawingImplSlot((CTMD.CDrawingObject*)A_0)).m_TObject).ModelID();
+		int result=((Dynamic.Tekla.Structures.Drawing.ModelObject)GetDrawingModelObjectImpl((DrawingModelObjectImplHandle*)GetDrawingImplSlot((CTMD.CDrawingObject*)A_0)).m_TObject).ModelID();
 		return result;
 	}
 
 	[System.Security.SecuritySafeCritical]
-	internal static unsafe CDrawingModelObjectImpl GetDrawingModelObjectImpl(wr* A_0)
+	internal static unsafe CDrawingModelObjectImpl GetDrawingModelObjectImpl(DrawingModelObjectImplHandle* A_0)
 	{
 		CDrawingModelObjectImpl result;
 		System.IntPtr intPtr=new System.IntPtr(*(long*)A_0);
@@ -179,7 +179,7 @@ internal partial class Module1
 		return result;
 	}
 
-	internal static unsafe wr* InitDrawingModelObjectImplHandle(wr* _Ptr, CDrawingModelObjectImpl _Other)
+	internal static unsafe DrawingModelObjectImplHandle* InitDrawingModelObjectImplHandle(DrawingModelObjectImplHandle* _Ptr, CDrawingModelObjectImpl _Other)
 	{
 		unchecked
 		{
@@ -228,7 +228,7 @@ internal partial class Module1
 		return result;
 	}
 
-	internal static unsafe ws* InitMultiDrawingImplHandle(ws* _Ptr, CDrawingMultiDrawingImpl _Other)
+	internal static unsafe MultiDrawingImplHandle* InitMultiDrawingImplHandle(MultiDrawingImplHandle* _Ptr, CDrawingMultiDrawingImpl _Other)
 	{
 		unchecked
 		{
@@ -272,7 +272,7 @@ internal partial class Module1
 		return _Val_0;
 	}
 
-	internal static unsafe wu* InitDrawingRootImplHandle(wu* _Ptr, CDrawingObjectImpl _Other)
+	internal static unsafe DrawingRootImplHandle* InitDrawingRootImplHandle(DrawingRootImplHandle* _Ptr, CDrawingObjectImpl _Other)
 	{
 		unchecked
 		{
@@ -306,7 +306,7 @@ internal partial class Module1
 		return result;
 	}
 
-	internal static unsafe ww* InitRadiusDimensionHandle(ww* _Ptr, Dynamic.Tekla.Structures.Drawing.RadiusDimension _Other)
+	internal static unsafe TeklaRadiusDimensionHandle* InitRadiusDimensionHandle(TeklaRadiusDimensionHandle* _Ptr, Dynamic.Tekla.Structures.Drawing.RadiusDimension _Other)
 	{
 		unchecked
 		{
@@ -316,7 +316,7 @@ internal partial class Module1
 		}
 	}
 
-	internal static unsafe wx* InitRadiusDimensionImplHandle(wx* _Ptr, CDrawingRadiusDimensionImpl _Other)
+	internal static unsafe RadiusDimensionImplHandle* InitRadiusDimensionImplHandle(RadiusDimensionImplHandle* _Ptr, CDrawingRadiusDimensionImpl _Other)
 	{
 		unchecked
 		{
@@ -906,7 +906,7 @@ internal partial class Module1
 		return result;
 	}
 
-	internal static unsafe ye* InitSectionMarkImplHandle(ye* _Ptr, CDrawingSectionMarkImpl _Other)
+	internal static unsafe SectionMarkImplHandle* InitSectionMarkImplHandle(SectionMarkImplHandle* _Ptr, CDrawingSectionMarkImpl _Other)
 	{
 		unchecked
 		{
@@ -943,7 +943,7 @@ internal partial class Module1
 	internal static unsafe CGEO.CGeoPoint2d* GetSectionMarkLeftSymPoint(CTMD.CDrawingSectionMarkBase* A_0, CGEO.CGeoPoint2d* _Result)
 	{
 		Dynamic.Tekla.Structures.Geometry3d.Point point=null;
-		point=((Dynamic.Tekla.Structures.Drawing.SectionMarkBase)GetSectionMarkBaseImpl((yf*)GetDrawingImplSlot((CTMD.CDrawingObject*)A_0)).m_TObject).LeftSymPoint();
+		point=((Dynamic.Tekla.Structures.Drawing.SectionMarkBase)GetSectionMarkBaseImpl((SectionMarkBaseImplHandle*)GetDrawingImplSlot((CTMD.CDrawingObject*)A_0)).m_TObject).LeftSymPoint();
 		InitPoint2d(_Result, point.X, point.Y);
 		CGEO.CGeoPoint2d* result=_Result;
 		return result;
@@ -952,7 +952,7 @@ internal partial class Module1
 	internal static unsafe CGEO.CGeoPoint2d* GetSectionMarkRightSymPoint(CTMD.CDrawingSectionMarkBase* A_0, CGEO.CGeoPoint2d* _Result)
 	{
 		Dynamic.Tekla.Structures.Geometry3d.Point point=null;
-		point=((Dynamic.Tekla.Structures.Drawing.SectionMarkBase)GetSectionMarkBaseImpl((yf*)GetDrawingImplSlot((CTMD.CDrawingObject*)A_0)).m_TObject).RightSymPoint();
+		point=((Dynamic.Tekla.Structures.Drawing.SectionMarkBase)GetSectionMarkBaseImpl((SectionMarkBaseImplHandle*)GetDrawingImplSlot((CTMD.CDrawingObject*)A_0)).m_TObject).RightSymPoint();
 		InitPoint2d(_Result, point.X, point.Y);
 		CGEO.CGeoPoint2d* result=_Result;
 		return result;
@@ -981,7 +981,7 @@ internal partial class Module1
 	internal static unsafe double GetSectionMarkLineLength(CTMD.CDrawingSectionMarkBase* A_0)
 	{
 		Dynamic.Tekla.Structures.Drawing.SectionMarkBase.SectionMarkAttributes attributes=null;
-		attributes=((Dynamic.Tekla.Structures.Drawing.SectionMarkBase)GetSectionMarkBaseImpl((yf*)GetDrawingImplSlot((CTMD.CDrawingObject*)A_0)).m_TObject).Attributes;
+		attributes=((Dynamic.Tekla.Structures.Drawing.SectionMarkBase)GetSectionMarkBaseImpl((SectionMarkBaseImplHandle*)GetDrawingImplSlot((CTMD.CDrawingObject*)A_0)).m_TObject).Attributes;
 		double result=attributes.LineLength;
 		return result;
 	}
@@ -989,7 +989,7 @@ internal partial class Module1
 	internal static unsafe double GetSectionMarkLineLengthOffset(CTMD.CDrawingSectionMarkBase* A_0)
 	{
 		Dynamic.Tekla.Structures.Drawing.SectionMarkBase.SectionMarkAttributes attributes=null;
-		attributes=((Dynamic.Tekla.Structures.Drawing.SectionMarkBase)GetSectionMarkBaseImpl((yf*)GetDrawingImplSlot((CTMD.CDrawingObject*)A_0)).m_TObject).Attributes;
+		attributes=((Dynamic.Tekla.Structures.Drawing.SectionMarkBase)GetSectionMarkBaseImpl((SectionMarkBaseImplHandle*)GetDrawingImplSlot((CTMD.CDrawingObject*)A_0)).m_TObject).Attributes;
 		double result=attributes.LineLengthOffset;
 		return result;
 	}
@@ -997,7 +997,7 @@ internal partial class Module1
 	internal static unsafe double GetSectionMarkLineWidth(CTMD.CDrawingSectionMarkBase* A_0)
 	{
 		Dynamic.Tekla.Structures.Drawing.SectionMarkBase.SectionMarkAttributes attributes=null;
-		attributes=((Dynamic.Tekla.Structures.Drawing.SectionMarkBase)GetSectionMarkBaseImpl((yf*)GetDrawingImplSlot((CTMD.CDrawingObject*)A_0)).m_TObject).Attributes;
+		attributes=((Dynamic.Tekla.Structures.Drawing.SectionMarkBase)GetSectionMarkBaseImpl((SectionMarkBaseImplHandle*)GetDrawingImplSlot((CTMD.CDrawingObject*)A_0)).m_TObject).Attributes;
 		double result=attributes.LineWidth;
 		return result;
 	}
@@ -1005,7 +1005,7 @@ internal partial class Module1
 	internal static unsafe double GetSectionMarkLineWidthOffsetLeft(CTMD.CDrawingSectionMarkBase* A_0)
 	{
 		Dynamic.Tekla.Structures.Drawing.SectionMarkBase.SectionMarkAttributes attributes=null;
-		attributes=((Dynamic.Tekla.Structures.Drawing.SectionMarkBase)GetSectionMarkBaseImpl((yf*)GetDrawingImplSlot((CTMD.CDrawingObject*)A_0)).m_TObject).Attributes;
+		attributes=((Dynamic.Tekla.Structures.Drawing.SectionMarkBase)GetSectionMarkBaseImpl((SectionMarkBaseImplHandle*)GetDrawingImplSlot((CTMD.CDrawingObject*)A_0)).m_TObject).Attributes;
 		double result=attributes.LineWidthOffsetLeft;
 		return result;
 	}
@@ -1013,13 +1013,13 @@ internal partial class Module1
 	internal static unsafe double GetSectionMarkLineWidthOffsetRight(CTMD.CDrawingSectionMarkBase* A_0)
 	{
 		Dynamic.Tekla.Structures.Drawing.SectionMarkBase.SectionMarkAttributes attributes=null;
-		attributes=((Dynamic.Tekla.Structures.Drawing.SectionMarkBase)GetSectionMarkBaseImpl((yf*)GetDrawingImplSlot((CTMD.CDrawingObject*)A_0)).m_TObject).Attributes;
+		attributes=((Dynamic.Tekla.Structures.Drawing.SectionMarkBase)GetSectionMarkBaseImpl((SectionMarkBaseImplHandle*)GetDrawingImplSlot((CTMD.CDrawingObject*)A_0)).m_TObject).Attributes;
 		double result=attributes.LineWidthOffsetRight;
 		return result;
 	}
 
 	[System.Security.SecuritySafeCritical]
-	internal static unsafe CDrawingSectionMarkBaseImpl GetSectionMarkBaseImpl(yf* A_0)
+	internal static unsafe CDrawingSectionMarkBaseImpl GetSectionMarkBaseImpl(SectionMarkBaseImplHandle* A_0)
 	{
 		CDrawingSectionMarkBaseImpl result;
 		System.IntPtr intPtr=new System.IntPtr(*(long*)A_0);
@@ -1055,13 +1055,13 @@ internal partial class Module1
 	internal static unsafe int GetSinglePartDrawingPartId(CTMD.CDrawingSinglePartDrawing* A_0)
 	{
 		int result;
-		int iD=((Dynamic.Tekla.Structures.Drawing.SinglePartDrawing)GetSinglePartDrawingImpl((yh*)GetDrawingImplSlot((CTMD.CDrawingObject*)A_0)).m_TObject).PartIdentifier.ID;
+		int iD=((Dynamic.Tekla.Structures.Drawing.SinglePartDrawing)GetSinglePartDrawingImpl((SinglePartDrawingImplHandle*)GetDrawingImplSlot((CTMD.CDrawingObject*)A_0)).m_TObject).PartIdentifier.ID;
 		result=iD;
 		return result;
 	}
 
 	[System.Security.SecuritySafeCritical]
-	internal static unsafe CDrawingSinglePartDrawingImpl GetSinglePartDrawingImpl(yh* A_0)
+	internal static unsafe CDrawingSinglePartDrawingImpl GetSinglePartDrawingImpl(SinglePartDrawingImplHandle* A_0)
 	{
 		CDrawingSinglePartDrawingImpl result;
 		System.IntPtr intPtr=new System.IntPtr(*(long*)A_0);
@@ -1070,7 +1070,7 @@ internal partial class Module1
 		return result;
 	}
 
-	internal static unsafe yh* InitSinglePartDrawingImplHandle(yh* _Ptr, CDrawingSinglePartDrawingImpl _Other)
+	internal static unsafe SinglePartDrawingImplHandle* InitSinglePartDrawingImplHandle(SinglePartDrawingImplHandle* _Ptr, CDrawingSinglePartDrawingImpl _Other)
 	{
 		unchecked
 		{
@@ -1112,7 +1112,7 @@ internal partial class Module1
 
 	internal static unsafe double GetStraightDimensionDistance(CTMD.CDrawingStraightDimension* A_0)
 	{
-		double distance=((Dynamic.Tekla.Structures.Drawing.StraightDimension)GetStraightDimensionImpl((yl*)GetDrawingImplSlot((CTMD.CDrawingObject*)A_0)).m_TObject).Distance;
+		double distance=((Dynamic.Tekla.Structures.Drawing.StraightDimension)GetStraightDimensionImpl((StraightDimensionImplHandle*)GetDrawingImplSlot((CTMD.CDrawingObject*)A_0)).m_TObject).Distance;
 		return distance;
 	}
 }

@@ -77,7 +77,7 @@ namespace Program.Tests
         {
             ETeklaVersion version = ETeklaVersion.ETV_20_0;
             long holder;
-            Module1.StoreTeklaVersion((CTMD.p.__l8.jz*)&holder, &version);
+            Module1.StoreTeklaVersion((CTMD.p.__l8.TeklaVersionRefLambda*)&holder, &version);
             Assert.Equal(ETeklaVersion.ETV_20_0, **(ETeklaVersion**)&holder);
         }
 

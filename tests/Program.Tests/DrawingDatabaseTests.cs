@@ -27,7 +27,7 @@ namespace Program.Tests
             var other = new Mark();
             other.Insert();
             void* slot = Native.Block(8);
-            M.InitDatabaseObjectHandle((rp*)slot, other);
+            M.InitDatabaseObjectHandle((TeklaDatabaseObjectHandle*)slot, other);
             M.SetDatabaseObject(wrapper, slot);
             Assert.True(M.ModifyDatabaseObject(wrapper));
             Assert.Equal(1, other.Revision);
@@ -55,7 +55,7 @@ namespace Program.Tests
             Assert.False(host.ExportDialogOpen);
             Assert.True(M.DeleteDrawing(drawing));
             Assert.Equal(-1, host.Revision);
-            M.GetDrawingImpl((sc*)M.GetDrawingImplSlot((CDrawingObject*)drawing)).m_TObject = null;
+            M.GetDrawingImpl((DrawingImplHandle*)M.GetDrawingImplSlot((CDrawingObject*)drawing)).m_TObject = null;
             Assert.False(M.DeleteDrawing(drawing));
         }
 
@@ -63,10 +63,10 @@ namespace Program.Tests
         public void AssemblyDrawingTellsItsAssemblyId()
         {
             void* slot = Native.Block(8);
-            M.InitAssemblyDrawingHandle((gz*)slot, new AssemblyDrawing(77));
+            M.InitAssemblyDrawingHandle((TeklaAssemblyDrawingHandle*)slot, new AssemblyDrawing(77));
             var drawing = Wrap<CDrawingAssemblyDrawing>(new AssemblyDrawing(1));
             Assert.Equal(1, M.GetAssemblyId(drawing));
-            M.InitAssemblyDrawingImplHandle((ha*)M.GetDrawingImplSlot((CDrawingObject*)drawing), new CDrawingAssemblyDrawingImpl { m_TObject = (AssemblyDrawing)Target(slot) });
+            M.InitAssemblyDrawingImplHandle((AssemblyDrawingImplHandle*)M.GetDrawingImplSlot((CDrawingObject*)drawing), new CDrawingAssemblyDrawingImpl { m_TObject = (AssemblyDrawing)Target(slot) });
             Assert.Equal(77, M.GetAssemblyId(drawing));
         }
 

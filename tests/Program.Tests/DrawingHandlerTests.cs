@@ -79,7 +79,7 @@ namespace Program.Tests
             Assert.Equal(12, M.GetSinglePartDrawingPartId(Wrap<CDrawingSinglePartDrawing>(single)));
             var ga = Wrap<CDrawingGADrawing>(new GADrawing());
             Assert.Throws<InvalidCastException>(() => M.GetGADrawingPartId(ga));
-            M.InitGADrawingImplHandle((sv*)M.GetDrawingImplSlot((CDrawingObject*)ga), new CDrawingGADrawingImpl { m_TObject = single });
+            M.InitGADrawingImplHandle((GADrawingImplHandle*)M.GetDrawingImplSlot((CDrawingObject*)ga), new CDrawingGADrawingImpl { m_TObject = single });
             Assert.Equal(12, M.GetGADrawingPartId(ga));
         }
 
@@ -167,43 +167,43 @@ namespace Program.Tests
         {
             void* slot = Native.Block(8);
             var drawing = new GADrawing();
-            M.InitDrawingHandle((si*)slot, drawing);
-            Assert.Same(drawing, M.GetDrawingFromHandle((si*)slot));
+            M.InitDrawingHandle((TeklaDrawingHandle*)slot, drawing);
+            Assert.Same(drawing, M.GetDrawingFromHandle((TeklaDrawingHandle*)slot));
             var dwg = new DwgObject();
-            M.InitDwgObjectHandle((sm*)slot, dwg);
+            M.InitDwgObjectHandle((TeklaDwgObjectHandle*)slot, dwg);
             Assert.Same(dwg, Target(slot));
-            M.InitDrawingObjectHandle((sb*)slot, dwg);
-            Assert.Same(dwg, M.GetDrawingObjectFromHandle((sb*)slot));
+            M.InitDrawingObjectHandle((TeklaDrawingObjectHandle*)slot, dwg);
+            Assert.Same(dwg, M.GetDrawingObjectFromHandle((TeklaDrawingObjectHandle*)slot));
             var single = new SinglePartDrawing();
-            M.InitSinglePartDrawingHandle((su*)slot, single);
+            M.InitSinglePartDrawingHandle((TeklaSinglePartDrawingHandle*)slot, single);
             Assert.Same(single, Target(slot));
             var radius = new RadiusDimension();
-            M.InitRadiusDimensionHandle((ww*)slot, radius);
+            M.InitRadiusDimensionHandle((TeklaRadiusDimensionHandle*)slot, radius);
             Assert.Same(radius, Target(slot));
             var handler = new CCDrawingHandlerImpl();
-            M.InitDrawingHandlerImplHandle((tz*)slot, handler);
-            Assert.Same(handler, M.GetDrawingHandlerImpl((tz*)slot));
+            M.InitDrawingHandlerImplHandle((DrawingHandlerImplHandle*)slot, handler);
+            Assert.Same(handler, M.GetDrawingHandlerImpl((DrawingHandlerImplHandle*)slot));
             var impls = new CDrawingObjectImpl[]
             {
                 new CDrawingDwgObjectImpl(), new CDrawingGADrawingImpl(), new CDrawingModelObjectImpl(), new CDrawingMultiDrawingImpl(),
                 new CDrawingObjectImpl(), new CDrawingRadiusDimensionImpl(), new CDrawingSectionMarkImpl(), new CDrawingSinglePartDrawingImpl(),
             };
-            M.InitDwgObjectImplHandle((sn*)slot, (CDrawingDwgObjectImpl)impls[0]);
+            M.InitDwgObjectImplHandle((DwgObjectImplHandle*)slot, (CDrawingDwgObjectImpl)impls[0]);
             Assert.Same(impls[0], Target(slot));
-            M.InitGADrawingImplHandle((sv*)slot, (CDrawingGADrawingImpl)impls[1]);
-            Assert.Same(impls[1], M.GetGADrawingImpl((sv*)slot));
-            M.InitDrawingModelObjectImplHandle((wr*)slot, (CDrawingModelObjectImpl)impls[2]);
-            Assert.Same(impls[2], M.GetDrawingModelObjectImpl((wr*)slot));
-            M.InitMultiDrawingImplHandle((ws*)slot, (CDrawingMultiDrawingImpl)impls[3]);
+            M.InitGADrawingImplHandle((GADrawingImplHandle*)slot, (CDrawingGADrawingImpl)impls[1]);
+            Assert.Same(impls[1], M.GetGADrawingImpl((GADrawingImplHandle*)slot));
+            M.InitDrawingModelObjectImplHandle((DrawingModelObjectImplHandle*)slot, (CDrawingModelObjectImpl)impls[2]);
+            Assert.Same(impls[2], M.GetDrawingModelObjectImpl((DrawingModelObjectImplHandle*)slot));
+            M.InitMultiDrawingImplHandle((MultiDrawingImplHandle*)slot, (CDrawingMultiDrawingImpl)impls[3]);
             Assert.Same(impls[3], Target(slot));
-            M.InitDrawingRootImplHandle((wu*)slot, impls[4]);
+            M.InitDrawingRootImplHandle((DrawingRootImplHandle*)slot, impls[4]);
             Assert.Same(impls[4], Target(slot));
-            M.InitRadiusDimensionImplHandle((wx*)slot, (CDrawingRadiusDimensionImpl)impls[5]);
+            M.InitRadiusDimensionImplHandle((RadiusDimensionImplHandle*)slot, (CDrawingRadiusDimensionImpl)impls[5]);
             Assert.Same(impls[5], Target(slot));
-            M.InitSectionMarkImplHandle((ye*)slot, (CDrawingSectionMarkImpl)impls[6]);
-            Assert.Same(impls[6], M.GetSectionMarkBaseImpl((yf*)slot));
-            M.InitSinglePartDrawingImplHandle((yh*)slot, (CDrawingSinglePartDrawingImpl)impls[7]);
-            Assert.Same(impls[7], M.GetSinglePartDrawingImpl((yh*)slot));
+            M.InitSectionMarkImplHandle((SectionMarkImplHandle*)slot, (CDrawingSectionMarkImpl)impls[6]);
+            Assert.Same(impls[6], M.GetSectionMarkBaseImpl((SectionMarkBaseImplHandle*)slot));
+            M.InitSinglePartDrawingImplHandle((SinglePartDrawingImplHandle*)slot, (CDrawingSinglePartDrawingImpl)impls[7]);
+            Assert.Same(impls[7], M.GetSinglePartDrawingImpl((SinglePartDrawingImplHandle*)slot));
         }
 
         [Fact]

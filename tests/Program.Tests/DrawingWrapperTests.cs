@@ -75,16 +75,16 @@ namespace Program.Tests
         {
             void* slot = Native.Block(8);
             var mark = new Mark();
-            D.WrapMark((wj*)slot, mark);
+            D.WrapMark((TeklaMarkHandle*)slot, mark);
             Assert.Same(mark, Target(slot));
             var levelMark = new LevelMark();
-            D.WrapLevelMark((wc*)slot, levelMark);
+            D.WrapLevelMark((TeklaLevelMarkHandle*)slot, levelMark);
             Assert.Same(levelMark, Target(slot));
-            D.WrapMarkImpl((we*)slot, new CDrawingMarkImpl { m_TObject = mark });
-            Assert.Same(mark, D.GetMarkImpl((we*)slot).m_TObject);
+            D.WrapMarkImpl((MarkImplHandle*)slot, new CDrawingMarkImpl { m_TObject = mark });
+            Assert.Same(mark, D.GetMarkImpl((MarkImplHandle*)slot).m_TObject);
             var set = new MarkSet(1);
-            D.WrapMarkSetImpl((wk*)slot, new CDrawingMarkSetImpl { m_TObject = set });
-            Assert.Same(set, D.GetMarkSetImpl((wk*)slot).m_TObject);
+            D.WrapMarkSetImpl((MarkSetImplHandle*)slot, new CDrawingMarkSetImpl { m_TObject = set });
+            Assert.Same(set, D.GetMarkSetImpl((MarkSetImplHandle*)slot).m_TObject);
         }
 
         [Fact]
@@ -97,7 +97,7 @@ namespace Program.Tests
             Assert.True(host.Attributes.Placing.Placing == DimensionSetBaseAttributes.Placings.Free && (int)host.Attributes.Placing.Placing == 0);
             Assert.Equal(1, host.Revision);
             Assert.Equal(12.5, Module1.GetStraightDimensionSetDistance(set));
-            Module1.GetStraightDimensionSetImpl((yy*)Module1.GetDrawingImplSlot((CDrawingObject*)set)).m_TObject = null;
+            Module1.GetStraightDimensionSetImpl((StraightDimensionSetImplHandle*)Module1.GetDrawingImplSlot((CDrawingObject*)set)).m_TObject = null;
             Assert.Equal(0, Module1.GetStraightDimensionSetDistance(set));
         }
 
@@ -120,8 +120,8 @@ namespace Program.Tests
             host.Texts.Add("text");
             host.Parts.Add(new Size(30, 40));
             void* slot = Native.Block(8);
-            Module1.CreateViewBaseHandle((dh*)slot, host);
-            var view = Wrap<CDrawingView>(Module1.GetView((pk*)slot));
+            Module1.CreateViewBaseHandle((TeklaViewBaseHandle*)slot, host);
+            var view = Wrap<CDrawingView>(Module1.GetView((TeklaViewHandle*)slot));
 
             Module1.SetViewTags(view, true);
             Module1.CancelViewCutParts(view);
@@ -139,7 +139,7 @@ namespace Program.Tests
             Assert.Equal((0, 0), (host.Texts.Count, host.Parts.Count));
 
             var other = new View(1, 1) { Scale = 5 };
-            Module1.CreateViewImplHandle((aad*)Module1.GetDrawingImplSlot((CDrawingObject*)view), new CDrawingViewImpl { m_TObject = other });
+            Module1.CreateViewImplHandle((ViewImplHandle*)Module1.GetDrawingImplSlot((CDrawingObject*)view), new CDrawingViewImpl { m_TObject = other });
             Assert.Equal(5, Module1.GetViewScale(view));
         }
 
@@ -150,8 +150,8 @@ namespace Program.Tests
             host.Lines.Add("line");
             host.Texts.Add("text");
             void* slot = Native.Block(8);
-            Module1.CreateViewBaseHandle((dh*)slot, host);
-            var view = Wrap<CDrawingViewBase>(Module1.GetContainerView((pj*)slot));
+            Module1.CreateViewBaseHandle((TeklaViewBaseHandle*)slot, host);
+            var view = Wrap<CDrawingViewBase>(Module1.GetContainerView((TeklaContainerViewHandle*)slot));
             Assert.Equal((70.0, 30.0), (D.GetViewWidth(view), D.GetViewHeight(view)));
             D.ClearViewLineAndText(view);
             Assert.Equal((0, 0), (host.Lines.Count, host.Texts.Count));
@@ -192,10 +192,10 @@ namespace Program.Tests
             void* set = Wrap<CDrawingMarkSet>(new MarkSet(1)), level = Wrap<CDrawingLevelMark>(new LevelMark());
             void* radius = Wrap<CDrawingText>(new RadiusDimension()), text = Wrap<CDrawingText>(new Text());
             void* target = Native.Block(8);
-            Assert.True(D.GetMarkSet(D.CastToMarkSet((wb*)target, (CDrawingRxObjectPtr*)&set)) == set);
+            Assert.True(D.GetMarkSet(D.CastToMarkSet((CDrawingMarkSetPtr*)target, (CDrawingRxObjectPtr*)&set)) == set);
             Assert.Equal(2, Native.Count(set));
-            Assert.True(D.GetMarkSet(D.CastToMarkSet((wb*)target, (CDrawingRxObjectPtr*)&level)) == null);
-            Assert.True(D.GetLevelMark(D.CastToLevelMark((wa*)target, (CDrawingRxObjectPtr*)&level)) == level);
+            Assert.True(D.GetMarkSet(D.CastToMarkSet((CDrawingMarkSetPtr*)target, (CDrawingRxObjectPtr*)&level)) == null);
+            Assert.True(D.GetLevelMark(D.CastToLevelMark((CDrawingLevelMarkPtr*)target, (CDrawingRxObjectPtr*)&level)) == level);
             Assert.True(*(void**)D.CastToRadiusDimension((CDrawingRadiusDimensionPtr*)target, (CDrawingRxObjectPtr*)&radius) == radius);
             Assert.True(*(void**)D.CastToRadiusDimension((CDrawingRadiusDimensionPtr*)target, (CDrawingRxObjectPtr*)&text) == null);
             Assert.True(*(void**)D.CastToMarkBase((CDrawingMarkBasePtr*)target, (CDrawingBaseObjectPtr*)&set) == set);

@@ -351,20 +351,20 @@ namespace Program.Tests
             byte* key = (byte*)Native.Block(32);
             Native.WriteString(key, "plate");
             long found;
-            Module1.InsertKeyValue((le*)map, (kw*)&found, (ElementRef*)key);
-            Assert.Equal("plate", Native.ReadString((byte*)Module1.GetSentinelNode((kw*)&found)));
+            Module1.InsertKeyValue((StringMapTree*)map, (StringMapIterator*)&found, (ElementRef*)key);
+            Assert.Equal("plate", Native.ReadString((byte*)Module1.GetSentinelNode((StringMapIterator*)&found)));
             Native.WriteString(key, "weld");
-            Module1.InsertKeyValue((le*)map, (kw*)&found, (ElementRef*)key);
+            Module1.InsertKeyValue((StringMapTree*)map, (StringMapIterator*)&found, (ElementRef*)key);
             Assert.True(*(byte**)&found == *(byte**)map);
 
-            Module1.CopyIteratorHead((le*)map, (kw*)&found);
+            Module1.CopyIteratorHead((StringMapTree*)map, (StringMapIterator*)&found);
             Assert.True(*(byte**)&found == *(byte**)map);
             *(byte**)&found = **(byte***)map;
             string order = "";
             while (*(byte**)&found != *(byte**)map)
             {
-                order += Native.ReadString((byte*)Module1.GetSentinelNode((kw*)&found)) + " ";
-                Module1.ResetIteratorHead((lc*)&found);
+                order += Native.ReadString((byte*)Module1.GetSentinelNode((StringMapIterator*)&found)) + " ";
+                Module1.ResetIteratorHead((StringMapConstIterator*)&found);
             }
             Assert.Equal("assembly beam bolt plate ", order);
             Assert.True(Module1.CompareEqualDq(null, (ElementRef*)key, (ElementRef*)key) == false);

@@ -805,7 +805,7 @@ namespace CDrawing
             return result;
         }
 
-        internal static global::CTMD.wb* CastToMarkSet(global::CTMD.wb* self, global::CTMD.CDrawingRxObjectPtr* pObject)
+        internal static global::CTMD.CDrawingMarkSetPtr* CastToMarkSet(global::CTMD.CDrawingMarkSetPtr* self, global::CTMD.CDrawingRxObjectPtr* pObject)
         {
             *(long*)self = default;
             global::CTMD.CDrawingRxObject* rxObject = *(global::CTMD.CDrawingRxObject**)pObject;
@@ -813,7 +813,7 @@ namespace CDrawing
             return self;
         }
 
-        internal static global::CTMD.wa* CastToLevelMark(global::CTMD.wa* self, global::CTMD.CDrawingRxObjectPtr* pObject)
+        internal static global::CTMD.CDrawingLevelMarkPtr* CastToLevelMark(global::CTMD.CDrawingLevelMarkPtr* self, global::CTMD.CDrawingRxObjectPtr* pObject)
         {
             *(long*)self = default;
             global::CTMD.CDrawingRxObject* rxObject = *(global::CTMD.CDrawingRxObject**)pObject;
@@ -857,26 +857,26 @@ namespace CDrawing
             return result;
         }
 
-        internal static wc* WrapLevelMark(wc* self, global::Dynamic.Tekla.Structures.Drawing.LevelMark levelMark)
+        internal static TeklaLevelMarkHandle* WrapLevelMark(TeklaLevelMarkHandle* self, global::Dynamic.Tekla.Structures.Drawing.LevelMark levelMark)
         {
             System.IntPtr handle = (global::System.IntPtr)global::System.Runtime.InteropServices.GCHandle.Alloc((object)levelMark);
             *(void**)self = handle.ToPointer();
             return self;
         }
 
-        internal static global::CTMD.CDrawingLevelMark* GetLevelMark(global::CTMD.wa* self)
+        internal static global::CTMD.CDrawingLevelMark* GetLevelMark(global::CTMD.CDrawingLevelMarkPtr* self)
         {
             global::CTMD.CDrawingLevelMark* result = *(global::CTMD.CDrawingLevelMark**)self;
             return result;
         }
 
-        internal static global::CTMD.CDrawingLevelMark* GetLevelMarkArrow(global::CTMD.wa* self)
+        internal static global::CTMD.CDrawingLevelMark* GetLevelMarkArrow(global::CTMD.CDrawingLevelMarkPtr* self)
         {
             global::CTMD.CDrawingLevelMark* result = *(global::CTMD.CDrawingLevelMark**)self;
             return result;
         }
 
-        internal static global::CTMD.CDrawingLevelMark* GetLevelMarkPointer(global::CTMD.wa* self)
+        internal static global::CTMD.CDrawingLevelMark* GetLevelMarkPointer(global::CTMD.CDrawingLevelMarkPtr* self)
         {
             global::CTMD.CDrawingLevelMark* result = *(global::CTMD.CDrawingLevelMark**)self;
             return result;
@@ -912,29 +912,29 @@ namespace CDrawing
             minorVersion = minorSource.Minor;
             if (21 == majorVersion && 0 == minorVersion)
             {
-                modelObjectId = ((global::Dynamic.Tekla.Structures.Drawing.MarkBase)global::CDrawing.Module1.GetMarkImpl((we*)GetDrawingImplSlot((global::CTMD.CDrawingObject*)self)).m_TObject).GetModelObjId();
+                modelObjectId = ((global::Dynamic.Tekla.Structures.Drawing.MarkBase)global::CDrawing.Module1.GetMarkImpl((MarkImplHandle*)GetDrawingImplSlot((global::CTMD.CDrawingObject*)self)).m_TObject).GetModelObjId();
                 if (global::DrawingObjectHandler.EnumMarkType.MarkTypeOnline == GetMarkType((global::CTMD.CDrawingMarkBase*)self, modelObjectId))
                 {
                     result = false;
                     return result;
                 }
             }
-            result = global::CDrawing.Module1.GetMarkImpl((we*)GetDrawingImplSlot((global::CTMD.CDrawingObject*)self)).m_TObject.Modify();
+            result = global::CDrawing.Module1.GetMarkImpl((MarkImplHandle*)GetDrawingImplSlot((global::CTMD.CDrawingObject*)self)).m_TObject.Modify();
             return result;
         }
 
         internal static void ClearMarkContext(global::CTMD.CDrawingMark* self)
         {
-            ((global::Dynamic.Tekla.Structures.Drawing.Mark)global::CDrawing.Module1.GetMarkImpl((we*)GetDrawingImplSlot((global::CTMD.CDrawingObject*)self)).m_TObject).ClearContext();
+            ((global::Dynamic.Tekla.Structures.Drawing.Mark)global::CDrawing.Module1.GetMarkImpl((MarkImplHandle*)GetDrawingImplSlot((global::CTMD.CDrawingObject*)self)).m_TObject).ClearContext();
         }
 
         internal static void SetMarkArrowheadType(global::CTMD.CDrawingMark* self, global::DrawingObjectHandler.EnumArrowheadTypes eArrowheadType)
         {
-            ((global::Dynamic.Tekla.Structures.Drawing.Mark)global::CDrawing.Module1.GetMarkImpl((we*)GetDrawingImplSlot((global::CTMD.CDrawingObject*)self)).m_TObject).SetArrowHeadType((int)eArrowheadType);
+            ((global::Dynamic.Tekla.Structures.Drawing.Mark)global::CDrawing.Module1.GetMarkImpl((MarkImplHandle*)GetDrawingImplSlot((global::CTMD.CDrawingObject*)self)).m_TObject).SetArrowHeadType((int)eArrowheadType);
         }
 
         [global::System.Security.SecuritySafeCritical()]
-        internal static global::CDrawingMarkImpl GetMarkImpl(we* self)
+        internal static global::CDrawingMarkImpl GetMarkImpl(MarkImplHandle* self)
         {
             global::CDrawingMarkImpl result;
             System.IntPtr handlePointer = new global::System.IntPtr(*(long*)self);
@@ -943,7 +943,7 @@ namespace CDrawing
             return result;
         }
 
-        internal static we* WrapMarkImpl(we* self, global::CDrawingMarkImpl markImpl)
+        internal static MarkImplHandle* WrapMarkImpl(MarkImplHandle* self, global::CDrawingMarkImpl markImpl)
         {
             System.IntPtr handle = (global::System.IntPtr)global::System.Runtime.InteropServices.GCHandle.Alloc((object)markImpl);
             *(void**)self = handle.ToPointer();
@@ -998,30 +998,30 @@ namespace CDrawing
 
         internal static int GetMarkModelObjectId(global::CTMD.CDrawingMarkBase* self)
         {
-            int result = ((global::Dynamic.Tekla.Structures.Drawing.MarkBase)global::CDrawing.Module1.GetMarkBaseImpl((wg*)GetDrawingImplSlot((global::CTMD.CDrawingObject*)self)).m_TObject).GetModelObjId();
+            int result = ((global::Dynamic.Tekla.Structures.Drawing.MarkBase)global::CDrawing.Module1.GetMarkBaseImpl((MarkBaseImplHandle*)GetDrawingImplSlot((global::CTMD.CDrawingObject*)self)).m_TObject).GetModelObjId();
             return result;
         }
 
         internal static void SetMarkFixedPlacing(global::CTMD.CDrawingMarkBase* self, [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool bFixed)
         {
-            ((global::Dynamic.Tekla.Structures.Drawing.MarkBase)global::CDrawing.Module1.GetMarkBaseImpl((wg*)GetDrawingImplSlot((global::CTMD.CDrawingObject*)self)).m_TObject).SetFixedPlacing(bFixed);
+            ((global::Dynamic.Tekla.Structures.Drawing.MarkBase)global::CDrawing.Module1.GetMarkBaseImpl((MarkBaseImplHandle*)GetDrawingImplSlot((global::CTMD.CDrawingObject*)self)).m_TObject).SetFixedPlacing(bFixed);
         }
 
         internal static void SetMarkPlacingType(global::CTMD.CDrawingMarkBase* self, global::DrawingObjectHandler.EnumPlacingType ePlacingType)
         {
-            ((global::Dynamic.Tekla.Structures.Drawing.MarkBase)global::CDrawing.Module1.GetMarkBaseImpl((wg*)GetDrawingImplSlot((global::CTMD.CDrawingObject*)self)).m_TObject).SetPlacingType((int)ePlacingType);
+            ((global::Dynamic.Tekla.Structures.Drawing.MarkBase)global::CDrawing.Module1.GetMarkBaseImpl((MarkBaseImplHandle*)GetDrawingImplSlot((global::CTMD.CDrawingObject*)self)).m_TObject).SetPlacingType((int)ePlacingType);
         }
 
         internal static void SetMarkPreferredPlacingType(global::CTMD.CDrawingMarkBase* self, global::DrawingObjectHandler.EnumPreferredPlacingType eType)
         {
-            ((global::Dynamic.Tekla.Structures.Drawing.MarkBase)global::CDrawing.Module1.GetMarkBaseImpl((wg*)GetDrawingImplSlot((global::CTMD.CDrawingObject*)self)).m_TObject).SetPreferredPlacingType((int)eType);
+            ((global::Dynamic.Tekla.Structures.Drawing.MarkBase)global::CDrawing.Module1.GetMarkBaseImpl((MarkBaseImplHandle*)GetDrawingImplSlot((global::CTMD.CDrawingObject*)self)).m_TObject).SetPreferredPlacingType((int)eType);
         }
 
         internal static global::CGEO.CGeoPoint2d* GetMarkPosition(global::CTMD.CDrawingMarkBase* self, global::CGEO.CGeoPoint2d* point)
         {
             global::Dynamic.Tekla.Structures.Geometry3d.Point position = default;
             position = new global::Dynamic.Tekla.Structures.Geometry3d.Point(0, 0, 0);
-            ((global::Dynamic.Tekla.Structures.Drawing.MarkBase)global::CDrawing.Module1.GetMarkBaseImpl((wg*)GetDrawingImplSlot((global::CTMD.CDrawingObject*)self)).m_TObject).GetMarkPositon(ref position);
+            ((global::Dynamic.Tekla.Structures.Drawing.MarkBase)global::CDrawing.Module1.GetMarkBaseImpl((MarkBaseImplHandle*)GetDrawingImplSlot((global::CTMD.CDrawingObject*)self)).m_TObject).GetMarkPositon(ref position);
             global::CGEO.CGeoPoint2d* result;
             double x;
             double y = position.Y;
@@ -1033,34 +1033,34 @@ namespace CDrawing
 
         internal static global::DrawingObjectHandler.EnumPreferredPlacingType GetMarkPreferredPlacingType(global::CTMD.CDrawingMarkBase* self)
         {
-            global::DrawingObjectHandler.EnumPreferredPlacingType result = (global::DrawingObjectHandler.EnumPreferredPlacingType)((global::Dynamic.Tekla.Structures.Drawing.MarkBase)global::CDrawing.Module1.GetMarkBaseImpl((wg*)GetDrawingImplSlot((global::CTMD.CDrawingObject*)self)).m_TObject).GetPreferredPlacingType();
+            global::DrawingObjectHandler.EnumPreferredPlacingType result = (global::DrawingObjectHandler.EnumPreferredPlacingType)((global::Dynamic.Tekla.Structures.Drawing.MarkBase)global::CDrawing.Module1.GetMarkBaseImpl((MarkBaseImplHandle*)GetDrawingImplSlot((global::CTMD.CDrawingObject*)self)).m_TObject).GetPreferredPlacingType();
             return result;
         }
 
         internal static global::DrawingObjectHandler.EnumFrameTypes GetMarkFrameType(global::CTMD.CDrawingMarkBase* self)
         {
-            global::DrawingObjectHandler.EnumFrameTypes result = (global::DrawingObjectHandler.EnumFrameTypes)((global::Dynamic.Tekla.Structures.Drawing.MarkBase)global::CDrawing.Module1.GetMarkBaseImpl((wg*)GetDrawingImplSlot((global::CTMD.CDrawingObject*)self)).m_TObject).GetFrameType();
+            global::DrawingObjectHandler.EnumFrameTypes result = (global::DrawingObjectHandler.EnumFrameTypes)((global::Dynamic.Tekla.Structures.Drawing.MarkBase)global::CDrawing.Module1.GetMarkBaseImpl((MarkBaseImplHandle*)GetDrawingImplSlot((global::CTMD.CDrawingObject*)self)).m_TObject).GetFrameType();
             return result;
         }
 
         internal static global::DrawingObjectHandler.EnumColorType GetMarkFrameColor(global::CTMD.CDrawingMarkBase* self)
         {
-            global::DrawingObjectHandler.EnumColorType result = (global::DrawingObjectHandler.EnumColorType)((global::Dynamic.Tekla.Structures.Drawing.MarkBase)global::CDrawing.Module1.GetMarkBaseImpl((wg*)GetDrawingImplSlot((global::CTMD.CDrawingObject*)self)).m_TObject).GetFrameColor();
+            global::DrawingObjectHandler.EnumColorType result = (global::DrawingObjectHandler.EnumColorType)((global::Dynamic.Tekla.Structures.Drawing.MarkBase)global::CDrawing.Module1.GetMarkBaseImpl((MarkBaseImplHandle*)GetDrawingImplSlot((global::CTMD.CDrawingObject*)self)).m_TObject).GetFrameColor();
             return result;
         }
 
         internal static void SetMarkFrameType(global::CTMD.CDrawingMarkBase* self, global::DrawingObjectHandler.EnumFrameTypes eFrameType)
         {
-            ((global::Dynamic.Tekla.Structures.Drawing.MarkBase)global::CDrawing.Module1.GetMarkBaseImpl((wg*)GetDrawingImplSlot((global::CTMD.CDrawingObject*)self)).m_TObject).SetFrameType((int)eFrameType);
+            ((global::Dynamic.Tekla.Structures.Drawing.MarkBase)global::CDrawing.Module1.GetMarkBaseImpl((MarkBaseImplHandle*)GetDrawingImplSlot((global::CTMD.CDrawingObject*)self)).m_TObject).SetFrameType((int)eFrameType);
         }
 
         internal static void SetMarkFrameColor(global::CTMD.CDrawingMarkBase* self, global::DrawingObjectHandler.EnumColorType eColorType)
         {
-            ((global::Dynamic.Tekla.Structures.Drawing.MarkBase)global::CDrawing.Module1.GetMarkBaseImpl((wg*)GetDrawingImplSlot((global::CTMD.CDrawingObject*)self)).m_TObject).SetFrameColor((int)eColorType - 153);
+            ((global::Dynamic.Tekla.Structures.Drawing.MarkBase)global::CDrawing.Module1.GetMarkBaseImpl((MarkBaseImplHandle*)GetDrawingImplSlot((global::CTMD.CDrawingObject*)self)).m_TObject).SetFrameColor((int)eColorType - 153);
         }
 
         [global::System.Security.SecuritySafeCritical()]
-        internal static global::CDrawingMarkBaseImpl GetMarkBaseImpl(wg* self)
+        internal static global::CDrawingMarkBaseImpl GetMarkBaseImpl(MarkBaseImplHandle* self)
         {
             global::CDrawingMarkBaseImpl result;
             System.IntPtr handlePointer = new global::System.IntPtr(*(long*)self);
@@ -1093,7 +1093,7 @@ namespace CDrawing
             return result;
         }
 
-        internal static wj* WrapMark(wj* self, global::Dynamic.Tekla.Structures.Drawing.Mark mark)
+        internal static TeklaMarkHandle* WrapMark(TeklaMarkHandle* self, global::Dynamic.Tekla.Structures.Drawing.Mark mark)
         {
             System.IntPtr handle = (global::System.IntPtr)global::System.Runtime.InteropServices.GCHandle.Alloc((object)mark);
             *(void**)self = handle.ToPointer();
@@ -1117,7 +1117,7 @@ namespace CDrawing
         }
 
         [global::System.Security.SecuritySafeCritical()]
-        internal static global::CDrawingMarkSetImpl GetMarkSetImpl(wk* self)
+        internal static global::CDrawingMarkSetImpl GetMarkSetImpl(MarkSetImplHandle* self)
         {
             global::CDrawingMarkSetImpl result;
             System.IntPtr handlePointer = new global::System.IntPtr(*(long*)self);
@@ -1126,14 +1126,14 @@ namespace CDrawing
             return result;
         }
 
-        internal static wk* WrapMarkSetImpl(wk* self, global::CDrawingMarkSetImpl markSetImpl)
+        internal static MarkSetImplHandle* WrapMarkSetImpl(MarkSetImplHandle* self, global::CDrawingMarkSetImpl markSetImpl)
         {
             System.IntPtr handle = (global::System.IntPtr)global::System.Runtime.InteropServices.GCHandle.Alloc((object)markSetImpl);
             *(void**)self = handle.ToPointer();
             return self;
         }
 
-        internal static global::CTMD.CDrawingMarkSet* GetMarkSet(global::CTMD.wb* self)
+        internal static global::CTMD.CDrawingMarkSet* GetMarkSet(global::CTMD.CDrawingMarkSetPtr* self)
         {
             global::CTMD.CDrawingMarkSet* result = *(global::CTMD.CDrawingMarkSet**)self;
             return result;

@@ -1219,18 +1219,18 @@ namespace CDrawing {
 
         internal static unsafe double GetViewWidth(CTMD.CDrawingViewBase* h) {
             double k;
-            k = ((ViewBase)GetViewBaseImpl((abz*)GetDrawingImplSlot((CTMD.CDrawingObject*)h)).m_TObject).Width;
+            k = ((ViewBase)GetViewBaseImpl((ViewBaseImplHandle*)GetDrawingImplSlot((CTMD.CDrawingObject*)h)).m_TObject).Width;
             return k;
         }
 
         internal static unsafe double GetViewHeight(CTMD.CDrawingViewBase* h) {
             double k;
-            k = ((ViewBase)GetViewBaseImpl((abz*)GetDrawingImplSlot((CTMD.CDrawingObject*)h)).m_TObject).Height;
+            k = ((ViewBase)GetViewBaseImpl((ViewBaseImplHandle*)GetDrawingImplSlot((CTMD.CDrawingObject*)h)).m_TObject).Height;
             return k;
         }
 
         internal static unsafe void ClearViewLineAndText(CTMD.CDrawingViewBase* h) {
-            ((ViewBase)GetViewBaseImpl((abz*)GetDrawingImplSlot((CTMD.CDrawingObject*)h)).m_TObject).ClearViewLineAndText();
+            ((ViewBase)GetViewBaseImpl((ViewBaseImplHandle*)GetDrawingImplSlot((CTMD.CDrawingObject*)h)).m_TObject).ClearViewLineAndText();
         }
 
         internal static unsafe void PushBackDwgObject(std.aby* h, CTMD.CDrawingDwgObjectPtr* _Val) {
