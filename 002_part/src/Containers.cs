@@ -144,7 +144,7 @@ internal partial class Module1
     }
 
     /// <summary>Moves a vector's storage into zeroed memory, leaving the source empty.</summary>
-    internal static unsafe void MoveViContents(void* vector, void* source)
+    internal static unsafe void MovePointVectorContents(void* vector, void* source)
     {
         memcpy(vector, source, 24);
         memset(source, 0, 24);
@@ -318,12 +318,12 @@ internal partial class Module1
     // Map values of 40 bytes: the string-keyed ones hold a std::string and 8 plain bytes, the others
     // are plain.
 
-    internal static unsafe void CopyUoElement(void* value, void* source)
+    internal static unsafe void CopyPlainMapEntry(void* value, void* source)
     {
         memcpy(value, source, 40);
     }
 
-    internal static unsafe void CopyUkElement(void* value, void* source)
+    internal static unsafe void CopyStringWordEntry(void* value, void* source)
     {
         CopyString(value, source);
         memcpy((byte*)value + 32, (byte*)source + 32, 8);
@@ -334,7 +334,7 @@ internal partial class Module1
     {
         byte* node = (byte*)@new(72);
         *(long*)node = *(long*)(node + 8) = *(long*)(node + 16) = head;
-        CopyUoElement(node + 32, value);
+        CopyPlainMapEntry(node + 32, value);
         return (Std.EntryRef*)node;
     }
 

@@ -329,7 +329,7 @@ internal static partial class Module1
 		return handle;
 	}
 
-	internal unsafe static NativeLayouts.PhaseHandle* SetDsObject(NativeLayouts.PhaseHandle* handle, NativeLayouts.CModelRxObjectPtr* pObject)
+	internal unsafe static NativeLayouts.PhaseHandle* SetPhaseObject(NativeLayouts.PhaseHandle* handle, NativeLayouts.CModelRxObjectPtr* pObject)
 	{
 		*(long*)handle = 0L;
 		NativeLayouts.CModelRxObject* target = *(NativeLayouts.CModelRxObject**)pObject;
@@ -337,7 +337,7 @@ internal static partial class Module1
 		return handle;
 	}
 
-	internal unsafe static NativeLayouts.ModelObjectHandle* SetDrObject(NativeLayouts.ModelObjectHandle* handle, NativeLayouts.CModelRxObjectPtr* pObject)
+	internal unsafe static NativeLayouts.ModelObjectHandle* SetModelObjectObject(NativeLayouts.ModelObjectHandle* handle, NativeLayouts.CModelRxObjectPtr* pObject)
 	{
 		*(long*)handle = 0L;
 		NativeLayouts.CModelRxObject* target = *(NativeLayouts.CModelRxObject**)pObject;
@@ -345,7 +345,7 @@ internal static partial class Module1
 		return handle;
 	}
 
-	internal unsafe static NativeLayouts.RxClassHandle* SetDpObject(NativeLayouts.RxClassHandle* handle, NativeLayouts.CModelRxObjectPtr* pObject)
+	internal unsafe static NativeLayouts.RxClassHandle* SetRxClassObject(NativeLayouts.RxClassHandle* handle, NativeLayouts.CModelRxObjectPtr* pObject)
 	{
 		*(long*)handle = 0L;
 		NativeLayouts.CModelRxObject* target = *(NativeLayouts.CModelRxObject**)pObject;
@@ -372,7 +372,7 @@ internal static partial class Module1
 		return *(NativeLayouts.CModelNumberingSeries**)handle;
 	}
 
-	internal unsafe static ContourAllocator* CastToStdFa(EntityHandleVectorStorage* self)
+	internal unsafe static ContourAllocator* CastEntityHandleStorageToAllocatorAlt(EntityHandleVectorStorage* self)
 	{
 		return (ContourAllocator*)self;
 	}
@@ -434,7 +434,7 @@ internal static partial class Module1
 		return self;
 	}
 
-	internal unsafe static ContourAllocator* CastEuToFa(EntityHandleVector* self)
+	internal unsafe static ContourAllocator* CastEntityHandleVectorToAllocator(EntityHandleVector* self)
 	{
 		return (ContourAllocator*)self;
 	}
@@ -454,12 +454,12 @@ internal static partial class Module1
 		return *(NativeLayouts.CModelEntity**)handle;
 	}
 
-	internal unsafe static ContourAllocator* CastFbToFa(EntityHandleVectorStorage* self)
+	internal unsafe static ContourAllocator* CastEntityHandleStorageToAllocator(EntityHandleVectorStorage* self)
 	{
 		return (ContourAllocator*)self;
 	}
 
-	internal unsafe static void* PointerFromIt(NativeLayouts.EntityHandle* _It)
+	internal unsafe static void* PointerFromEntityHandleIterator(NativeLayouts.EntityHandle* _It)
 	{
 		return _It;
 	}
@@ -474,7 +474,7 @@ internal static partial class Module1
 		return _Arg;
 	}
 
-	internal unsafe static NativeLayouts.EntityHandle* DerefIt(NativeLayouts.EntityHandle** _It)
+	internal unsafe static NativeLayouts.EntityHandle* DerefEntityHandleIterator(NativeLayouts.EntityHandle** _It)
 	{
 		return *_It;
 	}
@@ -549,12 +549,12 @@ internal static partial class Module1
 	{
 	}
 
-	internal unsafe static StringValue* ReturnGwVal(StringValue* _Val)
+	internal unsafe static StringValue* ReturnStringVal(StringValue* _Val)
 	{
 		return _Val;
 	}
 
-	internal unsafe static StringValue* ReturnGwValCopy(StringValue* _Val)
+	internal unsafe static StringValue* ReturnStringValCopy(StringValue* _Val)
 	{
 		return _Val;
 	}
@@ -578,7 +578,7 @@ internal static partial class Module1
 	{
 	}
 
-	internal unsafe static void NoOpCopyDq(ElementRef* self, ElementRef* _Right)
+	internal unsafe static void NoOpCopyString(ElementRef* self, ElementRef* _Right)
 	{
 	}
 
@@ -616,12 +616,12 @@ internal static partial class Module1
 		return ulong.MaxValue;
 	}
 
-	internal unsafe static CharAllocator* CastGxToGt(StringStorage* self)
+	internal unsafe static CharAllocator* CastStringStorageToCharAllocator(StringStorage* self)
 	{
 		return (CharAllocator*)self;
 	}
 
-	internal unsafe static CharAllocator* CastDqToGt(ElementRef* self)
+	internal unsafe static CharAllocator* CastStringToCharAllocator(ElementRef* self)
 	{
 		return (CharAllocator*)self;
 	}
@@ -718,11 +718,11 @@ internal static partial class Module1
 	{
 	}
 
-	internal unsafe static void NoOpGw(StringValue* self)
+	internal unsafe static void NoOpStringVal(StringValue* self)
 	{
 	}
 
-	internal unsafe static void NoOpGx(StringStorage* self)
+	internal unsafe static void NoOpStringStorage(StringStorage* self)
 	{
 	}
 
@@ -730,12 +730,12 @@ internal static partial class Module1
 	{
 	}
 
-	internal unsafe static CharAllocator* CastGxToGt2(StringStorage* self)
+	internal unsafe static CharAllocator* CastStringStorageToCharAllocatorAlt(StringStorage* self)
 	{
 		return (CharAllocator*)self;
 	}
 
-	internal unsafe static CharAllocator* CastDqToGt2(ElementRef* self)
+	internal unsafe static CharAllocator* CastStringToCharAllocatorAlt(ElementRef* self)
 	{
 		return (CharAllocator*)self;
 	}
@@ -789,7 +789,7 @@ internal static partial class Module1
 		return handle;
 	}
 
-	internal unsafe static ElementRef* ReturnDqVal(ElementRef* _Val)
+	internal unsafe static ElementRef* ReturnStringArg(ElementRef* _Val)
 	{
 		return _Val;
 	}
@@ -798,7 +798,7 @@ internal static partial class Module1
 	{
 	}
 
-	internal unsafe static void AssignDq(ElementRef* self, ElementRef* _Right, _Equal_allocators tag)
+	internal unsafe static void MoveAssignString(ElementRef* self, ElementRef* _Right, _Equal_allocators tag)
 	{
 		ReleaseElement(self);
 		TakeContents(self, _Right);

@@ -852,7 +852,7 @@ internal partial class Module1
         return (NativeLayouts.dv*)p;
     }
 
-    internal static unsafe Std.ElementRef* IdentityDq(Std.ElementRef* _Val)
+    internal static unsafe Std.ElementRef* IdentityString(Std.ElementRef* _Val)
     {
         var p = _Val;
 
@@ -903,14 +903,14 @@ internal partial class Module1
         return v2;
     }
 
-    internal static unsafe Std.IntMapVal* ToMz(Std.IntMapTree* p)
+    internal static unsafe Std.IntMapVal* ToIntMapVal(Std.IntMapTree* p)
     {
         var v1 = (Std.IntMapVal*)p;
 
         return (Std.IntMapVal*)v1;
     }
 
-    internal static unsafe Std.IntLessComparer* ToMy(Std.IntMapTree* p)
+    internal static unsafe Std.IntLessComparer* ToIntLessComparer(Std.IntMapTree* p)
     {
         var v1 = (Std.IntLessComparer*)p;
 
@@ -976,7 +976,7 @@ internal partial class Module1
         return (Std.StringElementAllocator*)p;
     }
 
-    internal static unsafe Std.StringMapNodeAllocator* ToNb(Std.StringMapTree* p)
+    internal static unsafe Std.StringMapNodeAllocator* ToStringMapNodeAllocator(Std.StringMapTree* p)
     {
         var v1 = (Std.StringMapNodeAllocator*)p;
 
@@ -1033,7 +1033,7 @@ internal partial class Module1
         DestroyStringKeyMap((Std.StdBlob09*)p);
     }
 
-    internal static unsafe Std.IntLessComparer* ToMyAlt(Std.IntMapComparerPair* p)
+    internal static unsafe Std.IntLessComparer* ToIntLessComparerAlt(Std.IntMapComparerPair* p)
     {
         var v1 = (Std.IntLessComparer*)p;
 
@@ -1059,7 +1059,7 @@ internal partial class Module1
         return v1;
     }
 
-    internal static unsafe Std.StringMapNodeAllocator* ToNf(Std.StringMapStorage* p)
+    internal static unsafe Std.StringMapNodeAllocator* ToStringMapStorageNodeAllocator(Std.StringMapStorage* p)
     {
         var v1 = (Std.StringMapNodeAllocator*)p;
 
@@ -1085,7 +1085,7 @@ internal partial class Module1
         return v1;
     }
 
-    internal static unsafe Std.StringElementAllocator* ToMl(Std.StringElementVectorStorage* p)
+    internal static unsafe Std.StringElementAllocator* ToStringElementAllocator(Std.StringElementVectorStorage* p)
     {
         var v1 = (Std.StringElementAllocator*)p;
 
@@ -1106,21 +1106,21 @@ internal partial class Module1
         return v1;
     }
 
-    internal static unsafe Std.AssemblyPtrAllocator* ToMm(Std.StdBlob20* p)
+    internal static unsafe Std.AssemblyPtrAllocator* ToAssemblyPtrAllocator(Std.StdBlob20* p)
     {
         var v1 = (Std.AssemblyPtrAllocator*)p;
 
         return (Std.AssemblyPtrAllocator*)v1;
     }
 
-    internal static unsafe Std.StringMapNodeAllocator* ToNfAlt(Std.StringMapStorage* p)
+    internal static unsafe Std.StringMapNodeAllocator* ToStringMapStorageNodeAllocatorAlt(Std.StringMapStorage* p)
     {
         var v1 = (Std.StringMapNodeAllocator*)p;
 
         return (Std.StringMapNodeAllocator*)v1;
     }
 
-    internal static unsafe Std.ElementRef* IdentityDqAlt(Std.ElementRef* _Arg)
+    internal static unsafe Std.ElementRef* IdentityStringAlt(Std.ElementRef* _Arg)
     {
         var p = _Arg;
 
@@ -1211,7 +1211,7 @@ internal partial class Module1
         return (Std.StringMapNode*)p;
     }
 
-    internal static unsafe Std.IntMapVal* IdentityMz(Std.IntMapVal* _Val)
+    internal static unsafe Std.IntMapVal* IdentityIntMapVal(Std.IntMapVal* _Val)
     {
         var p = _Val;
 
@@ -1270,7 +1270,7 @@ internal partial class Module1
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool CompareEqualDq(Std.StringLessComparer* p, Std.ElementRef* _Left, Std.ElementRef* _Right)
+    internal static unsafe bool CompareStringLess(Std.StringLessComparer* p, Std.ElementRef* _Left, Std.ElementRef* _Right)
     {
         bool v1 = StringLess(_Left, _Right);
 
@@ -1324,7 +1324,7 @@ internal partial class Module1
         return (Std.StringMapNode*)v3;
     }
 
-    internal static unsafe Std.ElementRef* ToDq(Std.StringMapEntry* _Val)
+    internal static unsafe Std.ElementRef* ToStringMapKey(Std.StringMapEntry* _Val)
     {
         var p = (Std.ElementRef*)_Val;
 
@@ -1359,7 +1359,7 @@ internal partial class Module1
         return (Std.piecewise_construct_t*)p;
     }
 
-    internal static unsafe Std.StringKeyRefTuple* IdentityNk(Std.StringKeyRefTuple* _Arg)
+    internal static unsafe Std.StringKeyRefTuple* IdentityStringKeyTuple(Std.StringKeyRefTuple* _Arg)
     {
         var p = _Arg;
 

@@ -120,13 +120,13 @@ internal partial class Module1
         return t;
     }
 
-    internal static unsafe Std.CastRange* AsRangeFromRm(Std.ViewHandleVectorStorage* p)
+    internal static unsafe Std.CastRange* AsViewRangeFromStorage(Std.ViewHandleVectorStorage* p)
     {
         Std.CastRange* t = (Std.CastRange*)p;
         return t;
     }
 
-    internal static unsafe Std.HInfoRange* AsHInfoRangeFromRn(Std.HInfoVectorStorage* p)
+    internal static unsafe Std.HInfoRange* AsHInfoRangeFromStorage(Std.HInfoVectorStorage* p)
     {
         Std.HInfoRange* t = (Std.HInfoRange*)p;
         return t;
@@ -161,7 +161,7 @@ internal partial class Module1
         return (gxMiContext.MultiHInfo*)result;
     }
 
-    internal static unsafe Std.BoxInfoRange* AsBoxRangeFromRo(Std.BoxInfoVectorStorage* p)
+    internal static unsafe Std.BoxInfoRange* AsBoxInfoRangeFromStorage(Std.BoxInfoVectorStorage* p)
     {
         Std.BoxInfoRange* t = (Std.BoxInfoRange*)p;
         return t;
@@ -196,7 +196,7 @@ internal partial class Module1
         return (gxMiContext.MultiBoxInfo*)result;
     }
 
-    internal static unsafe Std.IntRange* AsIntRangeFromRp(Std.IntVectorStorage* p)
+    internal static unsafe Std.IntRange* AsIntRangeFromStorage(Std.IntVectorStorage* p)
     {
         Std.IntRange* t = (Std.IntRange*)p;
         return t;
@@ -235,13 +235,13 @@ internal partial class Module1
         return (int*)result;
     }
 
-    internal static unsafe Std.HInfoRange* AsHInfoRangeAltN(Std.HInfoVectorStorage* p)
+    internal static unsafe Std.HInfoRange* AsHInfoRangeFromStorageAlt(Std.HInfoVectorStorage* p)
     {
         Std.HInfoRange* t = (Std.HInfoRange*)p;
         return t;
     }
 
-    internal static unsafe Std.BoxInfoRange* AsBoxRangeAltO(Std.BoxInfoVectorStorage* p)
+    internal static unsafe Std.BoxInfoRange* AsBoxInfoRangeFromStorageAlt(Std.BoxInfoVectorStorage* p)
     {
         Std.BoxInfoRange* t = (Std.BoxInfoRange*)p;
         return t;
@@ -301,13 +301,13 @@ internal partial class Module1
         return t;
     }
 
-    internal static unsafe Std.PartHandleVector* PassHsHandle(Std.PartHandleVector* _Val)
+    internal static unsafe Std.PartHandleVector* PassPartRange(Std.PartHandleVector* _Val)
     {
         Std.PartHandleVector* p = _Val;
         return p;
     }
 
-    internal static unsafe NativeLayouts.PartHandle* CopyEhRange(Std.PartHandleVector* p, NativeLayouts.PartHandle* _First, NativeLayouts.PartHandle* _Last, NativeLayouts.PartHandle* _Dest)
+    internal static unsafe NativeLayouts.PartHandle* CopyPartRange(Std.PartHandleVector* p, NativeLayouts.PartHandle* _First, NativeLayouts.PartHandle* _Last, NativeLayouts.PartHandle* _Dest)
     {
         NativeLayouts.PartHandle* t = CopyRange(_First, _Last, _Dest, (Std.PartAllocator*)p);
         return t;
@@ -347,7 +347,7 @@ internal partial class Module1
     {
     }
 
-    internal static unsafe NativeLayouts.PartHandle* DerefEhIterator(NativeLayouts.PartHandle** _It)
+    internal static unsafe NativeLayouts.PartHandle* DerefPartIterator(NativeLayouts.PartHandle** _It)
     {
         NativeLayouts.PartHandle* p = (NativeLayouts.PartHandle*)(*(long*)_It);
         return p;
@@ -403,7 +403,7 @@ internal partial class Module1
         return p;
     }
 
-    internal static unsafe Std.CastRange* AsCastRangeAltM(Std.ViewHandleVectorStorage* p)
+    internal static unsafe Std.CastRange* AsViewRangeFromStorageAlt(Std.ViewHandleVectorStorage* p)
     {
         Std.CastRange* t = (Std.CastRange*)p;
         return t;
@@ -463,7 +463,7 @@ internal partial class Module1
     {
     }
 
-    internal static unsafe void NoOpEhIteratorDestroy(NativeLayouts.PartHandle** _First, NativeLayouts.PartHandle** _Last)
+    internal static unsafe void NoOpPartIteratorDestroy(NativeLayouts.PartHandle** _First, NativeLayouts.PartHandle** _Last)
     {
     }
 
@@ -674,7 +674,7 @@ internal partial class Module1
         return p;
     }
 
-    internal static unsafe NativeLayouts.PartHandle* AssignEhFromPart(NativeLayouts.PartHandle* p, NativeLayouts.PartHandle* pObject)
+    internal static unsafe NativeLayouts.PartHandle* AssignPartHandle(NativeLayouts.PartHandle* p, NativeLayouts.PartHandle* pObject)
     {
         NativeLayouts.CModelPart* v = (NativeLayouts.CModelPart*)(*(long*)pObject);
         AssignReference(p, v);
@@ -682,7 +682,7 @@ internal partial class Module1
         return t;
     }
 
-    internal static unsafe NativeLayouts.CModelPart* GetModelPartFromEh(NativeLayouts.PartHandle* p)
+    internal static unsafe NativeLayouts.CModelPart* GetModelPartFromHandle(NativeLayouts.PartHandle* p)
     {
         NativeLayouts.CModelPart* t = (NativeLayouts.CModelPart*)(*(long*)p);
         return t;
@@ -731,7 +731,7 @@ internal partial class Module1
         *(long*)_Where = *(long*)_Where + _Off * 4L;
     }
 
-    internal static unsafe void AdvanceEhIterator(NativeLayouts.PartHandle** _Where, long _Off)
+    internal static unsafe void AdvancePartIterator(NativeLayouts.PartHandle** _Where, long _Off)
     {
         *(long*)_Where = *(long*)_Where + _Off * 8L;
     }

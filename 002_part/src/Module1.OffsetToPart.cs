@@ -126,7 +126,7 @@ partial class Module1
         return t;
     }
 
-    internal unsafe static void ClearNodeListVu(TreeNodeRef* p)
+    internal unsafe static void ClearEntryMap(TreeNodeRef* p)
     {
         EntryTreeVal* t = (EntryTreeVal*)p;
         DestroyMap(t, (EntryAllocator*)p);
@@ -142,25 +142,25 @@ partial class Module1
         OrphanAllPoint3dIteratorsCore((GeoPointVector*)p);
     }
 
-    internal unsafe static ContourPointHandle* GetIuPointer(ContourPointHandleVector* p)
+    internal unsafe static ContourPointHandle* GetContourPointHandlePointer(ContourPointHandleVector* p)
     {
         ContourPointHandle* t = (ContourPointHandle*)(*(long*)p);
         return t;
     }
 
-    internal unsafe static LoopHandle* GetPfPointer(LoopHandleVector* p)
+    internal unsafe static LoopHandle* GetLoopHandlePointer(LoopHandleVector* p)
     {
         LoopHandle* t = (LoopHandle*)(*(long*)p);
         return t;
     }
 
-    internal unsafe static FaceHandle* GetVvPointer(FaceHandleVector* p)
+    internal unsafe static FaceHandle* GetFaceHandlePointer(FaceHandleVector* p)
     {
         FaceHandle* t = (FaceHandle*)(*(long*)p);
         return t;
     }
 
-    internal unsafe static void ClearVv(FaceHandleVector* p)
+    internal unsafe static void ClearFaceHandles(FaceHandleVector* p)
     {
         DestroyReferenceVector(p);
     }
@@ -263,13 +263,13 @@ partial class Module1
         OrphanAllPoint3dIteratorsCore(p);
     }
 
-    internal unsafe static void ClearUy(TreeBase* p)
+    internal unsafe static void ClearEntryTree(TreeBase* p)
     {
         EntryTreeVal* t = (EntryTreeVal*)p;
         DestroyMap(t, (EntryAllocator*)p);
     }
 
-    internal unsafe static void ClearXe(GeoPointVectorVector* p)
+    internal unsafe static void ClearGeoPointVectors(GeoPointVectorVector* p)
     {
         DestroyLoopVector(p);
     }
@@ -289,7 +289,7 @@ partial class Module1
         OrphanAllPoint3dIteratorsCore(p);
     }
 
-    internal unsafe static void ClearXf(BitVector* p)
+    internal unsafe static void ClearBitWords(BitVector* p)
     {
         OrphanAllPoint3dIteratorsCore((UintVector*)p);
     }
@@ -323,7 +323,7 @@ partial class Module1
         PushInt(p, _Val);
     }
 
-    internal unsafe static PartHandle* GetHsPointer(PartHandleVector* p)
+    internal unsafe static PartHandle* GetPartHandlePointer(PartHandleVector* p)
     {
         PartHandle* t = (PartHandle*)(*(long*)p);
         return t;
@@ -433,7 +433,7 @@ partial class Module1
         }
     }
 
-    internal unsafe static BoltAllocator* GetVtBase(BoltDataVector* p)
+    internal unsafe static BoltAllocator* GetBoltDataBase(BoltDataVector* p)
     {
         BoltAllocator* t = (BoltAllocator*)p;
         return t;
@@ -443,7 +443,7 @@ partial class Module1
     {
     }
 
-    internal unsafe static Face3DAllocator* GetWeBase(Face3DVector* p)
+    internal unsafe static Face3DAllocator* GetFace3DBase(Face3DVector* p)
     {
         Face3DAllocator* t = (Face3DAllocator*)p;
         return t;
@@ -453,7 +453,7 @@ partial class Module1
     {
     }
 
-    internal unsafe static Loop3DAllocator* GetWfBase(Loop3DVector* p)
+    internal unsafe static Loop3DAllocator* GetLoop3DBase(Loop3DVector* p)
     {
         Loop3DAllocator* t = (Loop3DAllocator*)p;
         return t;
@@ -463,7 +463,7 @@ partial class Module1
     {
     }
 
-    internal unsafe static ContourDataAllocator* GetWgBase(ContourPointDataVector* p)
+    internal unsafe static ContourDataAllocator* GetContourPointDataBase(ContourPointDataVector* p)
     {
         ContourDataAllocator* t = (ContourDataAllocator*)p;
         return t;
@@ -485,19 +485,19 @@ partial class Module1
         return t;
     }
 
-    internal unsafe static EntryTreeVal* GetUyAsXq(TreeBase* p)
+    internal unsafe static EntryTreeVal* GetEntryTreeVal(TreeBase* p)
     {
         EntryTreeVal* t = (EntryTreeVal*)p;
         return t;
     }
 
-    internal unsafe static EntryAllocator* GetUyAsYy(TreeBase* p)
+    internal unsafe static EntryAllocator* GetEntryTreeNodeAllocator(TreeBase* p)
     {
         EntryAllocator* t = (EntryAllocator*)p;
         return t;
     }
 
-    internal unsafe static GeoPointAllocator* GetViAsZa(GeoPointVector* p)
+    internal unsafe static GeoPointAllocator* GetGeoPointAllocator(GeoPointVector* p)
     {
         GeoPointAllocator* t = (GeoPointAllocator*)p;
         return t;
@@ -567,25 +567,25 @@ partial class Module1
         return t;
     }
 
-    internal unsafe static StringWordMapVal* GetXjAsZl(StringWordMapTree* p)
+    internal unsafe static StringWordMapVal* GetStringWordTreeVal(StringWordMapTree* p)
     {
         StringWordMapVal* t = (StringWordMapVal*)p;
         return t;
     }
 
-    internal unsafe static StringWordMapNodeAllocator* GetXjAsZm(StringWordMapTree* p)
+    internal unsafe static StringWordMapNodeAllocator* GetStringWordNodeAllocator(StringWordMapTree* p)
     {
         StringWordMapNodeAllocator* t = (StringWordMapNodeAllocator*)p;
         return t;
     }
 
-    internal unsafe static ViewVectorMapVal* GetXkAsZn(ContainerRef* p)
+    internal unsafe static ViewVectorMapVal* GetViewVectorTreeVal(ContainerRef* p)
     {
         ViewVectorMapVal* t = (ViewVectorMapVal*)p;
         return t;
     }
 
-    internal unsafe static ViewVectorMapNodeAllocator* GetXkAsZo(ContainerRef* p)
+    internal unsafe static ViewVectorMapNodeAllocator* GetViewVectorNodeAllocator(ContainerRef* p)
     {
         ViewVectorMapNodeAllocator* t = (ViewVectorMapNodeAllocator*)p;
         return t;
@@ -637,13 +637,13 @@ partial class Module1
         return v;
     }
 
-    internal unsafe static ArrayAllocator* GetVvAsZq(FaceHandleVector* p)
+    internal unsafe static ArrayAllocator* GetFaceHandleAllocator(FaceHandleVector* p)
     {
         ArrayAllocator* t = (ArrayAllocator*)p;
         return t;
     }
 
-    internal unsafe static BoltAllocator* GetZrAsYa(BoltDataVectorStorage* p)
+    internal unsafe static BoltAllocator* GetBoltDataStorageAllocator(BoltDataVectorStorage* p)
     {
         BoltAllocator* t = (BoltAllocator*)p;
         return t;
@@ -711,7 +711,7 @@ partial class Module1
         return t;
     }
 
-    internal unsafe static TypicalLineAllocator* GetWhAsZx(TypicalLineVector* p)
+    internal unsafe static TypicalLineAllocator* GetTypicalLineAllocator(TypicalLineVector* p)
     {
         TypicalLineAllocator* t = (TypicalLineAllocator*)p;
         return t;
@@ -721,25 +721,25 @@ partial class Module1
     {
     }
 
-    internal unsafe static EntryAllocator* GetAahAsYy(EntryTreeStorage* p)
+    internal unsafe static EntryAllocator* GetEntryStorageNodeAllocator(EntryTreeStorage* p)
     {
         EntryAllocator* t = (EntryAllocator*)p;
         return t;
     }
 
-    internal unsafe static Loop3DAllocatorRef* GetXeAsAai(GeoPointVectorVector* p)
+    internal unsafe static Loop3DAllocatorRef* GetGeoPointVectorAllocator(GeoPointVectorVector* p)
     {
         Loop3DAllocatorRef* t = (Loop3DAllocatorRef*)p;
         return t;
     }
 
-    internal unsafe static GeoPointAllocator* GetAajAsZa(GeoPointVectorStorage* p)
+    internal unsafe static GeoPointAllocator* GetGeoPointStorageAllocator(GeoPointVectorStorage* p)
     {
         GeoPointAllocator* t = (GeoPointAllocator*)p;
         return t;
     }
 
-    internal unsafe static GeoPointAllocator* GetViAsZaAlt(GeoPointVector* p)
+    internal unsafe static GeoPointAllocator* GetGeoPointAllocatorAlt(GeoPointVector* p)
     {
         GeoPointAllocator* t = (GeoPointAllocator*)p;
         return t;
@@ -778,25 +778,25 @@ partial class Module1
         return t;
     }
 
-    internal unsafe static StringWordMapEntry* GetUjAsUk(StringWordMapEntryPtr* p)
+    internal unsafe static StringWordMapEntry* GetStringWordEntryFromPtr(StringWordMapEntryPtr* p)
     {
         StringWordMapEntry* t = (StringWordMapEntry*)(*(long*)p);
         return t;
     }
 
-    internal unsafe static StringWordMapNodeAllocator* GetAanAsZm(StringWordMapStorage* p)
+    internal unsafe static StringWordMapNodeAllocator* GetStringWordStorageNodeAllocator(StringWordMapStorage* p)
     {
         StringWordMapNodeAllocator* t = (StringWordMapNodeAllocator*)p;
         return t;
     }
 
-    internal unsafe static VectorBase* GetUhAsUi(ViewVectorMapEntryPtr* p)
+    internal unsafe static VectorBase* GetViewVectorEntryFromPtr(ViewVectorMapEntryPtr* p)
     {
         VectorBase* t = (VectorBase*)(*(long*)p);
         return t;
     }
 
-    internal unsafe static ViewVectorMapNodeAllocator* GetAaoAsZo(ViewVectorMapStorage* p)
+    internal unsafe static ViewVectorMapNodeAllocator* GetViewVectorStorageNodeAllocator(ViewVectorMapStorage* p)
     {
         ViewVectorMapNodeAllocator* t = (ViewVectorMapNodeAllocator*)p;
         return t;
@@ -809,7 +809,7 @@ partial class Module1
         return t;
     }
 
-    internal unsafe static ArrayAllocator* GetAapAsZq(FaceHandleVectorStorage* p)
+    internal unsafe static ArrayAllocator* GetFaceHandleStorageAllocator(FaceHandleVectorStorage* p)
     {
         ArrayAllocator* t = (ArrayAllocator*)p;
         return t;
@@ -821,49 +821,49 @@ partial class Module1
         return t;
     }
 
-    internal unsafe static TypicalLineAllocator* GetAarAsZx(TypicalLineVectorStorage* p)
+    internal unsafe static TypicalLineAllocator* GetTypicalLineStorageAllocator(TypicalLineVectorStorage* p)
     {
         TypicalLineAllocator* t = (TypicalLineAllocator*)p;
         return t;
     }
 
-    internal unsafe static Loop3DAllocatorRef* GetAavAsAai(GeoPointVectorVectorStorage* p)
+    internal unsafe static Loop3DAllocatorRef* GetGeoPointVectorStorageAllocator(GeoPointVectorVectorStorage* p)
     {
         Loop3DAllocatorRef* t = (Loop3DAllocatorRef*)p;
         return t;
     }
 
-    internal unsafe static GeoPointAllocator* GetAajAsZaAlt(GeoPointVectorStorage* p)
+    internal unsafe static GeoPointAllocator* GetGeoPointStorageAllocatorAlt(GeoPointVectorStorage* p)
     {
         GeoPointAllocator* t = (GeoPointAllocator*)p;
         return t;
     }
 
-    internal unsafe static IntAllocator* GetZbAsAaw(UintVector* p)
+    internal unsafe static IntAllocator* GetUintAllocator(UintVector* p)
     {
         IntAllocator* t = (IntAllocator*)p;
         return t;
     }
 
-    internal unsafe static IntAllocator* GetZbAsAawAlt(UintVector* p)
+    internal unsafe static IntAllocator* GetUintAllocatorAlt(UintVector* p)
     {
         IntAllocator* t = (IntAllocator*)p;
         return t;
     }
 
-    internal unsafe static uint* GetZbPointer(UintVector* p)
+    internal unsafe static uint* GetUintDataPointer(UintVector* p)
     {
         uint* t = (uint*)(*(long*)p);
         return t;
     }
 
-    internal unsafe static IntAllocator* GetAayAsAaw(UintVectorStorage* p)
+    internal unsafe static IntAllocator* GetUintStorageAllocator(UintVectorStorage* p)
     {
         IntAllocator* t = (IntAllocator*)p;
         return t;
     }
 
-    internal unsafe static IntAllocator* GetAayAsAawAlt(UintVectorStorage* p)
+    internal unsafe static IntAllocator* GetUintStorageAllocatorAlt(UintVectorStorage* p)
     {
         IntAllocator* t = (IntAllocator*)p;
         return t;
@@ -1108,7 +1108,7 @@ partial class Module1
         return t;
     }
 
-    internal unsafe static StringWordMapEntry* DereferenceUkIter(StringWordMapEntry** _It)
+    internal unsafe static StringWordMapEntry* DereferenceStringWordEntryIter(StringWordMapEntry** _It)
     {
         StringWordMapEntry* t = (StringWordMapEntry*)(*(long*)_It);
         return t;
@@ -1120,7 +1120,7 @@ partial class Module1
         return t;
     }
 
-    internal unsafe static VectorBase* DereferenceUiIter(VectorBase** _It)
+    internal unsafe static VectorBase* DereferenceViewVectorEntryIter(VectorBase** _It)
     {
         VectorBase* t = (VectorBase*)(*(long*)_It);
         return t;
@@ -1149,7 +1149,7 @@ partial class Module1
     {
     }
 
-    internal unsafe static void FillUsRange(BitVectorIterator _First, BitVectorIterator _Last, bool* _Val)
+    internal unsafe static void FillBitRange(BitVectorIterator _First, BitVectorIterator _Last, bool* _Val)
     {
         FillBits(_First, _Last, _Val);
     }

@@ -109,7 +109,7 @@ internal partial class Module1
 
     internal static unsafe void AssignUoElement(Std.AllocatorRefI* allocator, Std.NativeBlock40C* target, Std.NativeBlock40C* source)
     {
-        CopyUoElement(target, source);
+        CopyPlainMapEntry(target, source);
     }
 
     internal static unsafe void AssignXrPointer(Std.Native72Block01** target, Std.Native72Block01** source)
@@ -119,7 +119,7 @@ internal partial class Module1
 
     internal static unsafe void AssignUmElement(Std.AllocatorRefJ* allocator, Std.ElementRefUm* target, Std.ElementRefUm* source)
     {
-        CopyUoElement(target, source);
+        CopyPlainMapEntry(target, source);
     }
 
     internal static unsafe void AssignXtPointer(Std.PairHeadRef** target, Std.PairHeadRef** source)
@@ -134,7 +134,7 @@ internal partial class Module1
 
     internal static unsafe void AssignUkElement(Std.StringWordMapNodeAllocator* allocator, Std.StringWordMapEntry* target, Std.StringWordMapEntry* source)
     {
-        CopyUkElement(target, source);
+        CopyStringWordEntry(target, source);
     }
 
     internal static unsafe void AssignAbuPointer(Std.StringWordMapNode** target, Std.StringWordMapNode** source)
@@ -149,7 +149,7 @@ internal partial class Module1
 
     internal static unsafe void AssignUiElement(Std.ViewVectorMapNodeAllocator* allocator, Std.VectorBase* target, Std.VectorBase* source)
     {
-        CopyUoElement(target, source);
+        CopyPlainMapEntry(target, source);
     }
 
     internal static unsafe void AssignAbvPointer(Std.VectorRef** target, Std.VectorRef** source)
@@ -301,7 +301,7 @@ internal partial class Module1
 
     internal static unsafe void MoveLoop3D(Std.Loop3DAllocator* allocator, st_RData_Loop3D* target, st_RData_Loop3D* source)
     {
-        MoveViContents((Std.GeoPointVector*)target, (Std.GeoPointVector*)source);
+        MovePointVectorContents((Std.GeoPointVector*)target, (Std.GeoPointVector*)source);
     }
 
     internal static unsafe Std.EntryRef* LocateEntry(Std.TreeBase* tree, Std.ValueRef* value, Std.TreeBase._Copy_tag copyTag, Std.CopyTag tag)
@@ -316,7 +316,7 @@ internal partial class Module1
 
     internal static unsafe void MoveVi(Std.Loop3DAllocatorRef* allocator, Std.GeoPointVector* target, Std.GeoPointVector* source)
     {
-        MoveViContents(target, source);
+        MovePointVectorContents(target, source);
     }
 
     internal static unsafe st_GeoPoint3d* ReturnGeoPoint3d(st_GeoPoint3d* arg)
@@ -501,7 +501,7 @@ internal partial class Module1
 
     internal static unsafe void AssignXcValue(Std.EntryAllocator* allocator, Std.ValueRef* target, Std.ValueRef* source)
     {
-        CopyUoElement(target, source);
+        CopyPlainMapEntry(target, source);
     }
 
     internal static unsafe void AssignXpPointer(Std.EntryRef** target, Std.EntryRef** source)

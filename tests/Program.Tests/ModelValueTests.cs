@@ -149,7 +149,7 @@ namespace Program.Tests
             Assert.True(slot == 0);
 
             long part = 0;
-            Module1.AssignEhFromPart((PartHandle*)&part, (PartHandle*)&beam);
+            Module1.AssignPartHandle((PartHandle*)&part, (PartHandle*)&beam);
             long weldSlot = 0;
             void* weld = Module1.NewModelObject(new LogicalWeld());
             Module1.AssignLogicalWeld((LogicalWeldHandle*)&weldSlot, (LogicalWeldHandle*)&weld);
@@ -253,7 +253,7 @@ namespace Program.Tests
             Module1.OffsetUs(&last, 4);
             Assert.True(last.Word == *(uint**)bits + 1 && last.Bit == 2);
             bool clear = false;
-            Module1.FillUsRange(first, last, &clear);
+            Module1.FillBitRange(first, last, &clear);
             Assert.Equal(0u, (*(uint**)bits)[0] >> 30);
             Assert.Equal(0u, (*(uint**)bits)[1] & 0b11u);
             Module1.OffsetUs(&last, -3);
@@ -284,7 +284,7 @@ namespace Program.Tests
             int value = 11;
             byte* node = (byte*)Module1.LocateEntryByValue((TreeBase*)copy, (ValueRef*)&value);
             Assert.True(*(byte**)node == head && node[25] == 0 && *(int*)(node + 32) == 11);
-            Module1.ClearNodeListVu((TreeNodeRef*)copy);
+            Module1.ClearEntryMap((TreeNodeRef*)copy);
         }
     }
 }

@@ -98,7 +98,7 @@ namespace Program.Tests
             Assert.True(Module1.BoltCircleDescriptor((CModelBoltCircle*)circle) == Module1.BoltCircleRxClass);
             long descriptorSlot;
             void* beamClass = Module1.BeamRxClass;
-            Module1.SetDpObject((RxClassHandle*)&descriptorSlot, (CModelRxObjectPtr*)&beamClass);
+            Module1.SetRxClassObject((RxClassHandle*)&descriptorSlot, (CModelRxObjectPtr*)&beamClass);
             Assert.True(Module1.GetBeamObject((CModelBeam*)beam, Module1.RxClassDescriptor) == beam);
             Module1.ReleaseReference(&descriptorSlot);
             Assert.True(Module1.GetBeamObject((CModelBeam*)beam, Module1.RxClassDescriptor) == beam);
@@ -367,7 +367,7 @@ namespace Program.Tests
                 Module1.ResetIteratorHead((StringMapConstIterator*)&found);
             }
             Assert.Equal("assembly beam bolt plate ", order);
-            Assert.True(Module1.CompareEqualDq(null, (ElementRef*)key, (ElementRef*)key) == false);
+            Assert.True(Module1.CompareStringLess(null, (ElementRef*)key, (ElementRef*)key) == false);
             Module1.FreeVectorBase((StringMap*)map);
         }
 }
