@@ -63,25 +63,25 @@ partial class Module1
         return t;
     }
 
-    internal unsafe static void ReleaseBufferZn(ViewVectorMap* p)
+    internal unsafe static void ReleaseViewVectorMapBuffer(ViewVectorMap* p)
     {
         ViewVectorMapVal* t = (ViewVectorMapVal*)p;
         DestroyMap(t, (ViewVectorMapNodeAllocator*)p);
     }
 
-    internal unsafe static void ReleaseBufferZl(StringWordMap* p)
+    internal unsafe static void ReleaseStringWordMapBuffer(StringWordMap* p)
     {
         StringWordMapVal* t = (StringWordMapVal*)p;
         DestroyStringKeyMap(t, (StringWordMapNodeAllocator*)p);
     }
 
-    internal unsafe static void ReleaseBufferXu(NativeList2* p)
+    internal unsafe static void ReleasePlainMapBuffer(NativeList2* p)
     {
         Native16Block31* t = (Native16Block31*)p;
         DestroyMap(t, (AllocatorRefJ*)p);
     }
 
-    internal unsafe static void ReleaseBufferXs(NativeList1* p)
+    internal unsafe static void ReleasePlainMapBuffer(NativeList1* p)
     {
         Native16Block39* t = (Native16Block39*)p;
         DestroyMap(t, (AllocatorRefI*)p);
@@ -294,25 +294,25 @@ partial class Module1
         OrphanAllPoint3dIteratorsCore((UintVector*)p);
     }
 
-    internal unsafe static void ReleaseXhList(NodeList1* p)
+    internal unsafe static void ReleasePlainMapTree(NodeList1* p)
     {
         Native16Block39* t = (Native16Block39*)p;
         DestroyMap(t, (AllocatorRefI*)p);
     }
 
-    internal unsafe static void ReleaseXiList(NodeList2* p)
+    internal unsafe static void ReleasePlainMapTree(NodeList2* p)
     {
         Native16Block31* t = (Native16Block31*)p;
         DestroyMap(t, (AllocatorRefJ*)p);
     }
 
-    internal unsafe static void ReleaseXjList(StringWordMapTree* p)
+    internal unsafe static void ReleaseStringWordTree(StringWordMapTree* p)
     {
         StringWordMapVal* t = (StringWordMapVal*)p;
         DestroyStringKeyMap(t, (StringWordMapNodeAllocator*)p);
     }
 
-    internal unsafe static void ReleaseXkList(ContainerRef* p)
+    internal unsafe static void ReleaseViewVectorTree(ContainerRef* p)
     {
         ViewVectorMapVal* t = (ViewVectorMapVal*)p;
         DestroyMap(t, (ViewVectorMapNodeAllocator*)p);
@@ -339,7 +339,7 @@ partial class Module1
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal unsafe static bool IsEtNonZero(BoltXYListHandle* p)
+    internal unsafe static bool IsBoltXYListNonZero(BoltXYListHandle* p)
     {
         int v;
         if (*(long*)p != 0L)
@@ -356,7 +356,7 @@ partial class Module1
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal unsafe static bool IsEsNonZero(BoltCircleHandle* p)
+    internal unsafe static bool IsBoltCircleNonZero(BoltCircleHandle* p)
     {
         int v;
         if (*(long*)p != 0L)
@@ -373,7 +373,7 @@ partial class Module1
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal unsafe static bool IsErNonZero(BoltArrayHandle* p)
+    internal unsafe static bool IsBoltArrayNonZero(BoltArrayHandle* p)
     {
         int v;
         if (*(long*)p != 0L)
@@ -425,7 +425,7 @@ partial class Module1
         return t;
     }
 
-    internal unsafe static void ReleaseXz(ContourPointDataVectorPtr* p)
+    internal unsafe static void ReleaseContourPointDataVectorPtr(ContourPointDataVectorPtr* p)
     {
         if (*(long*)p != 0L)
         {
@@ -479,7 +479,7 @@ partial class Module1
     {
     }
 
-    internal unsafe static ContourDataAllocator* ReturnSameIteratorYh(ContourDataAllocator* p, ContourDataAllocator* _Al)
+    internal unsafe static ContourDataAllocator* ReturnSameContourPointDataAllocator(ContourDataAllocator* p, ContourDataAllocator* _Al)
     {
         ContourDataAllocator* t = p;
         return t;
@@ -507,25 +507,25 @@ partial class Module1
     {
     }
 
-    internal unsafe static BitVectorIterator* InsertUs(BitVector* p, BitVectorIterator* t, BitVectorConstIterator _Where, bool* _Val)
+    internal unsafe static BitVectorIterator* InsertBit(BitVector* p, BitVectorIterator* t, BitVectorConstIterator _Where, bool* _Val)
     {
         InsertBits(p, t, _Where, 1, _Val);
         BitVectorIterator* v = t;
         return v;
     }
 
-    internal unsafe static void ReleaseZc(BitVectorVal* p)
+    internal unsafe static void ReleaseBitVectorWords(BitVectorVal* p)
     {
         OrphanAllPoint3dIteratorsCore((UintVector*)p);
     }
 
-    internal unsafe static Native8Block14* InitZgNode(Native8Block14* p, Native72Block01* _Pnode, Native16Block39* _Plist)
+    internal unsafe static Native8Block14* InitPlainMapIterator(Native8Block14* p, Native72Block01* _Pnode, Native16Block39* _Plist)
     {
         *(long*)p = (long)_Pnode;
         return p;
     }
 
-    internal unsafe static Native8Block07* InitZhNode(Native8Block07* p, PairHeadRef* _Pnode, Native16Block31* _Plist)
+    internal unsafe static Native8Block07* InitPlainMapIterator(Native8Block07* p, PairHeadRef* _Pnode, Native16Block31* _Plist)
     {
         *(long*)p = (long)_Pnode;
         return p;
@@ -655,25 +655,25 @@ partial class Module1
         return t;
     }
 
-    internal unsafe static Face3DAllocator* GetZuAsYf(Face3DVectorStorage* p)
+    internal unsafe static Face3DAllocator* GetFace3DAllocator(Face3DVectorStorage* p)
     {
         Face3DAllocator* t = (Face3DAllocator*)p;
         return t;
     }
 
-    internal unsafe static Loop3DAllocator* GetZvAsYg(Loop3DVectorStorage* p)
+    internal unsafe static Loop3DAllocator* GetLoop3DAllocator(Loop3DVectorStorage* p)
     {
         Loop3DAllocator* t = (Loop3DAllocator*)p;
         return t;
     }
 
-    internal unsafe static ContourDataAllocator* GetZwAsYh(ContourPointDataVectorStorage* p)
+    internal unsafe static ContourDataAllocator* GetContourPointDataAllocator(ContourPointDataVectorStorage* p)
     {
         ContourDataAllocator* t = (ContourDataAllocator*)p;
         return t;
     }
 
-    internal unsafe static ContourDataAllocator* GetZwListBase(ContourPointDataVectorStorage* p)
+    internal unsafe static ContourDataAllocator* GetContourPointDataAllocatorAlt(ContourPointDataVectorStorage* p)
     {
         ContourDataAllocator* t = (ContourDataAllocator*)p;
         return t;
@@ -749,7 +749,7 @@ partial class Module1
     {
     }
 
-    internal unsafe static void ReleaseZb(UintVector* p)
+    internal unsafe static void ReleaseUintVector(UintVector* p)
     {
         OrphanAllPoint3dIteratorsCore(p);
     }
@@ -802,7 +802,7 @@ partial class Module1
         return t;
     }
 
-    internal unsafe static BitVectorIterator* OffsetUs(BitVectorIterator* p, long _Off)
+    internal unsafe static BitVectorIterator* OffsetBitIterator(BitVectorIterator* p, long _Off)
     {
         AdvanceBitIterator((BitVectorConstIterator*)p, _Off);
         BitVectorIterator* t = p;
@@ -884,7 +884,7 @@ partial class Module1
         return t;
     }
 
-    internal unsafe static void SwapUr(BitVectorConstIterator* p, BitVectorConstIterator* _Right)
+    internal unsafe static void NoOpSwapBitIterator(BitVectorConstIterator* p, BitVectorConstIterator* _Right)
     {
     }
 
@@ -894,7 +894,7 @@ partial class Module1
         return t;
     }
 
-    internal unsafe static ContourPointHandleVector* ReturnIu(ContourPointHandleVector* _Val)
+    internal unsafe static ContourPointHandleVector* ReturnContourPointHandleVector(ContourPointHandleVector* _Val)
     {
         ContourPointHandleVector* t = _Val;
         return t;
@@ -948,7 +948,7 @@ partial class Module1
         AssignLoopFromLoop(t, p);
     }
 
-    internal unsafe static ContourPointDataVector* ReturnWg(ContourPointDataVector* _Val)
+    internal unsafe static ContourPointDataVector* ReturnContourPointDataVector(ContourPointDataVector* _Val)
     {
         ContourPointDataVector* t = _Val;
         return t;
@@ -972,7 +972,7 @@ partial class Module1
         return t;
     }
 
-    internal unsafe static GeoPointVector* ReturnVi(GeoPointVector* _Val)
+    internal unsafe static GeoPointVector* ReturnGeoPointVector(GeoPointVector* _Val)
     {
         GeoPointVector* t = _Val;
         return t;
@@ -1002,7 +1002,7 @@ partial class Module1
         return t;
     }
 
-    internal unsafe static BitVector* ReturnXf(BitVector* _Val)
+    internal unsafe static BitVector* ReturnBitVector(BitVector* _Val)
     {
         BitVector* t = _Val;
         return t;
@@ -1030,11 +1030,11 @@ partial class Module1
         *_Ptr = *p;
     }
 
-    internal unsafe static void SwapIy(ContourPointAllocator* _Left, ContourPointAllocator* _Right)
+    internal unsafe static void NoOpSwapContourPointAllocator(ContourPointAllocator* _Left, ContourPointAllocator* _Right)
     {
     }
 
-    internal unsafe static void SwapYh(ContourDataAllocator* _Left, ContourDataAllocator* _Right)
+    internal unsafe static void NoOpSwapContourPointDataAllocator(ContourDataAllocator* _Left, ContourDataAllocator* _Right)
     {
     }
 
@@ -1044,13 +1044,13 @@ partial class Module1
         return t;
     }
 
-    internal unsafe static EntryTreeVal* ReturnXq(EntryTreeVal* _Val)
+    internal unsafe static EntryTreeVal* ReturnEntryTreeVal(EntryTreeVal* _Val)
     {
         EntryTreeVal* t = _Val;
         return t;
     }
 
-    internal unsafe static void SwapZa(GeoPointAllocator* _Left, GeoPointAllocator* _Right)
+    internal unsafe static void NoOpSwapGeoPointAllocator(GeoPointAllocator* _Left, GeoPointAllocator* _Right)
     {
     }
 
@@ -1060,19 +1060,19 @@ partial class Module1
         return t;
     }
 
-    internal unsafe static UintVector* ReturnZb(UintVector* _Val)
+    internal unsafe static UintVector* ReturnUintVector(UintVector* _Val)
     {
         UintVector* t = _Val;
         return t;
     }
 
-    internal unsafe static Native16Block39* ReturnXs(Native16Block39* _Val)
+    internal unsafe static Native16Block39* ReturnPlainMap(Native16Block39* _Val)
     {
         Native16Block39* t = _Val;
         return t;
     }
 
-    internal unsafe static Native16Block39* ReturnXsAlt(Native16Block39* _Val)
+    internal unsafe static Native16Block39* ReturnPlainMapAlt(Native16Block39* _Val)
     {
         Native16Block39* t = _Val;
         return t;
@@ -1084,13 +1084,13 @@ partial class Module1
         return t;
     }
 
-    internal unsafe static Native16Block31* ReturnXu(Native16Block31* _Val)
+    internal unsafe static Native16Block31* ReturnPlainMap(Native16Block31* _Val)
     {
         Native16Block31* t = _Val;
         return t;
     }
 
-    internal unsafe static Native16Block31* ReturnXuAlt(Native16Block31* _Val)
+    internal unsafe static Native16Block31* ReturnPlainMapAlt(Native16Block31* _Val)
     {
         Native16Block31* t = _Val;
         return t;
@@ -1102,7 +1102,7 @@ partial class Module1
         return t;
     }
 
-    internal unsafe static StringWordMapVal* ReturnZl(StringWordMapVal* _Val)
+    internal unsafe static StringWordMapVal* ReturnStringWordTreeVal(StringWordMapVal* _Val)
     {
         StringWordMapVal* t = _Val;
         return t;
@@ -1114,7 +1114,7 @@ partial class Module1
         return t;
     }
 
-    internal unsafe static ViewVectorMapVal* ReturnZn(ViewVectorMapVal* _Val)
+    internal unsafe static ViewVectorMapVal* ReturnViewVectorTreeVal(ViewVectorMapVal* _Val)
     {
         ViewVectorMapVal* t = _Val;
         return t;
@@ -1154,7 +1154,7 @@ partial class Module1
         FillBits(_First, _Last, _Val);
     }
 
-    internal unsafe static void SwapAaw(IntAllocator* _Left, IntAllocator* _Right)
+    internal unsafe static void NoOpSwapUintAllocator(IntAllocator* _Left, IntAllocator* _Right)
     {
     }
 
@@ -1164,13 +1164,13 @@ partial class Module1
         return t;
     }
 
-    internal unsafe static BitVectorIterator* ReturnUsIter(BitVectorIterator* _It)
+    internal unsafe static BitVectorIterator* ReturnBitIterator(BitVectorIterator* _It)
     {
         BitVectorIterator* t = _It;
         return t;
     }
 
-    internal unsafe static BitVectorIterator* OffsetUsIter(BitVectorIterator* _It, long _Off)
+    internal unsafe static BitVectorIterator* NoOpOffsetBitIterator(BitVectorIterator* _It, long _Off)
     {
         BitVectorIterator* t = _It;
         return t;
@@ -1285,7 +1285,7 @@ partial class Module1
         return (st_RData_Loop3D*)memory;
     }
 
-    internal unsafe static Loop3DAllocator* ReturnYg(Loop3DAllocator* p)
+    internal unsafe static Loop3DAllocator* ReturnLoop3DAllocator(Loop3DAllocator* p)
     {
         return p;
     }
@@ -1296,7 +1296,7 @@ partial class Module1
         return t;
     }
 
-    internal unsafe static ContourDataAllocator* ReturnYh(ContourDataAllocator* p)
+    internal unsafe static ContourDataAllocator* ReturnContourPointDataAllocator(ContourDataAllocator* p)
     {
         return p;
     }

@@ -46,12 +46,12 @@ internal partial class Module1
         return self;
     }
 
-    internal static unsafe Std.EntryTreeVal* ToXqPointer(Std.TreeBase* tree)
+    internal static unsafe Std.EntryTreeVal* ToEntryTreeVal(Std.TreeBase* tree)
     {
         return (Std.EntryTreeVal*)tree;
     }
 
-    internal static unsafe Std.StringWordMapVal* ToZlPointer(Std.StringWordMapTree* list)
+    internal static unsafe Std.StringWordMapVal* ToStringWordTreeVal(Std.StringWordMapTree* list)
     {
         return (Std.StringWordMapVal*)list;
     }
@@ -67,22 +67,22 @@ internal partial class Module1
         return *(int*)left < *(int*)right;
     }
 
-    internal static unsafe Std.ViewVectorMapVal* ToZnPointer(Std.ContainerRef* container)
+    internal static unsafe Std.ViewVectorMapVal* ToViewVectorTreeVal(Std.ContainerRef* container)
     {
         return (Std.ViewVectorMapVal*)container;
     }
 
-    internal static unsafe Std.IteratorRef* ToZpPointer(Std.ContainerRef* container)
+    internal static unsafe Std.IteratorRef* ToViewVectorComparer(Std.ContainerRef* container)
     {
         return (Std.IteratorRef*)container;
     }
 
-    internal static unsafe Std.StringLessComparer* ToNoPointerFromAbr(Std.StringWordMapComparerPair* blob)
+    internal static unsafe Std.StringLessComparer* ToStringLessComparer(Std.StringWordMapComparerPair* blob)
     {
         return (Std.StringLessComparer*)blob;
     }
 
-    internal static unsafe Std.IteratorRef* ToZpPointerFromAbt(Std.ViewVectorMapComparerPair* blob)
+    internal static unsafe Std.IteratorRef* ToViewVectorComparer(Std.ViewVectorMapComparerPair* blob)
     {
         return (Std.IteratorRef*)blob;
     }
@@ -92,7 +92,7 @@ internal partial class Module1
         return arg;
     }
 
-    internal static unsafe Std.ValueRef* ForwardXcPointer(Std.ValueRef* value)
+    internal static unsafe Std.ValueRef* ForwardEntryValuePointer(Std.ValueRef* value)
     {
         return value;
     }
@@ -107,52 +107,52 @@ internal partial class Module1
         *(byte**)where += offset * 24L;
     }
 
-    internal static unsafe void AssignUoElement(Std.AllocatorRefI* allocator, Std.NativeBlock40C* target, Std.NativeBlock40C* source)
+    internal static unsafe void AssignPlainMapEntry(Std.AllocatorRefI* allocator, Std.NativeBlock40C* target, Std.NativeBlock40C* source)
     {
         CopyPlainMapEntry(target, source);
     }
 
-    internal static unsafe void AssignXrPointer(Std.Native72Block01** target, Std.Native72Block01** source)
+    internal static unsafe void AssignPlainMapNodePointer(Std.Native72Block01** target, Std.Native72Block01** source)
     {
         *target = *source;
     }
 
-    internal static unsafe void AssignUmElement(Std.AllocatorRefJ* allocator, Std.ElementRefUm* target, Std.ElementRefUm* source)
+    internal static unsafe void AssignPlainMapEntry(Std.AllocatorRefJ* allocator, Std.ElementRefUm* target, Std.ElementRefUm* source)
     {
         CopyPlainMapEntry(target, source);
     }
 
-    internal static unsafe void AssignXtPointer(Std.PairHeadRef** target, Std.PairHeadRef** source)
+    internal static unsafe void AssignPlainMapNodePointer(Std.PairHeadRef** target, Std.PairHeadRef** source)
     {
         *target = *source;
     }
 
-    internal static unsafe Std.ElementRef* ToDqPointer(Std.StringWordMapEntry* value)
+    internal static unsafe Std.ElementRef* ToStringWordEntryKey(Std.StringWordMapEntry* value)
     {
         return (Std.ElementRef*)value;
     }
 
-    internal static unsafe void AssignUkElement(Std.StringWordMapNodeAllocator* allocator, Std.StringWordMapEntry* target, Std.StringWordMapEntry* source)
+    internal static unsafe void AssignStringWordEntry(Std.StringWordMapNodeAllocator* allocator, Std.StringWordMapEntry* target, Std.StringWordMapEntry* source)
     {
         CopyStringWordEntry(target, source);
     }
 
-    internal static unsafe void AssignAbuPointer(Std.StringWordMapNode** target, Std.StringWordMapNode** source)
+    internal static unsafe void AssignStringWordNodePointer(Std.StringWordMapNode** target, Std.StringWordMapNode** source)
     {
         *target = *source;
     }
 
-    internal static unsafe em_view_vector* ToEmViewVectorPointer(Std.VectorBase* value)
+    internal static unsafe em_view_vector* ToViewVectorEntryKey(Std.VectorBase* value)
     {
         return (em_view_vector*)value;
     }
 
-    internal static unsafe void AssignUiElement(Std.ViewVectorMapNodeAllocator* allocator, Std.VectorBase* target, Std.VectorBase* source)
+    internal static unsafe void AssignViewVectorEntry(Std.ViewVectorMapNodeAllocator* allocator, Std.VectorBase* target, Std.VectorBase* source)
     {
         CopyPlainMapEntry(target, source);
     }
 
-    internal static unsafe void AssignAbvPointer(Std.VectorRef** target, Std.VectorRef** source)
+    internal static unsafe void AssignViewVectorNodePointer(Std.VectorRef** target, Std.VectorRef** source)
     {
         *target = *source;
     }
@@ -227,17 +227,17 @@ internal partial class Module1
         return arg;
     }
 
-    internal static unsafe Std.EntryTreeVal* ReturnXq2(Std.EntryTreeVal* value)
+    internal static unsafe Std.EntryTreeVal* ReturnEntryTreeValAlt(Std.EntryTreeVal* value)
     {
         return value;
     }
 
-    internal static unsafe Std.StringWordMapVal* ReturnZl2(Std.StringWordMapVal* value)
+    internal static unsafe Std.StringWordMapVal* ReturnStringWordTreeValAlt(Std.StringWordMapVal* value)
     {
         return value;
     }
 
-    internal static unsafe Std.ViewVectorMapVal* ReturnZn2(Std.ViewVectorMapVal* value)
+    internal static unsafe Std.ViewVectorMapVal* ReturnViewVectorTreeValAlt(Std.ViewVectorMapVal* value)
     {
         return value;
     }
@@ -248,48 +248,48 @@ internal partial class Module1
         return self;
     }
 
-    internal static unsafe Std.TreeNodeRef* CopyVu(Std.TreeNodeRef* self, Std.TreeNodeRef* source)
+    internal static unsafe Std.TreeNodeRef* CopyEntryMap(Std.TreeNodeRef* self, Std.TreeNodeRef* source)
     {
         CopyTree((Std.TreeBase*)self, (Std.TreeBase*)source);
         return self;
     }
 
-    internal static unsafe void* AsVoidPointerUo(Std.NativeBlock40C* item)
+    internal static unsafe void* AsVoidPointerPlainMapEntry(Std.NativeBlock40C* item)
     {
         return item;
     }
 
-    internal static unsafe Std.Native72Block01** ReturnXrPointerPointer(Std.Native72Block01** arg)
+    internal static unsafe Std.Native72Block01** ReturnPlainMapNodePointerPointer(Std.Native72Block01** arg)
     {
         return arg;
     }
 
-    internal static unsafe void* AsVoidPointerUm(Std.ElementRefUm* item)
+    internal static unsafe void* AsVoidPointerPlainMapEntry(Std.ElementRefUm* item)
     {
         return item;
     }
 
-    internal static unsafe Std.PairHeadRef** ReturnXtPointerPointer(Std.PairHeadRef** arg)
+    internal static unsafe Std.PairHeadRef** ReturnPlainMapNodePointerPointer(Std.PairHeadRef** arg)
     {
         return arg;
     }
 
-    internal static unsafe void* AsVoidPointerUk(Std.StringWordMapEntry* item)
+    internal static unsafe void* AsVoidPointerStringWordEntry(Std.StringWordMapEntry* item)
     {
         return item;
     }
 
-    internal static unsafe Std.StringWordMapNode** ReturnAbuPointerPointer(Std.StringWordMapNode** arg)
+    internal static unsafe Std.StringWordMapNode** ReturnStringWordNodePointerPointer(Std.StringWordMapNode** arg)
     {
         return arg;
     }
 
-    internal static unsafe void* AsVoidPointerUi(Std.VectorBase* item)
+    internal static unsafe void* AsVoidPointerViewVectorEntry(Std.VectorBase* item)
     {
         return item;
     }
 
-    internal static unsafe Std.VectorRef** ReturnAbvPointerPointer(Std.VectorRef** arg)
+    internal static unsafe Std.VectorRef** ReturnViewVectorNodePointerPointer(Std.VectorRef** arg)
     {
         return arg;
     }
@@ -309,12 +309,12 @@ internal partial class Module1
         return BuildEntry((Std.EntryAllocator*)tree, *(long*)tree, value);
     }
 
-    internal static unsafe Std.GeoPointVector* ReturnVi2(Std.GeoPointVector* arg)
+    internal static unsafe Std.GeoPointVector* ReturnGeoPointVectorAlt(Std.GeoPointVector* arg)
     {
         return arg;
     }
 
-    internal static unsafe void MoveVi(Std.Loop3DAllocatorRef* allocator, Std.GeoPointVector* target, Std.GeoPointVector* source)
+    internal static unsafe void MoveGeoPointVector(Std.Loop3DAllocatorRef* allocator, Std.GeoPointVector* target, Std.GeoPointVector* source)
     {
         MovePointVectorContents(target, source);
     }
@@ -349,7 +349,7 @@ internal partial class Module1
         *target = *source;
     }
 
-    internal static unsafe Std.Loop3DAllocator* ReturnYg2(Std.Loop3DAllocator* arg)
+    internal static unsafe Std.Loop3DAllocator* ReturnLoop3DAllocatorAlt(Std.Loop3DAllocator* arg)
     {
         return arg;
     }
@@ -361,24 +361,24 @@ internal partial class Module1
         return old;
     }
 
-    internal static unsafe Std.TreeNodeRef* ReturnVu(Std.TreeNodeRef* arg)
+    internal static unsafe Std.TreeNodeRef* ReturnEntryMap(Std.TreeNodeRef* arg)
     {
         return arg;
     }
 
-    internal static unsafe Std.Loop3DAllocatorRef* ReturnAai(Std.Loop3DAllocatorRef* arg)
+    internal static unsafe Std.Loop3DAllocatorRef* ReturnGeoPointVectorAllocator(Std.Loop3DAllocatorRef* arg)
     {
         return arg;
     }
 
-    internal static unsafe Std.GeoPointVector* ExchangeViPointer(Std.GeoPointVector** value, void** newValue)
+    internal static unsafe Std.GeoPointVector* ExchangeGeoPointVectorPointer(Std.GeoPointVector** value, void** newValue)
     {
         Std.GeoPointVector* old = *value;
         *value = (Std.GeoPointVector*)*newValue;
         return old;
     }
 
-    internal static unsafe Std.GeoPointAllocator* ReturnZa(Std.GeoPointAllocator* arg)
+    internal static unsafe Std.GeoPointAllocator* ReturnGeoPointAllocator(Std.GeoPointAllocator* arg)
     {
         return arg;
     }
@@ -390,12 +390,12 @@ internal partial class Module1
         return old;
     }
 
-    internal static unsafe Std.BitVector* ReturnXf2(Std.BitVector* arg)
+    internal static unsafe Std.BitVector* ReturnBitVectorAlt(Std.BitVector* arg)
     {
         return arg;
     }
 
-    internal static unsafe Std.IntRange* ReturnRf(Std.IntRange* arg)
+    internal static unsafe Std.IntRange* ReturnIntRange(Std.IntRange* arg)
     {
         return arg;
     }
@@ -407,12 +407,12 @@ internal partial class Module1
         return old;
     }
 
-    internal static unsafe Std.EntryAllocator* ReturnYy(Std.EntryAllocator* arg)
+    internal static unsafe Std.EntryAllocator* ReturnEntryTreeNodeAllocator(Std.EntryAllocator* arg)
     {
         return arg;
     }
 
-    internal static unsafe Std.UintVector* ReturnZb2(Std.UintVector* arg)
+    internal static unsafe Std.UintVector* ReturnUintVectorAlt(Std.UintVector* arg)
     {
         return arg;
     }
@@ -424,14 +424,14 @@ internal partial class Module1
         return old;
     }
 
-    internal static unsafe void SwapXpPointers(Std.EntryRef** left, Std.EntryRef** right)
+    internal static unsafe void SwapEntryPointers(Std.EntryRef** left, Std.EntryRef** right)
     {
         Std.EntryRef* temp = *left;
         *left = *right;
         *right = temp;
     }
 
-    internal static unsafe Std.IntAllocator* ReturnAaw(Std.IntAllocator* arg)
+    internal static unsafe Std.IntAllocator* ReturnUintAllocator(Std.IntAllocator* arg)
     {
         return arg;
     }
@@ -443,11 +443,11 @@ internal partial class Module1
         return old;
     }
 
-    internal static unsafe void ResetXqEntry(Std.EntryTreeVal* self, Std.EntryRef* entry)
+    internal static unsafe void NoOpResetEntry(Std.EntryTreeVal* self, Std.EntryRef* entry)
     {
     }
 
-    internal static unsafe void SwapXpPointerValues(Std.EntryRef** left, Std.EntryRef** right)
+    internal static unsafe void SwapEntryPointerValues(Std.EntryRef** left, Std.EntryRef** right)
     {
         Std.EntryRef* temp = *left;
         *left = *right;
@@ -459,7 +459,7 @@ internal partial class Module1
         return BuildEntry((Std.EntryAllocator*)tree, *(long*)tree, value);
     }
 
-    internal static unsafe void* AsVoidPointerVi(Std.GeoPointVector* item)
+    internal static unsafe void* AsVoidPointerGeoPointVector(Std.GeoPointVector* item)
     {
         return item;
     }
@@ -469,7 +469,7 @@ internal partial class Module1
         return arg;
     }
 
-    internal static unsafe Std.GeoPointVector** ReturnViPointerPointer(Std.GeoPointVector** arg)
+    internal static unsafe Std.GeoPointVector** ReturnGeoPointVectorPointerPointer(Std.GeoPointVector** arg)
     {
         return arg;
     }
@@ -489,39 +489,39 @@ internal partial class Module1
         return arg;
     }
 
-    internal static unsafe Std.EntryRef** ReturnXpPointerPointer(Std.EntryRef** arg)
+    internal static unsafe Std.EntryRef** ReturnEntryPointerPointer(Std.EntryRef** arg)
     {
         return arg;
     }
 
-    internal static unsafe Std.ValueRef* ReturnXc(Std.ValueRef* arg)
+    internal static unsafe Std.ValueRef* ReturnEntryValue(Std.ValueRef* arg)
     {
         return arg;
     }
 
-    internal static unsafe void AssignXcValue(Std.EntryAllocator* allocator, Std.ValueRef* target, Std.ValueRef* source)
+    internal static unsafe void AssignEntryValue(Std.EntryAllocator* allocator, Std.ValueRef* target, Std.ValueRef* source)
     {
         CopyPlainMapEntry(target, source);
     }
 
-    internal static unsafe void AssignXpPointer(Std.EntryRef** target, Std.EntryRef** source)
+    internal static unsafe void AssignEntryPointer(Std.EntryRef** target, Std.EntryRef** source)
     {
         *target = *source;
     }
 
-    internal static unsafe Std.EntryRef* ExchangeXpPointer(Std.EntryRef** value, void** newValue)
+    internal static unsafe Std.EntryRef* ExchangeEntryPointer(Std.EntryRef** value, void** newValue)
     {
         Std.EntryRef* old = *value;
         *value = (Std.EntryRef*)*newValue;
         return old;
     }
 
-    internal static unsafe void* AsVoidPointerXc(Std.ValueRef* item)
+    internal static unsafe void* AsVoidPointerEntryValue(Std.ValueRef* item)
     {
         return item;
     }
 
-    internal static unsafe Std.EntryRef** ReturnXpPointerRef(Std.EntryRef** arg)
+    internal static unsafe Std.EntryRef** ReturnEntryPointerRef(Std.EntryRef** arg)
     {
         return arg;
     }
@@ -531,7 +531,7 @@ internal partial class Module1
         return null;
     }
 
-    internal static unsafe Std.ElementRef* ReturnDq(Std.ElementRef* arg)
+    internal static unsafe Std.ElementRef* ReturnStringRef(Std.ElementRef* arg)
     {
         return arg;
     }
@@ -895,7 +895,7 @@ internal partial class Module1
         FreeListNodes((Std.StdListVal*)list, (Std.StdListNodeAllocator*)list);
     }
 
-    internal static unsafe void ClearAgoNodes(Std.StdListBase* list)
+    internal static unsafe void ClearListNodes(Std.StdListBase* list)
     {
         FreeListNodes((Std.StdListVal*)list, (Std.StdListNodeAllocator*)list);
     }
@@ -910,17 +910,17 @@ internal partial class Module1
         return *(NativeLayouts.CModelRxClass**)pointer;
     }
 
-    internal static unsafe Std.StdListVal* AsAgqFromAgo(Std.StdListBase* list)
+    internal static unsafe Std.StdListVal* AsListVal(Std.StdListBase* list)
     {
         return (Std.StdListVal*)list;
     }
 
-    internal static unsafe Std.StdListNodeAllocator* AsAgtFromAgo(Std.StdListBase* list)
+    internal static unsafe Std.StdListNodeAllocator* AsListNodeAllocator(Std.StdListBase* list)
     {
         return (Std.StdListNodeAllocator*)list;
     }
 
-    internal static unsafe Std.RxClassPtrAllocator* AsAguFromAgl(Std.RxClassPtrVector* list)
+    internal static unsafe Std.RxClassPtrAllocator* AsRxClassPtrAllocator(Std.RxClassPtrVector* list)
     {
         return (Std.RxClassPtrAllocator*)list;
     }
@@ -929,12 +929,12 @@ internal partial class Module1
     {
     }
 
-    internal static unsafe Std.StdListNodeAllocator* AsAgtFromAgv(Std.StdListStorage* blob)
+    internal static unsafe Std.StdListNodeAllocator* AsListNodeAllocator(Std.StdListStorage* blob)
     {
         return (Std.StdListNodeAllocator*)blob;
     }
 
-    internal static unsafe Std.RxClassPtrAllocator* AsAguFromAgw(Std.RxClassPtrVectorStorage* blob)
+    internal static unsafe Std.RxClassPtrAllocator* AsRxClassPtrAllocator(Std.RxClassPtrVectorStorage* blob)
     {
         return (Std.RxClassPtrAllocator*)blob;
     }
@@ -944,7 +944,7 @@ internal partial class Module1
         return value;
     }
 
-    internal static unsafe Std.StdListVal* ReturnAgq(Std.StdListVal* value)
+    internal static unsafe Std.StdListVal* ReturnListVal(Std.StdListVal* value)
     {
         return value;
     }
@@ -976,43 +976,43 @@ internal partial class Module1
         return (Std.StdListNode*)memory;
     }
 
-    internal static unsafe Std.RxClassPtrAllocator* ReturnAgu(Std.RxClassPtrAllocator* value)
+    internal static unsafe Std.RxClassPtrAllocator* ReturnRxClassPtrAllocator(Std.RxClassPtrAllocator* value)
     {
         return value;
     }
 
-    internal static unsafe Std.StdListNode* ExchangeAgpPointer(Std.StdListNode** value, Std.StdListNode** newValue)
+    internal static unsafe Std.StdListNode* ExchangeListNodePointer(Std.StdListNode** value, Std.StdListNode** newValue)
     {
         Std.StdListNode* old = *value;
         *value = *newValue;
         return old;
     }
 
-    internal static unsafe void AssignAgpPointer(Std.StdListNode** target, Std.StdListNode** source)
+    internal static unsafe void AssignListNodePointer(Std.StdListNode** target, Std.StdListNode** source)
     {
         *target = *source;
     }
 
-    internal static unsafe Std.StdListNodeAllocator* ReturnAgt(Std.StdListNodeAllocator* value)
+    internal static unsafe Std.StdListNodeAllocator* ReturnListNodeAllocator(Std.StdListNodeAllocator* value)
     {
         return value;
     }
 
-    internal static unsafe void ResetAgpPointer(Std.StdListNode** target)
+    internal static unsafe void NoOpResetListNodePointer(Std.StdListNode** target)
     {
     }
 
-    internal static unsafe Std.StdListNode** ReturnAgpPointerPointer(Std.StdListNode** value)
+    internal static unsafe Std.StdListNode** ReturnListNodePointerPointer(Std.StdListNode** value)
     {
         return value;
     }
 
-    internal static unsafe void* AsVoidPointerAgp(Std.StdListNode** item)
+    internal static unsafe void* AsVoidPointerListNodePointer(Std.StdListNode** item)
     {
         return item;
     }
 
-    internal static unsafe Std.StdListNode** ReturnAgpPointerRef(Std.StdListNode** arg)
+    internal static unsafe Std.StdListNode** ReturnListNodePointerRef(Std.StdListNode** arg)
     {
         return arg;
     }

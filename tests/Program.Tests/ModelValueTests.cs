@@ -237,7 +237,7 @@ namespace Program.Tests
                 bool value = i % 3 == 0;
                 BitVectorConstIterator end = new BitVectorConstIterator { Word = *(uint**)bits, Bit = *(ulong*)(bits + 24) };
                 Module1.AdvanceBitIterator(&end, 0);
-                Module1.InsertUs((BitVector*)bits, &at, end, &value);
+                Module1.InsertBit((BitVector*)bits, &at, end, &value);
             }
             Assert.Equal(40ul, *(ulong*)(bits + 24));
             Assert.Equal(2, (int)(((uint**)bits)[1] - *(uint**)bits));
@@ -245,18 +245,18 @@ namespace Program.Tests
 
             bool set = true;
             BitVectorConstIterator front = new BitVectorConstIterator { Word = *(uint**)bits, Bit = 0 };
-            Module1.InsertUs((BitVector*)bits, &at, front, &set);
+            Module1.InsertBit((BitVector*)bits, &at, front, &set);
             Assert.Equal(0b11u, (*(uint**)bits)[0] & 0b11u);
 
             BitVectorIterator first = new BitVectorIterator { Word = *(uint**)bits, Bit = 30 };
             BitVectorIterator last = first;
-            Module1.OffsetUs(&last, 4);
+            Module1.OffsetBitIterator(&last, 4);
             Assert.True(last.Word == *(uint**)bits + 1 && last.Bit == 2);
             bool clear = false;
             Module1.FillBitRange(first, last, &clear);
             Assert.Equal(0u, (*(uint**)bits)[0] >> 30);
             Assert.Equal(0u, (*(uint**)bits)[1] & 0b11u);
-            Module1.OffsetUs(&last, -3);
+            Module1.OffsetBitIterator(&last, -3);
             Assert.True(last.Word == *(uint**)bits && last.Bit == 31);
 
             uint fill = 5;
@@ -273,7 +273,7 @@ namespace Program.Tests
                 Native.Insert(map, 72, (a, b) => (*(int*)a).CompareTo(*(int*)b), at => { *(int*)at = key; *(long*)(at + 32) = key * 10; });
             }
             byte* copy = (byte*)Native.Block(16);
-            Module1.CopyVu((TreeNodeRef*)copy, (TreeNodeRef*)map);
+            Module1.CopyEntryMap((TreeNodeRef*)copy, (TreeNodeRef*)map);
             byte* head = *(byte**)copy;
             Assert.Equal(3ul, *(ulong*)(copy + 8));
             Assert.True(head[24] == 1 && head[25] == 1);
