@@ -88,13 +88,13 @@ internal partial class Module1
     }
 
     /// <summary>Find in a map with std::string keys (72-byte nodes).</summary>
-    internal static unsafe NativeBlock72Slot46* FindByStringKey(std.km* self, std.bp* key)
+    internal static unsafe NativeBlock72Slot46* FindByStringKey(std.StringKeyTree* self, std.StringKey* key)
     {
         return (NativeBlock72Slot46*)FindNode(self, key, &CompareStrings);
     }
 
     /// <summary>Find in a map with int keys (48-byte nodes).</summary>
-    internal static unsafe NativeBlock48Slot39* FindByIntKey(std.kq* self, int* key)
+    internal static unsafe NativeBlock48Slot39* FindByIntKey(std.IntKeyTree* self, int* key)
     {
         return (NativeBlock48Slot39*)FindNode(self, key, &CompareInts);
     }
@@ -223,7 +223,7 @@ internal partial class Module1
     }
 
     /// <summary>Copy-assigns a map with int keys (48-byte nodes).</summary>
-    internal static unsafe void AssignIntKeyMap(std.kq* self, std.kq* right)
+    internal static unsafe void AssignIntKeyMap(std.IntKeyTree* self, std.IntKeyTree* right)
     {
         CopyTree(self, right, 48, null, null);
     }

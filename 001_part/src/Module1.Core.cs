@@ -438,16 +438,16 @@ internal partial class Module1
 		return self;
 	}
 
-	internal static unsafe void ClearKeState(std.ke* self)
+	internal static unsafe void ClearIntKeyMapState(std.IntKeyMap* self)
 	{
 		NativeBlock16Slot96* head = (NativeBlock16Slot96*)self;
-		DestroyMap(head, (std.qs*)self);
+		DestroyMap(head, (std.IntKeyMapNodeAllocator*)self);
 	}
 
-	internal static unsafe void ClearKfState(std.kf* self)
+	internal static unsafe void ClearStringKeyMapState(std.StringKeyMap* self)
 	{
 		NativeBlock16Slot103* head = (NativeBlock16Slot103*)self;
-		DestroyStringKeyMap(head, (std.qq*)self);
+		DestroyStringKeyMap(head, (std.StringKeyMapNodeAllocator*)self);
 	}
 
 	internal static void RunUndoMacro()
@@ -577,7 +577,7 @@ internal partial class Module1
 		return result;
 	}
 
-	internal static unsafe NativeBlock8Slot33* EmplaceKn(std.km* self, NativeBlock8Slot33* _Result, std.bp* _Keyval)
+	internal static unsafe NativeBlock8Slot33* EmplaceKn(std.StringKeyTree* self, NativeBlock8Slot33* _Result, std.StringKey* _Keyval)
 	{
 		NativeBlock8Slot33* result;
 		NativeBlock72Slot46* node = FindByStringKey(self, _Keyval);
@@ -586,7 +586,7 @@ internal partial class Module1
 		return result;
 	}
 
-	internal static unsafe NativeBlock8Slot33* CopyKmToKn(std.km* self, NativeBlock8Slot33* _Result)
+	internal static unsafe NativeBlock8Slot33* CopyStringKeyTreeToKn(std.StringKeyTree* self, NativeBlock8Slot33* _Result)
 	{
 		NativeBlock8Slot33* result;
 		NativeBlock72Slot46* node = *(NativeBlock72Slot46**)(NativeBlock16Slot103*)self;
@@ -595,10 +595,10 @@ internal partial class Module1
 		return result;
 	}
 
-	internal static unsafe void ClearKmState(std.km* self)
+	internal static unsafe void ClearStringKeyTreeState(std.StringKeyTree* self)
 	{
 		NativeBlock16Slot103* head = (NativeBlock16Slot103*)self;
-		DestroyStringKeyMap(head, (std.qq*)self);
+		DestroyStringKeyMap(head, (std.StringKeyMapNodeAllocator*)self);
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
@@ -608,13 +608,13 @@ internal partial class Module1
 		return result;
 	}
 
-	internal static unsafe std.ke* AssignKe(std.ke* self, std.ke* _Right)
+	internal static unsafe std.IntKeyMap* AssignIntKeyMap(std.IntKeyMap* self, std.IntKeyMap* _Right)
 	{
-		AssignIntKeyMap((std.kq*)self, (std.kq*)_Right);
+		AssignIntKeyMap((std.IntKeyTree*)self, (std.IntKeyTree*)_Right);
 		return self;
 	}
 
-	internal static unsafe NativeBlock8Slot31* EmplaceKr(std.kq* self, NativeBlock8Slot31* _Result, int* _Keyval)
+	internal static unsafe NativeBlock8Slot31* EmplaceKr(std.IntKeyTree* self, NativeBlock8Slot31* _Result, int* _Keyval)
 	{
 		NativeBlock8Slot31* result;
 		NativeBlock48Slot39* node = FindByIntKey(self, _Keyval);
@@ -623,7 +623,7 @@ internal partial class Module1
 		return result;
 	}
 
-	internal static unsafe NativeBlock8Slot31* CopyKqToKr(std.kq* self, NativeBlock8Slot31* _Result)
+	internal static unsafe NativeBlock8Slot31* CopyIntKeyTreeToKr(std.IntKeyTree* self, NativeBlock8Slot31* _Result)
 	{
 		NativeBlock8Slot31* result;
 		NativeBlock48Slot39* node = *(NativeBlock48Slot39**)(NativeBlock16Slot96*)self;
@@ -632,10 +632,10 @@ internal partial class Module1
 		return result;
 	}
 
-	internal static unsafe void ClearKqState(std.kq* self)
+	internal static unsafe void ClearIntKeyTreeState(std.IntKeyTree* self)
 	{
 		NativeBlock16Slot96* head = (NativeBlock16Slot96*)self;
-		DestroyMap(head, (std.qs*)self);
+		DestroyMap(head, (std.IntKeyMapNodeAllocator*)self);
 	}
 
 	internal static unsafe ks* AllocMarkHandle(ks* self, Dynamic.Tekla.Structures.Drawing.Mark _Val)
@@ -763,26 +763,26 @@ internal partial class Module1
 		DestroyHolder(self);
 	}
 
-	internal static unsafe CTMD.ir* IndexJn(std.jn* self, ulong _Pos)
+	internal static unsafe CTMD.ir* IndexCoreMarkPtrVector(std.CoreMarkPtrVector* self, ulong _Pos)
 	{
 		CTMD.ir* result = (CTMD.ir*)(*(long*)self + (long)(_Pos * 8uL));
 		return result;
 	}
 
-	internal static unsafe CTMD.ir* GetJnFirst(std.jn* self)
+	internal static unsafe CTMD.ir* GetCoreMarkPtrVectorFirst(std.CoreMarkPtrVector* self)
 	{
 		CTMD.ir* result = *(CTMD.ir**)self;
 		return result;
 	}
 
-	internal static unsafe NativeBlock8Slot129* CopyJnTo(std.jn* self, NativeBlock8Slot129* _Result)
+	internal static unsafe NativeBlock8Slot129* CopyCoreMarkPtrVectorTo(std.CoreMarkPtrVector* self, NativeBlock8Slot129* _Result)
 	{
 		*(long*)_Result = *(long*)self;
 		NativeBlock8Slot129* result = _Result;
 		return result;
 	}
 
-	internal static unsafe void ClearJnState(std.jn* self)
+	internal static unsafe void ClearCoreMarkPtrVectorState(std.CoreMarkPtrVector* self)
 	{
 		DestroyReferenceVector(self);
 	}
@@ -853,9 +853,9 @@ internal partial class Module1
 		DestroyJeHolder(self);
 	}
 
-	internal static unsafe std.bp* GetIyTarget(NativeBlock8Slot131* self)
+	internal static unsafe std.StringKey* GetIyTarget(NativeBlock8Slot131* self)
 	{
-		std.bp* result = *(std.bp**)self;
+		std.StringKey* result = *(std.StringKey**)self;
 		return result;
 	}
 

@@ -8,7 +8,7 @@ namespace std
     internal struct _Iterator_base0 { }
     internal struct _Iterator_base12 { }
     internal struct exception_ptr { }
-    internal struct bp { }
+    internal struct StringKey { }
     internal struct he { }
     internal struct hq { }
     internal struct hs { }
@@ -21,7 +21,7 @@ namespace std
     internal struct jf { }
     internal struct jg { }
     internal struct ji { }
-    internal struct jn { }
+    internal struct CoreMarkPtrVector { }
     internal struct jo { }
     internal struct jp { }
     internal struct jr { }
@@ -31,13 +31,13 @@ namespace std
     internal struct jw { }
     internal struct ka { }
     internal struct kc { }
-    internal struct ke { }
-    internal struct kf { }
+    internal struct IntKeyMap { }
+    internal struct StringKeyMap { }
     internal struct kk { }
     internal struct kl { }
-    internal struct km { }
+    internal struct StringKeyTree { }
     internal struct ko { }
-    internal struct kq { }
+    internal struct IntKeyTree { }
     internal struct kv { }
     internal struct kz { }
     internal struct lc { }
@@ -47,8 +47,8 @@ namespace std
     internal struct nr { }
     internal struct ns { }
     internal struct nt { }
-    internal struct qq { }
-    internal struct qs { }
+    internal struct StringKeyMapNodeAllocator { }
+    internal struct IntKeyMapNodeAllocator { }
     internal struct rb { }
     internal struct rc { }
     internal struct rz { }
@@ -57,63 +57,63 @@ namespace std
     internal struct sf { }
     internal struct _Exact_args_t { }
     internal struct _One_then_variadic_args_t { }
-    internal struct aae { }
-    internal struct aaf { }
-    internal struct aag { }
-    internal struct aah { }
-    internal struct aai { }
-    internal struct aaj { }
-    internal struct aak { }
-    internal struct aal { }
-    internal struct aam { }
-    internal struct aan { }
-    internal struct aao { }
-    internal struct aap { }
-    internal struct aaq { }
-    internal struct aar { }
-    internal struct aas { }
-    internal struct aat { }
-    internal struct abb { }
-    internal struct abk { }
-    internal struct abn { }
-    internal struct abo { }
-    internal struct abw { }
-    internal struct aby { }
-    internal struct cl { }
-    internal struct dj { }
-    internal struct dn { }
+    internal struct IntRefTreeVal { }
+    internal struct IntRefMapNodeAllocator { }
+    internal struct TextPtrAllocator { }
+    internal struct StraightDimensionSetPtrAllocator { }
+    internal struct DimensionSetBasePtrAllocator { }
+    internal struct DimensionBasePtrAllocator { }
+    internal struct SectionMarkPtrAllocator { }
+    internal struct MarkBasePtrAllocator { }
+    internal struct IntRefTreeAllocPair { }
+    internal struct TextPtrVectorAllocPair { }
+    internal struct StraightDimensionSetPtrVectorAllocPair { }
+    internal struct DimensionSetBasePtrVectorAllocPair { }
+    internal struct DimensionBasePtrVectorAllocPair { }
+    internal struct SectionMarkPtrVectorAllocPair { }
+    internal struct MarkBasePtrVectorAllocPair { }
+    internal struct IntRefTreeComparePair { }
+    internal struct IntRefMapNode { }
+    internal struct IntRefMap { }
+    internal struct IntKeyRefTuple { }
+    internal struct IntRefPair { }
+    internal struct IntKeyRefTupleVal { }
+    internal struct DwgObjectPtrVector { }
+    internal struct CopyNotMoveTag { }
+    internal struct IntValueVector { }
+    internal struct IntValueVectorVal { }
     internal struct piecewise_construct_t { }
-    internal struct tb { }
-    internal struct tl { }
+    internal struct DrawingTypeVectorPair { }
+    internal struct DrawingPtrVector { }
     internal struct tp { }
-    internal struct tq { }
-    internal struct tr { }
-    internal struct tt { }
-    internal struct tu { }
-    internal struct tv { }
-    internal struct tx { }
-    internal struct ty { }
-    internal struct ua { }
-    internal struct ub { }
-    internal struct uc { }
-    internal struct ud { }
-    internal struct ue { }
-    internal struct uf { }
-    internal struct ug { }
-    internal struct uh { }
-    internal struct ul { }
-    internal struct um { }
-    internal struct ut { }
-    internal struct vb { }
+    internal struct StringDrawingPtrPairVector { }
+    internal struct StringDrawingPtrPair { }
+    internal struct DrawingTypeVectorTree { }
+    internal struct StringDrawingPtrPairAllocator { }
+    internal struct IntPtrPair { }
+    internal struct IntPtrTree { }
+    internal struct DrawingPtrAllocator { }
+    internal struct IntPtrMapNode { }
+    internal struct IntPtrTreeVal { }
+    internal struct DrawingObjectPtrAllocator { }
+    internal struct DrawingTypeVectorTreeVal { }
+    internal struct DrawingTypeVectorMapNodeAllocator { }
+    internal struct DrawingTypeLess { }
+    internal struct StringDrawingPtrPairVectorAllocPair { }
+    internal struct IntPtrMapNodeAllocator { }
+    internal struct DrawingTypeVectorTreeAllocPair { }
+    internal struct IntPtrTreeAllocPair { }
+    internal struct DrawingTypeVectorMapNode { }
+    internal struct IntPtrMapTempNode { }
     internal struct vd { }
-    internal struct vg { }
-    internal struct vh { }
+    internal struct DrawingTypeKeyRefTuple { }
+    internal struct EmptyTuple { }
     internal struct vi { }
     internal struct vk { }
-    internal struct vt { }
-    internal struct vu { }
-    internal struct vx { }
-    internal struct wd { }
+    internal struct DrawingTypeVectorMapIterator { }
+    internal struct DrawingTypeVectorMapTempNode { }
+    internal struct DrawingTypeKeyRefTupleVal { }
+    internal struct ContentConfigHolder { }
     internal struct MarkPtrVector { }
     internal struct MarkPtrAllocator { }
     internal struct MarkPtrVectorAllocPair { }

@@ -541,7 +541,7 @@ internal partial class Module1
         DestroyVector(vector, 32, &ReleaseElement);
     }
 
-    internal static unsafe void Tidy(std.dj* vector)
+    internal static unsafe void Tidy(std.IntValueVector* vector)
     {
         DestroyVector(vector, 4, null);
     }
@@ -557,7 +557,7 @@ internal partial class Module1
     internal static unsafe void ReleaseOwned(std.IntVectorTidyGuard* owner)
     {
         if (*(long*)owner != 0L)
-            DestroyVector(*(std.dj**)owner, 4, null);
+            DestroyVector(*(std.IntValueVector**)owner, 4, null);
     }
 
     internal static unsafe void ReleaseOwned(std.NarrowStringVectorTidyGuard* owner)
@@ -648,12 +648,12 @@ internal partial class Module1
         return allocator;
     }
 
-    internal static unsafe std.IntValueAllocator* GetAllocator(std.dj* vector)
+    internal static unsafe std.IntValueAllocator* GetAllocator(std.IntValueVector* vector)
     {
         return (std.IntValueAllocator*)vector;
     }
 
-    internal static unsafe std.IntValueAllocator* GetAllocatorConst(std.dj* vector)
+    internal static unsafe std.IntValueAllocator* GetAllocatorConst(std.IntValueVector* vector)
     {
         return (std.IntValueAllocator*)vector;
     }
@@ -740,7 +740,7 @@ internal partial class Module1
         return (std.IntValueAllocator*)value;
     }
 
-    internal static unsafe void DestroyRange(std.dj* vector, int* first, int* last)
+    internal static unsafe void DestroyRange(std.IntValueVector* vector, int* first, int* last)
     {
     }
 
@@ -793,7 +793,7 @@ internal partial class Module1
         return (std.NarrowString*)ConstructRange(first, last, dest, 32, &TakeContents);
     }
 
-    internal static unsafe std.dj* Move(std.dj* value)
+    internal static unsafe std.IntValueVector* Move(std.IntValueVector* value)
     {
         return value;
     }
@@ -803,7 +803,7 @@ internal partial class Module1
         return ptr;
     }
 
-    internal static unsafe std.dj* Forward(std.dj* value)
+    internal static unsafe std.IntValueVector* Forward(std.IntValueVector* value)
     {
         return value;
     }
@@ -820,7 +820,7 @@ internal partial class Module1
         return old;
     }
 
-    internal static unsafe int* MoveRange(std.dj* vector, int* first, int* last, int* dest)
+    internal static unsafe int* MoveRange(std.IntValueVector* vector, int* first, int* last, int* dest)
     {
         return UninitializedCopyInts(first, last, dest);
     }

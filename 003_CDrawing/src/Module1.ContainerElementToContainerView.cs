@@ -604,9 +604,9 @@ internal unsafe partial class Module1 {
         return _Result;
     }
     internal static void OrphanRange(std.NarrowStringVector* x, std.NarrowString* first, std.NarrowString* last) {}
-    internal static void OrphanRange(std.dj* x, int* first, int* last) {}
-    internal static std.IntVectorIterator* Begin(std.dj* self, std.IntVectorIterator* _Result) {
-        (*((long*)_Result)) = ((long)(*((std.dn**)(std.dn*)self)));
+    internal static void OrphanRange(std.IntValueVector* x, int* first, int* last) {}
+    internal static std.IntVectorIterator* Begin(std.IntValueVector* self, std.IntVectorIterator* _Result) {
+        (*((long*)_Result)) = ((long)(*((std.IntValueVectorVal**)(std.IntValueVectorVal*)self)));
         return _Result;
     }
     internal static NORREZA.CDrawingModelObject* GetTarget(NORREZA.CDrawingModelObjectPtr* x) {
@@ -752,8 +752,8 @@ internal unsafe partial class Module1 {
         *((long*)_Val) = *((long*)_New_val);
         return ((NORREZA.CDrawingViewBasePtr*)_Ptr);
     }
-    internal static std.dn* Move(std.dn* _Val) {
-        std.dn* _Result = _Val;
+    internal static std.IntValueVectorVal* Move(std.IntValueVectorVal* _Val) {
+        std.IntValueVectorVal* _Result = _Val;
         return _Result;
     }
     internal static int* ForwardConst(int* _Arg0) {

@@ -142,7 +142,7 @@ internal partial class Module1
 		return result;
 	}
 
-	internal static unsafe int* UninitializedMove(std.dj* h, int* _First, int* _Last, int* _Dest)
+	internal static unsafe int* UninitializedMove(std.IntValueVector* h, int* _First, int* _Last, int* _Dest)
 	{
 		int* result = UninitializedCopyInts(_First, _Last, _Dest);
 		return result;
@@ -168,7 +168,7 @@ internal partial class Module1
 		return (std.ModelObjectPtrAllocator*)h;
 	}
 
-	internal static unsafe void MoveOrCopyRange(std.ModelObjectPtrVector* h, NORREZA.CDrawingModelObjectPtr* _First, NORREZA.CDrawingModelObjectPtr* _Last, NORREZA.CDrawingModelObjectPtr* _Dest, std.cl _)
+	internal static unsafe void MoveOrCopyRange(std.ModelObjectPtrVector* h, NORREZA.CDrawingModelObjectPtr* _First, NORREZA.CDrawingModelObjectPtr* _Last, NORREZA.CDrawingModelObjectPtr* _Dest, std.CopyNotMoveTag _)
 	{
 		ConstructRange(_First, _Last, _Dest, 8, &CopyReference);
 	}
@@ -183,7 +183,7 @@ internal partial class Module1
 		return (std.ViewBasePtrAllocator*)h;
 	}
 
-	internal static unsafe void MoveOrCopyRange(std.ViewBasePtrVector* h, NORREZA.CDrawingViewBasePtr* _First, NORREZA.CDrawingViewBasePtr* _Last, NORREZA.CDrawingViewBasePtr* _Dest, std.cl _)
+	internal static unsafe void MoveOrCopyRange(std.ViewBasePtrVector* h, NORREZA.CDrawingViewBasePtr* _First, NORREZA.CDrawingViewBasePtr* _Last, NORREZA.CDrawingViewBasePtr* _Dest, std.CopyNotMoveTag _)
 	{
 		ConstructRange(_First, _Last, _Dest, 8, &CopyReference);
 	}
@@ -198,7 +198,7 @@ internal partial class Module1
 		ConstructRange(_First, _Last, _Dest, 32, &TakeContents);
 	}
 
-	internal static unsafe void MoveOrCopyRange(std.dj* h, int* _First, int* _Last, int* _Dest, std.MoveTag _)
+	internal static unsafe void MoveOrCopyRange(std.IntValueVector* h, int* _First, int* _Last, int* _Dest, std.MoveTag _)
 	{
 		UninitializedCopyInts(_First, _Last, _Dest);
 	}
@@ -884,7 +884,7 @@ internal partial class Module1
 		return (std.sd*)h;
 	}
 
-	internal static unsafe void MoveOrCopyRange(std.rz* h, NORREZA.CDrawingViewPtr* _First, NORREZA.CDrawingViewPtr* _Last, NORREZA.CDrawingViewPtr* _Dest, std.cl _)
+	internal static unsafe void MoveOrCopyRange(std.rz* h, NORREZA.CDrawingViewPtr* _First, NORREZA.CDrawingViewPtr* _Last, NORREZA.CDrawingViewPtr* _Dest, std.CopyNotMoveTag _)
 	{
 		ConstructRange(_First, _Last, _Dest, 8, &CopyReference);
 	}

@@ -388,12 +388,12 @@ internal partial class Module1
 
     internal static unsafe void Destruct(IntPtrMap* h)
     {
-        ub* h2 = (ub*)h;
+        IntPtrTreeVal* h2 = (IntPtrTreeVal*)h;
         DestroyTree(h2, &ReleaseNodeReference);
     }
     internal static unsafe void Destruct(DrawingTypeVectorMap* h)
     {
-        ud* h2 = (ud*)h;
+        DrawingTypeVectorTreeVal* h2 = (DrawingTypeVectorTreeVal*)h;
         DestroyTree(h2, &DestroyNodeVector);
     }
 
@@ -420,22 +420,22 @@ internal partial class Module1
         return h;
     }
 
-    internal static unsafe void Destruct(tt* h)
+    internal static unsafe void Destruct(DrawingTypeVectorTree* h)
     {
-        ud* h2 = (ud*)h;
+        DrawingTypeVectorTreeVal* h2 = (DrawingTypeVectorTreeVal*)h;
         DestroyTree(h2, &DestroyNodeVector);
     }
 
-    internal static unsafe tu* GetAllocator(tq* h)
+    internal static unsafe StringDrawingPtrPairAllocator* GetAllocator(StringDrawingPtrPairVector* h)
     {
-        tu* result = (tu*)h;
+        StringDrawingPtrPairAllocator* result = (StringDrawingPtrPairAllocator*)h;
         return result;
     }
 
-    internal static unsafe void OrphanRange(tq* h, tr* A_0, tr* A_1)
+    internal static unsafe void OrphanRange(StringDrawingPtrPairVector* h, StringDrawingPtrPair* A_0, StringDrawingPtrPair* A_1)
     {
     }
-    internal static unsafe void Tidy(tq* h)
+    internal static unsafe void Tidy(StringDrawingPtrPairVector* h)
     {
         DestroyVector(h, 40, &DestroyStringReferencePair);
     }
@@ -446,9 +446,9 @@ internal partial class Module1
         IntPtrMapIterator* result = h;
         return result;
     }
-    internal static unsafe tv* GetIteratorValue(IntPtrMapIterator* h)
+    internal static unsafe IntPtrPair* GetIteratorValue(IntPtrMapIterator* h)
     {
-        tv* result = (tv*)(*(long*)h + 32L);
+        IntPtrPair* result = (IntPtrPair*)(*(long*)h + 32L);
         return result;
     }
 
@@ -458,33 +458,33 @@ internal partial class Module1
         return h;
     }
 
-    internal static unsafe void Destruct(tx* h)
+    internal static unsafe void Destruct(IntPtrTree* h)
     {
-        ub* h2 = (ub*)h;
+        IntPtrTreeVal* h2 = (IntPtrTreeVal*)h;
         DestroyTree(h2, &ReleaseNodeReference);
     }
 
-    internal static unsafe ty* GetAllocator(tl* h)
+    internal static unsafe DrawingPtrAllocator* GetAllocator(DrawingPtrVector* h)
     {
-        ty* result = (ty*)h;
+        DrawingPtrAllocator* result = (DrawingPtrAllocator*)h;
         return result;
     }
 
-    internal static unsafe void OrphanRange(tl* h, CDrawingDrawingPtr* A_0, CDrawingDrawingPtr* A_1)
+    internal static unsafe void OrphanRange(DrawingPtrVector* h, CDrawingDrawingPtr* A_0, CDrawingDrawingPtr* A_1)
     {
     }
 
-    internal static unsafe void PushBack(tl* h, CDrawingDrawingPtr* _Val)
+    internal static unsafe void PushBack(DrawingPtrVector* h, CDrawingDrawingPtr* _Val)
     {
         StoreValue(h, _Val);
     }
 
-    internal static unsafe void EmplaceBack(tl* h, CDrawingDrawingPtr* _Val)
+    internal static unsafe void EmplaceBack(DrawingPtrVector* h, CDrawingDrawingPtr* _Val)
     {
         PushBackMoved(h, _Val);
     }
 
-    internal static unsafe void Tidy(tl* h)
+    internal static unsafe void Tidy(DrawingPtrVector* h)
     {
         DestroyReferenceVector(h);
     }
@@ -610,15 +610,15 @@ internal partial class Module1
         return h;
     }
 
-    internal static unsafe IntPtrMapIterator* InitIterator(IntPtrMapIterator* h, ua* A_0, ub* A_1)
+    internal static unsafe IntPtrMapIterator* InitIterator(IntPtrMapIterator* h, IntPtrMapNode* A_0, IntPtrTreeVal* A_1)
     {
         *(long*)h = (long)A_0;
         return h;
     }
 
-    internal static unsafe uc* GetAllocator(sa* h)
+    internal static unsafe DrawingObjectPtrAllocator* GetAllocator(sa* h)
     {
-        uc* result = (uc*)h;
+        DrawingObjectPtrAllocator* result = (DrawingObjectPtrAllocator*)h;
         return result;
     }
 
@@ -626,50 +626,50 @@ internal partial class Module1
     {
     }
 
-    internal static unsafe ud* GetTreeData(tt* h)
+    internal static unsafe DrawingTypeVectorTreeVal* GetTreeData(DrawingTypeVectorTree* h)
     {
-        ud* result = (ud*)h;
+        DrawingTypeVectorTreeVal* result = (DrawingTypeVectorTreeVal*)h;
         return result;
     }
 
-    internal static unsafe ue* GetNodeAllocator(tt* h)
+    internal static unsafe DrawingTypeVectorMapNodeAllocator* GetNodeAllocator(DrawingTypeVectorTree* h)
     {
-        ue* result = (ue*)h;
+        DrawingTypeVectorMapNodeAllocator* result = (DrawingTypeVectorMapNodeAllocator*)h;
         return result;
     }
-    internal static unsafe tu* GetAllocator(ug* h)
+    internal static unsafe StringDrawingPtrPairAllocator* GetAllocator(StringDrawingPtrPairVectorAllocPair* h)
     {
-        tu* result = (tu*)h;
-        return result;
-    }
-
-    internal static unsafe tv* GetIteratorValue(tw* h)
-    {
-        tv* result = (tv*)(*(long*)h + 32L);
+        StringDrawingPtrPairAllocator* result = (StringDrawingPtrPairAllocator*)h;
         return result;
     }
 
-    internal static unsafe tw* InitIterator(tw* h, ua* _Pnode, ub* _Plist)
+    internal static unsafe IntPtrPair* GetIteratorValue(tw* h)
+    {
+        IntPtrPair* result = (IntPtrPair*)(*(long*)h + 32L);
+        return result;
+    }
+
+    internal static unsafe tw* InitIterator(tw* h, IntPtrMapNode* _Pnode, IntPtrTreeVal* _Plist)
     {
         *(long*)h = (long)_Pnode;
         return h;
     }
 
-    internal static unsafe ub* GetTreeData(tx* h)
+    internal static unsafe IntPtrTreeVal* GetTreeData(IntPtrTree* h)
     {
-        ub* result = (ub*)h;
+        IntPtrTreeVal* result = (IntPtrTreeVal*)h;
         return result;
     }
 
-    internal static unsafe uh* GetNodeAllocator(tx* h)
+    internal static unsafe IntPtrMapNodeAllocator* GetNodeAllocator(IntPtrTree* h)
     {
-        uh* result = (uh*)h;
+        IntPtrMapNodeAllocator* result = (IntPtrMapNodeAllocator*)h;
         return result;
     }
 
-    internal static unsafe ty* GetAllocator(DrawingPtrVectorAllocPair* h)
+    internal static unsafe DrawingPtrAllocator* GetAllocator(DrawingPtrVectorAllocPair* h)
     {
-        ty* result = (ty*)h;
+        DrawingPtrAllocator* result = (DrawingPtrAllocator*)h;
         return result;
     }
 
@@ -690,26 +690,26 @@ internal partial class Module1
         CDrawingView* result = (CDrawingView*)(*(long*)h);
         return result;
     }
-    internal static unsafe uc* GetAllocator(DrawingObjectPtrVectorAllocPair* h)
+    internal static unsafe DrawingObjectPtrAllocator* GetAllocator(DrawingObjectPtrVectorAllocPair* h)
     {
-        uc* result = (uc*)h;
+        DrawingObjectPtrAllocator* result = (DrawingObjectPtrAllocator*)h;
         return result;
     }
 
-    internal static unsafe uc* GetAllocatorConst(sa* h)
+    internal static unsafe DrawingObjectPtrAllocator* GetAllocatorConst(sa* h)
     {
-        uc* result = (uc*)h;
+        DrawingObjectPtrAllocator* result = (DrawingObjectPtrAllocator*)h;
         return result;
     }
 
-    internal static unsafe ulong MaxSize(uc* A_0)
+    internal static unsafe ulong MaxSize(DrawingObjectPtrAllocator* A_0)
     {
         ulong result = 2305843009213693951uL;
         return result;
     }
 
 
-    internal static unsafe CDrawingDrawingObjectPtr* Allocate(uc* h, ulong _Count)
+    internal static unsafe CDrawingDrawingObjectPtr* Allocate(DrawingObjectPtrAllocator* h, ulong _Count)
     {
         ulong num;
         void* ptr;
@@ -735,47 +735,47 @@ internal partial class Module1
         return result;
     }
 
-    internal static unsafe tb* GetPointer(DrawingTypeVectorInitList* h)
+    internal static unsafe DrawingTypeVectorPair* GetPointer(DrawingTypeVectorInitList* h)
     {
-        tb* result = (tb*)(*(long*)h);
+        DrawingTypeVectorPair* result = (DrawingTypeVectorPair*)(*(long*)h);
         return result;
     }
 
-    internal static unsafe ue* GetNodeAllocator(ul* h)
+    internal static unsafe DrawingTypeVectorMapNodeAllocator* GetNodeAllocator(DrawingTypeVectorTreeAllocPair* h)
     {
-        ue* result = (ue*)h;
+        DrawingTypeVectorMapNodeAllocator* result = (DrawingTypeVectorMapNodeAllocator*)h;
         return result;
     }
 
-    internal static unsafe uf* GetKeyCompare(tt* h, uf* _Right)
+    internal static unsafe DrawingTypeLess* GetKeyCompare(DrawingTypeVectorTree* h, DrawingTypeLess* _Right)
     {
-        uf* result = (uf*)_Right;
+        DrawingTypeLess* result = (DrawingTypeLess*)_Right;
         return result;
     }
-    internal static unsafe uh* GetNodeAllocator(um* h)
+    internal static unsafe IntPtrMapNodeAllocator* GetNodeAllocator(IntPtrTreeAllocPair* h)
     {
-        uh* result = (uh*)h;
+        IntPtrMapNodeAllocator* result = (IntPtrMapNodeAllocator*)h;
         return result;
     }
 
-    internal static unsafe le* GetKeyCompare(tx* h, le* _Right)
+    internal static unsafe le* GetKeyCompare(IntPtrTree* h, le* _Right)
     {
         le* result = (le*)_Right;
         return result;
     }
-    internal static unsafe ty* GetAllocatorConst(tl* h)
+    internal static unsafe DrawingPtrAllocator* GetAllocatorConst(DrawingPtrVector* h)
     {
-        ty* result = (ty*)h;
+        DrawingPtrAllocator* result = (DrawingPtrAllocator*)h;
         return result;
     }
 
-    internal static unsafe ulong MaxSize(ty* A_0)
+    internal static unsafe ulong MaxSize(DrawingPtrAllocator* A_0)
     {
         ulong result = 2305843009213693951uL;
         return result;
     }
 
-    internal static unsafe CDrawingDrawingPtr* Allocate(ty* h, ulong _Count)
+    internal static unsafe CDrawingDrawingPtr* Allocate(DrawingPtrAllocator* h, ulong _Count)
     {
         ulong num;
         void* ptr;
@@ -801,45 +801,45 @@ internal partial class Module1
         return result;
     }
 
-    internal static unsafe uc* GetAllocatorConst(DrawingObjectPtrVectorAllocPair* h)
+    internal static unsafe DrawingObjectPtrAllocator* GetAllocatorConst(DrawingObjectPtrVectorAllocPair* h)
     {
-        uc* result = (uc*)h;
+        DrawingObjectPtrAllocator* result = (DrawingObjectPtrAllocator*)h;
         return result;
     }
 
     internal static unsafe void CopyRange(
-        sa* h, CDrawingDrawingObjectPtr* _First, CDrawingDrawingObjectPtr* _Last, CDrawingDrawingObjectPtr* _Dest, cl __unnamed003)
+        sa* h, CDrawingDrawingObjectPtr* _First, CDrawingDrawingObjectPtr* _Last, CDrawingDrawingObjectPtr* _Dest, CopyNotMoveTag __unnamed003)
     {
         ConstructRange(_First, _Last, _Dest, 8, &CopyReference);
     }
 
-    internal static unsafe uf* GetComparer(tt* h)
+    internal static unsafe DrawingTypeLess* GetComparer(DrawingTypeVectorTree* h)
     {
-        uf* result = (uf*)h;
+        DrawingTypeLess* result = (DrawingTypeLess*)h;
         return result;
     }
 
-    internal static unsafe le* GetComparer(tx* h)
+    internal static unsafe le* GetComparer(IntPtrTree* h)
     {
         le* result = (le*)h;
         return result;
     }
 
-    internal static unsafe ty* GetAllocatorConst(DrawingPtrVectorAllocPair* h)
+    internal static unsafe DrawingPtrAllocator* GetAllocatorConst(DrawingPtrVectorAllocPair* h)
     {
-        ty* result = (ty*)h;
+        DrawingPtrAllocator* result = (DrawingPtrAllocator*)h;
         return result;
     }
 
     internal static unsafe void CopyRange(
-        tl* h, CDrawingDrawingPtr* _First, CDrawingDrawingPtr* _Last, CDrawingDrawingPtr* _Dest, cl __unnamed003)
+        DrawingPtrVector* h, CDrawingDrawingPtr* _First, CDrawingDrawingPtr* _Last, CDrawingDrawingPtr* _Dest, CopyNotMoveTag __unnamed003)
     {
         ConstructRange(_First, _Last, _Dest, 8, &CopyReference);
     }
 
-    internal static unsafe uf* GetComparer(DrawingTypeVectorTreeComparePair* h)
+    internal static unsafe DrawingTypeLess* GetComparer(DrawingTypeVectorTreeComparePair* h)
     {
-        uf* result = (uf*)h;
+        DrawingTypeLess* result = (DrawingTypeLess*)h;
         return result;
     }
 
@@ -861,7 +861,7 @@ internal partial class Module1
         return result;
     }
 
-    internal static unsafe void ConstructInPlace(ty* __unnamed000, CDrawingDrawingPtr* _Ptr, CDrawingAssemblyDrawingPtr* h)
+    internal static unsafe void ConstructInPlace(DrawingPtrAllocator* __unnamed000, CDrawingDrawingPtr* _Ptr, CDrawingAssemblyDrawingPtr* h)
     {
         CDrawingDrawingPtr* ptr = _Ptr;
         *(long*)ptr = 0L;
@@ -880,7 +880,7 @@ internal partial class Module1
         return result;
     }
 
-    internal static unsafe void ConstructInPlace(ty* __unnamed000, CDrawingDrawingPtr* _Ptr, CDrawingSinglePartDrawingPtr* h)
+    internal static unsafe void ConstructInPlace(DrawingPtrAllocator* __unnamed000, CDrawingDrawingPtr* _Ptr, CDrawingSinglePartDrawingPtr* h)
     {
         CDrawingDrawingPtr* ptr = _Ptr;
         *(long*)ptr = 0L;
@@ -888,16 +888,16 @@ internal partial class Module1
         CastInto(ptr, ptr2, DrawingRxClass);
     }
 
-    internal static unsafe tr* Unfancy(tr* _Ptr)
+    internal static unsafe StringDrawingPtrPair* Unfancy(StringDrawingPtrPair* _Ptr)
     {
-        tr* result = _Ptr;
+        StringDrawingPtrPair* result = _Ptr;
         return result;
     }
 
     internal static unsafe void ConstructInPlace(
-        tu* __unnamed000, tr* _Ptr, std.NarrowString* h, CDrawingDrawingPtr* k)
+        StringDrawingPtrPairAllocator* __unnamed000, StringDrawingPtrPair* _Ptr, std.NarrowString* h, CDrawingDrawingPtr* k)
     {
-        tr* ptr = _Ptr;
+        StringDrawingPtrPair* ptr = _Ptr;
         std.NarrowString* ptr2 = h;
         CDrawingDrawingPtr* ptr3 = k;
         ConstructStringReferencePair(ptr, ptr2, ptr3);
@@ -909,7 +909,7 @@ internal partial class Module1
         return result;
     }
 
-    internal static unsafe void ConstructInPlace(ty* __unnamed000, CDrawingDrawingPtr* _Ptr, CDrawingMultiDrawingPtr* h)
+    internal static unsafe void ConstructInPlace(DrawingPtrAllocator* __unnamed000, CDrawingDrawingPtr* _Ptr, CDrawingMultiDrawingPtr* h)
     {
         CDrawingDrawingPtr* ptr = _Ptr;
         *(long*)ptr = 0L;
@@ -934,9 +934,9 @@ internal partial class Module1
         CDrawingDrawingObjectPtr* result = _Ptr;
         return result;
     }
-    internal static unsafe uc* Forward(uc* _Arg)
+    internal static unsafe DrawingObjectPtrAllocator* Forward(DrawingObjectPtrAllocator* _Arg)
     {
-        uc* result = _Arg;
+        DrawingObjectPtrAllocator* result = _Arg;
         return result;
     }
 
@@ -959,16 +959,16 @@ internal partial class Module1
         DrawingTypeVectorMap* result = _Arg;
         return result;
     }
-    internal static unsafe tu* Forward(tu* _Arg)
+    internal static unsafe StringDrawingPtrPairAllocator* Forward(StringDrawingPtrPairAllocator* _Arg)
     {
-        tu* result = _Arg;
+        StringDrawingPtrPairAllocator* result = _Arg;
         return result;
     }
 
-    internal static unsafe tr* Exchange(tr** _Val, void** _New_val)
+    internal static unsafe StringDrawingPtrPair* Exchange(StringDrawingPtrPair** _Val, void** _New_val)
     {
-        tr* result;
-        tr* ptr = (tr*)(*(long*)_Val);
+        StringDrawingPtrPair* result;
+        StringDrawingPtrPair* ptr = (StringDrawingPtrPair*)(*(long*)_Val);
         *(long*)_Val = *(long*)_New_val;
         result = ptr;
         return result;
@@ -997,9 +997,9 @@ internal partial class Module1
         return result;
     }
 
-    internal static unsafe ty* Forward(ty* _Arg)
+    internal static unsafe DrawingPtrAllocator* Forward(DrawingPtrAllocator* _Arg)
     {
-        ty* result = _Arg;
+        DrawingPtrAllocator* result = _Arg;
         return result;
     }
 
@@ -1011,37 +1011,37 @@ internal partial class Module1
         result = ptr;
         return result;
     }
-    internal static unsafe ud* AddressOf(ud* _Val)
+    internal static unsafe DrawingTypeVectorTreeVal* AddressOf(DrawingTypeVectorTreeVal* _Val)
     {
-        ud* result = _Val;
+        DrawingTypeVectorTreeVal* result = _Val;
         return result;
     }
 
-    internal static unsafe tb* Unwrap(tb** _It)
+    internal static unsafe DrawingTypeVectorPair* Unwrap(DrawingTypeVectorPair** _It)
     {
-        tb* result = (tb*)(*(long*)_It);
+        DrawingTypeVectorPair* result = (DrawingTypeVectorPair*)(*(long*)_It);
         return result;
     }
 
-    internal static unsafe ue* Forward(ue* _Arg)
+    internal static unsafe DrawingTypeVectorMapNodeAllocator* Forward(DrawingTypeVectorMapNodeAllocator* _Arg)
     {
-        ue* result = _Arg;
+        DrawingTypeVectorMapNodeAllocator* result = _Arg;
         return result;
     }
-    internal static unsafe ub* AddressOf(ub* _Val)
+    internal static unsafe IntPtrTreeVal* AddressOf(IntPtrTreeVal* _Val)
     {
-        ub* result = _Val;
+        IntPtrTreeVal* result = _Val;
         return result;
     }
-    internal static unsafe uh* Forward(uh* _Arg)
+    internal static unsafe IntPtrMapNodeAllocator* Forward(IntPtrMapNodeAllocator* _Arg)
     {
-        uh* result = _Arg;
+        IntPtrMapNodeAllocator* result = _Arg;
         return result;
     }
 
-    internal static unsafe void Swap(ut** _Left, ut** _Right)
+    internal static unsafe void Swap(DrawingTypeVectorMapNode** _Left, DrawingTypeVectorMapNode** _Right)
     {
-        ut* ptr = (ut*)(*(long*)_Left);
+        DrawingTypeVectorMapNode* ptr = (DrawingTypeVectorMapNode*)(*(long*)_Left);
         *(long*)_Left = *(long*)_Right;
         *(long*)_Right = (long)ptr;
     }
@@ -1052,9 +1052,9 @@ internal partial class Module1
         *(long*)_Left = (long)(*(ulong*)_Right);
         *(long*)_Right = (long)num;
     }
-    internal static unsafe void Swap(ua** _Left, ua** _Right)
+    internal static unsafe void Swap(IntPtrMapNode** _Left, IntPtrMapNode** _Right)
     {
-        ua* ptr = (ua*)(*(long*)_Left);
+        IntPtrMapNode* ptr = (IntPtrMapNode*)(*(long*)_Left);
         *(long*)_Left = *(long*)_Right;
         *(long*)_Right = (long)ptr;
     }
@@ -1077,17 +1077,17 @@ internal partial class Module1
         return result;
     }
 
-    internal static unsafe uc* Self(uc* h)
+    internal static unsafe DrawingObjectPtrAllocator* Self(DrawingObjectPtrAllocator* h)
     {
-        uc* result = (uc*)h;
+        DrawingObjectPtrAllocator* result = (DrawingObjectPtrAllocator*)h;
         return result;
     }
 
-    internal static unsafe ut* Allocate(ue* h, ulong _Count)
+    internal static unsafe DrawingTypeVectorMapNode* Allocate(DrawingTypeVectorMapNodeAllocator* h, ulong _Count)
     {
         ulong num;
         void* ptr;
-        ut* result;
+        DrawingTypeVectorMapNode* result;
         if (_Count > 288230376151711743uL)
         {
             ThrowBadArrayNewLength();
@@ -1105,7 +1105,7 @@ internal partial class Module1
         {
             ptr = null;
         }
-        result = (ut*)ptr;
+        result = (DrawingTypeVectorMapNode*)ptr;
         return result;
     }
 }

@@ -80,7 +80,7 @@ internal partial class Module1
 		return result;
 	}
 
-	internal static unsafe void CopyRange(std.MarkPtrVector* _Al, CTMD.CDrawingMarkPtr* _First, CTMD.CDrawingMarkPtr* _Last, CTMD.CDrawingMarkPtr* _Dest, std.cl __unnamed003)
+	internal static unsafe void CopyRange(std.MarkPtrVector* _Al, CTMD.CDrawingMarkPtr* _First, CTMD.CDrawingMarkPtr* _Last, CTMD.CDrawingMarkPtr* _Dest, std.CopyNotMoveTag __unnamed003)
 	{
 		ConstructRange(_First, _Last, _Dest, 8, &CopyReference);
 	}

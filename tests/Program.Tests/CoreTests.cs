@@ -287,17 +287,17 @@ namespace Program.Tests
 
             long found;
             Native.WriteString(key, "beta");
-            Module1.EmplaceKn((std.km*)map, (NativeBlock8Slot33*)&found, (std.bp*)key);
+            Module1.EmplaceKn((std.StringKeyTree*)map, (NativeBlock8Slot33*)&found, (std.StringKey*)key);
             Assert.True(*(byte**)&found == beta);
             Native.WriteString(key, "a key longer than fifteen");
-            Module1.EmplaceKn((std.km*)map, (NativeBlock8Slot33*)&found, (std.bp*)key);
+            Module1.EmplaceKn((std.StringKeyTree*)map, (NativeBlock8Slot33*)&found, (std.StringKey*)key);
             Assert.True(*(byte**)&found == longKey);
             Native.WriteString(key, "gamma");
-            Module1.EmplaceKn((std.km*)map, (NativeBlock8Slot33*)&found, (std.bp*)key);
+            Module1.EmplaceKn((std.StringKeyTree*)map, (NativeBlock8Slot33*)&found, (std.StringKey*)key);
             long end;
-            Module1.CopyKmToKn((std.km*)map, (NativeBlock8Slot33*)&end);
+            Module1.CopyStringKeyTreeToKn((std.StringKeyTree*)map, (NativeBlock8Slot33*)&end);
             Assert.True(*(byte**)&found == *(byte**)map);
-            Module1.ClearKmState((std.km*)map);
+            Module1.ClearStringKeyTreeState((std.StringKeyTree*)map);
         }
 
         [Fact]
@@ -317,7 +317,7 @@ namespace Program.Tests
                 Module1.ClearKgState((NativeBlock8Slot86*)&iterator);
             }
             Assert.Equal("adfmptz", visited);
-            Module1.ClearKfState((std.kf*)map);
+            Module1.ClearStringKeyMapState((std.StringKeyMap*)map);
         }
 
         [Fact]
@@ -331,16 +331,16 @@ namespace Program.Tests
             byte* target = Native.NewMap(48);
             Native.InsertInt(target, 99, 1);
 
-            Module1.AssignKe((std.ke*)target, (std.ke*)source);
+            Module1.AssignIntKeyMap((std.IntKeyMap*)target, (std.IntKeyMap*)source);
             Assert.Equal(5ul, *(ulong*)(target + 8));
             int key30 = 30, key99 = 99;
             long found;
-            Module1.EmplaceKr((std.kq*)target, (NativeBlock8Slot31*)&found, &key30);
+            Module1.EmplaceKr((std.IntKeyTree*)target, (NativeBlock8Slot31*)&found, &key30);
             byte* node = *(byte**)&found;
             Assert.Equal(3000, *(long*)(node + 40));
-            Module1.EmplaceKr((std.kq*)source, (NativeBlock8Slot31*)&found, &key30);
+            Module1.EmplaceKr((std.IntKeyTree*)source, (NativeBlock8Slot31*)&found, &key30);
             Assert.True(*(byte**)&found != node);
-            Module1.EmplaceKr((std.kq*)target, (NativeBlock8Slot31*)&found, &key99);
+            Module1.EmplaceKr((std.IntKeyTree*)target, (NativeBlock8Slot31*)&found, &key99);
             Assert.True(*(byte**)&found == *(byte**)target);
 
             byte* head = *(byte**)target;
@@ -354,8 +354,8 @@ namespace Program.Tests
             Assert.Equal("10 20 30 40 60 ", order);
             Assert.True(*(byte**)(head + 16) != head && *(int*)(*(byte**)(head + 16) + 32) == 60);
 
-            Module1.ClearKqState((std.kq*)source);
-            Module1.ClearKeState((std.ke*)target);
+            Module1.ClearIntKeyTreeState((std.IntKeyTree*)source);
+            Module1.ClearIntKeyMapState((std.IntKeyMap*)target);
         }
 
         [Fact]
@@ -415,8 +415,8 @@ namespace Program.Tests
             vector[0] = storage;
             vector[1] = vector[2] = storage + 2;
 
-            Assert.True(Module1.IndexJn((std.jn*)vector, 1) == (CTMD.ir*)&storage[1]);
-            Module1.ClearJnState((std.jn*)vector);
+            Assert.True(Module1.IndexCoreMarkPtrVector((std.CoreMarkPtrVector*)vector, 1) == (CTMD.ir*)&storage[1]);
+            Module1.ClearCoreMarkPtrVectorState((std.CoreMarkPtrVector*)vector);
             Assert.Equal(1, Native.Count(first));
             Assert.Equal(1, Native.Count(second));
             Assert.True(vector[0] == null);

@@ -39,9 +39,9 @@ namespace Program.Tests
         public void AllocatorsCheckTheCountAndTakeTheAlignedPathForLargeBlocks()
         {
             Assert.Throws<OverflowException>(() => D.AllocateTexts(null, 1ul << 62));
-            Assert.Throws<OverflowException>(() => D.AllocateTr(null, 1ul << 60));
+            Assert.Throws<OverflowException>(() => D.AllocateStringDrawingPtrPair(null, 1ul << 60));
             Assert.True(D.AllocateTexts(null, 0) == null);
-            Assert.True(D.AllocateTexts(null, 1000) != null && D.AllocateUa(null, 2) != null);
+            Assert.True(D.AllocateTexts(null, 1000) != null && D.AllocateIntPtrMapNode(null, 2) != null);
         }
 
         [Fact]
@@ -51,15 +51,15 @@ namespace Program.Tests
             Native.WriteString(pair, "a drawing name longer than fifteen");
             void* drawing = Module1.NewDrawingObject(new Mark());
             *(void**)(pair + 32) = drawing;
-            D.UninitCopyTr(null, (std.tr*)pair, (std.tr*)(pair + 40), (std.tr*)copy, default);
+            D.UninitCopyStringDrawingPtrPair(null, (std.StringDrawingPtrPair*)pair, (std.StringDrawingPtrPair*)(pair + 40), (std.StringDrawingPtrPair*)copy, default);
             Assert.Equal("a drawing name longer than fifteen", Native.ReadString(copy));
             Assert.True(*(void**)copy != *(void**)pair && Native.Count(drawing) == 2);
-            D.UninitMoveTr(null, (std.tr*)copy, (std.tr*)(copy + 40), (std.tr*)moved);
+            D.UninitMoveStringDrawingPtrPair(null, (std.StringDrawingPtrPair*)copy, (std.StringDrawingPtrPair*)(copy + 40), (std.StringDrawingPtrPair*)moved);
             Assert.Equal(("", "a drawing name longer than fifteen"), (Native.ReadString(copy), Native.ReadString(moved)));
             Assert.True(*(void**)(copy + 32) == null && *(void**)(moved + 32) == drawing);
-            D.DestroyTr(null, (std.tr*)moved);
+            D.DestroyStringDrawingPtrPair(null, (std.StringDrawingPtrPair*)moved);
             Assert.Equal(1, Native.Count(drawing));
-            Assert.True(D.ScalarDeletingDestructorTr((std.tr*)copy, 0) == copy);
+            Assert.True(D.ScalarDeletingDestructorStringDrawingPtrPair((std.StringDrawingPtrPair*)copy, 0) == copy);
         }
 
         [Fact]
@@ -73,26 +73,26 @@ namespace Program.Tests
             byte* map = Native.NewMap(48);
             Native.InsertInt(map, 2, (long)mark);
             Native.InsertInt(map, 1, (long)mark);
-            D.DestroyIntMap((std.abk*)map);
+            D.DestroyIntMap((std.IntRefMap*)map);
             Assert.Equal(6, Native.Count(mark));
 
             byte* holder = (byte*)Native.Block(16), node = (byte*)Native.Block(64);
             *(void**)(node + 40) = mark;
             *(byte**)(holder + 8) = node;
-            D.DestroyVb((std.vb*)holder);
+            D.DestroyIntPtrMapTempNode((std.IntPtrMapTempNode*)holder);
             Assert.True(*(byte**)(holder + 8) == null && Native.Count(mark) == 5);
 
             node = (byte*)Native.Block(64);
             D.PushBackMarkPtr((std.MarkPtrVector*)(node + 40), (CDrawingMarkPtr*)&mark);
             *(byte**)(holder + 8) = node;
-            D.DestroyVu((std.vu*)holder);
+            D.DestroyDrawingTypeVectorMapTempNode((std.DrawingTypeVectorMapTempNode*)holder);
             Assert.Equal(5, Native.Count(mark));
 
             void** pair = (void**)Native.Block(16);
             pair[1] = mark;
-            D.DestroyTv(null, (std.tv*)pair);
+            D.DestroyIntPtrPair(null, (std.IntPtrPair*)pair);
             pair[1] = mark;
-            D.DestroyIntMapValue(null, (std.abo*)pair);
+            D.DestroyIntMapValue(null, (std.IntRefPair*)pair);
             void* vector = Vector();
             D.PushBackMarkPtr((std.MarkPtrVector*)vector, (CDrawingMarkPtr*)&mark);
             D.ReleaseVd((std.vd*)&vector);

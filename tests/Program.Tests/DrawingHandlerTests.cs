@@ -211,20 +211,20 @@ namespace Program.Tests
         {
             void* drawing = Wrap<CDrawingGADrawing>(new GADrawing()), text = Wrap<CDrawingText>(new Text());
             void* drawings = Vector(), objects = Vector(), marks = Vector();
-            M.PushBack((std.tl*)drawings, (CDrawingDrawingPtr*)&drawing);
+            M.PushBack((std.DrawingPtrVector*)drawings, (CDrawingDrawingPtr*)&drawing);
             void* moved = drawing;
             M.AddReference(&moved);
-            M.EmplaceBack((std.tl*)drawings, (CDrawingDrawingPtr*)&moved);
+            M.EmplaceBack((std.DrawingPtrVector*)drawings, (CDrawingDrawingPtr*)&moved);
             Assert.True(moved == null && Native.Count(drawing) == 3 && Size(drawings, 8) == 2);
             M.PushBack((std.sa*)objects, (CDrawingDrawingObjectPtr*)&text);
             void** copy = (void**)Native.Block(16), target = (void**)Native.Block(16);
-            M.CopyRange((std.tl*)drawings, *(CDrawingDrawingPtr**)drawings, ((CDrawingDrawingPtr**)drawings)[1], (CDrawingDrawingPtr*)copy, default);
+            M.CopyRange((std.DrawingPtrVector*)drawings, *(CDrawingDrawingPtr**)drawings, ((CDrawingDrawingPtr**)drawings)[1], (CDrawingDrawingPtr*)copy, default);
             M.CopyRange((std.sa*)objects, *(CDrawingDrawingObjectPtr**)objects, ((CDrawingDrawingObjectPtr**)objects)[1], (CDrawingDrawingObjectPtr*)target, default);
             Assert.Equal((5L, 3L), (Native.Count(drawing), Native.Count(text)));
             Assert.True(M.MoveRange(null, (CDrawingDrawingObjectPtr*)target, (CDrawingDrawingObjectPtr*)(target + 1), (CDrawingDrawingObjectPtr*)copy) == copy + 1 && target[0] == null && copy[0] == text);
             M.CopyRange(null, (CDrawingMarkPtr*)copy, (CDrawingMarkPtr*)(copy + 1), (CDrawingMarkPtr*)target, default);
             Assert.True(M.MoveRange(null, (CDrawingMarkPtr*)target, (CDrawingMarkPtr*)(target + 1), (CDrawingMarkPtr*)copy) == copy + 1 && Native.Count(text) == 4);
-            M.Tidy((std.tl*)drawings);
+            M.Tidy((std.DrawingPtrVector*)drawings);
             M.Tidy((std.sa*)objects);
             Assert.Equal((3L, 3L), (Native.Count(drawing), Native.Count(text)));
 
@@ -232,9 +232,9 @@ namespace Program.Tests
             byte* name = (byte*)Native.Block(32);
             Native.WriteString(name, "a drawing name longer than fifteen");
             byte* pair = M.AppendSlot(named, 40);
-            M.ConstructInPlace(null, (std.tr*)pair, (std.NarrowString*)name, (CDrawingDrawingPtr*)&drawing);
+            M.ConstructInPlace(null, (std.StringDrawingPtrPair*)pair, (std.NarrowString*)name, (CDrawingDrawingPtr*)&drawing);
             Assert.True(Native.ReadString(pair) == Native.ReadString(name) && *(void**)pair != *(void**)name && Native.Count(drawing) == 4);
-            M.Tidy((std.tq*)named);
+            M.Tidy((std.StringDrawingPtrPairVector*)named);
             Assert.True(*(void**)named == null && Native.Count(drawing) == 3);
         }
 
@@ -263,7 +263,7 @@ namespace Program.Tests
                 keys += *(int*)M.GetIteratorValue((std.IntPtrMapIterator*)&iterator) + " ";
             }
             Assert.Equal("10 20 30 ", keys);
-            M.Destruct((std.tx*)copy);
+            M.Destruct((std.IntPtrTree*)copy);
             M.Destruct((std.IntPtrMap*)byId);
             Assert.Equal(1, Native.Count(drawing));
 
@@ -275,7 +275,7 @@ namespace Program.Tests
             M.Assign((std.DrawingTypeVectorMap*)typeCopy, (std.DrawingTypeVectorMap*)byType);
             byte* copied = *(byte**)(*(byte**)typeCopy + 8);
             Assert.True(*(int*)(copied + 32) == 2 && *(void**)(copied + 40) != *(void**)(node + 40) && Native.Count(drawing) == 5);
-            M.Destruct((std.tt*)typeCopy);
+            M.Destruct((std.DrawingTypeVectorTree*)typeCopy);
             M.Destruct((std.DrawingTypeVectorMap*)byType);
             Assert.Equal(1, Native.Count(drawing));
         }

@@ -209,20 +209,20 @@ namespace Program.Tests
             void* ints = Vector();
             for (int i = 0; i < 5; i++)
             {
-                D.PushBackInt((std.dj*)ints, &i);
+                D.PushBackInt((std.IntValueVector*)ints, &i);
             }
             Assert.Equal(5, Size(ints, 4));
-            Assert.Equal(4, D.GetIntData((std.dj*)ints)[4]);
+            Assert.Equal(4, D.GetIntData((std.IntValueVector*)ints)[4]);
 
             void* mark = Wrap<CDrawingMark>(new Mark());
             void* marks = Vector(), dwgObjects = Vector();
             D.PushBackMarkPtr((std.MarkPtrVector*)marks, (CDrawingMarkPtr*)&mark);
             D.PushBackMarkPtr((std.MarkPtrVector*)marks, (CDrawingMarkPtr*)&mark);
-            D.PushBackDwgObject((std.aby*)dwgObjects, (CDrawingDwgObjectPtr*)&mark);
+            D.PushBackDwgObject((std.DwgObjectPtrVector*)dwgObjects, (CDrawingDwgObjectPtr*)&mark);
             Assert.Equal(4, Native.Count(mark));
             Assert.True(D.GetMarkFromPtr(D.GetFirstMarkPtr((std.MarkPtrVector*)marks)) == mark);
             D.ClearMarkPtrVector((std.MarkPtrVector*)marks);
-            D.ClearDwgObjects((std.aby*)dwgObjects);
+            D.ClearDwgObjects((std.DwgObjectPtrVector*)dwgObjects);
             Assert.Equal((0L, 0L, 1L), (Size(marks, 8), Size(dwgObjects, 8), Native.Count(mark)));
 
             void* segments = Vector();

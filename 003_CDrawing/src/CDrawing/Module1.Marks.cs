@@ -7,17 +7,17 @@ namespace CDrawing
     {
         internal static void delete(void* _Ptr, ulong _Size) => global::Module1.delete(_Ptr, _Size);
 
-        internal static std.tr* UninitMoveTr(std.tq* self, std.tr* _First, std.tr* _Last, std.tr* _Dest)
+        internal static std.StringDrawingPtrPair* UninitMoveStringDrawingPtrPair(std.StringDrawingPtrPairVector* self, std.StringDrawingPtrPair* _First, std.StringDrawingPtrPair* _Last, std.StringDrawingPtrPair* _Dest)
         {
-            std.tr* result = (std.tr*)ConstructRange(_First, _Last, _Dest, 40, &MoveStringReferencePair);
+            std.StringDrawingPtrPair* result = (std.StringDrawingPtrPair*)ConstructRange(_First, _Last, _Dest, 40, &MoveStringReferencePair);
             return result;
         }
 
-        internal static std.tr* AllocateTr(std.tu* self, ulong _Count)
+        internal static std.StringDrawingPtrPair* AllocateStringDrawingPtrPair(std.StringDrawingPtrPairAllocator* self, ulong _Count)
         {
             ulong byteCount;
             void* memory;
-            std.tr* result;
+            std.StringDrawingPtrPair* result;
             if (_Count > 461168601842738790UL)
             {
                 ThrowBadArrayNewLength();
@@ -35,20 +35,20 @@ namespace CDrawing
             {
                 memory = null;
             }
-            result = (std.tr*)memory;
+            result = (std.StringDrawingPtrPair*)memory;
             return result;
         }
 
-        internal static std.tu* GetAllocatorTu(std.tu* self)
+        internal static std.StringDrawingPtrPairAllocator* GetAllocatorStringDrawingPtrPairAllocator(std.StringDrawingPtrPairAllocator* self)
         {
             return self;
         }
 
-        internal static std.ua* AllocateUa(std.uh* self, ulong _Count)
+        internal static std.IntPtrMapNode* AllocateIntPtrMapNode(std.IntPtrMapNodeAllocator* self, ulong _Count)
         {
             ulong byteCount;
             void* memory;
-            std.ua* result;
+            std.IntPtrMapNode* result;
             if (_Count > 384307168202282325UL)
             {
                 ThrowBadArrayNewLength();
@@ -66,17 +66,17 @@ namespace CDrawing
             {
                 memory = null;
             }
-            result = (std.ua*)memory;
+            result = (std.IntPtrMapNode*)memory;
             return result;
         }
 
-        internal static global::CTMD.CDrawingDrawingPtr* UninitMoveDrawingPtrs(std.tl* self, global::CTMD.CDrawingDrawingPtr* _First, global::CTMD.CDrawingDrawingPtr* _Last, global::CTMD.CDrawingDrawingPtr* _Dest)
+        internal static global::CTMD.CDrawingDrawingPtr* UninitMoveDrawingPtrs(std.DrawingPtrVector* self, global::CTMD.CDrawingDrawingPtr* _First, global::CTMD.CDrawingDrawingPtr* _Last, global::CTMD.CDrawingDrawingPtr* _Dest)
         {
             global::CTMD.CDrawingDrawingPtr* result = (global::CTMD.CDrawingDrawingPtr*)ConstructRange(_First, _Last, _Dest, 8, &MoveReference);
             return result;
         }
 
-        internal static std.ty* GetAllocatorTy(std.ty* self)
+        internal static std.DrawingPtrAllocator* GetAllocatorDrawingPtrAllocator(std.DrawingPtrAllocator* self)
         {
             return self;
         }
@@ -97,7 +97,7 @@ namespace CDrawing
             return result;
         }
 
-        internal static void DestroyVb(std.vb* self)
+        internal static void DestroyIntPtrMapTempNode(std.IntPtrMapTempNode* self)
         {
             FreeTemporaryNode(self, &ReleaseNodeReference);
         }
@@ -110,63 +110,63 @@ namespace CDrawing
             }
         }
 
-        internal static std.tu* GetAllocatorFromTq(std.tq* self)
+        internal static std.StringDrawingPtrPairAllocator* GetAllocatorFromStringDrawingPtrPairVector(std.StringDrawingPtrPairVector* self)
         {
-            std.tu* result = (std.tu*)self;
+            std.StringDrawingPtrPairAllocator* result = (std.StringDrawingPtrPairAllocator*)self;
             return result;
         }
 
-        internal static void UninitCopyTr(std.tq* self, std.tr* _First, std.tr* _Last, std.tr* _Dest, std.cl tag)
+        internal static void UninitCopyStringDrawingPtrPair(std.StringDrawingPtrPairVector* self, std.StringDrawingPtrPair* _First, std.StringDrawingPtrPair* _Last, std.StringDrawingPtrPair* _Dest, std.CopyNotMoveTag tag)
         {
             ConstructRange(_First, _Last, _Dest, 40, &CopyStringReferencePair);
         }
 
-        internal static ulong MaxSizeTu(std.tu* allocator)
+        internal static ulong MaxSizeStringDrawingPtrPairAllocator(std.StringDrawingPtrPairAllocator* allocator)
         {
             ulong result = 461168601842738790UL;
             return result;
         }
 
-        internal static std.ty* CopyAllocatorTy(std.ty* self, std.ty* _Al)
+        internal static std.DrawingPtrAllocator* CopyAllocatorDrawingPtrAllocator(std.DrawingPtrAllocator* self, std.DrawingPtrAllocator* _Al)
         {
-            std.ty* result = self;
+            std.DrawingPtrAllocator* result = self;
             return result;
         }
 
-        internal static std.ue* GetAllocatorFromTt(std.tt* self)
+        internal static std.DrawingTypeVectorMapNodeAllocator* GetAllocatorFromDrawingTypeVectorTree(std.DrawingTypeVectorTree* self)
         {
-            std.ue* result = (std.ue*)self;
+            std.DrawingTypeVectorMapNodeAllocator* result = (std.DrawingTypeVectorMapNodeAllocator*)self;
             return result;
         }
 
-        internal static ulong MaxSizeUe(std.ue* allocator)
+        internal static ulong MaxSizeDrawingTypeVectorMapNodeAllocator(std.DrawingTypeVectorMapNodeAllocator* allocator)
         {
             ulong result = 288230376151711743UL;
             return result;
         }
 
-        internal static std.tu* GetAllocatorFromUg(std.ug* self)
+        internal static std.StringDrawingPtrPairAllocator* GetAllocatorFromStringDrawingPtrPairVectorAllocPair(std.StringDrawingPtrPairVectorAllocPair* self)
         {
-            std.tu* result = (std.tu*)self;
+            std.StringDrawingPtrPairAllocator* result = (std.StringDrawingPtrPairAllocator*)self;
             return result;
         }
 
-        internal static std.ue* GetAllocatorFromUl(std.ul* self)
+        internal static std.DrawingTypeVectorMapNodeAllocator* GetAllocatorFromDrawingTypeVectorTreeAllocPair(std.DrawingTypeVectorTreeAllocPair* self)
         {
-            std.ue* result = (std.ue*)self;
+            std.DrawingTypeVectorMapNodeAllocator* result = (std.DrawingTypeVectorMapNodeAllocator*)self;
             return result;
         }
 
-        internal static void SwapUtPointers(std.ut** _Left, std.ut** _Right)
+        internal static void SwapDrawingTypeVectorMapNodePointers(std.DrawingTypeVectorMapNode** _Left, std.DrawingTypeVectorMapNode** _Right)
         {
-            std.ut* temp = *_Left;
+            std.DrawingTypeVectorMapNode* temp = *_Left;
             *_Left = *_Right;
             *_Right = temp;
         }
 
-        internal static void SwapUaPointers(std.ua** _Left, std.ua** _Right)
+        internal static void SwapIntPtrMapNodePointers(std.IntPtrMapNode** _Left, std.IntPtrMapNode** _Right)
         {
-            std.ua* temp = *_Left;
+            std.IntPtrMapNode* temp = *_Left;
             *_Left = *_Right;
             *_Right = temp;
         }
@@ -183,7 +183,7 @@ namespace CDrawing
             return result;
         }
 
-        internal static void* VoidifyTr(std.tr* _It)
+        internal static void* VoidifyStringDrawingPtrPair(std.StringDrawingPtrPair* _It)
         {
             void* result = (void*)_It;
             return result;
@@ -195,9 +195,9 @@ namespace CDrawing
             return result;
         }
 
-        internal static std.uc* ForwardUc(std.uc* _Arg)
+        internal static std.DrawingObjectPtrAllocator* ForwardDrawingObjectPtrAllocator(std.DrawingObjectPtrAllocator* _Arg)
         {
-            std.uc* result = _Arg;
+            std.DrawingObjectPtrAllocator* result = _Arg;
             return result;
         }
 
@@ -213,36 +213,36 @@ namespace CDrawing
             return result;
         }
 
-        internal static std.vg* ConstructDrawingTypeTuple(std.vg* self, em_DrawingType* arg)
+        internal static std.DrawingTypeKeyRefTuple* ConstructDrawingTypeTuple(std.DrawingTypeKeyRefTuple* self, em_DrawingType* arg)
         {
-            std.vg* result;
+            std.DrawingTypeKeyRefTuple* result;
             em_DrawingType* value = arg;
             *(em_DrawingType**)self = value;
             result = self;
             return result;
         }
 
-        internal static std.vh* ForwardVh(std.vh* self)
+        internal static std.EmptyTuple* ForwardEmptyTuple(std.EmptyTuple* self)
         {
-            std.vh* result = self;
+            std.EmptyTuple* result = self;
             return result;
         }
 
-        internal static std.tu* ForwardTu(std.tu* _Arg)
+        internal static std.StringDrawingPtrPairAllocator* ForwardStringDrawingPtrPairAllocator(std.StringDrawingPtrPairAllocator* _Arg)
         {
-            std.tu* result = _Arg;
+            std.StringDrawingPtrPairAllocator* result = _Arg;
             return result;
         }
 
-        internal static std.tr** ForwardTrPointer(std.tr** _Arg)
+        internal static std.StringDrawingPtrPair** ForwardStringDrawingPtrPairPointer(std.StringDrawingPtrPair** _Arg)
         {
-            std.tr** result = _Arg;
+            std.StringDrawingPtrPair** result = _Arg;
             return result;
         }
 
-        internal static std.ty* ForwardTy(std.ty* _Arg)
+        internal static std.DrawingPtrAllocator* ForwardDrawingPtrAllocator(std.DrawingPtrAllocator* _Arg)
         {
-            std.ty* result = _Arg;
+            std.DrawingPtrAllocator* result = _Arg;
             return result;
         }
 
@@ -252,13 +252,13 @@ namespace CDrawing
             return result;
         }
 
-        internal static void DestroyRangeTb(std.tb** _First, std.tb** _Last)
+        internal static void DestroyRangeDrawingTypeVectorPair(std.DrawingTypeVectorPair** _First, std.DrawingTypeVectorPair** _Last)
         {
         }
 
-        internal static std.uf* ForwardUf(std.uf* _Arg)
+        internal static std.DrawingTypeLess* ForwardDrawingTypeLess(std.DrawingTypeLess* _Arg)
         {
-            std.uf* result = _Arg;
+            std.DrawingTypeLess* result = _Arg;
             return result;
         }
 
@@ -268,15 +268,15 @@ namespace CDrawing
             return result;
         }
 
-        internal static std.ue* ForwardUe(std.ue* _Arg)
+        internal static std.DrawingTypeVectorMapNodeAllocator* ForwardDrawingTypeVectorMapNodeAllocator(std.DrawingTypeVectorMapNodeAllocator* _Arg)
         {
-            std.ue* result = _Arg;
+            std.DrawingTypeVectorMapNodeAllocator* result = _Arg;
             return result;
         }
 
-        internal static std.uf* MoveUf(std.uf* _Arg)
+        internal static std.DrawingTypeLess* MoveDrawingTypeLess(std.DrawingTypeLess* _Arg)
         {
-            std.uf* result = _Arg;
+            std.DrawingTypeLess* result = _Arg;
             return result;
         }
 
@@ -286,9 +286,9 @@ namespace CDrawing
             return result;
         }
 
-        internal static std.uh* ForwardUh(std.uh* _Arg)
+        internal static std.IntPtrMapNodeAllocator* ForwardIntPtrMapNodeAllocator(std.IntPtrMapNodeAllocator* _Arg)
         {
-            std.uh* result = _Arg;
+            std.IntPtrMapNodeAllocator* result = _Arg;
             return result;
         }
 
@@ -298,7 +298,7 @@ namespace CDrawing
             return result;
         }
 
-        internal static void ConstructUtPointer(std.ut** _Obj, std.ut** value)
+        internal static void ConstructDrawingTypeVectorMapNodePointer(std.DrawingTypeVectorMapNode** _Obj, std.DrawingTypeVectorMapNode** value)
         {
             *(long*)_Obj = *(long*)value;
         }
@@ -309,30 +309,30 @@ namespace CDrawing
             return result;
         }
 
-        internal static void DestroyTr(std.tu* allocator, std.tr* _Ptr)
+        internal static void DestroyStringDrawingPtrPair(std.StringDrawingPtrPairAllocator* allocator, std.StringDrawingPtrPair* _Ptr)
         {
             DestroyStringReferencePair(_Ptr);
         }
 
-        internal static void ConstructUaPointer(std.ua** _Obj, std.ua** value)
+        internal static void ConstructIntPtrMapNodePointer(std.IntPtrMapNode** _Obj, std.IntPtrMapNode** value)
         {
             *(long*)_Obj = *(long*)value;
         }
 
-        internal static void DestroyUtPointer(std.ut** _Obj)
+        internal static void DestroyDrawingTypeVectorMapNodePointer(std.DrawingTypeVectorMapNode** _Obj)
         {
         }
 
-        internal static std.tb* AddressOfTb(std.tb* _Val)
+        internal static std.DrawingTypeVectorPair* AddressOfDrawingTypeVectorPair(std.DrawingTypeVectorPair* _Val)
         {
-            std.tb* result = _Val;
+            std.DrawingTypeVectorPair* result = _Val;
             return result;
         }
 
-        internal static std.ut* ExchangeUtPointer(std.ut** _Val, void** _New_val)
+        internal static std.DrawingTypeVectorMapNode* ExchangeDrawingTypeVectorMapNodePointer(std.DrawingTypeVectorMapNode** _Val, void** _New_val)
         {
-            std.ut* result;
-            std.ut* old = *_Val;
+            std.DrawingTypeVectorMapNode* result;
+            std.DrawingTypeVectorMapNode* old = *_Val;
             *(long*)_Val = *(long*)_New_val;
             result = old;
             return result;
@@ -349,9 +349,9 @@ namespace CDrawing
             return byteCount;
         }
 
-        internal static std.tr* UnfancyTr(std.tr** _It)
+        internal static std.StringDrawingPtrPair* UnfancyStringDrawingPtrPair(std.StringDrawingPtrPair** _It)
         {
-            std.tr* result = *_It;
+            std.StringDrawingPtrPair* result = *_It;
             return result;
         }
 
@@ -377,19 +377,19 @@ namespace CDrawing
             return byteCount;
         }
 
-        internal static global::CTMD.CDrawingDrawingPtr* MoveDrawingPtrRange(std.tl* self, global::CTMD.CDrawingDrawingPtr* _First, global::CTMD.CDrawingDrawingPtr* _Last, global::CTMD.CDrawingDrawingPtr* _Dest)
+        internal static global::CTMD.CDrawingDrawingPtr* MoveDrawingPtrRange(std.DrawingPtrVector* self, global::CTMD.CDrawingDrawingPtr* _First, global::CTMD.CDrawingDrawingPtr* _Last, global::CTMD.CDrawingDrawingPtr* _Dest)
         {
             global::CTMD.CDrawingDrawingPtr* result = (global::CTMD.CDrawingDrawingPtr*)ConstructRange(_First, _Last, _Dest, 8, &CopyReference);
             return result;
         }
 
-        internal static std.vi* ConstructVi(std.vi* self, std.ua* _Ptr, std.ub* _Owner)
+        internal static std.vi* ConstructVi(std.vi* self, std.IntPtrMapNode* _Ptr, std.IntPtrTreeVal* _Owner)
         {
-            *(std.ua**)self = _Ptr;
+            *(std.IntPtrMapNode**)self = _Ptr;
             return self;
         }
 
-        internal static void* ScalarDeletingDestructorTr(std.tr* self, uint flags)
+        internal static void* ScalarDeletingDestructorStringDrawingPtrPair(std.StringDrawingPtrPair* self, uint flags)
         {
             DestroyStringReferencePair(self);
             if ((flags & 1u) != 0u)
@@ -400,20 +400,20 @@ namespace CDrawing
             return result;
         }
 
-        internal static std.vk* ConstructVk(std.vk* self, std.ua* _Ptr, std.ub* _Owner)
+        internal static std.vk* ConstructVk(std.vk* self, std.IntPtrMapNode* _Ptr, std.IntPtrTreeVal* _Owner)
         {
-            *(std.ua**)self = _Ptr;
+            *(std.IntPtrMapNode**)self = _Ptr;
             return self;
         }
 
-        internal static em_DrawingType* KeyFromTb(std.tb* _Val)
+        internal static em_DrawingType* KeyFromDrawingTypeVectorPair(std.DrawingTypeVectorPair* _Val)
         {
             em_DrawingType* result = (em_DrawingType*)_Val;
             return result;
         }
 
         [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.U1)]
-        internal static bool LessDrawingType(std.uf* self, em_DrawingType* _Left, em_DrawingType* _Right)
+        internal static bool LessDrawingType(std.DrawingTypeLess* self, em_DrawingType* _Left, em_DrawingType* _Right)
         {
             int flag;
             if (*(int*)_Left < *(int*)_Right)
@@ -428,43 +428,43 @@ namespace CDrawing
             return result;
         }
 
-        internal static std.ud* GetListFromTt(std.tt* self)
+        internal static std.DrawingTypeVectorTreeVal* GetListFromDrawingTypeVectorTree(std.DrawingTypeVectorTree* self)
         {
-            std.ud* result = (std.ud*)self;
+            std.DrawingTypeVectorTreeVal* result = (std.DrawingTypeVectorTreeVal*)self;
             return result;
         }
 
-        internal static std.ue* GetAllocatorUe(std.ue* self)
+        internal static std.DrawingTypeVectorMapNodeAllocator* GetAllocatorDrawingTypeVectorMapNodeAllocator(std.DrawingTypeVectorMapNodeAllocator* self)
         {
             return self;
         }
 
-        internal static std.uh* GetAllocatorUh(std.uh* self)
+        internal static std.IntPtrMapNodeAllocator* GetAllocatorIntPtrMapNodeAllocator(std.IntPtrMapNodeAllocator* self)
         {
             return self;
         }
 
-        internal static std.ut** ForwardUtPointer(std.ut** _Arg)
+        internal static std.DrawingTypeVectorMapNode** ForwardDrawingTypeVectorMapNodePointer(std.DrawingTypeVectorMapNode** _Arg)
         {
-            std.ut** result = _Arg;
+            std.DrawingTypeVectorMapNode** result = _Arg;
             return result;
         }
 
-        internal static std.ua** ForwardUaPointer(std.ua** _Arg)
+        internal static std.IntPtrMapNode** ForwardIntPtrMapNodePointer(std.IntPtrMapNode** _Arg)
         {
-            std.ua** result = _Arg;
+            std.IntPtrMapNode** result = _Arg;
             return result;
         }
 
-        internal static em_DrawingType* ValueFromTb(std.tb* _Val)
+        internal static em_DrawingType* ValueFromDrawingTypeVectorPair(std.DrawingTypeVectorPair* _Val)
         {
             em_DrawingType* result = (em_DrawingType*)_Val;
             return result;
         }
 
-        internal static std.ut** MoveUtPointer(std.ut** _Arg)
+        internal static std.DrawingTypeVectorMapNode** MoveDrawingTypeVectorMapNodePointer(std.DrawingTypeVectorMapNode** _Arg)
         {
-            std.ut** result = _Arg;
+            std.DrawingTypeVectorMapNode** result = _Arg;
             return result;
         }
 
@@ -474,7 +474,7 @@ namespace CDrawing
             return result;
         }
 
-        internal static std.vg* ConstructDrawingTypeTupleFromArg(std.vg* self, em_DrawingType* _This_arg)
+        internal static std.DrawingTypeKeyRefTuple* ConstructDrawingTypeTupleFromArg(std.DrawingTypeKeyRefTuple* self, em_DrawingType* _This_arg)
         {
             em_DrawingType* value = _This_arg;
             *(em_DrawingType**)self = value;
@@ -487,84 +487,84 @@ namespace CDrawing
             return result;
         }
 
-        internal static std.vg* ForwardVg(std.vg* _Arg)
+        internal static std.DrawingTypeKeyRefTuple* ForwardDrawingTypeKeyRefTuple(std.DrawingTypeKeyRefTuple* _Arg)
         {
-            std.vg* result = _Arg;
+            std.DrawingTypeKeyRefTuple* result = _Arg;
             return result;
         }
 
-        internal static std.vh* MoveVh(std.vh* _Arg)
+        internal static std.EmptyTuple* MoveEmptyTuple(std.EmptyTuple* _Arg)
         {
-            std.vh* result = _Arg;
+            std.EmptyTuple* result = _Arg;
             return result;
         }
 
-        internal static void AssignUtPointer(std.ut** _Obj, std.ut** value)
+        internal static void AssignDrawingTypeVectorMapNodePointer(std.DrawingTypeVectorMapNode** _Obj, std.DrawingTypeVectorMapNode** value)
         {
             *(long*)_Obj = *(long*)value;
         }
 
-        internal static std.ut** ForwardUtPointerRef(std.ut** _Arg)
+        internal static std.DrawingTypeVectorMapNode** ForwardDrawingTypeVectorMapNodePointerRef(std.DrawingTypeVectorMapNode** _Arg)
         {
-            std.ut** result = _Arg;
+            std.DrawingTypeVectorMapNode** result = _Arg;
             return result;
         }
 
-        internal static std.ut* ExchangeUtPointers(std.ut** _Val, std.ut** _New_val)
+        internal static std.DrawingTypeVectorMapNode* ExchangeDrawingTypeVectorMapNodePointers(std.DrawingTypeVectorMapNode** _Val, std.DrawingTypeVectorMapNode** _New_val)
         {
-            std.ut* result;
-            std.ut* old = *_Val;
+            std.DrawingTypeVectorMapNode* result;
+            std.DrawingTypeVectorMapNode* old = *_Val;
             *(long*)_Val = *(long*)_New_val;
             result = old;
             return result;
         }
 
-        internal static std.ua* ExchangeUaPointers(std.ua** _Val, std.ua** _New_val)
+        internal static std.IntPtrMapNode* ExchangeIntPtrMapNodePointers(std.IntPtrMapNode** _Val, std.IntPtrMapNode** _New_val)
         {
-            std.ua* result;
-            std.ua* old = *_Val;
+            std.IntPtrMapNode* result;
+            std.IntPtrMapNode* old = *_Val;
             *(long*)_Val = *(long*)_New_val;
             result = old;
             return result;
         }
 
-        internal static void DestroyUaPointer(std.ua** _Obj)
+        internal static void DestroyIntPtrMapNodePointer(std.IntPtrMapNode** _Obj)
         {
         }
 
-        internal static std.tb* ForwardTb(std.tb* _Arg)
+        internal static std.DrawingTypeVectorPair* ForwardDrawingTypeVectorPair(std.DrawingTypeVectorPair* _Arg)
         {
-            std.tb* result = _Arg;
+            std.DrawingTypeVectorPair* result = _Arg;
             return result;
         }
 
-        internal static std.ut** AddressOfUtPointer(std.ut** _Val)
+        internal static std.DrawingTypeVectorMapNode** AddressOfDrawingTypeVectorMapNodePointer(std.DrawingTypeVectorMapNode** _Val)
         {
-            std.ut** result = _Val;
+            std.DrawingTypeVectorMapNode** result = _Val;
             return result;
         }
 
-        internal static void* VoidifyUtPointer(std.ut** _It)
+        internal static void* VoidifyDrawingTypeVectorMapNodePointer(std.DrawingTypeVectorMapNode** _It)
         {
             void* result = (void*)_It;
             return result;
         }
 
-        internal static std.ua** AddressOfUaPointer(std.ua** _Val)
+        internal static std.IntPtrMapNode** AddressOfIntPtrMapNodePointer(std.IntPtrMapNode** _Val)
         {
-            std.ua** result = _Val;
+            std.IntPtrMapNode** result = _Val;
             return result;
         }
 
-        internal static void* VoidifyUaPointer(std.ua** _It)
+        internal static void* VoidifyIntPtrMapNodePointer(std.IntPtrMapNode** _It)
         {
             void* result = (void*)_It;
             return result;
         }
 
-        internal static std.ua** MoveUaPointer(std.ua** _Arg)
+        internal static std.IntPtrMapNode** MoveIntPtrMapNodePointer(std.IntPtrMapNode** _Arg)
         {
-            std.ua** result = _Arg;
+            std.IntPtrMapNode** result = _Arg;
             return result;
         }
 
@@ -574,15 +574,15 @@ namespace CDrawing
             return result;
         }
 
-        internal static std.tr* ForwardTr(std.tr* _Arg)
+        internal static std.StringDrawingPtrPair* ForwardStringDrawingPtrPair(std.StringDrawingPtrPair* _Arg)
         {
-            std.tr* result = _Arg;
+            std.StringDrawingPtrPair* result = _Arg;
             return result;
         }
 
-        internal static std.ud* AddressOfUd(std.ud* _Val)
+        internal static std.DrawingTypeVectorTreeVal* AddressOfDrawingTypeVectorTreeVal(std.DrawingTypeVectorTreeVal* _Val)
         {
-            std.ud* result = _Val;
+            std.DrawingTypeVectorTreeVal* result = _Val;
             return result;
         }
 
@@ -592,32 +592,32 @@ namespace CDrawing
             return result;
         }
 
-        internal static std.vt* ConstructListIterator(std.vt* self, std.ut* _Pnode, std.ud* _Plist)
+        internal static std.DrawingTypeVectorMapIterator* ConstructListIterator(std.DrawingTypeVectorMapIterator* self, std.DrawingTypeVectorMapNode* _Pnode, std.DrawingTypeVectorTreeVal* _Plist)
         {
-            *(std.ut**)self = _Pnode;
+            *(std.DrawingTypeVectorMapNode**)self = _Pnode;
             return self;
         }
 
-        internal static void DestroyVu(std.vu* self)
+        internal static void DestroyDrawingTypeVectorMapTempNode(std.DrawingTypeVectorMapTempNode* self)
         {
             FreeTemporaryNode(self, &DestroyNodeVector);
         }
 
-        internal static std.uh* GetAllocatorUhFromTx(std.tx* self)
+        internal static std.IntPtrMapNodeAllocator* GetAllocatorIntPtrMapNodeAllocatorFromIntPtrTree(std.IntPtrTree* self)
         {
-            std.uh* result = (std.uh*)self;
+            std.IntPtrMapNodeAllocator* result = (std.IntPtrMapNodeAllocator*)self;
             return result;
         }
 
-        internal static ulong MaxSizeUh(std.uh* allocator)
+        internal static ulong MaxSizeIntPtrMapNodeAllocator(std.IntPtrMapNodeAllocator* allocator)
         {
             ulong result = 384307168202282325UL;
             return result;
         }
 
-        internal static std.uh* GetAllocatorUhFromUm(std.um* self)
+        internal static std.IntPtrMapNodeAllocator* GetAllocatorIntPtrMapNodeAllocatorFromIntPtrTreeAllocPair(std.IntPtrTreeAllocPair* self)
         {
-            std.uh* result = (std.uh*)self;
+            std.IntPtrMapNodeAllocator* result = (std.IntPtrMapNodeAllocator*)self;
             return result;
         }
 
@@ -633,127 +633,127 @@ namespace CDrawing
             return result;
         }
 
-        internal static std.vg* ConstructDrawingTypeTupleExact(std.vg* self, std._Exact_args_t tag, em_DrawingType* _This_arg)
+        internal static std.DrawingTypeKeyRefTuple* ConstructDrawingTypeTupleExact(std.DrawingTypeKeyRefTuple* self, std._Exact_args_t tag, em_DrawingType* _This_arg)
         {
             *(em_DrawingType**)self = _This_arg;
             return self;
         }
 
-        internal static void* VoidifyTb(std.tb* _It)
+        internal static void* VoidifyDrawingTypeVectorPair(std.DrawingTypeVectorPair* _It)
         {
             void* result = (void*)_It;
             return result;
         }
 
-        internal static std.ut** MoveUtPointerArg(std.ut** _Arg)
+        internal static std.DrawingTypeVectorMapNode** MoveDrawingTypeVectorMapNodePointerArg(std.DrawingTypeVectorMapNode** _Arg)
         {
-            std.ut** result = _Arg;
+            std.DrawingTypeVectorMapNode** result = _Arg;
             return result;
         }
 
-        internal static std.tv* AddressOfTv(std.tv* _Val)
+        internal static std.IntPtrPair* AddressOfIntPtrPair(std.IntPtrPair* _Val)
         {
-            std.tv* result = _Val;
+            std.IntPtrPair* result = _Val;
             return result;
         }
 
-        internal static void DestroyTv(std.uh* allocator, std.tv* _Ptr)
+        internal static void DestroyIntPtrPair(std.IntPtrMapNodeAllocator* allocator, std.IntPtrPair* _Ptr)
         {
             DestroyIntReferencePair(_Ptr, 0u);
         }
 
-        internal static std.tr* MoveTr(std.tr* _Arg)
+        internal static std.StringDrawingPtrPair* MoveStringDrawingPtrPair(std.StringDrawingPtrPair* _Arg)
         {
-            std.tr* result = _Arg;
+            std.StringDrawingPtrPair* result = _Arg;
             return result;
         }
 
-        internal static void ConstructTrCopy(std.tu* allocator, std.tr* _Ptr, std.tr* source)
+        internal static void ConstructStringDrawingPtrPairCopy(std.StringDrawingPtrPairAllocator* allocator, std.StringDrawingPtrPair* _Ptr, std.StringDrawingPtrPair* source)
         {
             CopyStringReferencePair(_Ptr, source);
         }
 
-        internal static std.tr* ForwardTrArg(std.tr* _Arg)
+        internal static std.StringDrawingPtrPair* ForwardStringDrawingPtrPairArg(std.StringDrawingPtrPair* _Arg)
         {
-            std.tr* result = _Arg;
+            std.StringDrawingPtrPair* result = _Arg;
             return result;
         }
 
-        internal static void ConstructTrMove(std.tu* allocator, std.tr* _Ptr, std.tr* source)
+        internal static void ConstructStringDrawingPtrPairMove(std.StringDrawingPtrPairAllocator* allocator, std.StringDrawingPtrPair* _Ptr, std.StringDrawingPtrPair* source)
         {
             MoveStringReferencePair(_Ptr, source);
         }
 
-        internal static std.ua* ExchangeUaPointer(std.ua** _Val, void** _New_val)
+        internal static std.IntPtrMapNode* ExchangeIntPtrMapNodePointer(std.IntPtrMapNode** _Val, void** _New_val)
         {
-            std.ua* result;
-            std.ua* old = *_Val;
+            std.IntPtrMapNode* result;
+            std.IntPtrMapNode* old = *_Val;
             *(long*)_Val = *(long*)_New_val;
             result = old;
             return result;
         }
 
-        internal static std.ub* GetUbFromTx(std.tx* self)
+        internal static std.IntPtrTreeVal* GetIntPtrTreeValFromIntPtrTree(std.IntPtrTree* self)
         {
-            std.ub* result = (std.ub*)self;
+            std.IntPtrTreeVal* result = (std.IntPtrTreeVal*)self;
             return result;
         }
 
-        internal static int* ValueOfTv(std.tv* _Val)
+        internal static int* ValueOfIntPtrPair(std.IntPtrPair* _Val)
         {
             int* result = (int*)_Val;
             return result;
         }
 
-        internal static std.ua** ForwardUaPointerArg(std.ua** _Arg)
+        internal static std.IntPtrMapNode** ForwardIntPtrMapNodePointerArg(std.IntPtrMapNode** _Arg)
         {
-            std.ua** result = _Arg;
+            std.IntPtrMapNode** result = _Arg;
             return result;
         }
 
-        internal static void ConstructUaPointerCopy(std.ua** _Obj, std.ua** value)
+        internal static void ConstructIntPtrMapNodePointerCopy(std.IntPtrMapNode** _Obj, std.IntPtrMapNode** value)
         {
             *(long*)_Obj = *(long*)value;
         }
 
-        internal static std.ua** MoveUaPointerArg(std.ua** _Arg)
+        internal static std.IntPtrMapNode** MoveIntPtrMapNodePointerArg(std.IntPtrMapNode** _Arg)
         {
-            std.ua** result = _Arg;
+            std.IntPtrMapNode** result = _Arg;
             return result;
         }
 
-        internal static std.vh* ConstructVhExact(std.vh* self, std._Exact_args_t tag)
+        internal static std.EmptyTuple* ConstructEmptyTupleExact(std.EmptyTuple* self, std._Exact_args_t tag)
         {
             return self;
         }
 
-        internal static std.vx* ConstructVx(std.vx* self, em_DrawingType* _Arg)
+        internal static std.DrawingTypeKeyRefTupleVal* ConstructDrawingTypeKeyRefTupleVal(std.DrawingTypeKeyRefTupleVal* self, em_DrawingType* _Arg)
         {
             *(em_DrawingType**)self = _Arg;
             return self;
         }
 
-        internal static em_DrawingType* GetTupleElement(std.vg* _Tuple)
+        internal static em_DrawingType* GetTupleElement(std.DrawingTypeKeyRefTuple* _Tuple)
         {
             em_DrawingType* result = *(em_DrawingType**)_Tuple;
             return result;
         }
 
-        internal static std.ub* AddressOfUb(std.ub* _Val)
+        internal static std.IntPtrTreeVal* AddressOfIntPtrTreeVal(std.IntPtrTreeVal* _Val)
         {
-            std.ub* result = _Val;
+            std.IntPtrTreeVal* result = _Val;
             return result;
         }
 
-        internal static void* VoidifyTv(std.tv* _It)
+        internal static void* VoidifyIntPtrPair(std.IntPtrPair* _It)
         {
             void* result = (void*)_It;
             return result;
         }
 
-        internal static std.vg* MoveVg(std.vg* _Arg)
+        internal static std.DrawingTypeKeyRefTuple* MoveDrawingTypeKeyRefTuple(std.DrawingTypeKeyRefTuple* _Arg)
         {
-            std.vg* result = _Arg;
+            std.DrawingTypeKeyRefTuple* result = _Arg;
             return result;
         }
 
@@ -764,7 +764,7 @@ namespace CDrawing
         }
 
         [global::System.Runtime.CompilerServices.SpecialName()]
-        internal static std.vh* AssignVh(std.vh* self, std.vh* other)
+        internal static std.EmptyTuple* AssignEmptyTuple(std.EmptyTuple* self, std.EmptyTuple* other)
         {
             return self;
         }
@@ -956,7 +956,7 @@ namespace CDrawing
             return result;
         }
 
-        internal static STRUCT_ContentCfg* GetContentConfig(std.wd* self)
+        internal static STRUCT_ContentCfg* GetContentConfig(std.ContentConfigHolder* self)
         {
             STRUCT_ContentCfg* result = *(STRUCT_ContentCfg**)self;
             return result;
@@ -1139,15 +1139,15 @@ namespace CDrawing
             return result;
         }
 
-        internal static int* GetIntData(std.dj* self)
+        internal static int* GetIntData(std.IntValueVector* self)
         {
             int* result;
-            std.dn* storage = (std.dn*)self;
+            std.IntValueVectorVal* storage = (std.IntValueVectorVal*)self;
             result = *(int**)storage;
             return result;
         }
 
-        internal static void PushBackInt(std.dj* self, int* _Val)
+        internal static void PushBackInt(std.IntValueVector* self, int* _Val)
         {
             PushInt(self, _Val);
         }

@@ -45,7 +45,7 @@ namespace CDrawing {
             return k;
         }
 
-        internal static unsafe int* GetIntVectorBegin(std.dj* h) {
+        internal static unsafe int* GetIntVectorBegin(std.IntValueVector* h) {
             int* k;
             k = (int*)*(long*)h;
             return k;
@@ -60,66 +60,66 @@ namespace CDrawing {
             return k;
         }
 
-        internal static unsafe std.aae* GetIntMapStorage(std.zw* h) {
-            std.aae* k;
-            k = (std.aae*)h;
+        internal static unsafe std.IntRefTreeVal* GetIntMapStorage(std.zw* h) {
+            std.IntRefTreeVal* k;
+            k = (std.IntRefTreeVal*)h;
             return k;
         }
 
-        internal static unsafe std.aaf* GetIntMapNodeAllocator(std.zw* h) {
-            std.aaf* k;
-            k = (std.aaf*)h;
+        internal static unsafe std.IntRefMapNodeAllocator* GetIntMapNodeAllocator(std.zw* h) {
+            std.IntRefMapNodeAllocator* k;
+            k = (std.IntRefMapNodeAllocator*)h;
             return k;
         }
 
-        internal static unsafe std.aag* GetTextAllocator(std.TextPtrVector* h) {
-            std.aag* k;
-            k = (std.aag*)h;
+        internal static unsafe std.TextPtrAllocator* GetTextAllocator(std.TextPtrVector* h) {
+            std.TextPtrAllocator* k;
+            k = (std.TextPtrAllocator*)h;
             return k;
         }
 
         internal static unsafe void OrphanTextRange(std.TextPtrVector* h, CTMD.CDrawingTextPtr* A_0, CTMD.CDrawingTextPtr* A_1) {
         }
 
-        internal static unsafe std.aah* GetStraightDimensionSetAllocator(std.StraightDimensionSetPtrVector* h) {
-            std.aah* k;
-            k = (std.aah*)h;
+        internal static unsafe std.StraightDimensionSetPtrAllocator* GetStraightDimensionSetAllocator(std.StraightDimensionSetPtrVector* h) {
+            std.StraightDimensionSetPtrAllocator* k;
+            k = (std.StraightDimensionSetPtrAllocator*)h;
             return k;
         }
 
         internal static unsafe void OrphanStraightDimensionSetRange(std.StraightDimensionSetPtrVector* h, CTMD.CDrawingStraightDimensionSetPtr* A_0, CTMD.CDrawingStraightDimensionSetPtr* A_1) {
         }
 
-        internal static unsafe std.aai* GetDimensionSetBaseAllocator(std.DimensionSetBasePtrVector* h) {
-            std.aai* k;
-            k = (std.aai*)h;
+        internal static unsafe std.DimensionSetBasePtrAllocator* GetDimensionSetBaseAllocator(std.DimensionSetBasePtrVector* h) {
+            std.DimensionSetBasePtrAllocator* k;
+            k = (std.DimensionSetBasePtrAllocator*)h;
             return k;
         }
 
         internal static unsafe void OrphanDimensionSetBaseRange(std.DimensionSetBasePtrVector* h, CTMD.CDrawingDimensionSetBasePtr* A_0, CTMD.CDrawingDimensionSetBasePtr* A_1) {
         }
 
-        internal static unsafe std.aaj* GetDimensionBaseAllocator(std.DimensionBasePtrVector* h) {
-            std.aaj* k;
-            k = (std.aaj*)h;
+        internal static unsafe std.DimensionBasePtrAllocator* GetDimensionBaseAllocator(std.DimensionBasePtrVector* h) {
+            std.DimensionBasePtrAllocator* k;
+            k = (std.DimensionBasePtrAllocator*)h;
             return k;
         }
 
         internal static unsafe void OrphanDimensionBaseRange(std.DimensionBasePtrVector* h, CTMD.CDrawingDimensionBasePtr* A_0, CTMD.CDrawingDimensionBasePtr* A_1) {
         }
 
-        internal static unsafe std.aak* GetSectionMarkAllocator(std.SectionMarkPtrVector* h) {
-            std.aak* k;
-            k = (std.aak*)h;
+        internal static unsafe std.SectionMarkPtrAllocator* GetSectionMarkAllocator(std.SectionMarkPtrVector* h) {
+            std.SectionMarkPtrAllocator* k;
+            k = (std.SectionMarkPtrAllocator*)h;
             return k;
         }
 
         internal static unsafe void OrphanSectionMarkRange(std.SectionMarkPtrVector* h, CTMD.CDrawingSectionMarkPtr* A_0, CTMD.CDrawingSectionMarkPtr* A_1) {
         }
 
-        internal static unsafe std.aal* GetMarkBaseAllocator(std.MarkBasePtrVector* h) {
-            std.aal* k;
-            k = (std.aal*)h;
+        internal static unsafe std.MarkBasePtrAllocator* GetMarkBaseAllocator(std.MarkBasePtrVector* h) {
+            std.MarkBasePtrAllocator* k;
+            k = (std.MarkBasePtrAllocator*)h;
             return k;
         }
 
@@ -132,9 +132,9 @@ namespace CDrawing {
             return k;
         }
 
-        internal static unsafe std.aaf* GetIntMapNodeAllocator(std.aam* h) {
-            std.aaf* k;
-            k = (std.aaf*)h;
+        internal static unsafe std.IntRefMapNodeAllocator* GetIntMapNodeAllocator(std.IntRefTreeAllocPair* h) {
+            std.IntRefMapNodeAllocator* k;
+            k = (std.IntRefMapNodeAllocator*)h;
             return k;
         }
 
@@ -144,39 +144,39 @@ namespace CDrawing {
             return t;
         }
 
-        internal static unsafe std.aag* GetTextAllocator(std.aan* h) {
-            std.aag* k;
-            k = (std.aag*)h;
+        internal static unsafe std.TextPtrAllocator* GetTextAllocator(std.TextPtrVectorAllocPair* h) {
+            std.TextPtrAllocator* k;
+            k = (std.TextPtrAllocator*)h;
             return k;
         }
 
-        internal static unsafe std.aah* GetStraightDimensionSetAllocator(std.aao* h) {
-            std.aah* k;
-            k = (std.aah*)h;
+        internal static unsafe std.StraightDimensionSetPtrAllocator* GetStraightDimensionSetAllocator(std.StraightDimensionSetPtrVectorAllocPair* h) {
+            std.StraightDimensionSetPtrAllocator* k;
+            k = (std.StraightDimensionSetPtrAllocator*)h;
             return k;
         }
 
-        internal static unsafe std.aai* GetDimensionSetBaseAllocator(std.aap* h) {
-            std.aai* k;
-            k = (std.aai*)h;
+        internal static unsafe std.DimensionSetBasePtrAllocator* GetDimensionSetBaseAllocator(std.DimensionSetBasePtrVectorAllocPair* h) {
+            std.DimensionSetBasePtrAllocator* k;
+            k = (std.DimensionSetBasePtrAllocator*)h;
             return k;
         }
 
-        internal static unsafe std.aaj* GetDimensionBaseAllocator(std.aaq* h) {
-            std.aaj* k;
-            k = (std.aaj*)h;
+        internal static unsafe std.DimensionBasePtrAllocator* GetDimensionBaseAllocator(std.DimensionBasePtrVectorAllocPair* h) {
+            std.DimensionBasePtrAllocator* k;
+            k = (std.DimensionBasePtrAllocator*)h;
             return k;
         }
 
-        internal static unsafe std.aak* GetSectionMarkAllocator(std.aar* h) {
-            std.aak* k;
-            k = (std.aak*)h;
+        internal static unsafe std.SectionMarkPtrAllocator* GetSectionMarkAllocator(std.SectionMarkPtrVectorAllocPair* h) {
+            std.SectionMarkPtrAllocator* k;
+            k = (std.SectionMarkPtrAllocator*)h;
             return k;
         }
 
-        internal static unsafe std.aal* GetMarkBaseAllocator(std.aas* h) {
-            std.aal* k;
-            k = (std.aal*)h;
+        internal static unsafe std.MarkBasePtrAllocator* GetMarkBaseAllocator(std.MarkBasePtrVectorAllocPair* h) {
+            std.MarkBasePtrAllocator* k;
+            k = (std.MarkBasePtrAllocator*)h;
             return k;
         }
 
@@ -186,7 +186,7 @@ namespace CDrawing {
             return k;
         }
 
-        internal static unsafe std.le* GetIntMapComparer(std.aat* h) {
+        internal static unsafe std.le* GetIntMapComparer(std.IntRefTreeComparePair* h) {
             std.le* k;
             k = (std.le*)h;
             return k;
@@ -210,8 +210,8 @@ namespace CDrawing {
             return h;
         }
 
-        internal static unsafe std.aag* ForwardTextAllocator(std.aag* _Arg) {
-            std.aag* h;
+        internal static unsafe std.TextPtrAllocator* ForwardTextAllocator(std.TextPtrAllocator* _Arg) {
+            std.TextPtrAllocator* h;
             h = _Arg;
             return h;
         }
@@ -237,8 +237,8 @@ namespace CDrawing {
             return h;
         }
 
-        internal static unsafe std.aah* ForwardStraightDimensionSetAllocator(std.aah* _Arg) {
-            std.aah* h;
+        internal static unsafe std.StraightDimensionSetPtrAllocator* ForwardStraightDimensionSetAllocator(std.StraightDimensionSetPtrAllocator* _Arg) {
+            std.StraightDimensionSetPtrAllocator* h;
             h = _Arg;
             return h;
         }
@@ -264,8 +264,8 @@ namespace CDrawing {
             return h;
         }
 
-        internal static unsafe std.aai* ForwardDimensionSetBaseAllocator(std.aai* _Arg) {
-            std.aai* h;
+        internal static unsafe std.DimensionSetBasePtrAllocator* ForwardDimensionSetBaseAllocator(std.DimensionSetBasePtrAllocator* _Arg) {
+            std.DimensionSetBasePtrAllocator* h;
             h = _Arg;
             return h;
         }
@@ -291,8 +291,8 @@ namespace CDrawing {
             return h;
         }
 
-        internal static unsafe std.aaj* ForwardDimensionBaseAllocator(std.aaj* _Arg) {
-            std.aaj* h;
+        internal static unsafe std.DimensionBasePtrAllocator* ForwardDimensionBaseAllocator(std.DimensionBasePtrAllocator* _Arg) {
+            std.DimensionBasePtrAllocator* h;
             h = _Arg;
             return h;
         }
@@ -318,8 +318,8 @@ namespace CDrawing {
             return h;
         }
 
-        internal static unsafe std.aak* ForwardSectionMarkAllocator(std.aak* _Arg) {
-            std.aak* h;
+        internal static unsafe std.SectionMarkPtrAllocator* ForwardSectionMarkAllocator(std.SectionMarkPtrAllocator* _Arg) {
+            std.SectionMarkPtrAllocator* h;
             h = _Arg;
             return h;
         }
@@ -351,8 +351,8 @@ namespace CDrawing {
             return h;
         }
 
-        internal static unsafe std.aal* ForwardMarkBaseAllocator(std.aal* _Arg) {
-            std.aal* h;
+        internal static unsafe std.MarkBasePtrAllocator* ForwardMarkBaseAllocator(std.MarkBasePtrAllocator* _Arg) {
+            std.MarkBasePtrAllocator* h;
             h = _Arg;
             return h;
         }
@@ -366,29 +366,29 @@ namespace CDrawing {
             return h;
         }
 
-        internal static unsafe std.aae* AddressOfIntMapStorage(std.aae* _Val) {
-            std.aae* h;
+        internal static unsafe std.IntRefTreeVal* AddressOfIntMapStorage(std.IntRefTreeVal* _Val) {
+            std.IntRefTreeVal* h;
             h = _Val;
             return h;
         }
 
-        internal static unsafe std.aaf* ForwardIntMapNodeAllocator(std.aaf* _Arg) {
-            std.aaf* h;
+        internal static unsafe std.IntRefMapNodeAllocator* ForwardIntMapNodeAllocator(std.IntRefMapNodeAllocator* _Arg) {
+            std.IntRefMapNodeAllocator* h;
             h = _Arg;
             return h;
         }
 
-        internal static unsafe void SwapIntMapNodePointers(std.abb** _Left, std.abb** _Right) {
-            std.abb* h;
-            h = (std.abb*)*(long*)_Left;
+        internal static unsafe void SwapIntMapNodePointers(std.IntRefMapNode** _Left, std.IntRefMapNode** _Right) {
+            std.IntRefMapNode* h;
+            h = (std.IntRefMapNode*)*(long*)_Left;
             *(long*)_Left = *(long*)_Right;
             *(long*)_Right = (long)h;
         }
 
-        internal static unsafe std.abb* AllocateIntMapNodes(std.aaf* h, ulong _Count) {
+        internal static unsafe std.IntRefMapNode* AllocateIntMapNodes(std.IntRefMapNodeAllocator* h, ulong _Count) {
             ulong k;
             void* t;
-            std.abb* v;
+            std.IntRefMapNode* v;
             if (_Count > 384307168202282325ul) {
                 ThrowBadArrayNewLength();
             }
@@ -402,7 +402,7 @@ namespace CDrawing {
                 t = null;
             }
 
-            v = (std.abb*)t;
+            v = (std.IntRefMapNode*)t;
             return v;
         }
 
@@ -412,7 +412,7 @@ namespace CDrawing {
             return k;
         }
 
-        internal static unsafe CTMD.CDrawingTextPtr* AllocateTexts(std.aag* h, ulong _Count) {
+        internal static unsafe CTMD.CDrawingTextPtr* AllocateTexts(std.TextPtrAllocator* h, ulong _Count) {
             ulong k;
             void* t;
             CTMD.CDrawingTextPtr* v;
@@ -433,7 +433,7 @@ namespace CDrawing {
             return v;
         }
 
-        internal static unsafe std.aag* TextAllocatorSelf(std.aag* h) {
+        internal static unsafe std.TextPtrAllocator* TextAllocatorSelf(std.TextPtrAllocator* h) {
             return h;
         }
 
@@ -443,7 +443,7 @@ namespace CDrawing {
             return k;
         }
 
-        internal static unsafe CTMD.CDrawingStraightDimensionSetPtr* AllocateStraightDimensionSets(std.aah* h, ulong _Count) {
+        internal static unsafe CTMD.CDrawingStraightDimensionSetPtr* AllocateStraightDimensionSets(std.StraightDimensionSetPtrAllocator* h, ulong _Count) {
             ulong k;
             void* t;
             CTMD.CDrawingStraightDimensionSetPtr* v;
@@ -464,7 +464,7 @@ namespace CDrawing {
             return v;
         }
 
-        internal static unsafe std.aah* StraightDimensionSetAllocatorSelf(std.aah* h) {
+        internal static unsafe std.StraightDimensionSetPtrAllocator* StraightDimensionSetAllocatorSelf(std.StraightDimensionSetPtrAllocator* h) {
             return h;
         }
 
@@ -474,7 +474,7 @@ namespace CDrawing {
             return k;
         }
 
-        internal static unsafe CTMD.CDrawingDimensionSetBasePtr* AllocateDimensionSetBases(std.aai* h, ulong _Count) {
+        internal static unsafe CTMD.CDrawingDimensionSetBasePtr* AllocateDimensionSetBases(std.DimensionSetBasePtrAllocator* h, ulong _Count) {
             ulong k;
             void* t;
             CTMD.CDrawingDimensionSetBasePtr* v;
@@ -495,7 +495,7 @@ namespace CDrawing {
             return v;
         }
 
-        internal static unsafe std.aai* DimensionSetBaseAllocatorSelf(std.aai* h) {
+        internal static unsafe std.DimensionSetBasePtrAllocator* DimensionSetBaseAllocatorSelf(std.DimensionSetBasePtrAllocator* h) {
             return h;
         }
 
@@ -505,7 +505,7 @@ namespace CDrawing {
             return k;
         }
 
-        internal static unsafe CTMD.CDrawingDimensionBasePtr* AllocateDimensionBases(std.aaj* h, ulong _Count) {
+        internal static unsafe CTMD.CDrawingDimensionBasePtr* AllocateDimensionBases(std.DimensionBasePtrAllocator* h, ulong _Count) {
             ulong k;
             void* t;
             CTMD.CDrawingDimensionBasePtr* v;
@@ -526,7 +526,7 @@ namespace CDrawing {
             return v;
         }
 
-        internal static unsafe std.aaj* DimensionBaseAllocatorSelf(std.aaj* h) {
+        internal static unsafe std.DimensionBasePtrAllocator* DimensionBaseAllocatorSelf(std.DimensionBasePtrAllocator* h) {
             return h;
         }
 
@@ -536,7 +536,7 @@ namespace CDrawing {
             return k;
         }
 
-        internal static unsafe CTMD.CDrawingSectionMarkPtr* AllocateSectionMarks(std.aak* h, ulong _Count) {
+        internal static unsafe CTMD.CDrawingSectionMarkPtr* AllocateSectionMarks(std.SectionMarkPtrAllocator* h, ulong _Count) {
             ulong k;
             void* t;
             CTMD.CDrawingSectionMarkPtr* v;
@@ -557,7 +557,7 @@ namespace CDrawing {
             return v;
         }
 
-        internal static unsafe std.aak* SectionMarkAllocatorSelf(std.aak* h) {
+        internal static unsafe std.SectionMarkPtrAllocator* SectionMarkAllocatorSelf(std.SectionMarkPtrAllocator* h) {
             return h;
         }
 
@@ -567,7 +567,7 @@ namespace CDrawing {
             return k;
         }
 
-        internal static unsafe CTMD.CDrawingMarkBasePtr* AllocateMarkBases(std.aal* h, ulong _Count) {
+        internal static unsafe CTMD.CDrawingMarkBasePtr* AllocateMarkBases(std.MarkBasePtrAllocator* h, ulong _Count) {
             ulong k;
             void* t;
             CTMD.CDrawingMarkBasePtr* v;
@@ -588,105 +588,105 @@ namespace CDrawing {
             return v;
         }
 
-        internal static unsafe std.aal* MarkBaseAllocatorSelf(std.aal* h) {
+        internal static unsafe std.MarkBasePtrAllocator* MarkBaseAllocatorSelf(std.MarkBasePtrAllocator* h) {
             return h;
         }
 
-        internal static unsafe void DestroyIntMap(std.abk* h) {
+        internal static unsafe void DestroyIntMap(std.IntRefMap* h) {
             DestroyTree(h, &ReleaseNodeReference);
         }
 
-        internal static unsafe std.aag* TextAllocatorOf(std.TextPtrVector* h) {
-            std.aag* k;
-            k = (std.aag*)h;
+        internal static unsafe std.TextPtrAllocator* TextAllocatorOf(std.TextPtrVector* h) {
+            std.TextPtrAllocator* k;
+            k = (std.TextPtrAllocator*)h;
             return k;
         }
 
-        internal static unsafe void CopyTextsUninitialized(std.TextPtrVector* h, CTMD.CDrawingTextPtr* _First, CTMD.CDrawingTextPtr* _Last, CTMD.CDrawingTextPtr* _Dest, std.cl __unnamed003) {
+        internal static unsafe void CopyTextsUninitialized(std.TextPtrVector* h, CTMD.CDrawingTextPtr* _First, CTMD.CDrawingTextPtr* _Last, CTMD.CDrawingTextPtr* _Dest, std.CopyNotMoveTag __unnamed003) {
             ConstructRange(_First, _Last, _Dest, 8, &CopyReference);
         }
 
-        internal static unsafe ulong MaxTextCount(std.aag* A_0) {
+        internal static unsafe ulong MaxTextCount(std.TextPtrAllocator* A_0) {
             ulong h;
             h = 2305843009213693951ul;
             return h;
         }
 
-        internal static unsafe std.aah* StraightDimensionSetAllocatorOf(std.StraightDimensionSetPtrVector* h) {
-            std.aah* k;
-            k = (std.aah*)h;
+        internal static unsafe std.StraightDimensionSetPtrAllocator* StraightDimensionSetAllocatorOf(std.StraightDimensionSetPtrVector* h) {
+            std.StraightDimensionSetPtrAllocator* k;
+            k = (std.StraightDimensionSetPtrAllocator*)h;
             return k;
         }
 
-        internal static unsafe void CopyStraightDimensionSetsUninitialized(std.StraightDimensionSetPtrVector* h, CTMD.CDrawingStraightDimensionSetPtr* _First, CTMD.CDrawingStraightDimensionSetPtr* _Last, CTMD.CDrawingStraightDimensionSetPtr* _Dest, std.cl __unnamed003) {
+        internal static unsafe void CopyStraightDimensionSetsUninitialized(std.StraightDimensionSetPtrVector* h, CTMD.CDrawingStraightDimensionSetPtr* _First, CTMD.CDrawingStraightDimensionSetPtr* _Last, CTMD.CDrawingStraightDimensionSetPtr* _Dest, std.CopyNotMoveTag __unnamed003) {
             ConstructRange(_First, _Last, _Dest, 8, &CopyReference);
         }
 
-        internal static unsafe ulong MaxStraightDimensionSetCount(std.aah* A_0) {
+        internal static unsafe ulong MaxStraightDimensionSetCount(std.StraightDimensionSetPtrAllocator* A_0) {
             ulong h;
             h = 2305843009213693951ul;
             return h;
         }
 
-        internal static unsafe std.aai* DimensionSetBaseAllocatorOf(std.DimensionSetBasePtrVector* h) {
-            std.aai* k;
-            k = (std.aai*)h;
+        internal static unsafe std.DimensionSetBasePtrAllocator* DimensionSetBaseAllocatorOf(std.DimensionSetBasePtrVector* h) {
+            std.DimensionSetBasePtrAllocator* k;
+            k = (std.DimensionSetBasePtrAllocator*)h;
             return k;
         }
 
-        internal static unsafe void CopyDimensionSetBasesUninitialized(std.DimensionSetBasePtrVector* h, CTMD.CDrawingDimensionSetBasePtr* _First, CTMD.CDrawingDimensionSetBasePtr* _Last, CTMD.CDrawingDimensionSetBasePtr* _Dest, std.cl __unnamed003) {
+        internal static unsafe void CopyDimensionSetBasesUninitialized(std.DimensionSetBasePtrVector* h, CTMD.CDrawingDimensionSetBasePtr* _First, CTMD.CDrawingDimensionSetBasePtr* _Last, CTMD.CDrawingDimensionSetBasePtr* _Dest, std.CopyNotMoveTag __unnamed003) {
             ConstructRange(_First, _Last, _Dest, 8, &CopyReference);
         }
 
-        internal static unsafe ulong MaxDimensionSetBaseCount(std.aai* A_0) {
+        internal static unsafe ulong MaxDimensionSetBaseCount(std.DimensionSetBasePtrAllocator* A_0) {
             ulong h;
             h = 2305843009213693951ul;
             return h;
         }
 
-        internal static unsafe std.aaj* DimensionBaseAllocatorOf(std.DimensionBasePtrVector* h) {
-            std.aaj* k;
-            k = (std.aaj*)h;
+        internal static unsafe std.DimensionBasePtrAllocator* DimensionBaseAllocatorOf(std.DimensionBasePtrVector* h) {
+            std.DimensionBasePtrAllocator* k;
+            k = (std.DimensionBasePtrAllocator*)h;
             return k;
         }
 
-        internal static unsafe void CopyDimensionBasesUninitialized(std.DimensionBasePtrVector* h, CTMD.CDrawingDimensionBasePtr* _First, CTMD.CDrawingDimensionBasePtr* _Last, CTMD.CDrawingDimensionBasePtr* _Dest, std.cl __unnamed003) {
+        internal static unsafe void CopyDimensionBasesUninitialized(std.DimensionBasePtrVector* h, CTMD.CDrawingDimensionBasePtr* _First, CTMD.CDrawingDimensionBasePtr* _Last, CTMD.CDrawingDimensionBasePtr* _Dest, std.CopyNotMoveTag __unnamed003) {
             ConstructRange(_First, _Last, _Dest, 8, &CopyReference);
         }
 
-        internal static unsafe ulong MaxDimensionBaseCount(std.aaj* A_0) {
+        internal static unsafe ulong MaxDimensionBaseCount(std.DimensionBasePtrAllocator* A_0) {
             ulong h;
             h = 2305843009213693951ul;
             return h;
         }
 
-        internal static unsafe std.aak* SectionMarkAllocatorOf(std.SectionMarkPtrVector* h) {
-            std.aak* k;
-            k = (std.aak*)h;
+        internal static unsafe std.SectionMarkPtrAllocator* SectionMarkAllocatorOf(std.SectionMarkPtrVector* h) {
+            std.SectionMarkPtrAllocator* k;
+            k = (std.SectionMarkPtrAllocator*)h;
             return k;
         }
 
-        internal static unsafe void CopySectionMarksUninitialized(std.SectionMarkPtrVector* h, CTMD.CDrawingSectionMarkPtr* _First, CTMD.CDrawingSectionMarkPtr* _Last, CTMD.CDrawingSectionMarkPtr* _Dest, std.cl __unnamed003) {
+        internal static unsafe void CopySectionMarksUninitialized(std.SectionMarkPtrVector* h, CTMD.CDrawingSectionMarkPtr* _First, CTMD.CDrawingSectionMarkPtr* _Last, CTMD.CDrawingSectionMarkPtr* _Dest, std.CopyNotMoveTag __unnamed003) {
             ConstructRange(_First, _Last, _Dest, 8, &CopyReference);
         }
 
-        internal static unsafe ulong MaxSectionMarkCount(std.aak* A_0) {
+        internal static unsafe ulong MaxSectionMarkCount(std.SectionMarkPtrAllocator* A_0) {
             ulong h;
             h = 2305843009213693951ul;
             return h;
         }
 
-        internal static unsafe std.aal* MarkBaseAllocatorOf(std.MarkBasePtrVector* h) {
-            std.aal* k;
-            k = (std.aal*)h;
+        internal static unsafe std.MarkBasePtrAllocator* MarkBaseAllocatorOf(std.MarkBasePtrVector* h) {
+            std.MarkBasePtrAllocator* k;
+            k = (std.MarkBasePtrAllocator*)h;
             return k;
         }
 
-        internal static unsafe void CopyMarkBasesUninitialized(std.MarkBasePtrVector* h, CTMD.CDrawingMarkBasePtr* _First, CTMD.CDrawingMarkBasePtr* _Last, CTMD.CDrawingMarkBasePtr* _Dest, std.cl __unnamed003) {
+        internal static unsafe void CopyMarkBasesUninitialized(std.MarkBasePtrVector* h, CTMD.CDrawingMarkBasePtr* _First, CTMD.CDrawingMarkBasePtr* _Last, CTMD.CDrawingMarkBasePtr* _Dest, std.CopyNotMoveTag __unnamed003) {
             ConstructRange(_First, _Last, _Dest, 8, &CopyReference);
         }
 
-        internal static unsafe ulong MaxMarkBaseCount(std.aal* A_0) {
+        internal static unsafe ulong MaxMarkBaseCount(std.MarkBasePtrAllocator* A_0) {
             ulong h;
             h = 2305843009213693951ul;
             return h;
@@ -722,69 +722,69 @@ namespace CDrawing {
             return k;
         }
 
-        internal static unsafe std.aaf* IntMapNodeAllocatorOf(std.zw* h) {
-            std.aaf* k;
-            k = (std.aaf*)h;
+        internal static unsafe std.IntRefMapNodeAllocator* IntMapNodeAllocatorOf(std.zw* h) {
+            std.IntRefMapNodeAllocator* k;
+            k = (std.IntRefMapNodeAllocator*)h;
             return k;
         }
 
-        internal static unsafe ulong MaxIntMapNodeCount(std.aaf* A_0) {
+        internal static unsafe ulong MaxIntMapNodeCount(std.IntRefMapNodeAllocator* A_0) {
             ulong h;
             h = 384307168202282325ul;
             return h;
         }
 
-        internal static unsafe std.aag* TextAllocatorOf(std.aan* h) {
-            std.aag* k;
-            k = (std.aag*)h;
+        internal static unsafe std.TextPtrAllocator* TextAllocatorOf(std.TextPtrVectorAllocPair* h) {
+            std.TextPtrAllocator* k;
+            k = (std.TextPtrAllocator*)h;
             return k;
         }
 
-        internal static unsafe std.aah* StraightDimensionSetAllocatorOf(std.aao* h) {
-            std.aah* k;
-            k = (std.aah*)h;
+        internal static unsafe std.StraightDimensionSetPtrAllocator* StraightDimensionSetAllocatorOf(std.StraightDimensionSetPtrVectorAllocPair* h) {
+            std.StraightDimensionSetPtrAllocator* k;
+            k = (std.StraightDimensionSetPtrAllocator*)h;
             return k;
         }
 
-        internal static unsafe std.aai* DimensionSetBaseAllocatorOf(std.aap* h) {
-            std.aai* k;
-            k = (std.aai*)h;
+        internal static unsafe std.DimensionSetBasePtrAllocator* DimensionSetBaseAllocatorOf(std.DimensionSetBasePtrVectorAllocPair* h) {
+            std.DimensionSetBasePtrAllocator* k;
+            k = (std.DimensionSetBasePtrAllocator*)h;
             return k;
         }
 
-        internal static unsafe std.aaj* DimensionBaseAllocatorOf(std.aaq* h) {
-            std.aaj* k;
-            k = (std.aaj*)h;
+        internal static unsafe std.DimensionBasePtrAllocator* DimensionBaseAllocatorOf(std.DimensionBasePtrVectorAllocPair* h) {
+            std.DimensionBasePtrAllocator* k;
+            k = (std.DimensionBasePtrAllocator*)h;
             return k;
         }
 
-        internal static unsafe std.aak* SectionMarkAllocatorOf(std.aar* h) {
-            std.aak* k;
-            k = (std.aak*)h;
+        internal static unsafe std.SectionMarkPtrAllocator* SectionMarkAllocatorOf(std.SectionMarkPtrVectorAllocPair* h) {
+            std.SectionMarkPtrAllocator* k;
+            k = (std.SectionMarkPtrAllocator*)h;
             return k;
         }
 
-        internal static unsafe std.aal* MarkBaseAllocatorOf(std.aas* h) {
-            std.aal* k;
-            k = (std.aal*)h;
+        internal static unsafe std.MarkBasePtrAllocator* MarkBaseAllocatorOf(std.MarkBasePtrVectorAllocPair* h) {
+            std.MarkBasePtrAllocator* k;
+            k = (std.MarkBasePtrAllocator*)h;
             return k;
         }
 
-        internal static unsafe std.aaf* IntMapNodeAllocatorOf(std.aam* h) {
-            std.aaf* k;
-            k = (std.aaf*)h;
+        internal static unsafe std.IntRefMapNodeAllocator* IntMapNodeAllocatorOf(std.IntRefTreeAllocPair* h) {
+            std.IntRefMapNodeAllocator* k;
+            k = (std.IntRefMapNodeAllocator*)h;
             return k;
         }
 
-        internal static unsafe void SwapIntMapNodePointersAlt(std.abb** _Left, std.abb** _Right) {
-            std.abb* h;
-            h = (std.abb*)*(long*)_Left;
+        internal static unsafe void SwapIntMapNodePointersAlt(std.IntRefMapNode** _Left, std.IntRefMapNode** _Right) {
+            std.IntRefMapNode* h;
+            h = (std.IntRefMapNode*)*(long*)_Left;
             *(long*)_Left = *(long*)_Right;
             *(long*)_Right = (long)h;
         }
 
-        internal static unsafe std.abn* ConstructIntKeyTuple(std.abn* h, int* k) {
-            std.abn* t;
+        internal static unsafe std.IntKeyRefTuple* ConstructIntKeyTuple(std.IntKeyRefTuple* h, int* k) {
+            std.IntKeyRefTuple* t;
             int* v;
             v = k;
             *(long*)h = (long)v;
@@ -798,8 +798,8 @@ namespace CDrawing {
             return h;
         }
 
-        internal static unsafe std.aag* MoveTextAllocator(std.aag* _Arg) {
-            std.aag* h;
+        internal static unsafe std.TextPtrAllocator* MoveTextAllocator(std.TextPtrAllocator* _Arg) {
+            std.TextPtrAllocator* h;
             h = _Arg;
             return h;
         }
@@ -816,8 +816,8 @@ namespace CDrawing {
             return h;
         }
 
-        internal static unsafe std.aah* MoveStraightDimensionSetAllocator(std.aah* _Arg) {
-            std.aah* h;
+        internal static unsafe std.StraightDimensionSetPtrAllocator* MoveStraightDimensionSetAllocator(std.StraightDimensionSetPtrAllocator* _Arg) {
+            std.StraightDimensionSetPtrAllocator* h;
             h = _Arg;
             return h;
         }
@@ -834,8 +834,8 @@ namespace CDrawing {
             return h;
         }
 
-        internal static unsafe std.aai* MoveDimensionSetBaseAllocator(std.aai* _Arg) {
-            std.aai* h;
+        internal static unsafe std.DimensionSetBasePtrAllocator* MoveDimensionSetBaseAllocator(std.DimensionSetBasePtrAllocator* _Arg) {
+            std.DimensionSetBasePtrAllocator* h;
             h = _Arg;
             return h;
         }
@@ -852,8 +852,8 @@ namespace CDrawing {
             return h;
         }
 
-        internal static unsafe std.aaj* MoveDimensionBaseAllocator(std.aaj* _Arg) {
-            std.aaj* h;
+        internal static unsafe std.DimensionBasePtrAllocator* MoveDimensionBaseAllocator(std.DimensionBasePtrAllocator* _Arg) {
+            std.DimensionBasePtrAllocator* h;
             h = _Arg;
             return h;
         }
@@ -870,8 +870,8 @@ namespace CDrawing {
             return h;
         }
 
-        internal static unsafe std.aak* MoveSectionMarkAllocator(std.aak* _Arg) {
-            std.aak* h;
+        internal static unsafe std.SectionMarkPtrAllocator* MoveSectionMarkAllocator(std.SectionMarkPtrAllocator* _Arg) {
+            std.SectionMarkPtrAllocator* h;
             h = _Arg;
             return h;
         }
@@ -888,8 +888,8 @@ namespace CDrawing {
             return h;
         }
 
-        internal static unsafe std.aal* MoveMarkBaseAllocator(std.aal* _Arg) {
-            std.aal* h;
+        internal static unsafe std.MarkBasePtrAllocator* MoveMarkBaseAllocator(std.MarkBasePtrAllocator* _Arg) {
+            std.MarkBasePtrAllocator* h;
             h = _Arg;
             return h;
         }
@@ -900,33 +900,33 @@ namespace CDrawing {
             return h;
         }
 
-        internal static unsafe std.aaf* MoveIntMapNodeAllocator(std.aaf* _Arg) {
-            std.aaf* h;
+        internal static unsafe std.IntRefMapNodeAllocator* MoveIntMapNodeAllocator(std.IntRefMapNodeAllocator* _Arg) {
+            std.IntRefMapNodeAllocator* h;
             h = _Arg;
             return h;
         }
 
-        internal static unsafe void ConstructIntMapNodePointer(std.abb** _Obj, std.abb** h) {
+        internal static unsafe void ConstructIntMapNodePointer(std.IntRefMapNode** _Obj, std.IntRefMapNode** h) {
             *(long*)_Obj = *(long*)h;
         }
 
-        internal static unsafe void DestroyIntMapNodePointer(std.abb** _Obj) {
+        internal static unsafe void DestroyIntMapNodePointer(std.IntRefMapNode** _Obj) {
         }
 
-        internal static unsafe std.abo* AddressOfIntMapValue(std.abo* _Val) {
-            std.abo* h;
+        internal static unsafe std.IntRefPair* AddressOfIntMapValue(std.IntRefPair* _Val) {
+            std.IntRefPair* h;
             h = _Val;
             return h;
         }
 
-        internal static unsafe void DestroyIntMapValue(std.aaf* __unnamed000, std.abo* _Ptr) {
+        internal static unsafe void DestroyIntMapValue(std.IntRefMapNodeAllocator* __unnamed000, std.IntRefPair* _Ptr) {
             DestroyIntReferencePair(_Ptr, 0u);
         }
 
-        internal static unsafe std.abb* ExchangeIntMapNodePointer(std.abb** _Val, void** _New_val) {
-            std.abb* h;
-            std.abb* k;
-            k = (std.abb*)*(long*)_Val;
+        internal static unsafe std.IntRefMapNode* ExchangeIntMapNodePointer(std.IntRefMapNode** _Val, void** _New_val) {
+            std.IntRefMapNode* h;
+            std.IntRefMapNode* k;
+            k = (std.IntRefMapNode*)*(long*)_Val;
             *(long*)_Val = *(long*)_New_val;
             h = k;
             return h;
@@ -968,36 +968,36 @@ namespace CDrawing {
             return h;
         }
 
-        internal static unsafe std.aae* IntMapStorageOf(std.zw* h) {
-            std.aae* k;
-            k = (std.aae*)h;
+        internal static unsafe std.IntRefTreeVal* IntMapStorageOf(std.zw* h) {
+            std.IntRefTreeVal* k;
+            k = (std.IntRefTreeVal*)h;
             return k;
         }
 
-        internal static unsafe std.aaf* IntMapNodeAllocatorSelf(std.aaf* h) {
+        internal static unsafe std.IntRefMapNodeAllocator* IntMapNodeAllocatorSelf(std.IntRefMapNodeAllocator* h) {
             return h;
         }
 
-        internal static unsafe std.abb** ForwardIntMapNodePointer(std.abb** _Arg) {
-            std.abb** h;
+        internal static unsafe std.IntRefMapNode** ForwardIntMapNodePointer(std.IntRefMapNode** _Arg) {
+            std.IntRefMapNode** h;
             h = _Arg;
             return h;
         }
 
-        internal static unsafe int* KeyFromIntMapValue(std.abo* _Val) {
+        internal static unsafe int* KeyFromIntMapValue(std.IntRefPair* _Val) {
             int* h;
             h = (int*)_Val;
             return h;
         }
 
-        internal static unsafe std.abb** MoveIntMapNodePointer(std.abb** _Arg) {
-            std.abb** h;
+        internal static unsafe std.IntRefMapNode** MoveIntMapNodePointer(std.IntRefMapNode** _Arg) {
+            std.IntRefMapNode** h;
             h = _Arg;
             return h;
         }
 
-        internal static unsafe std.abn* ConstructIntKeyTupleFromArg(std.abn* h, int* _This_arg) {
-            std.abn* k;
+        internal static unsafe std.IntKeyRefTuple* ConstructIntKeyTupleFromArg(std.IntKeyRefTuple* h, int* _This_arg) {
+            std.IntKeyRefTuple* k;
             int* t;
             t = _This_arg;
             *(long*)h = (long)t;
@@ -1005,38 +1005,38 @@ namespace CDrawing {
             return k;
         }
 
-        internal static unsafe std.abn* ForwardIntKeyTuple(std.abn* _Arg) {
-            std.abn* h;
+        internal static unsafe std.IntKeyRefTuple* ForwardIntKeyTuple(std.IntKeyRefTuple* _Arg) {
+            std.IntKeyRefTuple* h;
             h = _Arg;
             return h;
         }
 
-        internal static unsafe void AssignIntMapNodePointer(std.abb** _Obj, std.abb** h) {
+        internal static unsafe void AssignIntMapNodePointer(std.IntRefMapNode** _Obj, std.IntRefMapNode** h) {
             *(long*)_Obj = *(long*)h;
         }
 
-        internal static unsafe std.abb** ForwardIntMapNodePointerArg(std.abb** _Arg) {
-            std.abb** h;
+        internal static unsafe std.IntRefMapNode** ForwardIntMapNodePointerArg(std.IntRefMapNode** _Arg) {
+            std.IntRefMapNode** h;
             h = _Arg;
             return h;
         }
 
-        internal static unsafe std.abb* ExchangeIntMapNodePointers(std.abb** _Val, std.abb** _New_val) {
-            std.abb* h;
-            std.abb* k;
-            k = (std.abb*)*(long*)_Val;
+        internal static unsafe std.IntRefMapNode* ExchangeIntMapNodePointers(std.IntRefMapNode** _Val, std.IntRefMapNode** _New_val) {
+            std.IntRefMapNode* h;
+            std.IntRefMapNode* k;
+            k = (std.IntRefMapNode*)*(long*)_Val;
             *(long*)_Val = *(long*)_New_val;
             h = k;
             return h;
         }
 
-        internal static unsafe std.abb** AddressOfIntMapNodePointer(std.abb** _Val) {
-            std.abb** h;
+        internal static unsafe std.IntRefMapNode** AddressOfIntMapNodePointer(std.IntRefMapNode** _Val) {
+            std.IntRefMapNode** h;
             h = _Val;
             return h;
         }
 
-        internal static unsafe void* VoidifyIntMapNodePointer(std.abb** _It) {
+        internal static unsafe void* VoidifyIntMapNodePointer(std.IntRefMapNode** _It) {
             void* h;
             h = (void*)_It;
             return h;
@@ -1072,25 +1072,25 @@ namespace CDrawing {
             return h;
         }
 
-        internal static unsafe std.aae* AddressOfConstIntMapStorage(std.aae* _Val) {
-            std.aae* h;
+        internal static unsafe std.IntRefTreeVal* AddressOfConstIntMapStorage(std.IntRefTreeVal* _Val) {
+            std.IntRefTreeVal* h;
             h = _Val;
             return h;
         }
 
-        internal static unsafe std.abn* ConstructIntKeyTupleExact(std.abn* h, std._Exact_args_t __unnamed000, int* _This_arg) {
+        internal static unsafe std.IntKeyRefTuple* ConstructIntKeyTupleExact(std.IntKeyRefTuple* h, std._Exact_args_t __unnamed000, int* _This_arg) {
             *(long*)h = (long)_This_arg;
             return h;
         }
 
-        internal static unsafe void* VoidifyIntMapValue(std.abo* _It) {
+        internal static unsafe void* VoidifyIntMapValue(std.IntRefPair* _It) {
             void* h;
             h = (void*)_It;
             return h;
         }
 
-        internal static unsafe std.abb** MoveIntMapNodePointerArg(std.abb** _Arg) {
-            std.abb** h;
+        internal static unsafe std.IntRefMapNode** MoveIntMapNodePointerArg(std.IntRefMapNode** _Arg) {
+            std.IntRefMapNode** h;
             h = _Arg;
             return h;
         }
@@ -1161,12 +1161,12 @@ namespace CDrawing {
             return h;
         }
 
-        internal static unsafe std.abw* ConstructIntKeyTupleElement(std.abw* h, int* _Arg) {
+        internal static unsafe std.IntKeyRefTupleVal* ConstructIntKeyTupleElement(std.IntKeyRefTupleVal* h, int* _Arg) {
             *(long*)h = (long)_Arg;
             return h;
         }
 
-        internal static unsafe int* GetIntKeyTupleElement(std.abn* _Tuple) {
+        internal static unsafe int* GetIntKeyTupleElement(std.IntKeyRefTuple* _Tuple) {
             int* h;
             h = (int*)*(long*)_Tuple;
             return h;
@@ -1178,8 +1178,8 @@ namespace CDrawing {
             return h;
         }
 
-        internal static unsafe std.abn* MoveIntKeyTuple(std.abn* _Arg) {
-            std.abn* h;
+        internal static unsafe std.IntKeyRefTuple* MoveIntKeyTuple(std.IntKeyRefTuple* _Arg) {
+            std.IntKeyRefTuple* h;
             h = _Arg;
             return h;
         }
@@ -1233,11 +1233,11 @@ namespace CDrawing {
             ((ViewBase)GetViewBaseImpl((ViewBaseImplHandle*)GetDrawingImplSlot((CTMD.CDrawingObject*)h)).m_TObject).ClearViewLineAndText();
         }
 
-        internal static unsafe void PushBackDwgObject(std.aby* h, CTMD.CDrawingDwgObjectPtr* _Val) {
+        internal static unsafe void PushBackDwgObject(std.DwgObjectPtrVector* h, CTMD.CDrawingDwgObjectPtr* _Val) {
             StoreValue(h, _Val);
         }
 
-        internal static unsafe void ClearDwgObjects(std.aby* h) {
+        internal static unsafe void ClearDwgObjects(std.DwgObjectPtrVector* h) {
             ClearReferences(h);
         }
 
